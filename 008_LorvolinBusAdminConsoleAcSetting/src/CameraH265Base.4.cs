@@ -1,0 +1,1146 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// カメラベースクラス
+    /// </summary>
+    public partial class CameraH265Base : CameraBase
+    {
+
+
+        /// <summary>
+        /// H.264_2 用CGIパラメータを作成します
+        /// </summary>
+        /// <returns>0:正常 それ以外:異常</returns>
+        protected virtual int CreateCgiTextH264_2()
+        {
+            // Builds one CGI request for stream 2 holding only the settings whose change flag is
+            // true and whose value is set. bChang only holds the constant true that the flags are
+            // compared against.
+            bool bChang = true;
+
+            object oVal;
+            string strCgi = null;
+            oVal = null;
+
+            // Parameters are appended in the order of the blocks below, and that order is what
+            // CombainCGIParms receives. Reordering the blocks changes the order of parameters in
+            // the request.
+            List<string> listStCGI = new List<string>();
+
+            // The first nonzero code from CreateCGIParm is returned at once. Nothing is added to
+            // m_CgiSendTable on that path, so one failing setting discards every setting collected
+            // before it.
+            int iRetc = 0;
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 送信設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Send2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Send2, out oVal);
+                // Integer settings use -1 for "not set", so a raised change flag alone does not
+                // send anything. GetItemValue must return a boxed int here; a null or a value of
+                // another type makes the cast throw.
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Transmit_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 画質設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Resolution2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Resolution2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    // Resolutions are split by aspect ratio because each group goes out under its
+                    // own parameter kind, while the value itself is passed through unchanged. For
+                    // example, Ratio16To9_1280_X_720 is sent as CamParmH264Resolution16_9_2, and
+                    // Ratio1To1_768 as CamParmH264Resolution1_1_2.
+                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal 
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal 
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal 
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal 
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_2, (int)oVal, out strCgi);
+                    }
+                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal 
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal 
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal 
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_2, (int)oVal, out strCgi);
+                    }
+                    else if (((int)eH264ResolutionHRatio.Ratio1To1_1024) == (int)oVal 
+                                || ((int)eH264ResolutionHRatio.Ratio1To1_768) == (int)oVal 
+                                || ((int)eH264ResolutionHRatio.Ratio1To1_720) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution1_1_2, (int)oVal, out strCgi);
+                    }
+                    else
+                    {
+                        // Any resolution outside the 16:9, 4:3 and 1:1 groups aborts the whole
+                        // stream 2 build with -1. None of the other changed stream 2 settings are
+                        // queued either, because the return happens before anything reaches
+                        // m_CgiSendTable.
+                        iRetc = -1;
+                        return iRetc;
+                    }
+                    // Every branch that reaches this check has set iRetc from CreateCGIParm; the
+                    // else branch has already returned.
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ストリームモード
+            if (GetValueChangeFlag(DeviceProperty.H264InternetMode2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264InternetMode2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264RtspMode_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 送信優先度
+            object dummy = null;
+            // Unlike the other settings, the priority is read before its change flag is checked.
+            // The && short-circuits, so dummy is only unboxed when the flag is true; an unchanged
+            // priority is read but never cast.
+            GetItemValue(DeviceProperty.H264TransmissionPriority2, out dummy);
+            if (GetValueChangeFlag(DeviceProperty.H264TransmissionPriority2) == bChang && -1 != (int)dummy)
+            {
+                iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Priority_2, (int)dummy, out strCgi);
+                if (0 != iRetc)
+                {
+                    return iRetc;
+                }
+                listStCGI.Add(strCgi);
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 最高fps
+            if (GetValueChangeFlag(DeviceProperty.H264Framerate2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Framerate2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Framerate_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 平均レート制御帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Burst2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Burst2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrBandwidthMax_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 平均レート制御周期
+            if (GetValueChangeFlag(DeviceProperty.H264ControlTime2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264ControlTime2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrControlCycle_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Bandwidth2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Bandwidth2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Bandwidth_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 最低帯域
+            if (GetValueChangeFlag(DeviceProperty.H264BandwidthMin2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264BandwidthMin2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264BandwidthMin_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 画質設定２
+            if (GetValueChangeFlag(DeviceProperty.H264Quality2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Quality2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Quality_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 リフレッシュ周期
+            if (GetValueChangeFlag(DeviceProperty.H264RefreshCycle2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264RefreshCycle2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Ivop_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 配信方式
+            if (GetValueChangeFlag(DeviceProperty.H264DeliveryType2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264DeliveryType2, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Unimulti_2, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（画像）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastImagePort2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastImagePort2, out oVal);
+                // Port, address and TTL settings are tested for null and empty text instead of -1,
+                // and go through the string overload of CreateCGIParm. An empty entry is skipped
+                // rather than sent blank.
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264UnicastPort_2, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（音声）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastAudioPort2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastAudioPort2, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AudioPort_2, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストアドレス
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastAddr2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastAddr2, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastAddr_2, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストポート
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastPort2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastPort2, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastPort_2, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストTTL
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastTtl2) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastTtl2, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastTtl_2, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+
+            // With no changed settings the list is empty and no request is queued, yet 0 is still
+            // returned. So 0 means "no error", not "something was sent".
+            if (0 < listStCGI.Count)
+            {
+                SendCGIText stCGIText;
+                stCGIText = new SendCGIText();
+                // CGIType and CGIName are both taken from eCGIKinds.CamCgiH264_2. Keep them from
+                // the same value so the type and the command name match.
+                stCGIText.CGIType = (int)eCGIKinds.CamCgiH264_2;
+                stCGIText.CGIName = GetCgiName(eCGIKinds.CamCgiH264_2);
+                stCGIText.CGIParm = CombainCGIParms(listStCGI);
+                // This method never clears m_CgiSendTable. Each call that finds changes appends
+                // another entry.
+                m_CgiSendTable.Add(stCGIText);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// H.264_3 用CGIパラメータを作成します
+        /// </summary>
+        /// <returns>0:正常 それ以外:異常</returns>
+        protected virtual int CreateCgiTextH264_3()
+        {
+            // Follows the same rules as the stream 2 builder: changed and set values only, -1 or
+            // empty text skipped, and the first failure returned before anything is queued. The
+            // difference is that the resolution step accepts only 16:9 and 4:3 sizes.
+            bool bChang = true;
+
+            object oVal;
+            string strCgi = null;
+            oVal = null;
+
+            List<string> listStCGI = new List<string>();
+
+            int iRetc = 0;
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 送信設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Send3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Send3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Transmit_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 画質設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Resolution3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Resolution3, out oVal);
+                // The int cast requires a boxed int; -1 skips the resolution without error.
+                if (-1 != (int)oVal)
+                {
+                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_3, (int)oVal, out strCgi);
+                    }
+                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_3, (int)oVal, out strCgi);
+                    }
+                    else
+                    {
+                        // Stream 3 has no 1:1 group. A 1:1 size that the stream 2 builder accepts
+                        // lands here and aborts the stream 3 build with -1, dropping every other
+                        // changed stream 3 setting with it.
+                        iRetc = -1;
+                        return iRetc;
+                    }
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ストリームモード
+            if (GetValueChangeFlag(DeviceProperty.H264InternetMode3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264InternetMode3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264RtspMode_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 送信優先度
+            object dummy = null;
+            // As for stream 2, the priority is read first but only unboxed when its change flag is
+            // true.
+            GetItemValue(DeviceProperty.H264TransmissionPriority3, out dummy);
+            if (GetValueChangeFlag(DeviceProperty.H264TransmissionPriority3) == bChang && -1 != (int)dummy)
+            {
+                iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Priority_3, (int)dummy, out strCgi);
+                if (0 != iRetc)
+                {
+                    return iRetc;
+                }
+                listStCGI.Add(strCgi);
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 最高fps
+            if (GetValueChangeFlag(DeviceProperty.H264Framerate3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Framerate3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Framerate_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 平均レート制御帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Burst3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Burst3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrBandwidthMax_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 平均レート制御周期
+            if (GetValueChangeFlag(DeviceProperty.H264ControlTime3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264ControlTime3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrControlCycle_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Bandwidth3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Bandwidth3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Bandwidth_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 最低帯域
+            if (GetValueChangeFlag(DeviceProperty.H264BandwidthMin3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264BandwidthMin3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264BandwidthMin_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 画質設定２
+            if (GetValueChangeFlag(DeviceProperty.H264Quality3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Quality3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Quality_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 リフレッシュ周期
+            if (GetValueChangeFlag(DeviceProperty.H264RefreshCycle3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264RefreshCycle3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Ivop_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 配信方式
+            if (GetValueChangeFlag(DeviceProperty.H264DeliveryType3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264DeliveryType3, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Unimulti_3, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（画像）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastImagePort3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastImagePort3, out oVal);
+                // String-valued settings are skipped when null or empty instead of being compared
+                // with -1.
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264UnicastPort_3, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（音声）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastAudioPort3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastAudioPort3, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AudioPort_3, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストアドレス
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastAddr3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastAddr3, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastAddr_3, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストポート
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastPort3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastPort3, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastPort_3, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストTTL
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastTtl3) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastTtl3, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastTtl_3, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+
+            // No changes means no stream 3 request is queued, while 0 is still returned.
+            if (0 < listStCGI.Count)
+            {
+                SendCGIText stCGIText;
+                stCGIText = new SendCGIText();
+                stCGIText.CGIType = (int)eCGIKinds.CamCgiH264_3;
+                stCGIText.CGIName = GetCgiName(eCGIKinds.CamCgiH264_3);
+                stCGIText.CGIParm = CombainCGIParms(listStCGI);
+                m_CgiSendTable.Add(stCGIText);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// H.264_4 用CGIパラメータを作成します
+        /// </summary>
+        /// <returns>0:正常 それ以外:異常</returns>
+        protected virtual int CreateCgiTextH264_4()
+        {
+            // Follows the same rules as the stream 2 builder, and the resolution step is
+            // restricted to 16:9 and 4:3 sizes as for stream 3.
+            bool bChang = true;
+
+            object oVal;
+            string strCgi = null;
+            oVal = null;
+
+            List<string> listStCGI = new List<string>();
+
+            int iRetc = 0;
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 送信設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Send4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Send4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Transmit_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 画質設定１
+            if (GetValueChangeFlag(DeviceProperty.H264Resolution4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Resolution4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal
+                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_4, (int)oVal, out strCgi);
+                    }
+                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal
+                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    {
+                        iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_4, (int)oVal, out strCgi);
+                    }
+                    else
+                    {
+                        // As for stream 3, only 16:9 and 4:3 sizes are accepted. Anything else,
+                        // including the 1:1 sizes, aborts the stream 4 build with -1 and nothing
+                        // for stream 4 is queued.
+                        iRetc = -1;
+                        return iRetc;
+                    }
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ストリームモード
+            if (GetValueChangeFlag(DeviceProperty.H264InternetMode4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264InternetMode4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264RtspMode_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 送信優先度
+            object dummy = null;
+            // As for stream 2, the priority is read first but only unboxed when its change flag is
+            // true.
+            GetItemValue(DeviceProperty.H264TransmissionPriority4, out dummy);
+            if (GetValueChangeFlag(DeviceProperty.H264TransmissionPriority4) == bChang && -1 != (int)dummy)
+            {
+                iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Priority_4, (int)dummy, out strCgi);
+                if (0 != iRetc)
+                {
+                    return iRetc;
+                }
+                listStCGI.Add(strCgi);
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 最高fps
+            if (GetValueChangeFlag(DeviceProperty.H264Framerate4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Framerate4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Framerate_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 平均レート制御帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Burst4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Burst4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrBandwidthMax_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 平均レート制御周期
+            if (GetValueChangeFlag(DeviceProperty.H264ControlTime4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264ControlTime4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AbrControlCycle_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 帯域
+            if (GetValueChangeFlag(DeviceProperty.H264Bandwidth4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Bandwidth4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Bandwidth_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 最低帯域
+            if (GetValueChangeFlag(DeviceProperty.H264BandwidthMin4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264BandwidthMin4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264BandwidthMin_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+
+            //H264形式 画質設定２
+            if (GetValueChangeFlag(DeviceProperty.H264Quality4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264Quality4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Quality_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 リフレッシュ周期
+            if (GetValueChangeFlag(DeviceProperty.H264RefreshCycle4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264RefreshCycle4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Ivop_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 配信方式
+            if (GetValueChangeFlag(DeviceProperty.H264DeliveryType4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264DeliveryType4, out oVal);
+                if (-1 != (int)oVal)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Unimulti_4, (int)oVal, out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（画像）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastImagePort4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastImagePort4, out oVal);
+                // String-valued settings are skipped when null or empty instead of being compared
+                // with -1.
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264UnicastPort_4, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 ユニキャストポート（音声）
+            if (GetValueChangeFlag(DeviceProperty.H264UnicastAudioPort4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264UnicastAudioPort4, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264AudioPort_4, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストアドレス
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastAddr4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastAddr4, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastAddr_4, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストポート
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastPort4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastPort4, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastPort_4, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+            strCgi = null;
+            oVal = null;
+            //H264形式 マルチキャストTTL
+            if (GetValueChangeFlag(DeviceProperty.H264MulticastTtl4) == bChang)
+            {
+                GetItemValue(DeviceProperty.H264MulticastTtl4, out oVal);
+                if (null != oVal && 0 < oVal.ToString().Length)
+                {
+                    iRetc = CreateCGIParm(eCamParamKinds.CamParmH264MulticastTtl_4, oVal.ToString(), out strCgi);
+                    if (0 != iRetc)
+                    {
+                        return iRetc;
+                    }
+                    listStCGI.Add(strCgi);
+                }
+            }
+
+
+            // No changes means no stream 4 request is queued, while 0 is still returned.
+            if (0 < listStCGI.Count)
+            {
+                SendCGIText stCGIText;
+                stCGIText = new SendCGIText();
+                stCGIText.CGIType = (int)eCGIKinds.CamCgiH264_4;
+                stCGIText.CGIName = GetCgiName(eCGIKinds.CamCgiH264_4);
+                stCGIText.CGIParm = CombainCGIParms(listStCGI);
+                m_CgiSendTable.Add(stCGIText);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// ストリームモード用CGIパラメータを作成します
+        /// </summary>
+        /// <returns>0:正常 それ以外:異常</returns>
+        protected virtual int CreateCgiTextStreamMode()
+        {
+            SendCGIText stCGIText;
+
+            // This builds the stream mode request from the current Send1 and Send2 values, not
+            // from change flags. It is therefore queued whenever either stream has a send value,
+            // even if nothing was edited. Send3 and Send4 are never consulted.
+            List<string> listStCGI = new List<string>();
+
+            int iRetc = 0;
+
+            object oVal1 = null;
+            object oVal2 = null;
+            string strCgi = null;
+
+            // ストリームモード
+            // H.264_1またはH.264_2の送信設定が取得できた場合は1を設定する
+            GetItemValue(DeviceProperty.H264Send1, out oVal1);
+            // Both values must come back as boxed ints, because the (int) unboxing below throws on
+            // null or on any other type. Because || short-circuits, oVal2 is only unboxed when
+            // oVal1 is -1.
+            GetItemValue(DeviceProperty.H264Send2, out oVal2);
+            // -1 marks "no value". For example, Send1 = -1 and Send2 = 0 gives stream mode 1. With
+            // both at -1, nothing is queued and 0 is still returned.
+            if ((int)oVal1 != -1 || (int)oVal2 != -1)
+            {
+                strCgi = null;
+                // The mode value is always 1; this method never produces any other stream mode.
+                iRetc = CreateCGIParm(eCamParamKinds.CamParmStreamMode, 1, out strCgi);
+                if (0 != iRetc)
+                {
+                    return iRetc;
+                }
+                listStCGI.Add(strCgi);
+            }
+            // The list holds at most one entry here, so the request is queued only when stream
+            // mode 1 was built.
+            if (0 < listStCGI.Count)
+            {
+                stCGIText = new SendCGIText();
+                stCGIText.CGIType = (int)eCGIKinds.CamCgiStream;
+                stCGIText.CGIName = GetCgiName(eCGIKinds.CamCgiStream);
+                stCGIText.CGIParm = CombainCGIParms(listStCGI);
+                m_CgiSendTable.Add(stCGIText);
+            }
+            return 0;
+        }
+
+    }
+}

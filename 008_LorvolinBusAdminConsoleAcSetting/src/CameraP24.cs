@@ -1,0 +1,32 @@
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    //***************************************************************************
+    /// <summary>
+    /// 屋外ドームカメラのクラスです。
+    /// </summary>
+    //***************************************************************************
+    public class CameraP24 : CameraSFR631L
+    {
+        private static string CAMERA_TITLE = "P-24";
+
+        /// <summary>
+        /// CameraBase初期化
+        /// </summary>
+        //***************************************************************************
+        public CameraP24()
+        {
+            CameraTitle = CAMERA_TITLE;
+        }
+
+        //***************************************************************************
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        //***************************************************************************
+        public override void PropertyValueInit()
+        {
+            base.PropertyValueInit();
+            m_PropertyValue[(int)DeviceProperty.ModelName] = CAMERA_TITLE;
+        }
+    }
+}

@@ -1,0 +1,96 @@
+using System.Collections.Generic;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    //***************************************************************************
+    /// <summary>
+    /// 半球屋外ドームカメラのクラスです。
+    /// </summary>
+    //***************************************************************************
+    public class CameraSC364 : CameraSW374
+    {
+        private static string CAMERA_TITLE = "BB-SC364";
+
+        /// <summary>
+        /// CameraBase初期化
+        /// </summary>
+        //***************************************************************************
+        public CameraSC364()
+        {
+            CameraTitle = CAMERA_TITLE;
+        }
+
+        //***************************************************************************
+        /// <summary>
+        /// 初期化
+        /// </summary>
+        //***************************************************************************
+        public override void PropertyValueInit()
+        {
+            base.PropertyValueInit();
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitleCh1] = CAMERA_TITLE;
+        }
+        //***************************************************************************
+        /// <summary>
+        /// SetData2600でチェックしない設定項目の生成
+        /// </summary>
+        //***************************************************************************
+        protected override void SetDataNoCheckListCreate()
+        {
+            SetDataDiffCheck = true;
+            List<eCamParamKinds> kind = new List<eCamParamKinds>();
+
+            //画質設定
+            kind.Add(eCamParamKinds.CamParmImageCaptureMode);
+            kind.Add(eCamParamKinds.CamCgiBlackWhiteLevel);
+            kind.Add(eCamParamKinds.CamCgiBlackWhiteTime);
+            kind.Add(eCamParamKinds.CamCgiFogCompensation);
+            kind.Add(eCamParamKinds.CamCgiFogCompensationLevel);
+            kind.Add(eCamParamKinds.CamCgiHLC);
+            kind.Add(eCamParamKinds.CamCgiHLCLevel);
+            kind.Add(eCamParamKinds.CamParmTimeYear);
+
+            SetDataNoCheckList = kind;
+        }
+
+        //***************************************************************************
+        /// <summary>
+        /// SetDataFromEtherで設定しない設定項目の生成
+        /// </summary>
+        //***************************************************************************
+        protected override void SetDataNotSetListCreate()
+        {
+            List<DeviceProperty> kind = new List<DeviceProperty>();
+
+            //基本設定
+            kind.Add(DeviceProperty.BasicCameraTitleCh1);
+            kind.Add(DeviceProperty.BasicCameraTitleCh2);
+            kind.Add(DeviceProperty.BasicCameraTitleCh3);
+            kind.Add(DeviceProperty.BasicCameraTitleCh4);
+            kind.Add(DeviceProperty.BasicCameraIDCh1);
+            kind.Add(DeviceProperty.BasicCameraIDCh2);
+            kind.Add(DeviceProperty.BasicCameraIDCh3);
+            kind.Add(DeviceProperty.BasicCameraIDCh4);
+
+            //ネットワーク1設定
+            kind.Add(DeviceProperty.H264Ch1UnicastImagePort1);
+            kind.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
+            kind.Add(DeviceProperty.H264Ch1MulticastAddr1);
+            kind.Add(DeviceProperty.H264Ch1MulticastPort1);
+
+            //画質設定
+            kind.Add(DeviceProperty.JpegH264ImageCaptureMode);
+            kind.Add(DeviceProperty.ImageDayNightLevel);
+            kind.Add(DeviceProperty.ImageDwellTime);
+            kind.Add(DeviceProperty.ImageFogCompensation);
+            kind.Add(DeviceProperty.ImageFogCompensationLevel);
+            kind.Add(DeviceProperty.ImageHLC);
+            kind.Add(DeviceProperty.ImageHLCLevel);
+
+            SetDataNotSetList = kind;
+
+
+        }
+
+    }
+}

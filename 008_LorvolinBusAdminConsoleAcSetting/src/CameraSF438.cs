@@ -1,0 +1,28 @@
+using Lorvolin.Bus.AdminConsole.AcCommon;
+
+/*---------------------------------------------------------------------*/
+/* SF438 カメラ固有設定クラス                                           */
+/*---------------------------------------------------------------------*/
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// SF438のクラス（SW458継承） 
+    /// </summary>
+    public class CameraSF438 : CameraSW458
+    {
+        /// <summary>
+        /// デフォルトコンストラクタ
+        /// </summary>
+        public CameraSF438() : base() { }
+        /// <summary>
+        /// 共通設定画面・特殊設定画面に表示する値の初期化処理
+        /// </summary>
+        public override void PropertyValueInit()
+        {
+            // The base values are set first, so that only the camera name is replaced for this
+            // model and every other value stays as inherited.
+            base.PropertyValueInit();
+            m_PropertyValue[(int)eCameraVersionInfo.cameraname] = "WV-SF438";
+        }
+   }
+}

@@ -1,0 +1,43 @@
+using System.Windows.Forms;
+
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// カメラ個別クラス(WV-SFR611L用)
+    /// </summary>
+    public class CameraSFR611L : CameraSFV611L
+    {
+        #region コンストラクタ
+
+        /// <summary>
+        /// コントラクタ
+        /// </summary>
+        public CameraSFR611L()
+        {
+        }
+        #endregion
+
+        #region メソッド
+
+        #region 共通処理
+
+        /// <summary>
+        /// メモリにデフォルト値を書き込みます
+        /// </summary>
+        public override void PropertyValueInit()
+        {
+            base.PropertyValueInit();
+            // Written after the base defaults so this model name replaces the one the base class
+            // sets.
+            m_PropertyValue[(int)ConstData.enumModelName.ModelName] = "WV-SFR611L";
+        }
+
+
+        #endregion
+
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,34 @@
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// カメラゲイン /　カメラゲイン　クラス
+    /// </summary>
+    public class CameraSW397B : CameraSW397
+    {
+        private static string CAMERA_TITLE = "WV-SW397B";
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public CameraSW397B()
+        {
+            // The title is set here and reapplied in PropertyValueInit, after the base class
+            // writes its own.
+            CameraTitle = CAMERA_TITLE;
+        }
+
+        /// <summary>
+        /// プロパティ値初期化メソッド（関数）
+        /// </summary>
+        public override void PropertyValueInit()
+        {
+            // カメラ情報
+            base.PropertyValueInit();
+
+            // ## 設定保管用 ##
+            m_PropertyValue[(int)CameraBase.DeviceProperty.Title] = CAMERA_TITLE;
+        }
+
+        
+    }
+}

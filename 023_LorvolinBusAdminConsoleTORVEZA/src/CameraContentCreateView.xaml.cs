@@ -1,0 +1,28 @@
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
+using MahApps.Metro.Controls;
+using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.IctuxCommon;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    /// <summary>
+    /// Interaction logic for CameraContentCreateView.xaml
+    /// </summary>
+    public partial class CameraContentCreateView : UserControl
+    {
+
+        /// --------------------------------------------------------------- ///
+        /// public method
+        /// --------------------------------------------------------------- ///
+
+        // construct
+        public CameraContentCreateView()
+        {
+            InitializeComponent();
+        }
+
+    }
+}

@@ -1,0 +1,11 @@
+using System.Windows;
+
+namespace Lorvolin.Bus.AdminConsole.Login
+{
+    /// <summary>
+    /// AcWpfControl共通ユーティリティクラス
+    /// </summary>
+    public class Utility
+    {
+    }
+}
