@@ -76,7 +76,7 @@ namespace preASM200Setting
 				{
 					// Stop is requested without waiting, so the service may still be stopping when
 					// the start type changes.
-					if (job2.Status == ServiceControllerStatus.Running) { job2.Stop(); }
+					try { if (job2.Status == ServiceControllerStatus.Running) { job2.Stop(); } } catch (Exception) { }
 
 					const string fname0 = "start";
 					var subKeyName1 = controlSet + intValue + "\\services\\MMCSS";
