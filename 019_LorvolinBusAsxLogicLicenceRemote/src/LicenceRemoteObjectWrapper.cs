@@ -2,7 +2,7 @@ using System;
 using System.Reflection;
 using System.Threading;
 
-using ASM300PluginSDK.ApLogLib;
+using Lorvolin.Bus.Asx.FW.APLogLib;
 
 namespace Lorvolin.Bus.Asx.Logic.LicenceRemoteObject
 {

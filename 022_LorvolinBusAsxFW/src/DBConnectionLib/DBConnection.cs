@@ -522,7 +522,7 @@ namespace Lorvolin.Bus.Asx.FW.DBConnectionLib
 		/// </summary>
 		/// <param name="command"></param>
 		/// <returns></returns>
-		public static string GetApLogString(SqlCommand command)
+		public static string GetApLogString(System.Data.Common.DbCommand command)
 		{
 			if (command == null)
 			{
