@@ -608,9 +608,9 @@ namespace Lorvolin.Bus.AdminConsole.ReportTool
                     Marshal.ReleaseComObject(cellObj);
                     cellObj = null;
 
-                    if (maxColumn < deviceInfo.ItemInfoList.Count)
+                    if (maxColumn < 2 + data.Index)
                     {
-                        maxColumn = deviceInfo.ItemInfoList.Count;
+                        maxColumn = 2 + data.Index;
                     }
                 }
 
@@ -647,13 +647,13 @@ namespace Lorvolin.Bus.AdminConsole.ReportTool
 
                         Marshal.ReleaseComObject(cellObj);
                         cellObj = null;
+
+                        if (maxColumn < 2 + data.Index)
+                        {
+                            maxColumn = 2 + data.Index;
+                        }
                     }
                     indexRow++;
-
-                    if (maxColumn < valueList.Count)
-                    {
-                        maxColumn = valueList.Count;
-                    }
                 }
 
                 for (int columnIndex = 2; columnIndex <= maxColumn; columnIndex++)

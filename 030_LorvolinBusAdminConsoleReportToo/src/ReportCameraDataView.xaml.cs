@@ -1,0 +1,17 @@
+using System.Windows;
+using System.Windows.Controls;
+
+
+namespace Lorvolin.Bus.AdminConsole.ReportTool
+{
+    public partial class ReportCameraDataView : UserControl
+    {
+        /// <summary>
+        /// The layout is defined entirely in the markup, and InitializeComponent loads it.
+        /// </summary>
+        public ReportCameraDataView()
+        {
+            InitializeComponent();
+        }
+    }
+}
