@@ -20,7 +20,18 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 		AcApplicationCtrl		=	8,
 
         // 必ず最後に置くこと
-		Max						// 最大値
+		Max,					// 最大値
+
+		// 別名
+		DeviceDll				=	AcRecCamCtrl,
+		DEVICE					=	AcRecCamCtrl,
+		CamCtrl					=	AcRecCamCtrl,
+		DevCtrl					=	AcRecCamCtrl,
+		Authorization			=	AcRecCamCtrl,
+		FileIo					=	AcFileIO,
+		LOCAL_SYSTEM			=	AcFileIO,
+		Common					=	AcCommon,
+		DEVICE_MNG				=	AcDeviceManager
 	}
 	
 	/// <summary>

@@ -137,11 +137,11 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			if( null != xmlNode ){
 				XmlNode	xmlCild = xmlNode.FirstChild;
 
-				if( XmlNodeType.Text == xmlCild.NodeType ){
+				if( null != xmlCild && XmlNodeType.Text == xmlCild.NodeType ){
 					strValue = xmlCild.Value;
 				}
 				else{
-					// 指定要素のタイプがテキストではない
+					// 指定要素のタイプがテキストではない(空要素を含む)
 					m_nLastErrCode = 2;
 					m_strLastErrText = "Element type is not Text.";
 

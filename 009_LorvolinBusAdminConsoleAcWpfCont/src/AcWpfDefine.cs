@@ -349,6 +349,21 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             NG,               // 該当者なし
             NG_DELETABLE,     // 該当者なし(ログインアカウント削除可能)
             NG_TOOLEND,       // 該当者なし(アカウント最終ログインエラー)
+            ToolEnd,          // 認証データ初期化なし(1回目)
+            ToolEndPattern,   // 認証データ初期化なし(2回目)
+            /// <summary>
+            /// The login host's names for the results above. A count limit is the same result as
+            /// the lockout it leads to: 3 failures (LOGIN_FILEDEL_CNT) offer deleting the login
+            /// data, 10 (LOGIN_END_CNT) end the tool.
+            /// </summary>
+            Success = OK,                       // ログイン成功
+            RetrySuccess = OK_INITIALIZE,       // 認証データ初期化後の再ログイン
+            AddLockCountRetry = OK_INITIALIZE_LAST, // 認証データ初期化後の再ログイン(2回目)
+            Fail = NG,                          // ログイン失敗
+            LockCountFirst = NG_DELETABLE,      // 失敗回数超過の1回目
+            InputLimit3 = NG_DELETABLE,         // 失敗回数3回
+            LockCount = NG_TOOLEND,             // 失敗回数超過の2回目
+            InputLimit10 = NG_TOOLEND,          // 失敗回数10回
         }
 
         /// <summary>
@@ -430,6 +445,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             Small = 0,  // 小
             Middle = 1, // 中
             Large = 2,  // 大
+            XXL = Large, // 大(オプションFontSizeTypeの名前)
         }
 
         /// <summary>

@@ -667,6 +667,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
                     DataView view = (DataView)this.ItemsSource;
 
                     if (view == null) {
+                        _isProcessing = false;
                         return;
                     }
                     if (_shiftSelectStartRowIndex <= -1) {
@@ -778,6 +779,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
 
                 // チェックボックスは最初に追加された一つだけを設定する
                 if (_checkBoxColumnName.Length <= 0) {
+                    _isProcessing = false;
                     return;
                 }
                 this.IsCheckColumn = true;
@@ -790,6 +792,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
                 DataView view = (DataView)this.ItemsSource;
 
                 if (view == null) {
+                    _isProcessing = false;
                     return;
                 }
                 if (this.Items.IndexOf(CurrentItem) > -1) {

@@ -4,7 +4,6 @@ using System.Linq;
 
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Interactivity;
 using System.Windows.Media.Animation;
 
 namespace Lorvolin.Bus.AdminConsole.AcWpfControl

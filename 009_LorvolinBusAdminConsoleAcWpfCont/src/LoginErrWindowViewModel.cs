@@ -209,6 +209,17 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         #region WordModel
 
         /// <summary>
+        /// 文言ID
+        /// </summary>
+        public enum WordNum
+        {
+            ADMIN_CONSOLE_I010 = 13020012,  // ログインエラーメッセージ
+            ADMIN_CONSOLE_I011 = 13020013,  // 管理コンソールツール終了メッセージ
+            ADMIN_CONSOLE_I012 = 13020014,  // 認証データ初期化メッセージ
+            ADMIN_CC2002 = 11140001,        // OK
+        }
+
+        /// <summary>
         /// WORD入力インターフェース
         /// </summary>
         public class WordModel_LoginErrorWindowView

@@ -526,6 +526,39 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			}
 		}
 
+		/// <summary>
+		/// 画面項目ID（AcWpfDefine.AcWpfItemIDのログイン項目）
+		/// </summary>
+		public static class ItemID
+		{
+			public const int ACCOUNT = (int)AcWpfDefine.AcWpfItemID.Login_User;
+			public const int PASSWORD = (int)AcWpfDefine.AcWpfItemID.Login_Password;
+			public const int VERSION_UP = (int)AcWpfDefine.AcWpfItemID.Login_CheckVer;
+			public const int SEND_ANON_DATA = (int)AcWpfDefine.AcWpfItemID.Login_SendAnonData;
+		}
+
+		/// <summary>
+		/// イベントID
+		/// </summary>
+		public static class EventID
+		{
+			public const int OK_COMMAND = (int)AcWpfViewModelEvent.CheckUserAuthenticate;
+			public const int OPEN_CENTRAL_LICENSE_EXPIRE_WINDOW = (int)AcWpfViewModelEvent.OpenCentralLicenseExpireWindow;
+		}
+
+		/// <summary>
+		/// ライセンス状態（ログイン結果Result_Intのライセンス通知）
+		/// The codes start at 100 so that they never equal an AcWpfDefine.AuthResult value, which
+		/// the host returns in the same Result_Int.
+		/// </summary>
+		public static class LicenseStatusChk
+		{
+			public const int LIC_EXPIRE = 100;              // ライセンス失効
+			public const int LIC_NEAREXPIRE = 101;          // ライセンス期限間近
+			public const int CONTRACT_NEAREXPIRE = 102;     // 契約期限間近
+			public const int LIC_VERIFICATION_ERR = 103;    // ライセンス確認エラー
+		}
+
 		#endregion ネスト
 	}
 }

@@ -289,9 +289,9 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
         private void ChangeButtonState()
         {
-            // The first-page test comes before the last-page test. With a single page, index 0
-            // takes this branch, so Next stays enabled and Complete stays disabled.
-            if (PageIndex == 0)
+            // The first-page test comes before the last-page test. A single page is first and
+            // last at once and takes the last-page branch, so Complete is enabled.
+            if (PageIndex == 0 && PageViewModelList.Count > 1)
             {
                 BackButtonEnable = false;
                 NextButtonEnable = true;
@@ -300,7 +300,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             else if (PageIndex == PageViewModelList.Count - 1)
             {
                 // On the last page Complete takes over from Next.
-                BackButtonEnable = true;
+                BackButtonEnable = (PageIndex != 0);
                 NextButtonEnable = false;
                 CompletButtonEnable = true;
             }

@@ -366,8 +366,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			SendAnonData = true;
 			ActionMode = 0;
 			// Six menu entries, all unused by default. On deserialization XmlSerializer adds the
-			// file's MenuUsed entries to this list, so Load relies on ImportData clearing it to
-			// drop these defaults.
+			// file's MenuUsed entries to this list, so Load drops these defaults when the file has
+			// entries of its own.
 			MenuUsedList = new List<MenuUsedOneData>();
 			MenuUsedList.Add(new MenuUsedOneData(2, false));	//CU799_SG
 			MenuUsedList.Add(new MenuUsedOneData(3, false));	//CU980_SG
@@ -515,6 +515,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 				{
 					XmlSerializer serializer = new XmlSerializer(typeof(OptionDataClass));
 					data = (OptionDataClass)serializer.Deserialize(stream);
+					int defaultMenuCount = new OptionDataClass().MenuUsedList.Count;
+					if (data.MenuUsedList.Count > defaultMenuCount)
+					{
+						data.MenuUsedList.RemoveRange(0, defaultMenuCount);
+					}
 					// The stream is closed before ImportData, and closed again in the catch,
 					// because the file must be released before File.Delete can remove it.
 					stream.Close();

@@ -389,7 +389,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             //----------------------------------
             //十進数
             //----------------------------------
-            if (!retVal && 18 == (18 & InputLimit.InputMode))
+            if (!retVal && 18 == InputLimit.InputMode)
             {
                 if (!retVal)
                 {
@@ -404,7 +404,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             //----------------------------------
             //記号（ファイル名に使用できない半角・全角文字以外）
             //----------------------------------
-            if (!retVal && 20 == (20 & InputLimit.InputMode))
+            if (!retVal && 20 == InputLimit.InputMode)
             {
                 string[] invalidChars = new string[] { "/", "\\", ":", ",", "。", "*", "?", "\"", "<", ">", "|", " " };
                 foreach (string c in invalidChars)

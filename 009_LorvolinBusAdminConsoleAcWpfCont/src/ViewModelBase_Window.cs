@@ -48,7 +48,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             private set
             {
                 _winFontName = value;
-                RaisePropertyChanged("WindowFontName");
+                RaisePropertyChanged("WinFontName");
             }
         }
         public ViewModelBase_Window()

@@ -30,7 +30,28 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 		/// <summary>
 		/// HD616Or716
 		/// </summary>
-		MR_HD616Or716 = 16	
+		MR_HD616Or716 = 16,
+
+		/// <summary>
+		/// NDR(アーカイブ)機種.
+		/// </summary>
+		NDR_DR026E01,
+		NDR_DR021E01,
+		NDR_RN022E01,
+		NDR_RN023E01,
+		CS_BR800_500,
+		BB_HCR4KT10,
+
+		/// <summary>
+		/// レコーダ機種番号の上限(これ以上は機種番号ではない).
+		/// </summary>
+		REC_MAX,
+
+		/// <summary>
+		/// 別名.
+		/// </summary>
+		UNKNOW		= MR_UNKNOWN,
+		ND400		= MR_ND400
 	}
 
 	/// <summary>
@@ -175,7 +196,127 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 		MC_SW115,
 		MC_SP104W,
 		MC_OTHER,
-        NoOfCameraModels
+        NoOfCameraModels,
+
+		/// <summary>
+		/// エンコーダ(NDC)機種.
+		/// </summary>
+		NDC_C048_SD_J,
+		NDC_C049_SD_J,
+		NDC_C050_SD_J,
+		NDC_C086_SD_J,
+		NDC_C088_SD_J,
+		NDC_C089_SD_J,
+		NDC_C093_SD_J,
+		NDC_C094_SD_J,
+
+		/// <summary>
+		/// 追加機種.
+		/// </summary>
+		SC10D,
+		SC10D_Mac,
+		HE,
+		UF,
+		WV_PH4200,
+		WV_PH5200,
+		cWV_S8132,
+		RQ500,
+		SLIDE,
+		BB_SENSOR,
+		CAM_CTRL_CCUPKG,
+		CAM_CTRL_AW_UB300A,
+		DUMMY,
+
+		/// <summary>
+		/// BB機種群をまとめて扱う時のキー.
+		/// </summary>
+		CameraBB,
+
+		/// <summary>
+		/// カメラ機種番号の上限(これ以上は機種番号ではない).
+		/// </summary>
+		CAM_MAX,
+
+		/// <summary>
+		/// 統合機種番号(IntegrateModel)のリモートカメラ開始値.
+		/// </summary>
+		RemoteCamera_TypeAW = 200,
+
+		/// <summary>
+		/// 別名.
+		/// </summary>
+		TYPE_MAX	= CAM_MAX,
+		Unknown		= MC_UNKNOWN,
+		None		= MC_UNKNOWN,
+		CMN_NONE	= MC_UNKNOWN,
+		NP24X		= MC_NP24X,
+		NP502		= MC_NP502,
+		NW502S		= MC_NW502S,
+		SP302		= MC_SP302,
+		SP304		= MC_SP304,
+		SP305		= MC_SP305,
+		SP306		= MC_SP306,
+		SF332		= MC_SF332,
+		SF334		= MC_SF334,
+		SF335		= MC_SF335,
+		SF336		= MC_SF336,
+		SP102		= MC_SP102,
+		SP105		= MC_SP105,
+		SC384		= MC_SC384,
+		SC385		= MC_SC385,
+		SW395		= MC_SW395,
+		SW355		= MC_SW355,
+		SW352		= MC_SW352,
+		SF346		= MC_SF346,
+		SF342		= MC_SF342,
+		GXE500		= MC_GXE500,
+		SF132		= MC_SF132,
+		SF135		= MC_SF135,
+		SW152		= MC_SW152,
+		SW155		= MC_SW155,
+		SW396		= MC_SW396,
+		SC386		= MC_SC386,
+		SW316L		= MC_SW316L,
+		SW316		= MC_SW316,
+		SW314		= MC_SW314,
+		SP508		= MC_SP508,
+		SP509		= MC_SP509,
+		SW558		= MC_SW558,
+		SW559		= MC_SW559,
+		SF548		= MC_SF548,
+		SF549		= MC_SF549,
+		SF538		= MC_SF538,
+		SF539		= MC_SF539,
+		SW174W		= MC_SW174W,
+		SW175		= MC_SW175,
+		SW172		= MC_SW172,
+		ST165		= MC_ST165,
+		ST162		= MC_ST162,
+		VT164W		= MC_VT164W,
+		VT164		= MC_VT164,
+		VP104W		= MC_VP104W,
+		VP104		= MC_VP104,
+		VP101		= MC_VP101,
+		GXE100		= MC_GXE100,
+		SW458		= MC_SW458,
+		SF448		= MC_SF448,
+		SF438		= MC_SF438,
+		SW598		= MC_SW598,
+		SC588		= MC_SC588,
+		SW158		= MC_SW158,
+		SF138		= MC_SF138,
+		SP307		= MC_SP307,
+		SF337		= MC_SF337,
+		SPN611		= MC_SPN611,
+		SFN611L		= MC_SFN611L,
+		SFR611L		= MC_SFR611L,
+		SFV611L		= MC_SFV611L,
+		SPN631		= MC_SPN631,
+		SFN631L		= MC_SFN631L,
+		SFR631L		= MC_SFR631L,
+		SFV631L		= MC_SFV631L,
+		SW115		= MC_SW115,
+		SP104W		= MC_SP104W
 	}
 
 	/// <summary>
@@ -213,7 +354,32 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
     {
         P       = 0,            // 北米地域出荷.
         G       = 1,            // ヨーロッパ地域出荷.
-        J       = 2             // 日本地域出荷.
+        J       = 2,            // 日本地域出荷.
+        China   = 3,            // 中国地域出荷.
+        Asia    = 4,            // アジア地域出荷.
+        Taiwan  = 5,            // 台湾地域出荷.
+        SouthAmerica = 6,       // 南米地域出荷.
+        Russia  = 7,            // ロシア地域出荷.
+        AussieModels = 8,       // オーストラリア地域出荷.
+        Oversea = 9,            // 海外(日本以外)出荷.
+        TypeR   = 10,           // R仕様出荷.
+
+        // 別名.
+        US      = P,
+        USA_NA  = P,
+        PR      = P,
+        PJ      = P,
+        Primary = P,
+        EU      = G,
+        Europe  = G,
+        CountryDest_Europe = G,
+        GEN     = G,
+        OE      = G,
+        JPN     = J,
+        JP      = J,
+        Japan   = J,
+        CH      = China,
+        CHN     = China
     }
 
     /// <summary>

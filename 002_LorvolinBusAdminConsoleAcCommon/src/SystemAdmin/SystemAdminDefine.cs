@@ -7,7 +7,51 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
     {
         Wait,               // 経過待ち.
         Run,                // 経過中.
-        Terminated          // 経過済み.
+        Terminated,         // 経過済み.
+        Success,            // 成功.
+        Error,              // 失敗.
+        Unknown,            // 不明.
+        Cancel,             // 中止.
+        Start,              // 開始.
+        Retry,              // 再試行.
+        FirmWrite,          // ファーム書込み中.
+        DeviceAfterEnd,     // 機器側処理終了後.
+        Stopped,            // 停止.
+        Broken,             // 故障.
+        Unsupport,          // 未サポート.
+        AuthorizationError, // 認証エラー.
+        Unauthorized,       // 未認証.
+        Forbidden,          // アクセス禁止.
+        NotConnect,         // 未接続.
+
+        // 別名.
+        WAITING             = Wait,
+        INIT                = Wait,
+        run                 = Run,
+        running             = Run,
+        doing               = Run,
+        Working             = Run,
+        Processing          = Run,
+        RequestProcessing   = Run,
+        Execute             = Run,
+        Busy                = Run,
+        end                 = Terminated,
+        Finish              = Terminated,
+        Complete            = Terminated,
+        Completed           = Terminated,
+        SUCCESS             = Success,
+        SUCSESS             = Success,
+        METHOD_SUC          = Success,
+        OK                  = Success,
+        RESULT_OK           = Success,
+        ERROR               = Error,
+        error               = Error,
+        Failed              = Error,
+        Failure             = Error,
+        START               = Start,
+        RETRY               = Retry,
+        FIRM_WRITE          = FirmWrite,
+        DEVICE_AFTER_END    = DeviceAfterEnd
     }
 
 	/// <summary>
