@@ -10,9 +10,7 @@ using Lorvolin.Bus.Asx.Logic.ASDBRemoteObject;
 using Lorvolin.Bus.Asx.Logic.AsDB;
 using Lorvolin.Bus.Asx.Logic.DataModel.OperationDataModel;
 using Lorvolin.Bus.Asx.Logic.DataModel.SettingDataModel;
-using RegistryRemoteObject;
 using Lorvolin.Bus.Asx.FW.APLogLib;
-using Lorvolin.Bus.Asx.FW.ExceptionLib;
 using Lorvolin.Bus.Asx.FW.Common;
 using Lorvolin.Bus.Asx.FW.RegistryLib;
 using Lorvolin.Bus.Asx.Logic.Setting;
@@ -39,15 +37,14 @@ namespace Lorvolin.Bus.Asx.Logic.ASDBService
         }
 
         /// <summary>
-        /// AUX情報存在チェック処理
+        /// プリセット情報存在チェック処理
         /// </summary>
         /// <param name="cameraID">カメラ装置ID</param>
         /// <param name="presetID">カメラプリセットID</param>
         private bool msg_CheckPresetInfoRemote(int cameraID, int presetID)
         {
-            // Although the method is named for preset info, the check is made against the AUX
-            // table for this camera and preset pair.
-            return new AuxInfo().CheckAuxInfo(cameraID, presetID);
+            // The check is made against the preset table for this camera and preset pair.
+            return new PresetInfo().CheckPresetInfo(cameraID, presetID);
         }
 
         /// <summary>
@@ -57,9 +54,9 @@ namespace Lorvolin.Bus.Asx.Logic.ASDBService
         /// <returns>処理結果</returns>
         private int msg_DeletePresetInfoRemote(int cameraID)
         {
-            // Deletes the AUX rows for the whole camera, not one preset, and passes the library's
-            // result code back unchanged.
-            return new AuxInfo().DeleteAuxInfo(cameraID);
+            // Deletes the preset rows for the whole camera, not one preset, and passes the
+            // library's result code back unchanged.
+            return new PresetInfo().DeletePresetInfo(cameraID);
         }
 
         /// <summary>

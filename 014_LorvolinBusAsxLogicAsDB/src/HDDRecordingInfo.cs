@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Lorvolin.Bus.Asx.FW.DBConnectionLib;
-using Lorvolin.Bus.Asx.FW.AsDBException;
 using Lorvolin.Bus.Asx.Logic.DataModel.OperationDataModel;
 using Lorvolin.Bus.Asx.FW.APLogLib;
 

@@ -1,6 +1,5 @@
 using Lorvolin.Bus.Asx.FW.APLogLib;
 using Lorvolin.Bus.Asx.FW.Common;
-using Lorvolin.Bus.Asx.FW.CommonLib;
 using Lorvolin.Bus.Asx.FW.DateLib;
 using Lorvolin.Bus.Asx.FW.DBConnectionLib;
 using Lorvolin.Bus.Asx.Logic.DataModel.OperationDataModel;

@@ -85,9 +85,9 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
                     foreach (ControllerCustomizeKeySettingModel setting in _controllerCustomizeKeySettingModel)
                     {
                         #region Parameter で値をセットする
-                        sqlcommand.Parameters["@commandKey"].Value = setting.CommandKey;
-                        sqlcommand.Parameters["@shiftUpKey"].Value = setting.ShiftUpKey;
-                        sqlcommand.Parameters["@shiftDownKey"].Value = setting.ShiftDownKey;
+                        sqlcommand.Parameters["@commandkey"].Value = setting.CommandKey;
+                        sqlcommand.Parameters["@shiftupkey"].Value = setting.ShiftUpKey;
+                        sqlcommand.Parameters["@shiftdownkey"].Value = setting.ShiftDownKey;
                         #endregion Parameter で値をセットする
 
                         int ret = connection.ExecCommand(sqlcommand

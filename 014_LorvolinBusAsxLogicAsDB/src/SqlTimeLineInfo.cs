@@ -1672,8 +1672,7 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
                         "SqlTimeLineInfo.GetTimeLineColRangeExecTrans()");
 
             // This local is named like the sqlSelectTimeLineInfo field, but it holds
-            // sqlSelectTimeLineCnt. Lines written as "this.sqlSelectTimeLineInfo" refer to the
-            // field, which is a different command object.
+            // sqlSelectTimeLineCnt; every parameter below is bound to this local command.
             SQLiteCommand sqlSelectTimeLineInfo = this.sqlSelectTimeLineCnt;
 
             if (sqlSelectTimeLineInfo.Parameters.Count > 0)
@@ -1700,8 +1699,8 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
             // "WHERE" is added only when at least one of the filters below will follow it, so an
             // unfiltered query stays valid.
             if (this.DataTimeLineColRangeParam.IpAddress.Length > 0
-                || (this.DataTimeLineInfoParam.Port >= 0
-                    && this.DataTimeLineInfoParam.Port <= 65535))
+                || (this.DataTimeLineColRangeParam.PortNo >= 0
+                    && this.DataTimeLineColRangeParam.PortNo <= 65535))
             {
                 //IPアドレスとポート番号で絞り込む
                 sqltext += " WHERE ";
@@ -1713,14 +1712,14 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
             {
                 //IPアドレスを設定してデータを絞り込む
                 sqltext += "       AA.IP_ADDRESS = @ipAddress ";
-                if (this.DataTimeLineInfoParam.Port >= 0
-                    && this.DataTimeLineInfoParam.Port <= 65535)
+                if (this.DataTimeLineColRangeParam.PortNo >= 0
+                    && this.DataTimeLineColRangeParam.PortNo <= 65535)
                 {
                     sqltext += "   AND AA.PORT_NO = @portNo ";
                 }
             }
-            else if (this.DataTimeLineInfoParam.Port >= 0
-                     && this.DataTimeLineInfoParam.Port <= 65535)
+            else if (this.DataTimeLineColRangeParam.PortNo >= 0
+                     && this.DataTimeLineColRangeParam.PortNo <= 65535)
             {
                 //ポート番号を設定してデータを絞り込む
                 sqltext += "       AA.PORT_NO = @portNo ";
@@ -1740,14 +1739,15 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
             {
                 // 生成した検索クエリをセットする
                 sqlSelectTimeLineInfo.CommandText = sqltext;
-                this.sqlSelectTimeLineInfo.Parameters.Add("@equipmentid", DbType.Int32);
-                this.sqlSelectTimeLineInfo.Parameters.Add("@equipmentipadr", DbType.StringFixedLength, 255);
-                this.sqlSelectTimeLineInfo.Parameters.Add("@equipmentportno", DbType.Int32);
+                sqlSelectTimeLineInfo.Parameters.Clear();
+                sqlSelectTimeLineInfo.Parameters.Add("@equipmentid", DbType.Int32);
+                sqlSelectTimeLineInfo.Parameters.Add("@equipmentipadr", DbType.StringFixedLength, 255);
+                sqlSelectTimeLineInfo.Parameters.Add("@equipmentportno", DbType.Int32);
                 sqlSelectTimeLineInfo.Parameters.Add("@ipAddress", DbType.String);
                 sqlSelectTimeLineInfo.Parameters.Add("@portNo", DbType.Int32);
-                this.sqlSelectTimeLineInfo.Parameters["@equipmentid"].Value = equip.EquipmentId;
-                this.sqlSelectTimeLineInfo.Parameters["@equipmentipadr"].Value = equip.IPAddress;
-                this.sqlSelectTimeLineInfo.Parameters["@equipmentportno"].Value = equip.HttpPortNo;
+                sqlSelectTimeLineInfo.Parameters["@equipmentid"].Value = equip.EquipmentId;
+                sqlSelectTimeLineInfo.Parameters["@equipmentipadr"].Value = equip.IPAddress;
+                sqlSelectTimeLineInfo.Parameters["@equipmentportno"].Value = equip.HttpPortNo;
                 sqlSelectTimeLineInfo.Parameters["@ipAddress"].Value = this.DataTimeLineColRangeParam.IpAddress;
                 sqlSelectTimeLineInfo.Parameters["@portNo"].Value = this.DataTimeLineColRangeParam.PortNo;
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ServiceProcess;
+using Microsoft.Win32;
 using Lorvolin.Bus.Asx.FW.APLogLib;
 using Lorvolin.Bus.Asx.FW.RegistryLib;
 using Lorvolin.Bus.Asx.Logic.DataModel.DataBaseModel;
@@ -12,7 +13,6 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using Lorvolin.Bus.Asx.Gui.GuiLib;
 using Lorvolin.Bus.Asx.Logic.DataModel;
-using Lorvolin.Bus.Asx.FW.Equipments;
 using System.Threading;
 
 namespace Lorvolin.Bus.Asx.Logic.Setting
