@@ -29,6 +29,9 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
             Release = 2,    // 2:アプリ + リリースCGI
             AppEntry = 1,   // 1:カメラへのアプリエントリーCGI
             ParamGet = 0,   // 0:パラメータを取得するためのCGI
+            Length = Max,
+            AddApp = AppEntry,
+            Get = ParamGet,
         }
 
         #region メンバ変数
@@ -65,6 +68,16 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
         private string m_SerialNo;
 
         private int m_SendCGIType;
+
+        private bool m_Https;
+
+        private string m_HttpsNo;
+
+        private string m_KmsFuncIdData;
+
+        private bool m_KmsUpdateState;
+
+        private bool m_KmsManualSelect;
         #endregion
 
         #region プロパティ
@@ -304,6 +317,76 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
                 this.m_SendCGIType = value;
             }
         }
+        /// <summary>
+        /// HTTPS接続
+        /// </summary>
+        public bool Https
+        {
+            get
+            {
+                return this.m_Https;
+            }
+            set
+            {
+                this.m_Https = value;
+            }
+        }
+        /// <summary>
+        /// HTTPSポート番号
+        /// </summary>
+        public string HttpsNo
+        {
+            get
+            {
+                return this.m_HttpsNo;
+            }
+            set
+            {
+                this.m_HttpsNo = value;
+            }
+        }
+        /// <summary>
+        /// 機能ID (アプリファイル)
+        /// </summary>
+        public string KmsFuncIdData
+        {
+            get
+            {
+                return this.m_KmsFuncIdData;
+            }
+            set
+            {
+                this.m_KmsFuncIdData = value;
+            }
+        }
+        /// <summary>
+        /// アプリファイル自動選択済み
+        /// </summary>
+        public bool KmsUpdateState
+        {
+            get
+            {
+                return this.m_KmsUpdateState;
+            }
+            set
+            {
+                this.m_KmsUpdateState = value;
+            }
+        }
+        /// <summary>
+        /// アプリファイル手動選択
+        /// </summary>
+        public bool KmsManualSelect
+        {
+            get
+            {
+                return this.m_KmsManualSelect;
+            }
+            set
+            {
+                this.m_KmsManualSelect = value;
+            }
+        }
 
         #endregion
 
@@ -330,6 +413,8 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
             this.m_Version = strInitString;
             this.m_MacAddr = strInitString;
             this.m_SerialNo = strInitString;
+            this.m_HttpsNo = strInitString;
+            this.m_KmsFuncIdData = strInitString;
             // A new device starts at the ParamGet stage (0).
             this.m_SendCGIType = (int)eSendCGIType.ParamGet;
         }
@@ -348,6 +433,22 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
             // stays below 32768, so the shifted value stays positive in an int. The detail must
             // stay below 65536, or it spills into the class bits.
             return ((nRetClass << 16) | nRetDetail);
+        }
+
+        /// <summary>
+        /// DLLリターンコードからDLLエラー分類を取り出す
+        /// </summary>
+        public static int GetDllErrClass(int nRetCode)
+        {
+            return AcApplicationCtrl.GetDllErrClass(nRetCode);
+        }
+
+        /// <summary>
+        /// DLLリターンコードからDLLエラー要因を取り出す
+        /// </summary>
+        public static int GetDllErrDetail(int nRetCode)
+        {
+            return AcApplicationCtrl.GetDllErrDetail(nRetCode);
         }
 
         #endregion
@@ -690,7 +791,7 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
                         obj));
 
                     // State codeが4xx or 5xx の場合のみ詳細エラーを出力。
-                    int haStateCode = ( nStatus / 100 );
+                    int haStateCode = ( nResCode / 100 );
                     // Integer division keeps only the hundreds digit, so 404 gives 4 and 503 gives
                     // 5.
                     if (( haStateCode == 4 ) || ( haStateCode == 5 ) ) 
@@ -698,7 +799,7 @@ namespace Lorvolin.Bus.AdminConsole.AcApplicationCtrl
                         // The raw HTTP status goes into the detail half instead of an eErrDetails
                         // value. For example, a 404 returns (28041 << 16) | 404, and the caller
                         // has to read the detail as a status code.
-                        return ( nStatus | ((int)eErrClasses.ErrKMSServerResponse << 16) );
+                        return ( nResCode | ((int)eErrClasses.ErrKMSServerResponse << 16) );
                     }
                     else
                     {

@@ -2,28 +2,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument {
     using System.Collections;
     using System.Collections.Generic;
     using System.Diagnostics.CodeAnalysis;
-    using Lorvolin.Bus.Console.Command;
-    using Lorvolin.Bus.Console.Data;
 
     /// <summary>
     /// This class holds the option tables and option routines for one recorder model. It extends
     /// the RecPropertiesHd600 tables by building extra value lists and then binding or overriding
     /// routines in m_fGetOption for each property.
     /// </summary>
-    public class RecPropertiesHd600v10x : RecPropertiesHd600 {
-
-        protected int[] m_optCamChannel;
-        protected int[] m_optProgram;
-        protected int[] m_optPriority;
-        protected int[] m_optStartMoni;
-        protected Hashtable m_tblCamAudio;
-        protected Hashtable m_tblRateType1;
-        protected Hashtable m_tblRateType2;
-        protected Hashtable m_tblRateType3;
-        protected Hashtable m_tblRateType4;
-        protected Hashtable m_tblRateTypeLive;
-        protected Hashtable m_tblRegCameras;
-        protected Hashtable m_tblRegCamComp;
+    public partial class RecPropertiesHd600v10x : RecPropertiesHd600 {
 
         /// <summary>
         /// The base method runs first so that m_fGetOption and the shared option arrays such as

@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AdminConsole.AcUtility;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument {
     /// <summary>

@@ -290,6 +290,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             this.m_tblRegCamComp.Add(34, intHRec);
             this.m_tblRegCamComp.Add(35, intHRec);
             this.m_tblRegCamComp.Add(36, intHRec);
+
+            // Audio and SD recording choices of a camera, by its model (and compression).
+            m_fGetOption.Add(144, new GetOpt_Cond(GetOptCamRecAudio));
+            m_fGetOption.Add(145, new GetOpt_dCond(GetOptCamRecSd));
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.CheckParam;
+using static Lorvolin.Bus.AdminConsole.AcCommon.CheckParam;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

@@ -1,9 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
-using Pas.Plat.Base.Xml;
 
-using Lorvolin.Bus.AcCommon.XmlOp;
-using AcDeviceSetting = Lorvolin.Bus.AcCommon.XmlOp.AcDeviceSetting;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {  

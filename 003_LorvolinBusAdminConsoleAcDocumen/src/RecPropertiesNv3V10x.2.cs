@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using static Lorvolin.Bus.AdminConsole.AcCommon.RecInfo;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Collections;
-using Lorvolin.Bus.AdminConsole.AcSequenceContainer;
 using Lorvolin.Bus.AdminConsole.AcDefine;
-using Lorvolin.Bus.AdminConsole.AcSequence;
-using Lorvolin.Bus.AdminConsole.AcErrLib;
-using Lorvolin.Bus.AdminConsole.AcLibraries;
-using Lorvolin.Bus.AdminConsole.AcQueryFileWord;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

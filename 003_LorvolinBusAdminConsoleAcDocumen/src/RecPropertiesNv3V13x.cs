@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Lorvolin.Bus.Const;
 using Lorvolin.Bus.AdminConsole;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
@@ -46,6 +45,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         #region ----- <<< Protected Property Fields (Display) >>> -----
         protected byte m_bNv3DspAspNoFitModeMSeq;
         protected byte m_bNv3DspAspNoFitModeSub;
+        #endregion
+
+        #region ----- <<< Protected Property Fields (Network) >>> -----
+        protected byte m_NetInternetMode;
         #endregion
 
         #region ----- <<< Constructor >>> ----------------------------
@@ -145,6 +148,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // Display
             m_fSetValue.Add((Int32)EM_SABUN.EM_OPT_DISPMASPNOFITMODEMSEQ, new SetValInt(SetValDISPAspectNoFitModeMSeqNv3));
             m_fSetValue.Add((Int32)EM_SABUN.EM_OPT_DISPSASPNOFITMODESUB, new SetValInt(SetValDISPAspectNoFitModeSubNv3));
+
+            // Network
+            m_fSetValue.Add((Int32)EM_SABUN.EM_OPT_NETINETMODE, new SetValInt(SetValNetInternetMode));
          }
 
         /**
@@ -174,6 +180,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // Display
             m_fGetValue.Add((Int32)EM_SABUN.EM_OPT_DISPMASPNOFITMODEMSEQ, new GetValInt(GetValDISPAspectNoFitModeMSeqNv3));
             m_fGetValue.Add((Int32)EM_SABUN.EM_OPT_DISPSASPNOFITMODESUB, new GetValInt(GetValDISPAspectNoFitModeSubNv3));
+
+            // Network
+            m_fGetValue.Add((Int32)EM_SABUN.EM_OPT_NETINETMODE, new GetValInt(GetValNetInternetMode));
         }
 
         /**
@@ -191,6 +200,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_fGetOption.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMLOGWRITE, new GetOptNone(GetOptFACEAlmLogWriteNv3));
             m_fGetOption.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMALMNOALMOUT, new GetOptNone(GetOptFACEAlmAlmNoAlmOutNv3));
             m_fGetOption.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMALMNOUSEFORM, new GetOptNone(GetOptFACEAlmAlmNoUseFormNv3));
+            m_fGetOption.Add((Int32)EM_SABUN.EM_OPT_NETINETMODE, new GetOptNone(GetOptNetInternetMode));
         }
 
         /**
@@ -208,6 +218,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_fChkValue.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMLOGWRITE, new ChkValIntEx(ChkValCommons));
             m_fChkValue.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMALMNOALMOUT, new ChkValIntEx(ChkValCommons));
             m_fChkValue.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMALMNOUSEFORM, new ChkValIntEx(ChkValCommons));
+            m_fChkValue.Add((Int32)EM_SABUN.EM_OPT_NETINETMODE, new ChkValInt(ChkValNetInternetMode));
         }
         #endregion
 
@@ -517,6 +528,52 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             // Truncated to a byte with no range check.
             m_bNv3DspAspNoFitModeSub = (Byte)value;
+            return AcErrorCode.stateOK;
+        }
+
+        /**
+        * <summary>
+        * Set Value Method (EM_OPT_NETINETMODE)
+        * </summary>
+        */
+        protected virtual Int32 SetValNetInternetMode(Int32 value)
+        {
+            m_NetInternetMode = (Byte)value;
+            return AcErrorCode.stateOK;
+        }
+
+        /**
+        * <summary>
+        * Get Value Method (EM_OPT_NETINETMODE)
+        * </summary>
+        */
+        protected virtual Int32 GetValNetInternetMode(ref Int32 value)
+        {
+            value = m_NetInternetMode;
+            return AcErrorCode.stateOK;
+        }
+
+        /**
+        * <summary>
+        * Check Value Method (EM_OPT_NETINETMODE)
+        * </summary>
+        */
+        protected virtual Int32 ChkValNetInternetMode(Int32 value)
+        {
+            return CheckOption((Int32)(EM_SABUN.EM_OPT_NETINETMODE), value);
+        }
+
+        /**
+        * <summary>
+        * Get Option Method (EM_OPT_NETINETMODE)
+        * </summary>
+        */
+        protected virtual Int32 GetOptNetInternetMode(ref Int32[] propOptions)
+        {
+            propOptions = new Int32[2] {
+                AcDefine.NET_INTERNET_MODE_OFF,
+                AcDefine.NET_INTERNET_MODE_ON
+            };
             return AcErrorCode.stateOK;
         }
         #endregion

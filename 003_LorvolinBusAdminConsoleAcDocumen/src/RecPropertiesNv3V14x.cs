@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorvolin.Bus.Const;
 using Lorvolin.Bus.AdminConsole;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Lorvolin.Bus.Const;
 using Lorvolin.Bus.AdminConsole;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument

@@ -1,6 +1,4 @@
 using System;
-using Lorvolin.Bus.Media;
-using Lorvolin.Bus.Const;
 using Lorvolin.Bus.AdminConsole;
 
 /*

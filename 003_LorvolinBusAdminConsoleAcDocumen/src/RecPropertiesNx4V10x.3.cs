@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Lorvolin.Bus.AdminConsole.Common;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
@@ -74,8 +73,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 			m_fChkValue[558]                                                   = new ChkValIntEx(ChkValCommons);
 			m_fChkValue[559]                                                   = new ChkValIntEx(ChkValCommons);
-
-			m_fChkValue.Add(930                                                , new ChkValIntEx(ChkValCommons));
 
 			// The site alarm port is replaced by a string checker for this model, so it is
 			// validated as text rather than as a number.

@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AdminConsole.AcCommon.Utility;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {

@@ -11,7 +11,7 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
-    public partial class RecordStringTables : RecordPropertiesBase
+    public partial class RecPropertiesNx4V10x : RecPropertiesNv3V17x
     {
         /// <summary>
         /// Screen ids the console can start on. Only SETUP_SCREEN_001 has an explicit value and

@@ -1,10 +1,12 @@
 using System.Windows.Forms;
 using System.Collections;
 
+namespace Lorvolin.Bus.AdminConsole.AcDocument
+{
 /// <summary>
 /// Class to handle properties of record command files, with the strings tables used to convert numbers into supported strings
 /// </summary>
-public partial class RecordStringTables : RecordPropertiesBase
+public partial class RecPropertiesNx4V10x : RecPropertiesNv3V17x
 {
     /// <summary>
     /// Create the arrays for the text for the strings table used to convert numbers into supported strings
@@ -1679,4 +1681,5 @@ public partial class RecordStringTables : RecordPropertiesBase
         // added earlier stays in place.
         m_tblStrings.Add(977,table);
     }
+}
 }

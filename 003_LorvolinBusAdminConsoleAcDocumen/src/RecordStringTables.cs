@@ -3,7 +3,7 @@ using System.Linq;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
 {
-    public partial class RecordStringTables : RecordPropertiesBase
+    public partial class RecPropertiesNx4V10x : RecPropertiesNv3V17x
     {
         #region "Methods"
 
@@ -358,19 +358,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
 
         /// <summary>
-        /// Quick schedule entries come from ResqScheduleTable, while the advanced entries below
+        /// Quick schedule entries come from m_sNx4RESQSchTbl, while the advanced entries below
         /// come from m_sNx4REASSchTimeTbl. The two are separate stores, and reading one says
         /// nothing about the other.
         /// </summary>
         protected virtual int GetValRECEvtSchQuickSchTblSchEnableNx4(int index, ref int value)
         {
-            value = ResqScheduleTable[index].Schedule;
+            value = m_sNx4RESQSchTbl[index].Schedule;
             return 0;
         }
 
         protected virtual int GetValRECEvtSchQuickSchTblEventEnableNx4(int index, ref int value)
         {
-            value = ResqScheduleTable[index].Event;
+            value = m_sNx4RESQSchTbl[index].Event;
             return 0;
         }
 

@@ -40,6 +40,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			Unknown = 0,
 			Manual = 1,
 			Detect = 2,
+			/// <summary>
+			/// Made from the summary downloaded from a recorder (015 DeviceControl).
+			/// </summary>
+			Download = 3,
 		};
 
 		/// <summary>
@@ -61,6 +65,17 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			/// This is a count of the states, not a state of its own. Add new states before it.
 			/// </summary>
 			Max = 10,
+
+			// 呼び出し側 (005, 015, 031) が使う別名。新しい状態ではない。
+			// Names the callers use for the states above; they are aliases, not new states.
+			Online = Ok,
+			DEVSTATE_ONLINE = Ok,
+			Offline = ErrorPing,
+			DEVSTATE_NG_ERROR = ErrorPing,
+			CommunicationError = ErrorTimeout,
+			AuthenticationError = ErrorUserAccount,
+			UnsupportedVersion = ErrorNotSupported,
+			ModelMismatch = ErrorModel,
 		};
 
 		#endregion
@@ -373,6 +388,38 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 				m_SupportedCtrlClassTypes[(int)deviceType].Remove(modelNo);
 			}
 			return (isSuccess);
+		}
+
+		/// <summary>
+		/// デバイス種別と機種からプロパティのインスタンスを作成する
+		/// </summary>
+		/// <remarks>
+		/// A recorder gets a <see cref="PropRecorder"/>, a camera (also a GARSAVIK camera) a
+		/// <see cref="PropCamera"/>; both are initialized for modelNo. Other kinds are not
+		/// supported: prop is left as it was and an error code is returned.
+		/// </remarks>
+		/// <param name="deviceType">デバイス種別</param>
+		/// <param name="modelNo">機種番号</param>
+		/// <param name="prop">作成したプロパティ</param>
+		/// <returns>成功時は IsSuccess が true になる値</returns>
+		public static int CreateInstance(eSaDeviceKinds deviceType, int modelNo, ref SADeviceProperty prop)
+		{
+			SADeviceProperty created;
+			switch (deviceType)
+			{
+				case eSaDeviceKinds.Recorder:
+					created = new PropRecorder(modelNo);
+					break;
+				case eSaDeviceKinds.Camera:
+				case eSaDeviceKinds.CameraGarsavik:
+					created = new PropCamera(modelNo);
+					break;
+				default:
+					return ((19003 << 16) | 19004);
+			}
+			created.Initialize(modelNo);
+			prop = created;
+			return ((19000 << 16) | 19000);
 		}
 
 

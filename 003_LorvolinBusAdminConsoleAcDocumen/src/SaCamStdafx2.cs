@@ -1751,6 +1751,22 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         #endregion
         #endregion
         #endregion
+
+        /// <summary>
+        /// 16ビット値を4桁の16進文字列にする (例: 0x2058 → "2058")
+        /// </summary>
+        public static string __hex_box(short value)
+        {
+            return ((ushort)value).ToString("X4");
+        }
+
+        /// <summary>
+        /// 8ビット値を2桁の16進文字列にする (例: 17 → "11")
+        /// </summary>
+        public static string __hex_box(sbyte value)
+        {
+            return ((byte)value).ToString("X2");
+        }
     }
 
 }

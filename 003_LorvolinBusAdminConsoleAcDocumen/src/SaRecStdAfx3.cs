@@ -965,6 +965,20 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         }
 
         /// <summary>
+        /// True for text made only of the digits 0 to 9; false for null or empty text.
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public static bool CheckStringNum(String ss)
+        {
+	        if( ss == null || ss.Length == 0 )	return false;
+
+	        foreach (char c in ss) {
+		        if( c < '0' || c > '9' )	return false;
+	        }
+	        return true;
+        }
+
+        /// <summary>
         /// True for null, for empty, or for text made only of ' ' characters. Tabs and other white
         /// space count as content.
         /// </summary>

@@ -21,10 +21,24 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
     public abstract class DataFileCtrlNx : DataFileCtrl
     {
-        protected abstract unsafe int SaveBinNx(void *pDat, Int32 nFileSize, RecProperties propRec);
         protected abstract Int32 GeFileSizeNx4();
-        protected abstract unsafe Int32 SetupVerBin(void *pDat);
         protected abstract UInt16 GetSoftwareVersion();
+
+        /// <summary>
+        /// Writes the items of the record into the setup file image: the SetupVer items.
+        /// </summary>
+        protected virtual unsafe int SaveBinNx(void *pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            return SaveSetupVerNv3((byte*)pDat, propRec);
+        }
+
+        /// <summary>
+        /// Setup version of the file (bytes 4 and 5, big-endian).
+        /// </summary>
+        protected virtual unsafe Int32 SetupVerBin(void *pDat)
+        {
+            return SETUP_SetupVersion((byte*)pDat);
+        }
 
         /// <summary>
         /// Compares the running software's setup version with the version read from the file, so a
@@ -46,6 +60,60 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
             {
                 return (int)AC_COMMON.AC_CODE.AC_CODE_WAR_VERSION_ERROR_AC_3034;
             }
+        }
+
+        /////////////////////////////////////////////////////////////////
+        //  BINファイルをロード (テキスト変換用)
+        /////////////////////////////////////////////////////////////////
+        public Int32 LoadBinNx4(string binFileName, ref List<RecStructData> recProp, string model)
+        {
+            return LoadBinCsv(binFileName, ref recProp, model);
+        }
+
+        /// <summary>
+        /// NX4 files are stored bit-inverted (WriteBinary of the model classes), so every byte is
+        /// inverted back after reading.
+        /// </summary>
+        protected override Int32 ReadBinary(string binFileName, ref byte[] buf)
+        {
+            Int32 ret = base.ReadBinary(binFileName, ref buf);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 == ret)
+            {
+                for (int nCntIdx = 0; nCntIdx < buf.Length; nCntIdx++)
+                {
+                    buf[nCntIdx] = (byte)~buf[nCntIdx];
+                }
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// The size is checked first, then the version. The model classes add their check sum.
+        /// </summary>
+        protected override unsafe Int32 ValidSetupFileBin(byte* pFileBuf, Int32 dwFileLen)
+        {
+            Int32 ret = CheckSizeBin(dwFileLen);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            return CheckVerBin((UInt16)SetupVerBin(pFileBuf));
+        }
+
+        protected override unsafe Int32 LoadBinData(byte* pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            return LoadSetupVerNv3(pDat, nFileSize, propRec);
+        }
+
+        protected override unsafe Int32 SaveBinData(byte* pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            return SaveBinNx(pDat, nFileSize, propRec);
+        }
+
+        protected override unsafe void MakeSetupVerRecord(byte* pDat, Int32 nFileSize, List<RecStructData> recProp, string model)
+        {
+            base.MakeSetupVerRecord(pDat, nFileSize, recProp, model);
+            AddRecord(recProp, -1, "SetupVer.CheckSum", SETUP_CheckSum(pDat, nFileSize).ToString());
         }
     }
 
@@ -78,9 +146,6 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
             return base.WriteBinary(binFileName, buf, bufLen);
         }
-
-        protected abstract unsafe Int32 LoadBinCsvNx(void *pDat, Int32 nFileSize, ref List<RecStructData> recProp, string model);
-        protected abstract unsafe Int32 ValidSetupFileBinCsv(byte* pFileBuf, Int32 dwFileLen);
 
         /////////////////////////////////////////////////////////////////
         //  BINファイルをロード　( NX100 )
@@ -223,6 +288,42 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
             return result;
         }
+
+        /// <summary>
+        /// The size and version are checked first (base), then the 16-bit sum of the whole file
+        /// must be the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 ValidSetupFileBin(byte* pFileBuf, Int32 dwFileLen)
+        {
+            string model = string.Empty;
+            Int32 ret = base.ValidSetupFileBin(pFileBuf, dwFileLen);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            if (CheckSizeBinNx4(dwFileLen, ref model) != SETUP_SumValue(pFileBuf, (UInt32)dwFileLen))
+            {
+                return (int)eErrDetails.ErrCheckSum;
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// After the items are written (base), the check sum word is set so that the sum of the
+        /// whole file is the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 SaveBinData(byte* pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            string model = string.Empty;
+            Int32 ret = base.SaveBinData(pDat, nFileSize, propRec);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            *(UInt16*)(pDat + nFileSize - 2) = 0;
+            SETUP_SetCheckSum(pDat, nFileSize, SETUP_SumValue(pDat, (UInt32)nFileSize), CheckSizeBinNx4(nFileSize, ref model));
+            return ret;
+        }
     }
 
     /////////////////////////////////////////////////////////////////
@@ -251,9 +352,6 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
             return base.WriteBinary(binFileName, buf, bufLen);
         }
-
-        protected abstract unsafe Int32 LoadBinCsvNx(void *pDat, Int32 nFileSize, ref List<RecStructData> recProp, string model);
-        protected abstract unsafe Int32 ValidSetupFileBinCsv(byte* pFileBuf, Int32 dwFileLen);
 
         /////////////////////////////////////////////////////////////////
         //  BINファイルをロード　( NX200 )
@@ -350,12 +448,12 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
         }
 
         /// <summary>
-        /// The default value returned for an unknown length is 65525 here, unlike 65535 in the
-        /// NX100 and NX300 classes.
+        /// Works out the expected checksum and the model name from the file length alone. An
+        /// unknown length leaves the model unchanged and returns 65535.
         /// </summary>
         protected virtual UInt16 CheckSizeBinNx4(Int32 len, ref string model)
         {
-            UInt16 sumValue = 65525;
+            UInt16 sumValue = 65535;
 
             if (119452 == len)
             {
@@ -383,6 +481,42 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
             return result;
         }
+
+        /// <summary>
+        /// The size and version are checked first (base), then the 16-bit sum of the whole file
+        /// must be the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 ValidSetupFileBin(byte* pFileBuf, Int32 dwFileLen)
+        {
+            string model = string.Empty;
+            Int32 ret = base.ValidSetupFileBin(pFileBuf, dwFileLen);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            if (CheckSizeBinNx4(dwFileLen, ref model) != SETUP_SumValue(pFileBuf, (UInt32)dwFileLen))
+            {
+                return (int)eErrDetails.ErrCheckSum;
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// After the items are written (base), the check sum word is set so that the sum of the
+        /// whole file is the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 SaveBinData(byte* pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            string model = string.Empty;
+            Int32 ret = base.SaveBinData(pDat, nFileSize, propRec);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            *(UInt16*)(pDat + nFileSize - 2) = 0;
+            SETUP_SetCheckSum(pDat, nFileSize, SETUP_SumValue(pDat, (UInt32)nFileSize), CheckSizeBinNx4(nFileSize, ref model));
+            return ret;
+        }
     }
 
     /////////////////////////////////////////////////////////////////
@@ -390,11 +524,7 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
     /////////////////////////////////////////////////////////////////
     public abstract class DataFileNx300 : DataFileCtrlNx
     {
-        /// <summary>
-        /// Unlike the NX100 and NX200 classes, this list is not initialised here. It stays null
-        /// until something assigns it.
-        /// </summary>
-        protected List<RecStructData> m_fRecPropNx4;
+        protected List<RecStructData> m_fRecPropNx4 = new List<RecStructData>();
 
         /// <summary>
         /// This class also inverts the caller's buffer in place before writing.
@@ -414,9 +544,6 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
             return base.WriteBinary(binFileName, buf, bufLen);
         }
-
-        protected abstract unsafe Int32 LoadBinCsvNx(void *pDat, Int32 nFileSize, ref List<RecStructData> recProp, string model);
-        protected abstract unsafe Int32 ValidSetupFileBinCsv(byte* pFileBuf, Int32 dwFileLen);
 
         /////////////////////////////////////////////////////////////////
         //  BINファイルをロード　( NX300 )
@@ -544,6 +671,42 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
             }
 
             return result;
+        }
+
+        /// <summary>
+        /// The size and version are checked first (base), then the 16-bit sum of the whole file
+        /// must be the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 ValidSetupFileBin(byte* pFileBuf, Int32 dwFileLen)
+        {
+            string model = string.Empty;
+            Int32 ret = base.ValidSetupFileBin(pFileBuf, dwFileLen);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            if (CheckSizeBinNx4(dwFileLen, ref model) != SETUP_SumValue(pFileBuf, (UInt32)dwFileLen))
+            {
+                return (int)eErrDetails.ErrCheckSum;
+            }
+            return ret;
+        }
+
+        /// <summary>
+        /// After the items are written (base), the check sum word is set so that the sum of the
+        /// whole file is the check sum value of this model's length.
+        /// </summary>
+        protected override unsafe Int32 SaveBinData(byte* pDat, Int32 nFileSize, RecProperties propRec)
+        {
+            string model = string.Empty;
+            Int32 ret = base.SaveBinData(pDat, nFileSize, propRec);
+            if ((int)AC_COMMON.AC_CODE.AC_CODE_SUCCESS_3000 != ret)
+            {
+                return ret;
+            }
+            *(UInt16*)(pDat + nFileSize - 2) = 0;
+            SETUP_SetCheckSum(pDat, nFileSize, SETUP_SumValue(pDat, (UInt32)nFileSize), CheckSizeBinNx4(nFileSize, ref model));
+            return ret;
         }
     }
 }

@@ -27,6 +27,19 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 		{
 		}
 
+		#region "Method(public)"
+		/// <summary>
+		/// Reads a setup file (NV300, NV250) into the rows of the text conversion.
+		/// </summary>
+		/// <param name="binFileName">File name</param>
+		/// <param name="recProp">Rows read</param>
+		/// <param name="model">Model name</param>
+		public int LoadBinNv3(string binFileName, ref List<RecStructData> recProp, string model)
+		{
+			return LoadBinCsv(binFileName, ref recProp, model);
+		}
+		#endregion
+
 		#region "Method(protected)"
 		/// <summary>
 		/// Bit Inversion
@@ -143,6 +156,49 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 			}
 
 			return (uint)nRet;
+		}
+
+		/// <summary>
+		/// Method of setup data file checking: the size gives the setup version the file must hold,
+		/// and the check sum word (the last 2 bytes) must be the sum of the bytes before it.
+		/// </summary>
+		/// <param name="pFileBuf">Memory buffer pointer</param>
+		/// <param name="dwFileLen">Size</param>
+		unsafe protected override int ValidSetupFileBin(byte* pFileBuf, int dwFileLen)
+		{
+			uint setupVer = CheckSizeBinNv3(dwFileLen);
+			if (0xFFFF == setupVer)
+				return (int)eErrDetails.ErrFileSize;
+
+			if (setupVer != SETUP_SetupVersion(pFileBuf))
+				return (int)eErrDetails.ErrCheckVersion;
+
+			if (SETUP_SumValue(pFileBuf, (uint)(dwFileLen - 2)) != SETUP_CheckSum(pFileBuf, dwFileLen))
+				return (int)eErrDetails.ErrCheckSum;
+
+			return (int)eErrClasses.OK;
+		}
+
+		unsafe protected override int LoadBinData(byte* pDat, int nFileSize, RecProperties propRec)
+		{
+			return LoadSetupVerNv3(pDat, nFileSize, propRec);
+		}
+
+		unsafe protected override int SaveBinData(byte* pDat, int nFileSize, RecProperties propRec)
+		{
+			int ret = SaveSetupVerNv3(pDat, propRec);
+			if ((int)eErrClasses.OK != ret)
+				return ret;
+
+			*(ushort*)(pDat + nFileSize - 2) = SETUP_SumValue(pDat, (uint)(nFileSize - 2));
+
+			return (int)eErrClasses.OK;
+		}
+
+		unsafe protected override void MakeSetupVerRecord(byte* pDat, int nFileSize, List<RecStructData> recProp, string model)
+		{
+			base.MakeSetupVerRecord(pDat, nFileSize, recProp, model);
+			AddRecord(recProp, -1, "SetupVer.CheckSum", SETUP_CheckSum(pDat, nFileSize).ToString());
 		}
 		#endregion
 	}

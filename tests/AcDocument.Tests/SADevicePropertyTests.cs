@@ -1,0 +1,71 @@
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcDocument;
+using Xunit;
+
+namespace AcDocument.Tests
+{
+    public class SADevicePropertyTests
+    {
+        // Job 4: create the device property object for a device kind and model.
+
+        [Fact]
+        public void CreateInstanceMakesARecorderProperty()
+        {
+            SADeviceProperty prop = null;
+            int ret = SADeviceProperty.CreateInstance(eSaDeviceKinds.Recorder, 5, ref prop);
+            Assert.True(SADeviceProperty.IsSuccess(ret));
+            var rec = Assert.IsType<PropRecorder>(prop);
+            Assert.Equal(5, rec.ModelNo);
+            Assert.Equal(eSaDeviceKinds.Recorder, rec.DeviceType);
+            Assert.Equal(SADeviceProperty.DeviceStates.New, rec.DeviceStatus);
+            Assert.Equal(2, rec.IpAddrInfo.Length);
+            Assert.False(rec.IsValidPCPort());
+            rec.IpAddrInfo[1].IpAddr = 0x0a000001;
+            Assert.True(rec.IsValidPCPort());
+        }
+
+        [Fact]
+        public void CreateInstanceMakesACameraProperty()
+        {
+            SADeviceProperty prop = null;
+            int ret = SADeviceProperty.CreateInstance(eSaDeviceKinds.Camera, 12, ref prop);
+            Assert.True(SADeviceProperty.IsSuccess(ret));
+            var cam = Assert.IsType<PropCamera>(prop);
+            Assert.Equal(12, cam.ModelNo);
+            cam.CamVersion = "1.20";
+            cam.CamType = "WV-X";
+            Assert.Equal("1.20", cam.Version);
+            Assert.Equal("WV-X", cam.ModelName);
+        }
+
+        [Fact]
+        public void CreateInstanceRefusesOtherKinds()
+        {
+            SADeviceProperty prop = null;
+            int ret = SADeviceProperty.CreateInstance(eSaDeviceKinds.Decoder, 1, ref prop);
+            Assert.False(SADeviceProperty.IsSuccess(ret));
+            Assert.Null(prop);
+        }
+
+        [Fact]
+        public void StateNamesOfTheCallersAreAliases()
+        {
+            var rec = new PropRecorder();
+            rec.DeviceStatus = SADeviceProperty.DeviceStates.DEVSTATE_ONLINE;
+            Assert.Equal(SADeviceProperty.DeviceStates.Online, rec.DeviceStatus);
+            Assert.Equal(SADeviceProperty.DeviceStates.Ok, rec.DeviceStatus);
+            Assert.Equal(SADeviceProperty.DeviceStates.ErrorPing, SADeviceProperty.DeviceStates.DEVSTATE_NG_ERROR);
+            rec.CreateType = SADeviceProperty.CreateTypes.Download;
+            Assert.Equal(SADeviceProperty.CreateTypes.Download, rec.CreateType);
+        }
+
+        [Fact]
+        public void HexBoxFormatsAddressAndSize()
+        {
+            Assert.Equal("2058", SaCamStdafx2.__hex_box((short)0x2058));
+            Assert.Equal("11", SaCamStdafx2.__hex_box((sbyte)17));
+            Assert.Equal("FFFF", SaCamStdafx2.__hex_box((short)-1));
+        }
+    }
+}
