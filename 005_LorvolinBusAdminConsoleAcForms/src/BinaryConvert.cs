@@ -734,7 +734,6 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                                 // and never as plain text.
                                 strData = AcCommon.CryptographyCtrl.Encode(ENC_ADMINCONSOLE_KEY, rec.Val);
                             }
-                            sb.Append(strData);
                         }
                         else
                         {

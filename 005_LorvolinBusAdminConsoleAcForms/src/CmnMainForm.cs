@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Collections.Generic;
 using System.Threading;
-using Lorvolin.Bus.AdminConsole.Domain.Setting;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcCommon.Security;
-using Lorvolin.Bus.AdminConsole.AcCommon.DeviceInitialSetting;
 
 namespace Lorvolin.Bus.AdminConsole.AcForms
 {

@@ -32,6 +32,17 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         /// <summary>
+        /// エラーメッセージボックスを表示する（単語ID）
+        /// </summary>
+        /// <param name="owner">親フォーム</param>
+        /// <param name="nTitleWordId">タイトルの単語ID</param>
+        /// <param name="nMsgWordId">メッセージの単語ID</param>
+        public static DialogResult ShowErrMsgBox(Form owner, int nTitleWordId, int nMsgWordId)
+        {
+            return MessageBox.Show(owner, CmnForm.GetWord(nMsgWordId), CmnForm.GetWord(nTitleWordId), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+
+        /// <summary>
         /// 指定したフォント名。フォントサイズのControlとその配下の全てのコントロールにフォント設定する
         /// </summary>
         public static void UpdateFontAll(Control anyItem, string fontFaceName, float fontSize)

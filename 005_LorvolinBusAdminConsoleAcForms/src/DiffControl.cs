@@ -908,8 +908,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             foreach (string key in beforTranslatedDataDic.Keys)
             {
                 var diffData = new List<string>();
-                // Checking stops at the first before key that the after data lacks. Keys already
-                // processed for this camera stay recorded.
+                // A before key that the after data lacks is skipped.
                 if (beforTranslatedDataDic.ContainsKey(key) && afterTranslatedDataDic.ContainsKey(key))
                 {
                     // Unchanged items are stored as two empty cells so that the column count per
@@ -926,7 +925,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 }
                 else
                 {
-                    return;
+                    continue;
                 }
 
                 if (m_diffData.ContainsKey(key))
@@ -984,8 +983,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                         }
                         else
                         {
-                            // Cameras without data for this item get a single tab here.
-                            sb.Append("\t");
+                            // Cameras without data for this item get two empty cells.
+                            sb.Append("\t\t");
                         }
                     }
 

@@ -80,13 +80,13 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                         Int32 sub1 = ConvertIp.ToInt(itemx.SubItems[_sortColumn].Text);
                         Int32 sub2 = ConvertIp.ToInt(itemy.SubItems[_sortColumn].Text);
 
-                        // Both values get the same byte-order conversion before subtracting, so
-                        // the ordering follows the converted integers rather than the raw
-                        // ConvertIp results.
+                        // Both values get the same byte-order conversion and are compared
+                        // unsigned, so the ordering follows the address octets rather than the
+                        // raw ConvertIp results.
                         sub1 = IPAddress.HostToNetworkOrder(sub1);
                         sub2 = IPAddress.HostToNetworkOrder(sub2);
 
-                        retVal = sub1 - sub2;
+                        retVal = ((uint)sub1).CompareTo((uint)sub2);
                     }
                     else
                     {

@@ -194,9 +194,9 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 					}
 
 				}
-                // Invalid address yields class 18002 here, while the array and private paths use
-                // class 18006 for the same case.
-                defInfos.Result = MakeDllRetCode(18002, 18002);
+                // Invalid address yields class 18006, as in the array and private paths.
+                defInfos.Result = MakeDllRetCode(18006, 18002);
+				targetDevInfos.Result = defInfos.Result;
 				return;
 			}
 
@@ -212,9 +212,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
             else
             {
-                // Class 2003 here differs from the 18006 used by the other paths for a missed
-                // reply.
-                defInfos.Result = MakeDllRetCode(2003, 18004);
+                // Class 18006, as in the other paths, for a missed reply.
+                defInfos.Result = MakeDllRetCode(18006, 18004);
             }
     
             // 本来であれば戻り値に関してはもうちょっと丁寧に見る必要はあるが、

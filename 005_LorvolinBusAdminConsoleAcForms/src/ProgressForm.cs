@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using System.Threading;
 using AcForms.Properties;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 namespace Lorvolin.Bus.AdminConsole.AcForms
 {
@@ -20,6 +21,17 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             Cancel = 2,
             NG = 3,
             OK = 4,
+
+            Busy = Run,
+            Connecting = Run,
+            Waiting = Wait,
+            Ready = Wait,
+            Skip = Cancel,
+            Error = NG,
+            GetError = NG,
+            PING_FAILED = NG,
+            Success = OK,
+            Successconnection = OK,
         };
 
         private Thread m_Thread;
@@ -104,15 +116,12 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         }
 
         /// <summary>
-        /// This overload chains to this() and sets the style afterwards. The style is only read in
-        /// Load, so the order is harmless. With no owner, Load disables no window and FormClosing
-        /// returns early.
+        /// With no owner, Load disables no window and FormClosing returns early.
         /// </summary>
         public ProgressForm(CmnDefine.ProgressFormStyle formStyle, Thread thread, object threadParm)
             :
-            this()
+            this(formStyle)
         {
-            m_formStyle = formStyle;
             m_Thread = thread;
             m_ThreadParm = threadParm;
         }
@@ -404,8 +413,6 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
             if (ConfigXml.Load(SetupFileName))
             {
-                SharedInstance.SeasonEffect = m_SeasonEffect;
-
                 { // Season Effect
                     string nodeLink = OPTION_COMMON + "/" + SEASON_EFFECT;
                     string sValue = string.Empty;
@@ -422,6 +429,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                             m_SeasonEffect = Convert.ToInt32(sValue);
                         }
                     }
+                    SharedInstance.SeasonEffect = m_SeasonEffect;
 
                     if (SEASON_EFFECT_VALUE == m_SeasonEffect)
                     {// Season Effect ON

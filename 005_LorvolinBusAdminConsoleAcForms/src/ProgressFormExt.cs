@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Net;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 namespace Lorvolin.Bus.AdminConsole.AcForms
 {
@@ -86,6 +87,14 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         #region 公開関数
         // コンストラクタ
         public ProgressFormExt()
+        {
+        }
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="formStyle">ダイアログの種類{引数あり用}</param>
+        public ProgressFormExt(CmnDefine.ProgressFormStyle formStyle)
+            : base(formStyle)
         {
         }
         /// <summary>
@@ -234,10 +243,10 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                         Int32 ip2 = ConvertIp.ToInt(li2.SubItems[this._sortColumnDeviceList].Text);
 
                         // HostToNetworkOrder reverses the byte order on a little-endian host. The
-                        // reordered values decide the address order.
+                        // reordered values, compared unsigned, decide the address order.
                         ip1 = System.Net.IPAddress.HostToNetworkOrder(ip1);
                         ip2 = System.Net.IPAddress.HostToNetworkOrder(ip2);
-                        ret = ip1 - ip2;
+                        ret = ((uint)ip1).CompareTo((uint)ip2);
                     }
                     else
                     {

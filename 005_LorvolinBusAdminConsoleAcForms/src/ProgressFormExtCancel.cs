@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Net;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 namespace Lorvolin.Bus.AdminConsole.AcForms
 {
@@ -108,6 +109,15 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// Constructor.
         /// </summary>
         public ProgressFormExtCancel() { }
+
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+        /// <param name="formStyle"></param>
+        public ProgressFormExtCancel(CmnDefine.ProgressFormStyle formStyle)
+            : base(formStyle)
+        {
+        }
 
         /// <summary>
         /// Constructor.
@@ -252,10 +262,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                         Int32 val1 = ConvertIp.ToInt(lvi1.SubItems[_sortColumnDeviceList].Text);
                         Int32 val2 = ConvertIp.ToInt(lvi2.SubItems[_sortColumnDeviceList].Text);
                         // On a little-endian host this reverses the byte order of both values
-                        // before they are subtracted, so byte order decides how addresses rank.
+                        // before they are compared unsigned, so the octets decide how addresses
+                        // rank.
                         val1 = IPAddress.HostToNetworkOrder(val1);
                         val2 = IPAddress.HostToNetworkOrder(val2);
-                        ret = val1 - val2;
+                        ret = ((uint)val1).CompareTo((uint)val2);
                     }
                     else
                     {
@@ -825,13 +836,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// <param name="e"></param>
         private void btnClose_Click(object sender, EventArgs e)
         {
-            // btnClose has DialogResult Cancel, so the form's DialogResult is already Cancel when
-            // the callback receives it.
-            if (formClosedCallback != null)
-            {
-                formClosedCallback(this.DialogResult);
-            }
-
+            // ProgressForm_FormClosed hands the form's DialogResult (Cancel, from btnClose) to
+            // formClosedCallback.
             Close();
         }
 

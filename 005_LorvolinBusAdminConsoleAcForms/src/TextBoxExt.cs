@@ -100,6 +100,30 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
         /// --------------------------------------------------
         /// <summary>
+        /// 入力モードを設定する（InputMode指定）
+        /// ASCIIOnly は英数字に加えて記号も入力できる。
+        /// </summary>
+        /// <param name="mode"></param>
+        /// --------------------------------------------------
+        public void SetInputMode(InputMode mode)
+        {
+            SetInputMode((int)mode, (InputMode.ASCIIOnly == mode) ? ASCII_SYMBOLS : string.Empty);
+        }
+
+        /// --------------------------------------------------
+        /// <summary>
+        /// 入力モード、ユ-ザ文字群を設定する（InputMode指定）
+        /// </summary>
+        /// <param name="mode"></param>
+        /// <param name="validChars"></param>
+        /// --------------------------------------------------
+        public void SetInputMode(InputMode mode, string validChars)
+        {
+            SetInputMode((int)mode, validChars);
+        }
+
+        /// --------------------------------------------------
+        /// <summary>
         /// インスタンス生成
         /// </summary>
         /// --------------------------------------------------
@@ -525,6 +549,28 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 			/// <summary>任意（pc）</summary>
 			Any					= 0x000F,
 		}
+
+        /// <summary>
+        /// 入力モード（InputModesの組み合わせ）
+        /// </summary>
+        public enum InputMode : int
+        {
+            /// <summary>英数字と記号</summary>
+            ASCIIOnly = InputModes.Alphanumeric,
+            /// <summary>英数字とユーザ文字群</summary>
+            Custom = InputModes.Alphanumeric,
+            /// <summary>数字</summary>
+            Numbers = InputModes.Numeric,
+
+            CUSTOM = Custom,
+            NUMERIC = Numbers,
+            Numeric = Numbers,
+            /// <summary>記号以外（英数字・半角カナ・漢字）</summary>
+            AllBesidesSpecialMark = InputModes.Any,
+        }
+
+        /// <summary>ASCIIOnly で英数字に加えて入力できる記号</summary>
+        private const string ASCII_SYMBOLS = " !\"#$%&'()*+,-./:;<=>?@[\\]^_`{|}~";
 
         /// <summary>
         /// WINDOWSメッセージID

@@ -745,7 +745,7 @@ namespace Lorvolin.Bus.AdminConsole.CameraDbSearch
             }
             //[パターン(機器タイプ)テーブル,項目リストテーブル結合 × 機器型式ID, 機器バージョンID]
             // 機器固有のパターンは他機種の同値のパターンより優先する。
-            strSql = string.Format("select {0}.id_models, {0}.id_version, {0}.id_item, {0}.id_kind, {0}.item_values, {0}.id_init, {1}.item_attrib, {1}.id_name ", dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString());
+            strSql = string.Format("select {0}.id_models, {0}.id_version, {0}.id_item, {0}.id_kind, {0}.item_values, {0}.id_init, {1}.item_attrib, {1}.id_name, max({0}.id_models * 1000000 + {0}.id_version) ", dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString());
             strSql += string.Format(" from {0}, {1}  ", dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString());
             strSql += string.Format(" where {0}.id_item in ({2}) ", dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString(), strItemId);
             strSql += string.Format(" and ({0}.id_models=0 or {0}.id_models={3}) and {0}.id_version<={4} ", dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString(), strItemId, _idModels, _idMdlVer);
@@ -1193,7 +1193,7 @@ namespace Lorvolin.Bus.AdminConsole.CameraDbSearch
             // 変換前選択肢IDから取得した選択肢IDが変換テーブル（変換前と変換後の同じ解像度文字テーブル）に
             // ヒットした場合は、指定されている圧縮形式に合わせて変換処理を行う。
             // 解像度の圧縮形式変換前のインデックスを取得
-            strSql = string.Format("select BeforeT.id_values from {0} BeforeT ", dbTblEnm.t_resol_conv.ToString(), dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString());
+            strSql = string.Format("select AfterT.id_values from {0} BeforeT ", dbTblEnm.t_resol_conv.ToString(), dbTblEnm.t_pattern.ToString(), dbTblEnm.t_item_data.ToString());
             strSql += string.Format("inner join {0} AfterT on BeforeT.conv_char=AfterT.conv_char and BeforeT.id_kind<>AfterT.id_kind ", dbTblEnm.t_resol_conv.ToString());
             strSql += string.Format("where BeforeT.id_values={1} and AfterT.compress={2}", dbTblEnm.t_resol_conv.ToString(), _idValues, (int)_eCmpMd);
 

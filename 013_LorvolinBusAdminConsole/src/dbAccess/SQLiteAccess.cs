@@ -96,16 +96,16 @@ namespace Lorvolin.Bus.AdminConsole.dbAccess {
 			innerDBOpen();
 			innerBeginTransaction();
 			int	ExecLine	=	0;
-			// Lines are joined without a separator, so a line ending in a "--" comment swallows
-			// the next line, and a statement runs once any ";" appears after its first character.
+			// A statement runs once any ";" appears after its first character.
 			while (objReadFile.Peek() >= 0) {
 				string		strLine			=	objReadFile.ReadLine();
-				strSql						+=	strLine;
+				strSql						+=	strLine + "\n";
 				ExecLine++;
 				if (strSql.IndexOf(";") > 0) {
-					// On failure this returns early, leaving the connection open, the transaction
-					// uncommitted and the reader unclosed.
 					if (Exec(strSql) != 0) {
+						innerRollback();
+						innerDBClose();
+						objReadFile.Close();
 						return ExecLine;
 					}
 					strSql				=	string.Empty;
