@@ -92,9 +92,9 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 	/// </summary>
 	public enum HRESULT
 	{
-		NORMAL_END			= 0,	// 正常終了.
-		SNAPSHOT_SUCCESSED	= 0,	// スナップショット取得成功.
-		ERR_F_JPEG			= 1		// JPEGファイルエラー.
+		NORMAL_END			= 5000,	// 正常終了(AcRecCamCtrl の成功分類).
+		SNAPSHOT_SUCCESSED	= 5000,	// スナップショット取得成功.
+		ERR_F_JPEG			= 5010	// JPEGファイルエラー.
 	}
 
 	/// <summary>

@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
             // Decoded as UTF-8 here, while the upload path decodes the same kind of data as ASCII.
             setdata = Encoding.UTF8.GetString(getDatabuffer);
             DiffControl diffCtrl = new DiffControl();
-            diffCtrl.SaveCGIFile(ipAddr.ToString(), setdata, viewingDataDir, strWinSaveFileName);
+            diffCtrl.SaveCGIFile(setdata, viewingDataDir, strWinSaveFileName);
 
             // Holds the GetSetdata result, because the SaveCGIFile outcome is not checked.
             return retcode;

@@ -66,7 +66,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
             }
             // body stays null unless GetSetdata succeeds, and the success check above returns
             // before body is decoded.
-            returnCode = base.GetSetdata(ipAddr, ref body);
+            returnCode = base.GetSetdata(ipAddr, out body);
             if (!DeviceCtrl.IsSuccess(returnCode))
             {
                 return returnCode;
@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
             // The setdata is decoded as UTF-8 here, while UploadPropertyS2 decodes the same data
             // as ASCII.
             setdataText = Encoding.UTF8.GetString(body);
-            new DiffControl().SaveCGIFile(ipAddr.ToString(), setdataText, viewingDataPath, strWinSaveFileName);
+            new DiffControl().SaveCGIFile(setdataText, viewingDataPath, strWinSaveFileName);
             return returnCode;
         }
 
@@ -130,7 +130,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 setdata = null;
                 // The current setdata is read before the upload, because the camera restarts after
                 // the upload and its settings may change.
-                result = base.GetSetdata(iPAddr, ref setdata);
+                result = base.GetSetdata(iPAddr, out setdata);
                 if (!DeviceCtrl.IsSuccess(result))
                 {
                     return result;
@@ -265,7 +265,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 list.Add(new HttpContent(ProtocolHttp.ContentType.Text, "kind", "setupdata", ProtocolHttp.EncryptType.None));
                 // A fixed "Randomnum" value is posted with every upload.
                 list.Add(new HttpContent(ProtocolHttp.ContentType.Text, "Randomnum", "9999999999999999", ProtocolHttp.EncryptType.None));
-                result = base.HttpCtrl.HttpPost("/cgi-bin/data_upload", new ReadOnlyCollection<HttpContent>(list), ref httpStatus, ref httpResponse);
+                result = base.HttpCtrl.HttpPost("/cgi-bin/data_upload", new ReadOnlyCollection<HttpContent>(list), out httpStatus, out httpResponse);
                 if (!base.HttpCtrl.IsSuccess(result))
                 {
                     SharedInstance.AppLog.Write(string.Format(null, "CGI Err: Uri:{0:s} cgi:{1:s} httpState:{2:d} httpRes:{3:s} .NetErrText{4:s}", new object[]

@@ -177,7 +177,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
             string deviceName = string.Empty;
             string settingFile = string.Format("{0}.dat", strWinSaveFileName);
             settingFile = Path.Combine(strWinSavePath, settingFile);
-            if (isHttps == DeviceInfoBasic.ChangeModelNoName(SystemAdmin.eSaDeviceKinds.CAMERA, strWinSaveFileName, ref retDeviceKind, ref deviceName))
+            if (isHttps == DeviceInfoBasic.ChangeModelNoName(AcCommon.SystemAdmin.eSaDeviceKinds.CAMERA, strWinSaveFileName, ref retDeviceKind, ref deviceName))
             {
                 deviceName = string.Format("{0}.dat", deviceName.ToLower(System.Globalization.CultureInfo.CurrentCulture));
                 deviceName = Path.Combine(settingpath, deviceName);

@@ -1,0 +1,9 @@
+namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
+{
+    /// <summary>
+    /// HCM701 カメラ制御クラス
+    /// </summary>
+    public class CamCtrlHCM701 : CamCtrl
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
+{
+    /// <summary>
+    /// TW310 カメラ制御クラス
+    /// </summary>
+    public class CamCtrlTW310 : CamCtrl
+    {
+    }
+}
