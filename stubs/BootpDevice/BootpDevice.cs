@@ -1,4 +1,5 @@
-// Stand-in device for AcProtocol's device search and IP change (ProtocolBootP/BootpCamera/BootpRecorder).
+// Stand-in device for AcProtocol's device search and IP change (ProtocolBootP/BootpCamera/BootpRecorder),
+// and (BootpDevice.Http.cs, with --httpport) for the camera's HTTP CGIs.
 // It plays one camera or recorder: it listens for the project's own UDP protocol on 127.0.0.1 only,
 // answers SEARCH with its current settings (INFO) and applies SETIP requests addressed to its MAC.
 // Start: mono BootpDevice.exe [--port 10670] [--kind CAM|REC] [--mac 00-80-45-00-00-01] [--ip 192.168.0.10]
@@ -13,7 +14,7 @@ using System.Threading;
 
 namespace BootpDevice
 {
-    public class BootpDevice
+    public partial class BootpDevice
     {
         private const string HEADER = "LVBOOTP/1.0";
         private const int RESULT_OK = 200;
@@ -163,6 +164,18 @@ namespace BootpDevice
                     case "--http": device.HttpPort = int.Parse(args[i + 1]); break;
                     case "--model": device.Model = args[i + 1]; break;
                     case "--title": device.Title = args[i + 1]; break;
+                    case "--user": device.UserName = args[i + 1]; break;
+                    case "--pass": device.Password = args[i + 1]; break;
+                    case "--version": device.Version = args[i + 1]; break;
+                    case "--serial": device.Serial = args[i + 1]; break;
+                    case "--mprid": device.MprId = args[i + 1]; break;
+                }
+            }
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                if ("--httpport" == args[i])
+                {
+                    Console.WriteLine("HTTP CGIs on http://127.0.0.1:{0}/", device.StartHttp(int.Parse(args[i + 1])));
                 }
             }
             device.Start();
