@@ -375,6 +375,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             // window cancels below.
             switch (eventArgs.Result_Int)
             {
+                // 失敗回数超過の2回目で認証データ初期化なし(ツール終了の表示どおり終了する)
+                case (int)AcWpfDefine.AuthResult.ToolEndPattern:
                 // ライセンスが失効しました！が返ってきた場合
                 case LicenseStatusChk.LIC_EXPIRE:
                     // Cancel同様の動作を行う

@@ -498,95 +498,94 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             // サイズごとに使用するマージンを定義
 
             // 準標準
-            this.Margin2pxH = AcWpfDefine.Margin2pxH * this.CalculationHeightScalingRatio();
-            // H margins use the height factor and W margins use the width factor. Each value is
-            // fixed once at construction, so a later change to the shared font size leaves these
-            // fields stale. Plain fields raise no change notification either.
-            this.Margin2pxW = AcWpfDefine.Margin2pxW * this.CalculationWidthScalingRatio();
+            this.Margin2pxH = AcWpfDefine.Margin2pxH;
+            // AcWpfDefine already holds the margins scaled by the font ratio (the host's CalcMargin),
+            // so they are copied as they are. Each value is fixed once at construction, so a later
+            // change to the shared font size leaves these fields stale. Plain fields raise no
+            // change notification either.
+            this.Margin2pxW = AcWpfDefine.Margin2pxW;
 
-            this.Margin3pxH = AcWpfDefine.Margin3pxH * this.CalculationHeightScalingRatio();
-            // This width margin is scaled by the height factor, unlike the other W margins, which
-            // use the width factor. Any change here alters the 3px horizontal spacing.
-            this.Margin3pxW = AcWpfDefine.Margin3pxW * this.CalculationHeightScalingRatio();
+            this.Margin3pxH = AcWpfDefine.Margin3pxH;
+            this.Margin3pxW = AcWpfDefine.Margin3pxW;
 
-            this.Margin4pxH = AcWpfDefine.Margin4pxH * this.CalculationHeightScalingRatio();
-            this.Margin4pxW = AcWpfDefine.Margin4pxW * this.CalculationWidthScalingRatio();
+            this.Margin4pxH = AcWpfDefine.Margin4pxH;
+            this.Margin4pxW = AcWpfDefine.Margin4pxW;
 
-            this.Margin5pxH = AcWpfDefine.Margin5pxH * this.CalculationHeightScalingRatio();
-            this.Margin5pxW = AcWpfDefine.Margin5pxW * this.CalculationWidthScalingRatio();
+            this.Margin5pxH = AcWpfDefine.Margin5pxH;
+            this.Margin5pxW = AcWpfDefine.Margin5pxW;
 
-            this.Margin6pxH = AcWpfDefine.Margin6pxH * this.CalculationHeightScalingRatio();
-            this.Margin6pxW = AcWpfDefine.Margin6pxW * this.CalculationWidthScalingRatio();
+            this.Margin6pxH = AcWpfDefine.Margin6pxH;
+            this.Margin6pxW = AcWpfDefine.Margin6pxW;
 
             // 標準
-            this.Margin8pxH = AcWpfDefine.Margin8pxH * this.CalculationHeightScalingRatio();
-            this.Margin8pxW = AcWpfDefine.Margin8pxW * this.CalculationWidthScalingRatio();
+            this.Margin8pxH = AcWpfDefine.Margin8pxH;
+            this.Margin8pxW = AcWpfDefine.Margin8pxW;
 
-            this.Margin10pxH = AcWpfDefine.Margin10pxH * this.CalculationHeightScalingRatio();
-            this.Margin10pxW = AcWpfDefine.Margin10pxW * this.CalculationWidthScalingRatio();
+            this.Margin10pxH = AcWpfDefine.Margin10pxH;
+            this.Margin10pxW = AcWpfDefine.Margin10pxW;
 
-            this.Margin11pxH = AcWpfDefine.Margin11pxH * this.CalculationHeightScalingRatio();
-            this.Margin11pxW = AcWpfDefine.Margin11pxW * this.CalculationWidthScalingRatio();
+            this.Margin11pxH = AcWpfDefine.Margin11pxH;
+            this.Margin11pxW = AcWpfDefine.Margin11pxW;
 
-            this.Margin12pxH = AcWpfDefine.Margin12pxH * this.CalculationHeightScalingRatio();
-            this.Margin12pxW = AcWpfDefine.Margin12pxW * this.CalculationWidthScalingRatio();
+            this.Margin12pxH = AcWpfDefine.Margin12pxH;
+            this.Margin12pxW = AcWpfDefine.Margin12pxW;
 
-            this.Margin13pxH = AcWpfDefine.Margin13pxH * this.CalculationHeightScalingRatio();
-            this.Margin13pxW = AcWpfDefine.Margin13pxW * this.CalculationWidthScalingRatio();
+            this.Margin13pxH = AcWpfDefine.Margin13pxH;
+            this.Margin13pxW = AcWpfDefine.Margin13pxW;
 
-            this.Margin14pxH = AcWpfDefine.Margin14pxH * this.CalculationHeightScalingRatio();
-            this.Margin14pxW = AcWpfDefine.Margin14pxW * this.CalculationWidthScalingRatio();
+            this.Margin14pxH = AcWpfDefine.Margin14pxH;
+            this.Margin14pxW = AcWpfDefine.Margin14pxW;
 
-            this.Margin15pxH = AcWpfDefine.Margin15pxH * this.CalculationHeightScalingRatio();
-            this.Margin15pxW = AcWpfDefine.Margin15pxW * this.CalculationWidthScalingRatio();
+            this.Margin15pxH = AcWpfDefine.Margin15pxH;
+            this.Margin15pxW = AcWpfDefine.Margin15pxW;
 
-            this.Margin16pxH = AcWpfDefine.Margin16pxH * this.CalculationHeightScalingRatio();
-            this.Margin16pxW = AcWpfDefine.Margin16pxW * this.CalculationWidthScalingRatio();
+            this.Margin16pxH = AcWpfDefine.Margin16pxH;
+            this.Margin16pxW = AcWpfDefine.Margin16pxW;
 
-            this.Margin20pxH = AcWpfDefine.Margin20pxH * this.CalculationHeightScalingRatio();
-            this.Margin20pxW = AcWpfDefine.Margin20pxW * this.CalculationWidthScalingRatio();
+            this.Margin20pxH = AcWpfDefine.Margin20pxH;
+            this.Margin20pxW = AcWpfDefine.Margin20pxW;
 
-            this.Margin24pxH = AcWpfDefine.Margin24pxH * this.CalculationHeightScalingRatio();
-            this.Margin24pxW = AcWpfDefine.Margin24pxW * this.CalculationWidthScalingRatio();
+            this.Margin24pxH = AcWpfDefine.Margin24pxH;
+            this.Margin24pxW = AcWpfDefine.Margin24pxW;
 
-            this.Margin30pxH = AcWpfDefine.Margin30pxH * this.CalculationHeightScalingRatio();
-            this.Margin30pxW = AcWpfDefine.Margin30pxW * this.CalculationWidthScalingRatio();
+            this.Margin30pxH = AcWpfDefine.Margin30pxH;
+            this.Margin30pxW = AcWpfDefine.Margin30pxW;
 
-            this.Margin32pxH = AcWpfDefine.Margin32pxH * this.CalculationHeightScalingRatio();
-            this.Margin32pxW = AcWpfDefine.Margin32pxW * this.CalculationWidthScalingRatio();
+            this.Margin32pxH = AcWpfDefine.Margin32pxH;
+            this.Margin32pxW = AcWpfDefine.Margin32pxW;
 
-            this.Margin34pxH = AcWpfDefine.Margin34pxH * this.CalculationHeightScalingRatio();
-            this.Margin34pxW = AcWpfDefine.Margin34pxW * this.CalculationWidthScalingRatio();
+            this.Margin34pxH = AcWpfDefine.Margin34pxH;
+            this.Margin34pxW = AcWpfDefine.Margin34pxW;
 
-            this.Margin36pxH = AcWpfDefine.Margin36pxH * this.CalculationHeightScalingRatio();
-            this.Margin36pxW = AcWpfDefine.Margin36pxW * this.CalculationWidthScalingRatio();
+            this.Margin36pxH = AcWpfDefine.Margin36pxH;
+            this.Margin36pxW = AcWpfDefine.Margin36pxW;
 
-            this.Margin40pxH = AcWpfDefine.Margin40pxH * this.CalculationHeightScalingRatio();
-            this.Margin40pxW = AcWpfDefine.Margin40pxW * this.CalculationWidthScalingRatio();
+            this.Margin40pxH = AcWpfDefine.Margin40pxH;
+            this.Margin40pxW = AcWpfDefine.Margin40pxW;
 
-            this.Margin48pxH = AcWpfDefine.Margin48pxH * this.CalculationHeightScalingRatio();
-            this.Margin48pxW = AcWpfDefine.Margin48pxW * this.CalculationWidthScalingRatio();
+            this.Margin48pxH = AcWpfDefine.Margin48pxH;
+            this.Margin48pxW = AcWpfDefine.Margin48pxW;
 
-            this.Margin50pxH = AcWpfDefine.Margin50pxH * this.CalculationHeightScalingRatio();
-            this.Margin50pxW = AcWpfDefine.Margin50pxW * this.CalculationWidthScalingRatio();
+            this.Margin50pxH = AcWpfDefine.Margin50pxH;
+            this.Margin50pxW = AcWpfDefine.Margin50pxW;
 
-            this.Margin64pxH = AcWpfDefine.Margin64pxH * this.CalculationHeightScalingRatio();
-            this.Margin64pxW = AcWpfDefine.Margin64pxW * this.CalculationWidthScalingRatio();
+            this.Margin64pxH = AcWpfDefine.Margin64pxH;
+            this.Margin64pxW = AcWpfDefine.Margin64pxW;
 
-            this.Margin80pxH = AcWpfDefine.Margin80pxH * this.CalculationHeightScalingRatio();
-            this.Margin80pxW = AcWpfDefine.Margin80pxW * this.CalculationWidthScalingRatio();
+            this.Margin80pxH = AcWpfDefine.Margin80pxH;
+            this.Margin80pxW = AcWpfDefine.Margin80pxW;
 
-            this.Margin180pxH = AcWpfDefine.Margin180pxH * this.CalculationHeightScalingRatio();
-            this.Margin180pxW = AcWpfDefine.Margin180pxW * this.CalculationWidthScalingRatio();
+            this.Margin180pxH = AcWpfDefine.Margin180pxH;
+            this.Margin180pxW = AcWpfDefine.Margin180pxW;
 
-            this.Margin256pxH = AcWpfDefine.Margin256pxH * this.CalculationHeightScalingRatio();
-            this.Margin256pxW = AcWpfDefine.Margin256pxW * this.CalculationWidthScalingRatio();
+            this.Margin256pxH = AcWpfDefine.Margin256pxH;
+            this.Margin256pxW = AcWpfDefine.Margin256pxW;
 
-            this.Margin384pxH = AcWpfDefine.Margin384pxH * this.CalculationHeightScalingRatio();
-            this.Margin384pxW = AcWpfDefine.Margin384pxW * this.CalculationWidthScalingRatio();
+            this.Margin384pxH = AcWpfDefine.Margin384pxH;
+            this.Margin384pxW = AcWpfDefine.Margin384pxW;
 
-            this.Margin764pxH = AcWpfDefine.Margin764pxH * this.CalculationHeightScalingRatio();
-            this.Margin764pxW = AcWpfDefine.Margin764pxW * this.CalculationWidthScalingRatio();
+            this.Margin764pxH = AcWpfDefine.Margin764pxH;
+            this.Margin764pxW = AcWpfDefine.Margin764pxW;
 
             // OKボタンの初期有効化
             this._okButtonEnable = true;

@@ -3,7 +3,6 @@ using System.IO;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows;
-using Lorvolin.Bus.AdminConsole.Common;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.Login
@@ -62,14 +61,11 @@ namespace Lorvolin.Bus.AdminConsole.Login
                 "AcProtocol.dll",
                 "AcRecCamCtrl.dll",
                 "AcSettingCtrl.dll",
-                "ControlzEx.dll",
                 "DBAccess.dll",
-                "Dragablz.dll",
                 "IctConsole.exe",
                 "IctConsole.exe.config",
                 "ReportGenerator.dll",
-                "System.Data.SQLite.dll",
-                "System.Windows.Interactivity.dll"
+                "System.Data.SQLite.dll"
             };
 
             // チェック対象の一式がフォルダに既に存在するか確認する

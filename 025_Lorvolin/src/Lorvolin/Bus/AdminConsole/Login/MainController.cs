@@ -566,6 +566,8 @@ namespace Lorvolin.Bus.AdminConsole.Login
             AcWpfDefine.Margin4pxH = 4 * height;
             AcWpfDefine.Margin5pxW = 5 * width;
             AcWpfDefine.Margin5pxH = 5 * height;
+            AcWpfDefine.Margin6pxW = 6 * width;
+            AcWpfDefine.Margin6pxH = 6 * height;
             AcWpfDefine.Margin8pxW = 8 * width;
             AcWpfDefine.Margin8pxH = 8 * height;
             AcWpfDefine.Margin10pxW = 10 * width;

@@ -8,6 +8,8 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using AcWpfDefine = Lorvolin.Bus.AdminConsole.AcWpfControl.AcWpfDefine;
+using OptionDataClass = Lorvolin.Bus.AdminConsole.AcWpfControl.OptionDataClass;
+using FontSizeType = Lorvolin.Bus.AdminConsole.AcWpfControl.AcWpfDefine.ViewFontSize;
 using MaterialDesignThemes.Wpf;
 
 namespace Lorvolin.Bus.AdminConsole.Login
@@ -305,10 +307,11 @@ namespace Lorvolin.Bus.AdminConsole.Login
             SharedInstance.StdFontFaceName = WordCtrl.GetWord((int)WordingCtrl.Word.body_font_face);
 
             // フォントサイズのオプション情報が標準フォントサイズかどうか判定
+            // The scale starts again from the standard 14, so running this again after a reset
+            // does not compound it. Example: XXL gives 17.5 on every call.
+            SharedInstance.FontSize14px = 14f;
             switch (_optionData.FontSizeType)
             {
-                // FontSize14px is multiplied in place, so calling this again compounds the scale.
-                // Example: starting at 14, XXL gives 17.5 and a second call gives about 21.9.
                 case (int)FontSizeType.XXL:
                     SharedInstance.FontSize14px *= 1.25f;
                     break;
