@@ -93,7 +93,7 @@ namespace Heatmap.UI.Common
                 DateTime retTime = DateTime.MinValue;
                 // If the calendar has no start set, parsing fails and DateTime.MinValue is
                 // returned.
-                if (!DateTime.TryParse(this.SelectCalendar.DisplayDateStart.ToString(), CultureInfo.InvariantCulture, DateTimeStyles.None, out retTime))
+                if (!DateTime.TryParse(this.SelectCalendar.DisplayDateStart.ToString(), CultureInfo.CurrentCulture, DateTimeStyles.None, out retTime))
                 {
                     retTime = DateTime.MinValue;
                 }
@@ -111,7 +111,7 @@ namespace Heatmap.UI.Common
             {
                 DateTime retTime = DateTime.MinValue;
                 // If the calendar has no end set, parsing fails and DateTime.MinValue is returned.
-                if (!DateTime.TryParse(this.SelectCalendar.DisplayDateEnd.ToString(), CultureInfo.InvariantCulture, DateTimeStyles.None, out retTime))
+                if (!DateTime.TryParse(this.SelectCalendar.DisplayDateEnd.ToString(), CultureInfo.CurrentCulture, DateTimeStyles.None, out retTime))
                 {
                     retTime = DateTime.MinValue;
                 }

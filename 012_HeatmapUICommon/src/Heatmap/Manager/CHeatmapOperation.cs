@@ -6,7 +6,7 @@ using System.Text;
 using Heatmap.Common;
 using Heatmap.Data;
 using Heatmap.UI.Common;
-using Heatmap.Common.SystemEnum;
+using static Heatmap.Common.SystemEnum;
 using System.Net;
 using Heatmap.Common.Utility;
 
@@ -4787,6 +4787,8 @@ namespace Heatmap.Manager
                     return PsaipResultCode.NoData;
                 }
                 file_list = System.IO.Directory.GetFiles(path, extension, System.IO.SearchOption.TopDirectoryOnly);
+                // Callers read the list in time order: the file names sort by their time stamps.
+                Array.Sort(file_list, StringComparer.Ordinal);
             }
             catch (Exception ex)
             {
