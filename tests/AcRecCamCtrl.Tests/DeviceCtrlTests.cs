@@ -73,5 +73,22 @@ namespace AcRecCamCtrl.Tests
             Assert.False(DeviceCtrl.IsSuccess(nRet));
             Assert.Equal(401, DeviceCtrl.GetDllErrDetail(nRet));
         }
+
+        [Fact]
+        public void DownloadSnapshotCameraImage_SavesTheCamerasJpeg()
+        {
+            string folder = System.IO.Path.Combine(System.IO.Path.GetTempPath(), System.Guid.NewGuid().ToString());
+            Lorvolin.Bus.AdminConsole.AcCommon.TargetDeviceInfo dev = m_camera.Target(1);
+            dev.ModelName = "WV-S1131";
+            dev.Version = "2.10";
+
+            int nRet = DeviceCtrl.DownloadSnapshotCameraImage(new[] { dev }, folder, null);
+
+            Assert.True(DeviceCtrl.IsSuccess(nRet));
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile(System.IO.Path.Combine(folder, "WV-S1131_127.0.0.1_v2.10", "WV-S1131_127.0.0.1.jpg")))
+            {
+                Assert.Equal(640, image.Width);
+            }
+        }
     }
 }

@@ -1,0 +1,98 @@
+using System.Collections.Generic;
+using System.IO;
+using AcFormCtrl;
+using Lorvolin.Bus.AdminConsole.AcCamCtrl;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+
+namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
+{
+    /// <summary>
+    /// カメラ設定ツール(SendCameraCGI)の複数台処理：機器情報、スナップショット、CGI送信
+    /// </summary>
+    public partial class DeviceCtrl
+    {
+        /// <summary>
+        /// セグメント外検出の機器情報
+        /// </summary>
+        public class StGetInfoOutSeg
+        {
+            public string mac = string.Empty;   // MACアドレス
+            public string name = string.Empty;  // 機種名
+            public bool forbidden;              // 403(アクセス禁止)
+            public bool notConnect;             // 応答なし
+            public bool unauth;                 // 401(認証失敗)
+        }
+
+        #region 送信前後の設定(機器の Id ごと)
+
+        public static Dictionary<int, string> ItemSettingBefore { get; set; } = new Dictionary<int, string>();
+        public static Dictionary<int, string> ItemSettingAfter { get; set; } = new Dictionary<int, string>();
+        public static Dictionary<int, string> IPAddrSettingBefore { get; set; } = new Dictionary<int, string>();
+        public static Dictionary<int, string> IPAddrSettingAfter { get; set; } = new Dictionary<int, string>();
+        public static Dictionary<int, string> SetDataFileName { get; set; } = new Dictionary<int, string>();
+
+        #endregion
+
+        /// <summary>
+        /// 機器ごとの機器情報(取得できなかった機器は null)
+        /// </summary>
+        public static int GetInfo(TargetDeviceInfo[] devices, ref StGetInfo[] infos)
+        {
+            StGetInfo[] result = new StGetInfo[devices.Length];
+            List<TargetDeviceInfo> list = new List<TargetDeviceInfo>(devices);
+            int nRet = ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
+            {
+                StGetInfo info;
+                int nCode = GetInfo((eSaDeviceKinds)dev.DevType, dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, dev.ModelName, out info);
+                result[list.IndexOf(dev)] = IsSuccess(nCode) ? info : null;
+                return nCode;
+            }, null, MakeDllRetCode(RetClassGetInfo, AcMessage.DllStatusStringOperationFail), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+            infos = result;
+            return nRet;
+        }
+
+        /// <summary>
+        /// セグメント外の機器の機器情報と、取得できなかった理由(認証失敗・アクセス禁止・応答なし)
+        /// </summary>
+        public static int GetInfoOutSeg(TargetDeviceInfo[] devices, ref StGetInfoOutSeg[] infos)
+        {
+            StGetInfoOutSeg[] result = new StGetInfoOutSeg[devices.Length];
+            List<TargetDeviceInfo> list = new List<TargetDeviceInfo>(devices);
+            int nRet = ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
+            {
+                StGetInfo info;
+                int nCode = GetInfo((eSaDeviceKinds)dev.DevType, dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, dev.ModelName, out info);
+                int nStatus = GetDllErrDetail(nCode);
+                result[list.IndexOf(dev)] = new StGetInfoOutSeg
+                {
+                    mac = info.mac,
+                    name = info.name,
+                    unauth = !IsSuccess(nCode) && 401 == nStatus,
+                    forbidden = !IsSuccess(nCode) && 403 == nStatus,
+                    notConnect = !IsSuccess(nCode) && 4 != nStatus / 100 && 5 != nStatus / 100,
+                };
+                return nCode;
+            }, null, MakeDllRetCode(RetClassGetInfo, AcMessage.DllStatusStringOperationFail), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+            infos = result;
+            return nRet;
+        }
+
+        /// <summary>
+        /// スナップショットを path\&lt;機種名&gt;_&lt;IP&gt;_v&lt;バージョン&gt;\&lt;機種名&gt;_&lt;IP&gt;.jpg に保存する。
+        /// 制御クラスは機種番号とバージョンで登録表から選ぶ(該当なしは CamCtrl)。
+        /// </summary>
+        public static int DownloadSnapshotCameraImage(TargetDeviceInfo[] devices, string path, DelegateCallbackChangedExecuteState callback)
+        {
+            return ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
+            {
+                string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
+                string folder = Path.Combine(path, string.Format("{0}_{1}_v{2}", dev.ModelName, ip, dev.Version));
+                Directory.CreateDirectory(folder);
+                CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, dev.ModelNo, dev.Version) as CamCtrl ?? new CamCtrl();
+                StGetInfo info = new StGetInfo { name = dev.ModelName, ver = dev.Version };
+                return camCtrl.GetSnapshotCameraImage(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, folder, ref info, dev.Https);
+            }, callback, MakeDllRetCode(AcMessage.TypeCheckCamSearch, AcMessage.DllStatusStringOperationFail), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+        }
+    }
+}
