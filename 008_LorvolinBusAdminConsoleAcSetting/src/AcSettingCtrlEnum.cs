@@ -79,7 +79,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// picture: 7 is 2048x1536 but 8 is 160x90. eJpegResolution gives each same-named size the
 		/// same code.
 		/// </summary>
-		NoOfKinds = 14,
+		NoOfKinds = 30,
 		H264ResolutionD1 = 13,
 		H264Resolution1920x1080 = 12,
 		H264Resolution1280x720 = 11,
@@ -95,6 +95,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Resolution320x240 = 1,
 		H264Resolution160x120 = 0,
 		Unknown = -1,
+		H264Resolution320x320 = 14,
+		H264Resolution640x640 = 15,
+		H264Resolution1280x1280 = 16,
+		H264Resolution2048x2048 = 17,
+		H264Resolution2192x2192 = 18,
+		H264Resolution2816x2816 = 19,
+		H264Resolution2992x2992 = 20,
+		H264Resolution2560x1440 = 21,
+		H264Resolution2560x1920 = 22,
+		H264Resolution3072x1728 = 23,
+		H264Resolution3072x2304 = 24,
+		H264Resolution3840x2160 = 25,
+		H264Resolution4000x3000 = 26,
+		H264Resolution720x720 = 27,
+		H264Resolution768x768 = 28,
+		H264Resolution1024x1024 = 29,
 	}
 
 	/// <summary>
@@ -218,10 +234,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eImageRatio
 	{
-		NoOfKinds = 2,
+		NoOfKinds = 3,
 		ImageRatio16_9 = 1,
 		ImageRatio4_3 = 0,
 		Unknown = -1,
+		ImageRatio1_1 = 2,
 	}
 
 	/// <summary>
@@ -312,7 +329,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eJpegResolution
 	{
-		NoOfKinds = 14,
+		NoOfKinds = 27,
 		JpegResolutionD1 = 13,
 		JpegResolution1920x1080 = 12,
 		JpegResolution1280x720 = 11,
@@ -328,6 +345,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegResolution320x240 = 1,
 		JpegResolution160x120 = 0,
 		Unknown = -1,
+		JpegResolution320x320 = 14,
+		JpegResolution640x640 = 15,
+		JpegResolution1280x1280 = 16,
+		JpegResolution2048x2048 = 17,
+		JpegResolution2192x2192 = 18,
+		JpegResolution2816x2816 = 19,
+		JpegResolution2992x2992 = 20,
+		JpegResolution2560x1440 = 21,
+		JpegResolution2560x1920 = 22,
+		JpegResolution3072x1728 = 23,
+		JpegResolution3072x2304 = 24,
+		JpegResolution3840x2160 = 25,
+		JpegResolution4000x3000 = 26,
 	}
 
 	/// <summary>
@@ -373,7 +403,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// and Shutter1_100 is 10 here, but AlcElc1_100 is 8 there. Map between them by name, never
 		/// by casting the number. Elc1_8000 has no Shutter counterpart.
 		/// </summary>
-		NoOfKinds = 32,
+		NoOfKinds = 60,
 		Unknown = -1,
 		Elc1_10000 = 31,
 		Elc1_8000 = 30,
@@ -407,6 +437,34 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Flickeress50 = 2,
 		Flickeress = 1,
 		OutdoorScene = 0,
+		ShutterPriority_1_100 = 32,
+		ShutterPriority_1_120 = 33,
+		ShutterPriority_1_250 = 34,
+		ShutterPriority_1_425 = 35,
+		ShutterPriority_1_500 = 36,
+		ShutterPriority_1_1000 = 37,
+		ShutterPriority_1_1250 = 38,
+		ShutterPriority_1_1500 = 39,
+		ShutterPriority_1_1750 = 40,
+		ShutterPriority_1_2500 = 41,
+		ShutterPriority_1_3000 = 42,
+		ShutterPriority_1_3500 = 43,
+		ShutterPriority_1_6000 = 44,
+		ShutterPriority_1_7500 = 45,
+		ShutterPriority_1_100_TWDR = 46,
+		ShutterPriority_1_120_TWDR = 47,
+		ShutterPriority_1_250_TWDR = 48,
+		ShutterPriority_1_425_TWDR = 49,
+		ShutterPriority_1_500_TWDR = 50,
+		ShutterPriority_1_1000_TWDR = 51,
+		ShutterPriority_1_1250_TWDR = 52,
+		ShutterPriority_1_1500_TWDR = 53,
+		ShutterPriority_1_1750_TWDR = 54,
+		ShutterPriority_1_2000_TWDR = 55,
+		ShutterPriority_1_2500_TWDR = 56,
+		ShutterPriority_1_3000_TWDR = 57,
+		ShutterPriority_1_3500_TWDR = 58,
+		ShutterPriority_1_6000_TWDR = 59,
 	}
 
 	/// <summary>
@@ -1180,13 +1238,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// Declared out of order: Atw1 is 0, Atw2 1, Awc 2, Auto 3 and Hold 4.
 		/// </summary>
-		NoOfKinds = 5,
+		NoOfKinds = 6,
 		Auto = 3,
 		Unknown = -1,
 		Hold = 4,
 		Awc = 2,
 		Atw2 = 1,
 		Atw1 = 0,
+		Wb3200kOnepush = 5,
 	}
 
 	/// <summary>

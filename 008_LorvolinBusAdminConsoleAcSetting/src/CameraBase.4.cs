@@ -2,7 +2,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Web;
 using System.Collections.Generic;
-using Lorvolin.Bus.Base.Strings;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 
@@ -25,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected virtual void CreateCgiParameterNameTable()
         {
-            this.m_CgiParmNameTable = new Dictionary<AcSettingCtrl.CameraBase.eCamParamKinds, object>
+            this.m_CgiParmNameTable = new Dictionary<CameraBase.eCamParamKinds, object>
             {
                 { eCamParamKinds.CamParmUser, @"user={0}" },
                 { eCamParamKinds.CamParmUserName, @"name={0}" },

@@ -154,6 +154,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// 設定CGI共通
             /// </summary>
             CamCgiSetData = 21,
+            CamCgiH264_3 = 22,
+            CamCgiH264_4 = 23,
+            CamCgiVmdarea = 24,
         }
 
         /// <summary>
@@ -1055,10 +1058,506 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// </summary>
             SummerTime = 0x9C,
 #endregion
+#region[H.265 ・ 多チャンネル機種追加分]
+            // H.265 機種(CameraH265Base 系)のモデルファイルは m_PropertyValue を番号で指定している。番号と名前の対応:
+            //   0 ID, 1 State, 2 Select, 3 MachineCameraName, 4 MachineIPAdr, 5 MachineCameraNo, 6 MachineCameraPassword, 7 MachineState,
+            //   8 MachineConnectMode, 9 MachineSubnetMask, 10 MachineBackupMasterIP, 11 MachineNtpServer, 12 MachineGateway, 13 MachineHttp,
+            //   14 MachineDns, 15 MachineDdnsHost, 16 MachineUser, 17 MachineDdnsPassword, 18 MachinePassword, 19 BasicModelName, 20 BasicCameraTitle,
+            //   21 BasicCameraID, 22 BasicCameraSummary, 23 BasicCameraPlace, 24 BasicCameraDisplay, 25-29 BasicReserve1-5, 30 BasicDisplayPlace,
+            //   31 BasicLanguageSelect, 32 BasicUpsidedown, 33 JpegH264ImageCaptureMode, 34 JpegH264PlugIn, 35 JpegUpdateImgSpeed, 36 JpegQualitySelect,
+            //   37-45 JpegResolution, JpegQuality1, JpegQuality2, Jpeg2Resolution, Jpeg2Quality1, Jpeg2Quality2, Jpeg3Resolution, Jpeg3Quality1, Jpeg3Quality2,
+            //   46 UseChannelSelection, 47-58 JpegCh1..4 (UpdateImgSpeed, Resolution, Quality),
+            //   59 / 91 / 110 / 129 から 19 個ずつ H.264 ストリーム1-4 (n=1..4): H264Send, H264EncodingFormat, H264InternetMode, H264Resolution,
+            //   H264TransmissionPriority, H264Framerate, H264Burst, H264ControlTime, H264Bandwidth, H264BandwidthMin, H264Quality, H264SmartCoding,
+            //   H264RefreshCycle, H264DeliveryType, H264UnicastImagePort, H264UnicastAudioPort, H264MulticastAddr, H264MulticastPort, H264MulticastTtl (各 n),
+            //   78-90 H264Reserve1-13, 148 ImageSD_WDR, 149 ImageFaceSD, 150 ImagePedestalLevel, 151 ImageBackLightCompensation, 152 ImageLightControlMode,
+            //   153 ImageAGC, 154 ImageAutoSlowShutter, 155 ImageDayNight, 156 ImageDayNightLevel, 157 ImageDwellTime, 158 ImageIRLEDLight,
+            //   159 ImageIntensityControl, 160 ImageWhiteBalance, 161 ImageWhiteBalanceRGain, 162 ImageWhiteBalanceBGain, 163 ImageChromaGainLevel,
+            //   164 ImageApertureLevel, 165 ImageFogCompensation, 166 ImageFogCompensationLevel, 167 ImageHLC, 168 ImageHLCLevel, 169 ImageHLCDetectionLevel,
+            //   170 Vmd, 171 NoticeAlarm, 172 NoticePort, 173 NoticeRetry, 174 から 3 個ずつ NoticeAddrk, NoticeAlarmk, NoticeDiagk (k=1..8),
+            //   198 SecurityUserAuth, 199 SecurityAuthMethod, 200 から 3 個ずつ SecurityUserNamek, SecurityPasswordk, SecurityAccessk (k=1..18),
+            //   254 NetworkFTPAccess, 255 NetworkEasySetEffect, 256 NetworkEasySetPassword, 257 TimeDisplayFormat, 258 DateDisplayFormat, 259 SummerTime,
+            //   260 StartDateTime, 261 EndDateTime, 262 NTPTimeAdjustment, 263 NTPServerAddressSetting, 264 NTPServerAddress, 265 NTPPort,
+            //   266 NTPTimeAdjustmentInterval, 267 NTPTimeZone, 268 QualitySceneSelect, 269 ImageAdjustHardOption, 270 ImageAdjustInitial,
+            //   271 ImageAdjustInitialBrightness, 272 ImageAdjustInitialWhiteBalance, 273 ImageAdjustInitialColorGain, 274 ImageAdjustInitialSharpness,
+            //   275 QualitySceneSelectLarge, 276 QualitySceneSelectMedium, 277 QualitySceneSelectSmall, 278 ImageMode.
+            /// <summary>
+            /// カメラ名称
+            /// </summary>
+            MachineCameraName = 0xAF,
+            /// <summary>
+            /// カメラ パスワード
+            /// </summary>
+            MachineCameraPassword = 0xB0,
+            /// <summary>
+            /// IP アドレス設定(eIpState)
+            /// </summary>
+            MachineState = 0xB1,
+            /// <summary>
+            /// 接続モード(eConnectMode)
+            /// </summary>
+            MachineConnectMode = 0xB2,
+            /// <summary>
+            /// サブネット マスク
+            /// </summary>
+            MachineSubnetMask = 0xB3,
+            /// <summary>
+            /// バックアップマスタ IP アドレス
+            /// </summary>
+            MachineBackupMasterIP = 0xB4,
+            /// <summary>
+            /// NTPサーバ
+            /// </summary>
+            MachineNtpServer = 0xB5,
+            /// <summary>
+            /// デフォルトゲートウェイ
+            /// </summary>
+            MachineGateway = 0xB6,
+            /// <summary>
+            /// DHCP/DNS の設定(eDNS)
+            /// </summary>
+            MachineDns = 0xB7,
+            /// <summary>
+            /// DDNS ホスト名
+            /// </summary>
+            MachineDdnsHost = 0xB8,
+            /// <summary>
+            /// DDNS パスワード
+            /// </summary>
+            MachineDdnsPassword = 0xB9,
+            /// <summary>
+            /// 機種名
+            /// </summary>
+            BasicModelName = 0xBA,
+            /// <summary>
+            /// カメラ番号(カメラ ID の数値)
+            /// </summary>
+            MachineCameraNo = 0xBB,
+            /// <summary>
+            /// カメラ概要
+            /// </summary>
+            BasicCameraSummary = 0xBC,
+            /// <summary>
+            /// 設置場所
+            /// </summary>
+            BasicCameraPlace = 0xBD,
+            /// <summary>
+            /// 基本情報 予備1
+            /// </summary>
+            BasicReserve1 = 0xBE,
+            /// <summary>
+            /// 基本情報 予備2
+            /// </summary>
+            BasicReserve2 = 0xBF,
+            /// <summary>
+            /// 基本情報 予備3
+            /// </summary>
+            BasicReserve3 = 0xC0,
+            /// <summary>
+            /// 基本情報 予備4
+            /// </summary>
+            BasicReserve4 = 0xC1,
+            /// <summary>
+            /// 基本情報 予備5
+            /// </summary>
+            BasicReserve5 = 0xC2,
+            /// <summary>
+            /// 上下反転(eUpsidedown)
+            /// </summary>
+            BasicUpsidedown = 0xC3,
+            /// <summary>
+            /// JPEG チャンネル選択(eImageChSelect)
+            /// </summary>
+            UseChannelSelection = 0xC4,
+            /// <summary>
+            /// JPEG(ch1) 配信間隔
+            /// </summary>
+            JpegCh1UpdateImgSpeed = 0xC5,
+            /// <summary>
+            /// JPEG(ch1) 解像度
+            /// </summary>
+            JpegCh1Resolution = 0xC6,
+            /// <summary>
+            /// JPEG(ch1) 画質
+            /// </summary>
+            JpegCh1Quality = 0xC7,
+            /// <summary>
+            /// JPEG(ch2) 配信間隔
+            /// </summary>
+            JpegCh2UpdateImgSpeed = 0xC8,
+            /// <summary>
+            /// JPEG(ch2) 解像度
+            /// </summary>
+            JpegCh2Resolution = 0xC9,
+            /// <summary>
+            /// JPEG(ch2) 画質
+            /// </summary>
+            JpegCh2Quality = 0xCA,
+            /// <summary>
+            /// JPEG(ch3) 配信間隔
+            /// </summary>
+            JpegCh3UpdateImgSpeed = 0xCB,
+            /// <summary>
+            /// JPEG(ch3) 解像度
+            /// </summary>
+            JpegCh3Resolution = 0xCC,
+            /// <summary>
+            /// JPEG(ch3) 画質
+            /// </summary>
+            JpegCh3Quality = 0xCD,
+            /// <summary>
+            /// JPEG(ch4) 配信間隔
+            /// </summary>
+            JpegCh4UpdateImgSpeed = 0xCE,
+            /// <summary>
+            /// JPEG(ch4) 解像度
+            /// </summary>
+            JpegCh4Resolution = 0xCF,
+            /// <summary>
+            /// JPEG(ch4) 画質
+            /// </summary>
+            JpegCh4Quality = 0xD0,
+            /// <summary>
+            /// H.264(1) 圧縮方式(eH264EncodingFormat)
+            /// </summary>
+            H264EncodingFormat1 = 0xD1,
+            /// <summary>
+            /// H.264(1) スマートコーディング
+            /// </summary>
+            H264SmartCoding1 = 0xD2,
+            /// <summary>
+            /// H.264(2) 圧縮方式(eH264EncodingFormat)
+            /// </summary>
+            H264EncodingFormat2 = 0xD3,
+            /// <summary>
+            /// H.264(2) スマートコーディング
+            /// </summary>
+            H264SmartCoding2 = 0xD4,
+            /// <summary>
+            /// H.264(1) 予備1
+            /// </summary>
+            H264Reserve1 = 0xD5,
+            /// <summary>
+            /// H.264(1) 予備2
+            /// </summary>
+            H264Reserve2 = 0xD6,
+            /// <summary>
+            /// H.264(1) 予備3
+            /// </summary>
+            H264Reserve3 = 0xD7,
+            /// <summary>
+            /// H.264(1) 予備4
+            /// </summary>
+            H264Reserve4 = 0xD8,
+            /// <summary>
+            /// H.264(1) 予備5
+            /// </summary>
+            H264Reserve5 = 0xD9,
+            /// <summary>
+            /// H.264(1) 予備6
+            /// </summary>
+            H264Reserve6 = 0xDA,
+            /// <summary>
+            /// H.264(1) 予備7
+            /// </summary>
+            H264Reserve7 = 0xDB,
+            /// <summary>
+            /// H.264(1) 予備8
+            /// </summary>
+            H264Reserve8 = 0xDC,
+            /// <summary>
+            /// H.264(1) 予備9
+            /// </summary>
+            H264Reserve9 = 0xDD,
+            /// <summary>
+            /// H.264(1) 予備10
+            /// </summary>
+            H264Reserve10 = 0xDE,
+            /// <summary>
+            /// H.264(1) 予備11
+            /// </summary>
+            H264Reserve11 = 0xDF,
+            /// <summary>
+            /// H.264(1) 予備12
+            /// </summary>
+            H264Reserve12 = 0xE0,
+            /// <summary>
+            /// H.264(1) 予備13
+            /// </summary>
+            H264Reserve13 = 0xE1,
+            /// <summary>
+            /// H.264(3) 送信
+            /// </summary>
+            H264Send3 = 0xE2,
+            /// <summary>
+            /// H.264(3) 圧縮方式
+            /// </summary>
+            H264EncodingFormat3 = 0xE3,
+            /// <summary>
+            /// H.264(3) インターネットモード
+            /// </summary>
+            H264InternetMode3 = 0xE4,
+            /// <summary>
+            /// H.264(3) 解像度
+            /// </summary>
+            H264Resolution3 = 0xE5,
+            /// <summary>
+            /// H.264(3) 伝送優先
+            /// </summary>
+            H264TransmissionPriority3 = 0xE6,
+            /// <summary>
+            /// H.264(3) フレームレート
+            /// </summary>
+            H264Framerate3 = 0xE7,
+            /// <summary>
+            /// H.264(3) 最大ビットレート
+            /// </summary>
+            H264Burst3 = 0xE8,
+            /// <summary>
+            /// H.264(3) 制御時間
+            /// </summary>
+            H264ControlTime3 = 0xE9,
+            /// <summary>
+            /// H.264(3) 帯域
+            /// </summary>
+            H264Bandwidth3 = 0xEA,
+            /// <summary>
+            /// H.264(3) 帯域MIN
+            /// </summary>
+            H264BandwidthMin3 = 0xEB,
+            /// <summary>
+            /// H.264(3) 画質
+            /// </summary>
+            H264Quality3 = 0xEC,
+            /// <summary>
+            /// H.264(3) スマートコーディング
+            /// </summary>
+            H264SmartCoding3 = 0xED,
+            /// <summary>
+            /// H.264(3) リフレッシュ間隔
+            /// </summary>
+            H264RefreshCycle3 = 0xEE,
+            /// <summary>
+            /// H.264(3) 配信方式
+            /// </summary>
+            H264DeliveryType3 = 0xEF,
+            /// <summary>
+            /// H.264(3) Unicast Image Port
+            /// </summary>
+            H264UnicastImagePort3 = 0xF0,
+            /// <summary>
+            /// H.264(3) Unicast Audio Port
+            /// </summary>
+            H264UnicastAudioPort3 = 0xF1,
+            /// <summary>
+            /// H.264(3) Multicast Address
+            /// </summary>
+            H264MulticastAddr3 = 0xF2,
+            /// <summary>
+            /// H.264(3) Multicast Port
+            /// </summary>
+            H264MulticastPort3 = 0xF3,
+            /// <summary>
+            /// H.264(3) Multicast TTL
+            /// </summary>
+            H264MulticastTtl3 = 0xF4,
+            /// <summary>
+            /// H.264(4) 送信
+            /// </summary>
+            H264Send4 = 0xF5,
+            /// <summary>
+            /// H.264(4) 圧縮方式
+            /// </summary>
+            H264EncodingFormat4 = 0xF6,
+            /// <summary>
+            /// H.264(4) インターネットモード
+            /// </summary>
+            H264InternetMode4 = 0xF7,
+            /// <summary>
+            /// H.264(4) 解像度
+            /// </summary>
+            H264Resolution4 = 0xF8,
+            /// <summary>
+            /// H.264(4) 伝送優先
+            /// </summary>
+            H264TransmissionPriority4 = 0xF9,
+            /// <summary>
+            /// H.264(4) フレームレート
+            /// </summary>
+            H264Framerate4 = 0xFA,
+            /// <summary>
+            /// H.264(4) 最大ビットレート
+            /// </summary>
+            H264Burst4 = 0xFB,
+            /// <summary>
+            /// H.264(4) 制御時間
+            /// </summary>
+            H264ControlTime4 = 0xFC,
+            /// <summary>
+            /// H.264(4) 帯域
+            /// </summary>
+            H264Bandwidth4 = 0xFD,
+            /// <summary>
+            /// H.264(4) 帯域MIN
+            /// </summary>
+            H264BandwidthMin4 = 0xFE,
+            /// <summary>
+            /// H.264(4) 画質
+            /// </summary>
+            H264Quality4 = 0xFF,
+            /// <summary>
+            /// H.264(4) スマートコーディング
+            /// </summary>
+            H264SmartCoding4 = 0x100,
+            /// <summary>
+            /// H.264(4) リフレッシュ間隔
+            /// </summary>
+            H264RefreshCycle4 = 0x101,
+            /// <summary>
+            /// H.264(4) 配信方式
+            /// </summary>
+            H264DeliveryType4 = 0x102,
+            /// <summary>
+            /// H.264(4) Unicast Image Port
+            /// </summary>
+            H264UnicastImagePort4 = 0x103,
+            /// <summary>
+            /// H.264(4) Unicast Audio Port
+            /// </summary>
+            H264UnicastAudioPort4 = 0x104,
+            /// <summary>
+            /// H.264(4) Multicast Address
+            /// </summary>
+            H264MulticastAddr4 = 0x105,
+            /// <summary>
+            /// H.264(4) Multicast Port
+            /// </summary>
+            H264MulticastPort4 = 0x106,
+            /// <summary>
+            /// H.264(4) Multicast TTL
+            /// </summary>
+            H264MulticastTtl4 = 0x107,
+            /// <summary>
+            /// フェイススーパーダイナミック(eFaceControl)
+            /// </summary>
+            ImageFaceSD = 0x108,
+            /// <summary>
+            /// ペデスタルレベル
+            /// </summary>
+            ImagePedestalLevel = 0x109,
+            /// <summary>
+            /// 逆光補正(eBLC)
+            /// </summary>
+            ImageBackLightCompensation = 0x10A,
+            /// <summary>
+            /// 光量制御モード(eLightControlMode)
+            /// </summary>
+            ImageLightControlMode = 0x10B,
+            /// <summary>
+            /// オートゲインコントロール
+            /// </summary>
+            ImageAGC = 0x10C,
+            /// <summary>
+            /// オートスローシャッター(eSlowShutter)
+            /// </summary>
+            ImageAutoSlowShutter = 0x10D,
+            /// <summary>
+            /// 赤外線照明(eIrLed)
+            /// </summary>
+            ImageIRLEDLight = 0x10E,
+            /// <summary>
+            /// 照射強度(eIntensityControl)
+            /// </summary>
+            ImageIntensityControl = 0x10F,
+            /// <summary>
+            /// 白バランス Rゲイン
+            /// </summary>
+            ImageWhiteBalanceRGain = 0x110,
+            /// <summary>
+            /// 白バランス Bゲイン
+            /// </summary>
+            ImageWhiteBalanceBGain = 0x111,
+            /// <summary>
+            /// 色の濃さ
+            /// </summary>
+            ImageChromaGainLevel = 0x112,
+            /// <summary>
+            /// 輪郭強調
+            /// </summary>
+            ImageApertureLevel = 0x113,
+            /// <summary>
+            /// 霧補正(eFogCompensation)
+            /// </summary>
+            ImageFogCompensation = 0x114,
+            /// <summary>
+            /// 霧補正レベル
+            /// </summary>
+            ImageFogCompensationLevel = 0x115,
+            /// <summary>
+            /// ハイライト補正(eHLC)
+            /// </summary>
+            ImageHLC = 0x116,
+            /// <summary>
+            /// ハイライト補正レベル
+            /// </summary>
+            ImageHLCLevel = 0x117,
+            /// <summary>
+            /// ハイライト補正検出レベル
+            /// </summary>
+            ImageHLCDetectionLevel = 0x118,
+            /// <summary>
+            /// デジタルノイズリダクション(eDigitalNoiseReduction)
+            /// </summary>
+            ImageDNR = 0x119,
+            /// <summary>
+            /// 暗部補正(eDarkRevise)
+            /// </summary>
+            ImageAdaptiveBlackStretch = 0x11A,
+            /// <summary>
+            /// 動き検知(eVmd)
+            /// </summary>
+            Vmd = 0x11B,
+            /// <summary>
+            /// 認証方式(eSecAuthMethod)
+            /// </summary>
+            SecurityAuthMethod = 0x11C,
+            /// <summary>
+            /// 簡単IP設定 パスワード
+            /// </summary>
+            NetworkEasySetPassword = 0x11D,
+            /// <summary>
+            /// 画質調整 ハードオプション(eMntInitial)
+            /// </summary>
+            ImageAdjustHardOption = 0x11E,
+            /// <summary>
+            /// 画質調整 初期化(eMntInitial)
+            /// </summary>
+            ImageAdjustInitial = 0x11F,
+            /// <summary>
+            /// 画質調整 明るさ初期化(eMntInitial)
+            /// </summary>
+            ImageAdjustInitialBrightness = 0x120,
+            /// <summary>
+            /// 画質調整 白色バランス初期化(eMntInitial)
+            /// </summary>
+            ImageAdjustInitialWhiteBalance = 0x121,
+            /// <summary>
+            /// 画質調整 カラーゲイン初期化(eMntInitial)
+            /// </summary>
+            ImageAdjustInitialColorGain = 0x122,
+            /// <summary>
+            /// 画質調整 解像感初期化(eMntInitial)
+            /// </summary>
+            ImageAdjustInitialSharpness = 0x123,
+            /// <summary>
+            /// 映像モード(eImageMode)
+            /// </summary>
+            ImageMode = 0x124,
+#endregion
             /// <summary>
             /// 最大
             /// </summary>
-            Max = 0xAF
+            Max = 0x125
         }		//セレクトフォームで設定/取得するプロパティを定義
 
         /// <summary>

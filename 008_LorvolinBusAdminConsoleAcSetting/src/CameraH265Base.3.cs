@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Bus.Device.Common;
 using System.Security.Cryptography;
 
 using System.Linq;
-using Lorvolin.Bus.AdminFw;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

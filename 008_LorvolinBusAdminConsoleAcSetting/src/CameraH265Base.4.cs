@@ -68,24 +68,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // own parameter kind, while the value itself is passed through unchanged. For
                     // example, Ratio16To9_1280_X_720 is sent as CamParmH264Resolution16_9_2, and
                     // Ratio1To1_768 as CamParmH264Resolution1_1_2.
-                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal 
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal 
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal 
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal 
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    if (((int)eH264Resolution.H264Resolution1920x1080) == (int)oVal 
+                            || ((int)eH264Resolution.H264Resolution1280x720) == (int)oVal 
+                            || ((int)eH264Resolution.H264Resolution640x360) == (int)oVal 
+                            || ((int)eH264Resolution.H264Resolution320x180) == (int)oVal 
+                            || ((int)eH264Resolution.H264Resolution160x90) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_2, (int)oVal, out strCgi);
                     }
-                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal 
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal 
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal 
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    else if (((int)eH264Resolution.H264Resolution2048x1536) == (int)oVal 
+                                || ((int)eH264Resolution.H264Resolution1600x1200) == (int)oVal 
+                                || ((int)eH264Resolution.H264Resolution1280x960) == (int)oVal 
+                                || ((int)eH264Resolution.H264Resolution800x600) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_2, (int)oVal, out strCgi);
                     }
-                    else if (((int)eH264ResolutionHRatio.Ratio1To1_1024) == (int)oVal 
-                                || ((int)eH264ResolutionHRatio.Ratio1To1_768) == (int)oVal 
-                                || ((int)eH264ResolutionHRatio.Ratio1To1_720) == (int)oVal)
+                    else if (((int)eH264Resolution.H264Resolution1024x1024) == (int)oVal 
+                                || ((int)eH264Resolution.H264Resolution768x768) == (int)oVal 
+                                || ((int)eH264Resolution.H264Resolution720x720) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution1_1_2, (int)oVal, out strCgi);
                     }
@@ -435,18 +435,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // The int cast requires a boxed int; -1 skips the resolution without error.
                 if (-1 != (int)oVal)
                 {
-                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    if (((int)eH264Resolution.H264Resolution1920x1080) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution1280x720) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution640x360) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution320x180) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution160x90) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_3, (int)oVal, out strCgi);
                     }
-                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    else if (((int)eH264Resolution.H264Resolution2048x1536) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution1600x1200) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution1280x960) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution800x600) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_3, (int)oVal, out strCgi);
                     }
@@ -784,18 +784,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 GetItemValue(DeviceProperty.H264Resolution4, out oVal);
                 if (-1 != (int)oVal)
                 {
-                    if (((int)eH264ResolutionHRatio.Ratio16To9_1920_X_1080) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_1280_X_720) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_640_X_360) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_320_X_180) == (int)oVal
-                            || ((int)eH264ResolutionHRatio.Ratio16To9_160_X_90) == (int)oVal)
+                    if (((int)eH264Resolution.H264Resolution1920x1080) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution1280x720) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution640x360) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution320x180) == (int)oVal
+                            || ((int)eH264Resolution.H264Resolution160x90) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution16_9_4, (int)oVal, out strCgi);
                     }
-                    else if (((int)eH264ResolutionHRatio.Ratio4To3_2048_X_1536) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1600_X_1200) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_1280_X_960) == (int)oVal
-                                || ((int)eH264ResolutionHRatio.Ratio4To3_800_X_600) == (int)oVal)
+                    else if (((int)eH264Resolution.H264Resolution2048x1536) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution1600x1200) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution1280x960) == (int)oVal
+                                || ((int)eH264Resolution.H264Resolution800x600) == (int)oVal)
                     {
                         iRetc = CreateCGIParm(eCamParamKinds.CamParmH264Resolution4_3_4, (int)oVal, out strCgi);
                     }

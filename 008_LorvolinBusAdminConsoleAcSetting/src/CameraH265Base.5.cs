@@ -350,145 +350,145 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // and 5, and ShutterPriority_1_6000_TWDR gives 3, 6 and 5.
                     switch ((int)objItem)
                     {
-                        case (int)eDispExposure.ShutterPriority_1_7500:
+                        case (int)eLightControlMode.ShutterPriority_1_7500:
                             iAeMode = 4;
                             iAeScanMode = 4;
                             iAeShuttermode = 3;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_6000:
+                        case (int)eLightControlMode.ShutterPriority_1_6000:
                             iAeMode = 4;
                             iAeScanMode = 6;
                             iAeShuttermode = 5;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_3500:
+                        case (int)eLightControlMode.ShutterPriority_1_3500:
                             iAeMode = 4;
                             iAeScanMode = 8;
                             iAeShuttermode = 7;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_3000:
+                        case (int)eLightControlMode.ShutterPriority_1_3000:
                             iAeMode = 4;
                             iAeScanMode = 9;
                             iAeShuttermode = 8;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_2500:
+                        case (int)eLightControlMode.ShutterPriority_1_2500:
                             iAeMode = 4;
                             iAeScanMode = 10;
                             iAeShuttermode = 9;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1750:
+                        case (int)eLightControlMode.ShutterPriority_1_1750:
                             iAeMode = 4;
                             iAeScanMode = 11;
                             iAeShuttermode = 10;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1500:
+                        case (int)eLightControlMode.ShutterPriority_1_1500:
                             iAeMode = 4;
                             iAeScanMode = 12;
                             iAeShuttermode = 11;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1250:
+                        case (int)eLightControlMode.ShutterPriority_1_1250:
                             iAeMode = 4;
                             iAeScanMode = 13;
                             iAeShuttermode = 12;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_425:
+                        case (int)eLightControlMode.ShutterPriority_1_425:
                             iAeMode = 4;
                             iAeScanMode = 14;
                             iAeShuttermode = 13;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_100:
+                        case (int)eLightControlMode.ShutterPriority_1_100:
                             iAeMode = 4;
                             iAeScanMode = 15;
                             iAeShuttermode = 14;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_120:
+                        case (int)eLightControlMode.ShutterPriority_1_120:
                             iAeMode = 4;
                             iAeScanMode = 16;
                             iAeShuttermode = 15;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_250:
+                        case (int)eLightControlMode.ShutterPriority_1_250:
                             iAeMode = 4;
                             iAeScanMode = 17;
                             iAeShuttermode = 16;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_500:
+                        case (int)eLightControlMode.ShutterPriority_1_500:
                             iAeMode = 4;
                             iAeScanMode = 18;
                             iAeShuttermode = 17;
                             break;
                         // The plain 1/1000 entry uses scan value 20, and the 1/1000 _TWDR entry
                         // uses 19. The two tables do not match for this speed.
-                        case (int)eDispExposure.ShutterPriority_1_1000:
+                        case (int)eLightControlMode.ShutterPriority_1_1000:
                             iAeMode = 4;
                             iAeScanMode = 20;
                             iAeShuttermode = 19;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_6000_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_6000_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 6;
                             iAeShuttermode = 5;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_3500_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_3500_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 8;
                             iAeShuttermode = 7;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_3000_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_3000_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 9;
                             iAeShuttermode = 8;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_2500_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_2500_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 10;
                             iAeShuttermode = 9;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1750_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_1750_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 11;
                             iAeShuttermode = 10;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1500_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_1500_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 12;
                             iAeShuttermode = 11;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1250_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_1250_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 13;
                             iAeShuttermode = 12;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_425_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_425_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 14;
                             iAeShuttermode = 13;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_100_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_100_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 15;
                             iAeShuttermode = 14;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_120_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_120_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 16;
                             iAeShuttermode = 15;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_250_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_250_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 17;
                             iAeShuttermode = 16;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_500_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_500_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 18;
                             iAeShuttermode = 17;
                             break;
-                        case (int)eDispExposure.ShutterPriority_1_1000_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_1000_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 19;
                             iAeShuttermode = 18;
                             break;
                         // The 1/2000 speed exists only in the _TWDR table.
-                        case (int)eDispExposure.ShutterPriority_1_2000_TWDR:
+                        case (int)eLightControlMode.ShutterPriority_1_2000_TWDR:
                             iAeMode = 3;
                             iAeScanMode = 20;
                             iAeShuttermode = 19;
@@ -616,9 +616,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // objItem1 is the day/night value read earlier. It is -1 when no day/night value
                 // is set, and then the level is still sent.
-                if ((int)objItem1 == (int)eDispDayNight.ATWS1 ||
-                   (int)objItem1 == (int)eDispDayNight.ATWS2 ||
-                   (int)objItem1 == (int)eDispDayNight.ATWS3 ||
+                if ((int)objItem1 == (int)eBlackWhite.BlackWhiteAuto1 ||
+                   (int)objItem1 == (int)eBlackWhite.BlackWhiteAuto2 ||
+                   (int)objItem1 == (int)eBlackWhite.BlackWhiteAuto3 ||
                     -1 == (int)objItem1)
                 {
                     if (-1 != (int)objItem)
@@ -649,9 +649,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // ATWS1 to ATWS3 or when the day/night value is -1.
             if (bChange == this.GetValueChangeFlag(DeviceProperty.ImageDwellTime))
             {
-                if ((int)objItem1 == (int)eDispDayNight.ATWS1 ||
-                   (int)objItem1 == (int)eDispDayNight.ATWS2 ||
-                   (int)objItem1 == (int)eDispDayNight.ATWS3 ||
+                if ((int)objItem1 == (int)eBlackWhite.BlackWhiteAuto1 ||
+                   (int)objItem1 == (int)eBlackWhite.BlackWhiteAuto2 ||
+                   (int)objItem1 == (int)eBlackWhite.BlackWhiteAuto3 ||
                     -1 == (int)objItem1)
                 {
                     if (-1 != (int)objItem)
@@ -756,7 +756,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 }
 
                 // 3200K ONE PUSH
-                if ((int)eDispWB.Wb3200kOnepush == (int)objItem)
+                if ((int)eWhiteBalance.Wb3200kOnepush == (int)objItem)
                 {
                     strParam = null;
                     // The AWC set command carries the fixed value 0 and is queued as its own

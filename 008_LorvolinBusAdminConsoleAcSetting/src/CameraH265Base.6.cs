@@ -879,7 +879,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       }
       else
       {
-        if (!GetEasyImageAdjustCgi(version, out cgiInfoList))
+        if (!GetEasyImageAdjustCgi(version, ref cgiInfoList))
         {
           // When the parameter set cannot be obtained, 1 is returned and nothing is queued.
           return 1;

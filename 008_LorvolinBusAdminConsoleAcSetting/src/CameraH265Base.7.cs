@@ -37,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 eImageRatio eValue = eImageRatio.Unknown;
                 eImageCaptureMode captureMode = eImageCaptureMode.Unknown;
 
-                GetItemValue(DeviceProperty.JpegH264ImageCaptureMode, ref captureMode);
+                GetItemValue(DeviceProperty.JpegH264ImageCaptureMode, out captureMode);
 
                 // Both 800x600 modes are forced to 16:9 before the table below is consulted. Any
                 // stored or device ratio is ignored for them, and neither mode's branch below
@@ -839,7 +839,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // passed as the first argument. The two must be kept in step if the index changes.
                 this.ConvertDeviceValueToDeviceProperty(43,
                                                         m_SetDataParam[43],
-                                                        38,
+                                                        (int)DeviceProperty.JpegQuality1,
                                                         ref quality);
             }
             else if (type == DeviceProperty.Jpeg2Quality1)
@@ -848,14 +848,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // index. The pairs of indexes differ for each stream and must not be reordered.
                 this.ConvertDeviceValueToDeviceProperty(45,
                                                         m_SetDataParam[45],
-                                                        41,
+                                                        (int)DeviceProperty.Jpeg2Quality1,
                                                         ref quality);
             }
             else if (type == DeviceProperty.Jpeg3Quality1)
             {
                 this.ConvertDeviceValueToDeviceProperty(47,
                                                         m_SetDataParam[47],
-                                                        44,
+                                                        (int)DeviceProperty.Jpeg3Quality1,
                                                         ref quality);
             }
         }

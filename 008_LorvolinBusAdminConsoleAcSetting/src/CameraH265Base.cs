@@ -5,7 +5,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    public class CameraH265Base : CameraBase
+    public partial class CameraH265Base : CameraBase
     {
         private List<EasyImageAdjustInfo> m_EasyImageAdjustInfo;
 
@@ -741,48 +741,48 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             if (this.m_PropertyValue == null)
             {
-                this.m_PropertyValue = new object[287];
+                this.m_PropertyValue = new object[(int)DeviceProperty.Max];
             }
             if (this.m_PropertyValue_Ch == null)
             {
                 this.m_PropertyValue_Ch = new object[3, 36];
             }
-            this.m_PropertyValue[0] = 0;
-            this.m_PropertyValue[1] = eState.eIdle;
-            this.m_PropertyValue[2] = false;
+            this.m_PropertyValue[(int)DeviceProperty.ID] = 0;
+            this.m_PropertyValue[(int)DeviceProperty.State] = eState.eIdle;
+            this.m_PropertyValue[(int)DeviceProperty.Select] = false;
 
             // 基本システム
-            this.m_PropertyValue[3] = "";		// カメラ名称
+            this.m_PropertyValue[(int)DeviceProperty.MachineCameraName] = "";		// カメラ名称
 
-            this.m_PropertyValue[5] = 1;		// カメラ ID
-            this.m_PropertyValue[9] = "255.255.255.0";		// サブネット マスク
-            this.m_PropertyValue[12] = "192.168.0.1";		// デフォルトゲートウェイ
-            this.m_PropertyValue[10] = "";		// バックアップマスタ IP アドレス
-            this.m_PropertyValue[11] = "";		// NTPサーバ
-            this.m_PropertyValue[14] = eDNS.Unknown;		// DHCP の設定
-            this.m_PropertyValue[7] = eIpState.IpChangeDisable;	// IP アドレス設定
-            this.m_PropertyValue[8] = eConnectMode.Advanced;		// バックアップ接続モード
-            this.m_PropertyValue[4] = "";	// IP アドレス
-            this.m_PropertyValue[15] = "";		// DDNS ホスト名
-            this.m_PropertyValue[16] = "";		// HTTP 認証 Basic 認証 ユーザ名
-            this.m_PropertyValue[13] = "80";		// HTTP ポート番号
-            this.m_PropertyValue[6] = "";	// カメラ パスワード
-            this.m_PropertyValue[17] = "";		// DDNS パスワード
-            this.m_PropertyValue[18] = "";		// HTTP 認証 Basic 認証 パスワード
+            this.m_PropertyValue[(int)DeviceProperty.MachineCameraNo] = 1;		// カメラ ID
+            this.m_PropertyValue[(int)DeviceProperty.MachineSubnetMask] = "255.255.255.0";		// サブネット マスク
+            this.m_PropertyValue[(int)DeviceProperty.MachineGateway] = "192.168.0.1";		// デフォルトゲートウェイ
+            this.m_PropertyValue[(int)DeviceProperty.MachineBackupMasterIP] = "";		// バックアップマスタ IP アドレス
+            this.m_PropertyValue[(int)DeviceProperty.MachineNtpServer] = "";		// NTPサーバ
+            this.m_PropertyValue[(int)DeviceProperty.MachineDns] = eDNS.Unknown;		// DHCP の設定
+            this.m_PropertyValue[(int)DeviceProperty.MachineState] = eIpState.IpChangeDisable;	// IP アドレス設定
+            this.m_PropertyValue[(int)DeviceProperty.MachineConnectMode] = eConnectMode.Advanced;		// バックアップ接続モード
+            this.m_PropertyValue[(int)DeviceProperty.MachineIPAdr] = "";	// IP アドレス
+            this.m_PropertyValue[(int)DeviceProperty.MachineDdnsHost] = "";		// DDNS ホスト名
+            this.m_PropertyValue[(int)DeviceProperty.MachineUser] = "";		// HTTP 認証 Basic 認証 ユーザ名
+            this.m_PropertyValue[(int)DeviceProperty.MachineHttp] = "80";		// HTTP ポート番号
+            this.m_PropertyValue[(int)DeviceProperty.MachineCameraPassword] = "";	// カメラ パスワード
+            this.m_PropertyValue[(int)DeviceProperty.MachineDdnsPassword] = "";		// DDNS パスワード
+            this.m_PropertyValue[(int)DeviceProperty.MachinePassword] = "";		// HTTP 認証 Basic 認証 パスワード
 
             // 画像調整設定
-            this.m_PropertyValue[270] = eMntInitial.Off;		// 画質調整
-            this.m_PropertyValue[271] = eMntInitial.Off;		// 画質調整(明るさ初期化）
-            this.m_PropertyValue[272] = eMntInitial.Off;		// 画質調整(白色バランス初期化）
-            this.m_PropertyValue[273] = eMntInitial.Off;		// 画質調整(カラーゲイン初期化）
-            this.m_PropertyValue[274] = eMntInitial.Off;		// 画質調整(解像感初期化）
-            this.m_PropertyValue[269] = eMntInitial.Off;							// 曖昧調整ハードオプション
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustInitial] = eMntInitial.Off;		// 画質調整
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustInitialBrightness] = eMntInitial.Off;		// 画質調整(明るさ初期化）
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustInitialWhiteBalance] = eMntInitial.Off;		// 画質調整(白色バランス初期化）
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustInitialColorGain] = eMntInitial.Off;		// 画質調整(カラーゲイン初期化）
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustInitialSharpness] = eMntInitial.Off;		// 画質調整(解像感初期化）
+            this.m_PropertyValue[(int)DeviceProperty.ImageAdjustHardOption] = eMntInitial.Off;							// 曖昧調整ハードオプション
 
 
-            this.m_PropertyValue[268] = eQualitySceneSelect.Unknown;				// 曖昧調整 - 画質シーン選択
-            this.m_PropertyValue[275] = eQualitySceneSelectLarge.Scene;				// 曖昧調整 - 画質シーン選択（大）
-            this.m_PropertyValue[276] = eQualitySceneSelectMedium.InStore;				// 曖昧調整 - 画質シーン選択（中）
-            this.m_PropertyValue[277] = eQualitySceneSelectSmall.Frequency50Hz;				// 曖昧調整 - 画質シーン選択（小）
+            this.m_PropertyValue[(int)DeviceProperty.QualitySceneSelect] = eQualitySceneSelect.Unknown;				// 曖昧調整 - 画質シーン選択
+            this.m_PropertyValue[(int)DeviceProperty.QualitySceneSelectLarge] = eQualitySceneSelectLarge.Scene;				// 曖昧調整 - 画質シーン選択（大）
+            this.m_PropertyValue[(int)DeviceProperty.QualitySceneSelectMedium] = eQualitySceneSelectMedium.InStore;				// 曖昧調整 - 画質シーン選択（中）
+            this.m_PropertyValue[(int)DeviceProperty.QualitySceneSelectSmall] = eQualitySceneSelectSmall.Frequency50Hz;				// 曖昧調整 - 画質シーン選択（小）
         }
     }
 }

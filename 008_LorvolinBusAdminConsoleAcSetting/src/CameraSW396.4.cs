@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Resources;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.AcFileIO;
-using Lorvolin.Bus.AdminConsole.AcCommon.AcCgi;
-using Lorvolin.Bus.AdminConsole.AcCommon.AcFileIO.AcFileInput;
-using Lorvolin.Bus.AdminConsole.AcCommon.AcKeyValue;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -40,35 +36,35 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> wkCgiList = new List<CameraCgiInfo>();
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264TransmissionType1,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264TransmissionType1,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Priority,
                     0));
             // Demo 2 differs from Demo 3 only in these two frame intervals (2 here, 0 there) and
             // in the scene value recorded at the end.
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264FrameInterval1,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Framerate,
                     2));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264FrameInterval2,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Framerate_2,
                     2));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264DisplayMode,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264DisplayMode,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamCgiH264DisplayMode,
                     1));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdB64AutoControlLevel,
-                    (int)CameraBase.CGI_PARAM.CgiParamB64AutoControlLevel,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiAutoControlLevel,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningImageTone,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiImageTone,
                     5));
             // At or above CAMERA_VERSION_1_7 only sharpness is sent, with value 1. Older firmware
             // gets sharpness 3 plus the resolution and white-balance-shift entries, so older
@@ -78,44 +74,44 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 //硬さ
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         1));
             }
             else
             {
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         3));
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningResolution,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiResolutionTuning,
                         2));
                 // The white-balance shift is passed as the string "24", not as an int, like the
                 // other string-valued entries in these lists.
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningWBShift,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiWhiteBalanceShift,
                         "24"));
             }
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiNoiseReductionTuning,
                     8));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamWFocus,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiWideFocus,
                     19));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamDigitalNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiDigitalNoiseReduction,
                     8));
             // The scene value is recorded only on success, after cgiList has been replaced, so the
             // flag and the list always change together.
@@ -145,75 +141,75 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> wkCgiList = new List<CameraCgiInfo>();
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264TransmissionType1,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264TransmissionType1,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Priority,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264FrameInterval1,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Framerate,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264FrameInterval2,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Framerate_2,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264DisplayMode,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264DisplayMode,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamCgiH264DisplayMode,
                     1));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdB64AutoControlLevel,
-                    (int)CameraBase.CGI_PARAM.CgiParamB64AutoControlLevel,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiAutoControlLevel,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningImageTone,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiImageTone,
                     5));
             if (CameraVersionCheck(CAMERA_VERSION_1_7, version) == true)
             {
                 //硬さ
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         1));
             }
             else
             {
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         3));
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningResolution,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiResolutionTuning,
                         2));
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningWBShift,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiWhiteBalanceShift,
                         "24"));
             }
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiNoiseReductionTuning,
                     8));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamWFocus,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiWideFocus,
                     19));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamDigitalNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiDigitalNoiseReduction,
                     8));
             cgiList = wkCgiList;
             // 画質切替デモ3
@@ -242,33 +238,33 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> wkCgiList = new List<CameraCgiInfo>();
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264TransmissionType1,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264TransmissionType1,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamParmH264Priority,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264SuperLowFrameInterval,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamCgiH264SuperLowFramerate,
                     1));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264SuperLowBitrate,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamCgiH264SuperLowBitrate,
                     "102"));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdH264DisplayMode,
-                    (int)CameraBase.CGI_PARAM.CgiParamH264DisplayMode,
+                    (int)CameraBase.eCGIKinds.CamCgiH264_1,
+                    (int)CameraBase.eCamParamKinds.CamCgiH264DisplayMode,
                     1));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdB64AutoControlLevel,
-                    (int)CameraBase.CGI_PARAM.CgiParamB64AutoControlLevel,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiAutoControlLevel,
                     0));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningImageTone,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiImageTone,
                     5));
             // The same firmware split as in the other demos: newer cameras get sharpness only,
             // older ones get sharpness, resolution and WB shift.
@@ -277,42 +273,42 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 //硬さ
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         1));
             }
             else
             {
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningSharpness,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiSharpness,
                         3));
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningResolution,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiResolutionTuning,
                         2));
                 wkCgiList.Add(
                     new CameraCgiInfo(
-                        (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                        (int)CameraBase.CGI_PARAM.CgiParamQTuningWBShift,
+                        (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                        (int)CameraBase.eCamParamKinds.CamCgiWhiteBalanceShift,
                         "24"));
             }
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamQTuningNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiNoiseReductionTuning,
                     8));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamWFocus,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiWideFocus,
                     19));
             wkCgiList.Add(
                 new CameraCgiInfo(
-                    (int)CameraBase.CGI_COMMAND.CgiCmdQTuning,
-                    (int)CameraBase.CGI_PARAM.CgiParamDigitalNoiseReduction,
+                    (int)CameraBase.eCGIKinds.CamCgiImageAdjust,
+                    (int)CameraBase.eCamParamKinds.CamCgiDigitalNoiseReduction,
                     8));
             cgiList = wkCgiList;
             // 画質切替デモ4
@@ -353,9 +349,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             GetItemValue(DeviceProperty.QualitySceneSelectSmall, ref h264obj);
 
             //画質切替項目チェック(見出し)
-            if ((int)resobj >= (int)QUALITY_SCENE_SELECT_LARGE.QualitySceneSelectLargeNum ||
-                (int)jpegobj >= (int)QUALITY_SCENE_SELECT_MEDIUM.QualitySceneSelectMediumNum ||
-                (int)h264obj >= (int)QUALITY_SCENE_SELECT_SMALL.QualitySceneSelectSmallNum)
+            if ((int)resobj >= (int)eQualitySceneSelectLarge.NoOfKinds ||
+                (int)jpegobj >= (int)eQualitySceneSelectMedium.NoOfKinds ||
+                (int)h264obj >= (int)eQualitySceneSelectSmall.NoOfKinds)
             {
                 return false;
             }
@@ -523,7 +519,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
 
             // 入力値範囲チェック
-            if (priority >= eH264TransmissionPriority.H264TransmissionNum)
+            if (priority >= eH264TransmissionPriority.NoOfKinds)
             {
                 return false;
             }
@@ -574,7 +570,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
 
             // 入力値範囲チェック
-            if (priority >= eH264TransmissionPriority.H264TransmissionNum)
+            if (priority >= eH264TransmissionPriority.NoOfKinds)
             {
                 return false;
             }
@@ -625,7 +621,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return true;
             }
             // 入力値範囲チェック
-            if (bandwidth >= (int)H264_BANDWIDTH.Num)
+            if (bandwidth >= (int)eH264BitRate.NoOfKinds)
             {
                 return false;
             }
@@ -637,7 +633,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             eH264TransmissionPriority priority = (eH264TransmissionPriority)objCurSettings[32];
             List<int> bandidth_hz, bandidthmin_hz;
             // 伝送優先度チェック
-            if (bandwidth == (int)H264_BANDWIDTH.H264_DBAND_PERFORMANCE)
+            if (bandwidth == (int)eH264BitRate.H264RateFUnlimit)
             {
                 //15fpsを選択し、伝送優先度が”フレームレート重視”または”高粘着＆ベストエフォート”の場合は、1.5Mbps constant に変更
                 if (priority == eH264TransmissionPriority.H264TransmissionFrameRate
@@ -728,7 +724,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // The maximum is kept at or above the minimum by lowering the minimum to the
                 // maximum, with code 3. A minimum of -1 or one out of range is left alone.
                 if (bandwidthmin != -1 &&
-                    bandwidthmin < (int)H264_BANDWIDTH.Num &&
+                    bandwidthmin < (int)eH264BitRate.NoOfKinds &&
                     bandwidth < bandwidthmin)
                 {
                     SetItemValueFlag(DeviceProperty.H264BandwidthMin1, bandwidth);
@@ -759,7 +755,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return true;
             }
             // 入力値範囲チェック
-            if (bandwidth >= (int)H264_BANDWIDTH.Num)
+            if (bandwidth >= (int)eH264BitRate.NoOfKinds)
             {
                 return false;
             }
@@ -773,7 +769,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<int> bandidth_hz, bandidthmin_hz;
 
             // 伝送優先度チェック
-            if (bandwidth == (int)H264_BANDWIDTH.H264_DBAND_PERFORMANCE)
+            if (bandwidth == (int)eH264BitRate.H264RateFUnlimit)
             {
                 //15fpsを選択し、伝送優先度が”フレームレート重視”または”高粘着＆ベストエフォート”の場合は、1.5Mbps constant に変更
                 if (priority == eH264TransmissionPriority.H264TransmissionFrameRate
@@ -857,7 +853,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // The minimum is lowered to the maximum when it exceeds it, with code 3.
                 if (bandwidthmin != -1 &&
-                    bandwidthmin < (int)H264_BANDWIDTH.Num &&
+                    bandwidthmin < (int)eH264BitRate.NoOfKinds &&
                     bandwidth < bandwidthmin)
                 {
                     SetItemValueFlag(DeviceProperty.H264BandwidthMin2, bandwidth);
@@ -888,7 +884,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return true;
             }
             // 入力値範囲チェック
-            if (bandwidthmin >= (int)H264_BANDWIDTH.Num)
+            if (bandwidthmin >= (int)eH264BitRate.NoOfKinds)
             {
                 return false;
             }
@@ -965,7 +961,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // Here the maximum is raised to the minimum, where the maximum's own check lowers
                 // the minimum instead. The check that runs last decides which of the two moves.
                 if (bandwidth != -1 &&
-                    bandwidth < (int)H264_BANDWIDTH.Num &&
+                    bandwidth < (int)eH264BitRate.NoOfKinds &&
                     bandwidth < bandwidthmin)
                 {
                     SetItemValueFlag(DeviceProperty.H264Bandwidth1, bandwidthmin);
@@ -977,7 +973,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 }
             }
             // 伝送優先度チェック
-            if (bandwidth == (int)H264_BANDWIDTH.H264_DBAND_PERFORMANCE)
+            if (bandwidth == (int)eH264BitRate.H264RateFUnlimit)
             {
                 //15fpsを選択し、伝送優先度が”フレームレート重視”または”高粘着＆ベストエフォート”の場合は、1.5Mbps constant に変更
                 if (priority == eH264TransmissionPriority.H264TransmissionFrameRate
@@ -1012,7 +1008,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return true;
             }
             // 入力値範囲チェック
-            if (bandwidthmin >= (int)H264_BANDWIDTH.Num)
+            if (bandwidthmin >= (int)eH264BitRate.NoOfKinds)
             {
                 return false;
             }
@@ -1085,7 +1081,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 || priority == eH264TransmissionPriority.H264TransmissionBestEffort)
             {
                 if (bandwidth != -1 &&
-                    bandwidth < (int)H264_BANDWIDTH.Num &&
+                    bandwidth < (int)eH264BitRate.NoOfKinds &&
                     bandwidth < bandwidthmin)
                 {
                     // A maximum below the minimum is raised to it, with code 3. If code 1 is
@@ -1099,7 +1095,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 }
             }
             // 伝送優先度チェック
-            if (bandwidth == (int)H264_BANDWIDTH.H264_DBAND_PERFORMANCE)
+            if (bandwidth == (int)eH264BitRate.H264RateFUnlimit)
             {
                 //15fpsを選択し、伝送優先度が”フレームレート重視”または”高粘着＆ベストエフォート”の場合は、1.5Mbps constant に変更
                 if (priority == eH264TransmissionPriority.H264TransmissionFrameRate

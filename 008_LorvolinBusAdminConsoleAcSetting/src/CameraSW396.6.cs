@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			int kind = 0;
 			// No table for this version means nothing is queued; the caller gets SuccessNone, not
 			// an error.
-			if (!GetEasyImageAdjustCgi(version, out tableInfo))
+			if (!GetEasyImageAdjustCgi(version, ref tableInfo))
 			{
 				return (int)RetCode.SuccessNone;
 			}

@@ -4,9 +4,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
     public partial class CameraSW396 : CameraBase
     {
-        // 簡易映像調整情報テーブル
-        private List<EasyImageAdjustInfo> m_EasyImageAdjustInfo;
-
         /// <summary>
         /// Builds every model table once, at construction, in a fixed order. Reordering is not
         /// proven safe, since later steps may read earlier tables. AcCommon.SharedInstance and its

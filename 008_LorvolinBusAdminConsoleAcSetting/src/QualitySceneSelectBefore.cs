@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
 using Lorvolin.Bus.AdminConsole;
-using Lorvolin.Bus.AdminConsole.SystemDefinition;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

@@ -1,0 +1,103 @@
+using System;
+using System.Collections.Generic;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// カメラ設定基底クラス(プロパティ格納域・変換テーブルの共通定義)
+    /// </summary>
+    public partial class CameraBase
+    {
+        #region 定数・型定義
+        /// <summary>
+        /// 未設定の設定値
+        /// </summary>
+        protected const int UNSET_PROPERTY = -1;
+
+        /// <summary>
+        /// プロパティ値の種別(GetPropertyValueType)
+        /// </summary>
+        public enum PropertyValueType
+        {
+            /// <summary>文字列・数値(選択テーブルなし)</summary>
+            ValueTypeNotN = 0,
+            /// <summary>選択テーブルの値</summary>
+            ValueTypeItem = 1,
+            /// <summary>数値(選択テーブルの検証なし)</summary>
+            ValueTypeArrayNum = 2,
+            /// <summary>オブジェクト(日時など)</summary>
+            ValueTypeArrayText = 3,
+        }
+
+        /// <summary>
+        /// 撮像モード(値はこのアセンブリ内の識別値。機器への配信値は機器値テーブルで変換する)
+        /// </summary>
+        public enum eImageCaptureMode
+        {
+            Unknown = -1,
+            Image1_3MegaPixel = 0,
+            Image2MegaPixel,
+            Image3MegaPixel,
+            Image1_3MegaPixel_30fps,
+            Image1_3MegaPixel_60fps,
+            Image1_3MegaPixel_25fps,
+            Image1_3MegaPixel_50fps,
+            Image1_3MegaPixel_800x600_30fps,
+            Image2MegaPixel_30fps,
+            Image2MegaPixel_60fps,
+            Image2MegaPixel_25fps,
+            Image2MegaPixel_50fps,
+            Image2MegaPixel_800x600_30fps,
+            Image3MegaPixel_30fps,
+            Image3MegaPixel_25fps,
+            Image4MegaPixel_30fps,
+            Image4MegaPixel_25fps,
+            Image5MegaPixel_30fps,
+            Image8MegaPixel_30fps,
+            Image8MegaPixel_15fps,
+            Image12MegaPixel_15fps,
+            Image16_9_15fps,
+            Image16_9_30fps,
+            ImageCropping_30fps,
+            ImageCaptureMode1280x960,
+            ImageCaptureMode1920x1080,
+            ImageCaptureMode2560x960,
+            ImageCaptureMode2720x1536,
+            ImageCaptureMode3840x2160,
+            Ceiling4mFisheye,
+            Ceiling9mFisheye,
+            Ceiling4Stream_2,
+            CeilingWpanorama,
+            WallPanorama,
+            Ceiling1PTZ,
+            Ceiling4PTZ,
+            Wall1PTZ,
+            Wall4PTZ,
+            Ceiling4mFisheye4PTZ,
+            Ceiling4mFisheyeWpanorama,
+            Ceiling8mFisheye4PTZ,
+            Ceiling8mFisheyeWpanorama,
+            Wall4mFisheyePanorama,
+            Wall8mFisheyePanorama,
+            ImageCaptureModeNum
+        }
+        #endregion
+
+        #region フィールド
+        /// <summary>チャンネル別プロパティ値[チャンネル, 項目]</summary>
+        protected object[,] m_PropertyValue_Ch = null;
+        /// <summary>チャンネル別の変更項目</summary>
+        protected Dictionary<int, List<DeviceProperty>> m_PropertyChangeItem_Ch = new Dictionary<int, List<DeviceProperty>>();
+        /// <summary>動き検知のパラメータパターン</summary>
+        protected int m_VmdParamPattern;
+        /// <summary>上下反転のパラメータパターン</summary>
+        protected int m_UpsidedownParamPattern;
+        /// <summary>H.264(3)の解像度テーブル</summary>
+        protected Dictionary<eImageCaptureMode, List<int>> m_H264Resolution3 = null;
+        /// <summary>H.264(4)の解像度テーブル</summary>
+        protected Dictionary<eImageCaptureMode, List<int>> m_H264Resolution4 = null;
+        /// <summary>画質シーン選択の変更前情報</summary>
+        protected List<QualitySceneSelectBefore> m_QualitySceneSelectBeforeList = new List<QualitySceneSelectBefore>();
+        #endregion
+    }
+}

@@ -1,0 +1,466 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// カメラ設定基底クラス(初期化・テーブル作成・変換の共通処理)
+    /// </summary>
+    public partial class CameraBase
+    {
+        #region 型定義
+        /// <summary>
+        /// CGI作成処理の戻り値
+        /// </summary>
+        protected enum RetCode
+        {
+            /// <summary>成功</summary>
+            Success = 0,
+            /// <summary>成功(送信するCGIなし)</summary>
+            SuccessNone = 1,
+        }
+
+        /// <summary>
+        /// トレースログ出力(アプリケーションログに書く)
+        /// </summary>
+        protected class TraceLogCtrl
+        {
+            /// <summary>
+            /// トレースログを出力する
+            /// </summary>
+            public void TraceLog(string source, string text)
+            {
+                SharedInstance.AppLog.Write(source + " " + text);
+            }
+        }
+        #endregion
+
+        #region フィールド
+        /// <summary>トレースログ</summary>
+        protected static readonly TraceLogCtrl panalog = new TraceLogCtrl();
+        /// <summary>簡易画質調整の状態(1:前回選択したシーンを再送する)</summary>
+        protected int m_EasyImageAdjustState;
+        #endregion
+
+        #region プロパティ
+        /// <summary>トレースログの出力元(クラス名)</summary>
+        protected string trcSrc
+        {
+            get { return GetType().Name; }
+        }
+        #endregion
+
+        #region 初期化
+        /// <summary>
+        /// 解像度テーブル(撮像モード別)を作成する(機種共通: 空のテーブル)
+        /// </summary>
+        protected void BunchResolutionEffectTblInit()
+        {
+            m_JpegResolution = new Dictionary<eImageCaptureMode, List<int>>();
+            m_Jpeg2Resolution = new Dictionary<eImageCaptureMode, List<int>>();
+            m_Jpeg3Resolution = new Dictionary<eImageCaptureMode, List<int>>();
+            m_H264Resolution1 = new Dictionary<eImageCaptureMode, List<int>>();
+            m_H264Resolution2 = new Dictionary<eImageCaptureMode, List<int>>();
+            m_H264Resolution3 = new Dictionary<eImageCaptureMode, List<int>>();
+            m_H264Resolution4 = new Dictionary<eImageCaptureMode, List<int>>();
+        }
+
+        /// <summary>
+        /// ビットレートテーブル(伝送優先度別)を作成する(機種共通: 空のテーブル)
+        /// </summary>
+        protected void BunchBitRateEffectTblInit()
+        {
+            m_H264Bandwidth_1 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_1 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_2 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_2 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_3 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_3 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_4 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_4 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_5 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_5 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_6 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_6 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264Bandwidth_7 = new Dictionary<eH264TransmissionPriority, List<int>>();
+            m_H264BandwidthMin_7 = new Dictionary<eH264TransmissionPriority, List<int>>();
+        }
+
+        /// <summary>
+        /// 解像度テーブルを作成する(機種別に上書きする)
+        /// </summary>
+        protected virtual void ResolutionEffectTblInit()
+        {
+            BunchResolutionEffectTblInit();
+        }
+
+        /// <summary>
+        /// ビットレートテーブルを作成する(機種別に上書きする)
+        /// </summary>
+        protected virtual void BitRateEffectTblInit()
+        {
+            BunchBitRateEffectTblInit();
+        }
+
+        /// <summary>
+        /// 設定データ(SetData)の項目テーブルを作成する
+        /// </summary>
+        protected virtual void SetDataTblCreate()
+        {
+            m_SetDataTbl = new Dictionary<string, PropertyInfo>();
+        }
+
+        /// <summary>
+        /// 同期ずれチェック対象外のパラメータ一覧を作成する(機種別に上書きする)
+        /// </summary>
+        protected virtual void SetDataNoCheckListCreate()
+        {
+            m_SetDataNoCheckList = new List<eCamParamKinds>();
+        }
+
+        /// <summary>
+        /// 設定できない項目の一覧を作成する(機種別に上書きする)
+        /// </summary>
+        protected virtual void SetDataNotSetListCreate()
+        {
+            m_SetDataNotSetList = new List<DeviceProperty>();
+        }
+
+        /// <summary>
+        /// プロパティ格納域(最新値・変更フラグ・変更前の値)を確保し、規定値を設定する。
+        /// 選択テーブルの項目は未設定(-1)、文字列の項目は空文字とする。既に確保済みの値は変えない。
+        /// </summary>
+        protected void PropertyValueAlloc()
+        {
+            if (m_PropertyValue == null)
+            {
+                m_PropertyValue = new object[(int)DeviceProperty.Max];
+            }
+            if (m_ValueChangeFlag == null)
+            {
+                m_ValueChangeFlag = new bool[(int)DeviceProperty.Max];
+            }
+            if (m_PropertyBeforeValue == null)
+            {
+                m_PropertyBeforeValue = new object[(int)DeviceProperty.Max];
+            }
+            if (m_PropertyChangeItem == null)
+            {
+                m_PropertyChangeItem = new List<DeviceProperty>();
+            }
+            for (int i = 0; i < (int)DeviceProperty.Max; i++)
+            {
+                if (m_PropertyValue[i] == null)
+                {
+                    int nType = -1;
+                    GetPropertyValueType((DeviceProperty)i, ref nType);
+                    if (nType == (int)PropertyValueType.ValueTypeNotN)
+                    {
+                        m_PropertyValue[i] = string.Empty;
+                    }
+                    else if (nType == (int)PropertyValueType.ValueTypeItem || nType == (int)PropertyValueType.ValueTypeArrayNum)
+                    {
+                        m_PropertyValue[i] = UNSET_PROPERTY;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 現在の値を変更前の値に写し、変更フラグをクリアする
+        /// </summary>
+        protected void PropertyBeforeValueInit()
+        {
+            for (int i = 0; i < (int)DeviceProperty.Max; i++)
+            {
+                m_PropertyBeforeValue[i] = m_PropertyValue[i];
+                m_ValueChangeFlag[i] = false;
+            }
+        }
+
+        /// <summary>
+        /// CGI名称テーブルを作成する(CGI種別からCGIスクリプト名 /cgi-bin/&lt;名前&gt;)
+        /// </summary>
+        protected virtual void CreateCgiNameTable()
+        {
+            m_CgiNameTable = new Dictionary<eCGIKinds, string>();
+            m_CgiNameTable.Add(eCGIKinds.CamCgiBase, "set_basic");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiH264_1, "set_h264");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiH264_2, "set_h264_2");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiH264_3, "set_h264_3");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiH264_4, "set_h264_4");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiImageAdjust, "set_camfunc");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiSetData, "setdata");
+        }
+
+        /// <summary>
+        /// 機器値テーブル(設定値から機器配信値への変換)を作成する(機種別に追加する)
+        /// </summary>
+        protected virtual void CreateDeviceValTable()
+        {
+            m_DeviceValTable = new Dictionary<int, object>();
+        }
+        #endregion
+
+        #region 値の変換
+        /// <summary>
+        /// 値変換処理(機器配信値->デバイスプロパティ)
+        /// </summary>
+        /// <param name="cgiKind">機器値テーブルのキー(CGIパラメータ種別)</param>
+        /// <param name="strValue">機器の配信値</param>
+        /// <param name="property">変換先のプロパティ(DeviceProperty の値)</param>
+        /// <param name="nValue">変換後の値。変換できない場合は変更しない</param>
+        protected virtual void ConvertDeviceValueToDeviceProperty(Int32 cgiKind, String strValue, Int32 property, ref Int32 nValue)
+        {
+            if (String.IsNullOrEmpty(strValue))
+            {
+                return;
+            }
+            Int32 value;
+            if (m_DeviceValTable != null && m_DeviceValTable.ContainsKey(cgiKind))
+            {
+                Int32 found = -1;
+                foreach (KeyValuePair<Int32, Object> pair in (Dictionary<Int32, Object>)m_DeviceValTable[cgiKind])
+                {
+                    if (GetString(pair.Value) == strValue)
+                    {
+                        found = pair.Key;
+                        break;
+                    }
+                }
+                if (found == -1)
+                {
+                    return;
+                }
+                value = found;
+            }
+            else if (!Int32.TryParse(strValue, out value))
+            {
+                return;
+            }
+            // 選択テーブルがある項目は、テーブルにある値だけを受け付ける
+            List<LanguageItemInfo> list = null;
+            if (m_PropertyString != null && m_PropertyString.TryGetValue((DeviceProperty)property, out list)
+                && SearchItemProperty(list, value) == -1)
+            {
+                return;
+            }
+            nValue = value;
+        }
+
+        /// <summary>
+        /// 日時設定のCGIパラメーター部分を作成する
+        /// </summary>
+        /// <param name="dateTime">設定する日時</param>
+        /// <param name="strCGIParm">CGIパラメータ</param>
+        /// <returns>0:正常終了</returns>
+        protected virtual Int32 CreateCGIParmDateTime(DateTime dateTime, ref String strCGIParm)
+        {
+            eCamParamKinds[] kinds = { eCamParamKinds.CamParmTimeYear, eCamParamKinds.CamParmTimeMonth, eCamParamKinds.CamParmTimeDay,
+                                       eCamParamKinds.CamParmTimeHour, eCamParamKinds.CamParmTimeMin, eCamParamKinds.CamParmTimeSec };
+            Int32[] values = { dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.Second };
+            List<String> parms = new List<String>();
+            for (int i = 0; i < kinds.Length; i++)
+            {
+                String parm = String.Empty;
+                Int32 ret = CreateCGIParm(kinds[i], values[i], ref parm);
+                if (0 != ret)
+                {
+                    return ret;
+                }
+                parms.Add(parm);
+            }
+            strCGIParm = CombainCGIParms(parms);
+            return 0;
+        }
+
+        /// <summary>
+        /// CGIのパラメーター部分作成(out 引数の呼び出し用。値が文字列ならそのまま、数値なら機器配信値に変換する)
+        /// </summary>
+        protected Int32 CreateCGIParm<T>(eCamParamKinds kind, T value, out String strCGIParm)
+        {
+            strCGIParm = String.Empty;
+            Object obj = value;
+            if (obj is String)
+            {
+                return CreateCGIParm(kind, (String)obj, ref strCGIParm);
+            }
+            return CreateCGIParm(kind, Convert.ToInt32(obj), ref strCGIParm);
+        }
+
+        /// <summary>
+        /// 画質シーン選択の変更前の項目からCGI情報を作成する
+        /// </summary>
+        /// <param name="beforeItem">変更前の項目(パラメータ種別と配信値)</param>
+        /// <returns>CGI情報(画質補正CGI)</returns>
+        protected virtual List<CameraCgiInfo> CreateQualitySceneSelectCgiInfo(Dictionary<eCamParamKinds, string> beforeItem)
+        {
+            List<CameraCgiInfo> list = new List<CameraCgiInfo>();
+            if (beforeItem != null)
+            {
+                foreach (KeyValuePair<eCamParamKinds, string> pair in beforeItem)
+                {
+                    list.Add(new CameraCgiInfo((int)eCGIKinds.CamCgiImageAdjust, (int)pair.Key, pair.Value));
+                }
+            }
+            return list;
+        }
+        #endregion
+
+        #region 値の取得
+        /// <summary>
+        /// 指定したプロパティの最新値を指定の型で取得する(out 引数の呼び出し用)
+        /// </summary>
+        public bool GetItemValue<T>(DeviceProperty type, out T value)
+        {
+            Object obj = null;
+            bool ret = GetItemValue(type, ref obj);
+            if (obj is T)
+            {
+                value = (T)obj;
+            }
+            else if (obj != null && typeof(T).IsEnum)
+            {
+                value = (T)Enum.ToObject(typeof(T), obj);
+            }
+            else
+            {
+                value = default(T);
+            }
+            return ret;
+        }
+        #endregion
+
+        #region チェック
+        /// <summary>
+        ///  指定チャンネルのプロパティの値または入力範囲のチェックを行う [abstraction src]
+        /// </summary>
+        public virtual bool ItemPropertyCheck(DeviceProperty type, ref Dictionary<DeviceProperty, int> errlist, int nChNo)
+        {
+            return false;
+        }
+
+        /// <summary>
+        /// 変更された項目の値または入力範囲のチェックを行う
+        /// </summary>
+        /// <param name="errItemlist">エラー項目リスト</param>
+        /// <param name="errlist">チェック結果(プロパティとエラー)</param>
+        /// <returns>チェックを行った場合 true</returns>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual bool PropertyCheck(List<DeviceProperty> errItemlist, ref Dictionary<DeviceProperty, int> errlist)
+        {
+            if (errItemlist == null)
+            {
+                return false;
+            }
+            errlist = new Dictionary<DeviceProperty, int>();
+            foreach (DeviceProperty item in m_PropertyChangeItem)
+            {
+                ItemPropertyCheck(item, ref errlist);
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 指定チャンネルで変更された項目の値または入力範囲のチェックを行う
+        /// </summary>
+        [return: MarshalAs(UnmanagedType.U1)]
+        public virtual bool PropertyCheck(List<DeviceProperty> errItemlist, ref Dictionary<DeviceProperty, int> errlist, int nChNo)
+        {
+            if (errItemlist == null)
+            {
+                return false;
+            }
+            errlist = new Dictionary<DeviceProperty, int>();
+            List<DeviceProperty> items;
+            if (m_PropertyChangeItem_Ch.TryGetValue(nChNo, out items))
+            {
+                foreach (DeviceProperty item in items)
+                {
+                    ItemPropertyCheck(item, ref errlist, nChNo);
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 項目の値が選択テーブルにあるかを確認し、ない場合はエラーリストに登録する
+        /// </summary>
+        /// <returns>値が正しい場合 true</returns>
+        protected virtual bool ItemPropValueCheck(DeviceProperty type, ref Dictionary<DeviceProperty, int> errlist)
+        {
+            List<LanguageItemInfo> list = null;
+            Object value = m_PropertyValue[(int)type];
+            if (value == null || m_PropertyString == null || !m_PropertyString.TryGetValue(type, out list)
+                || SearchItemProperty(list, Convert.ToInt32(value)) != -1)
+            {
+                return true;
+            }
+            if (errlist != null && !errlist.ContainsKey(type))
+            {
+                errlist.Add(type, 1);
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 設定データの画質の値を取得する(機種別に上書きする)
+        /// </summary>
+        protected virtual void GetSetDataQuality(DeviceProperty type, ref int quality)
+        {
+            quality = -1;
+        }
+
+        /// <summary>
+        /// 撮像モードを取得する(機種別に上書きする)
+        /// </summary>
+        /// <param name="pattern">映像パターン</param>
+        /// <param name="layout">設置場所</param>
+        /// <param name="select">選択値</param>
+        /// <returns>撮像モード</returns>
+        protected virtual int GetImageCaptureMode(int pattern, int layout, int select)
+        {
+            return (int)eImageCaptureMode.Unknown;
+        }
+
+        /// <summary>
+        /// 使用可能な記号かを確認する
+        /// </summary>
+        /// <param name="chTarget">確認する文字</param>
+        /// <param name="validSigns">使用可能な記号の並び</param>
+        /// <returns>使用可能な場合 true</returns>
+        public bool IsSignCheck(char chTarget, string validSigns)
+        {
+            return (validSigns != null) && (validSigns.IndexOf(chTarget) >= 0);
+        }
+
+        /// <summary>
+        /// カメラのバージョンが指定バージョン以上かを確認する
+        /// </summary>
+        /// <param name="baseVersion">基準のバージョン("1.7" など)</param>
+        /// <param name="version">カメラのバージョン</param>
+        /// <returns>基準以上の場合 true</returns>
+        protected bool CameraVersionCheck(string baseVersion, string version)
+        {
+            Version cur;
+            Version min;
+            if (!Version.TryParse(version, out cur) || !Version.TryParse(baseVersion, out min))
+            {
+                return false;
+            }
+            return cur >= min;
+        }
+
+        /// <summary>
+        /// 例外をアプリケーションログに出力する
+        /// </summary>
+        protected void ErrLog(Exception e)
+        {
+            SharedInstance.AppLog.Write(GetType().Name + " " + e.ToString());
+        }
+        #endregion
+    }
+}

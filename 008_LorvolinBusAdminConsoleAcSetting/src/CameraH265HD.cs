@@ -1,0 +1,19 @@
+using Lorvolin.Bus.AdminConsole.AcCommon;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// H.265 HD(1.3M)機種 の基底クラス
+    /// </summary>
+    public class CameraH265HD : CameraH265Base
+    {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public CameraH265HD()
+        {
+            // 表示文言作成
+            CreatePropertyStringTable(SharedInstance.Wording);
+        }
+    }
+}

@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    public partial class CameraModel
+    {
+        #region フィールド
+        List<LanguageItemInfo> m_RecorderModelPropertyString;
+        #endregion
+
+        #region 公開プロパティ
+        /// <summary>
+        /// レコーダ機種の一覧(機種名と機種番号)
+        /// </summary>
+        public List<LanguageItemInfo> RecorderModelProperty
+        {
+            get
+            {
+                if (m_RecorderModelPropertyString == null)
+                {
+                    m_RecorderModelPropertyString = new List<LanguageItemInfo>();
+                    for (int i = 0; i < (int)SystemAdmin.ModelRecorder.REC_MAX; i++)
+                    {
+                        string strName = SharedInstance.GetModelName(SystemAdmin.eSaDeviceKinds.Recorder, i);
+                        if (!string.IsNullOrEmpty(strName))
+                        {
+                            m_RecorderModelPropertyString.Add(new LanguageItemInfo(strName, i));
+                        }
+                    }
+                }
+                return m_RecorderModelPropertyString;
+            }
+        }
+        #endregion
+
+        #region 公開メソッド
+        /// <summary>
+        /// 機器種別と機種番号から、その機種のカメラ設定クラスを作成する。
+        /// 機種名(機種情報DB、なければ機種の列挙子)から "Camera" + 機種名のクラスを探す。
+        /// 機種クラスがなく機種の列挙子にもないカメラ(H.265 世代の機種)は設定対象外(CameraH265Exclusion)とする。
+        /// </summary>
+        /// <param name="modelNo">機種番号</param>
+        /// <param name="devType">機器種別</param>
+        /// <param name="camera">作成したクラス</param>
+        /// <returns>作成した場合 true</returns>
+        public bool GetDeviceClass(int modelNo, SystemAdmin.eSaDeviceKinds devType, ref CameraBase camera)
+        {
+            string strName = FindModelName(devType, modelNo);
+            if (string.IsNullOrEmpty(strName))
+            {
+                return false;
+            }
+
+            Type type = typeof(CameraBase).Assembly.GetType(typeof(CameraBase).Namespace + ".Camera" + ClassNamePart(strName));
+            if ((type != null) && typeof(CameraBase).IsAssignableFrom(type) && !type.IsAbstract)
+            {
+                camera = (CameraBase)Activator.CreateInstance(type);
+                return true;
+            }
+
+            if ((SystemAdmin.eSaDeviceKinds.Camera == devType) && !Enum.IsDefined(typeof(SystemAdmin.ModelCamera), modelNo))
+            {
+                camera = new CameraH265Exclusion();
+                return true;
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// 機器から取得した機種名を正規の機種名(メーカー記号付き)にする。変換できない場合はそのまま返す。
+        /// </summary>
+        /// <param name="modelName">機種名</param>
+        /// <returns>正規の機種名</returns>
+        public string ChangeModelName(string modelName)
+        {
+            int nDevType = -1;
+            int nModelNo = -1;
+            string strRegularName = string.Empty;
+            if (DeviceInfoBasic.ChangeModelNo(modelName, ref nDevType, ref nModelNo)
+                && DeviceInfoBasic.ChangeModelNoToModelName((SystemAdmin.eSaDeviceKinds)nDevType, nModelNo, ref strRegularName))
+            {
+                return strRegularName;
+            }
+            return modelName;
+        }
+
+        /// <summary>
+        /// カメラ機種がサポート対象かを確認する
+        /// </summary>
+        public bool SupportedCameraCheck(SystemAdmin.ModelCamera model)
+        {
+            return GetCameraClass(model);
+        }
+
+        /// <summary>
+        /// CGIで設定を送信できるカメラ設定クラスかを確認する(設定対象外の機種と基底クラスは送信しない)
+        /// </summary>
+        /// <param name="type">カメラ設定クラスの型</param>
+        /// <returns>送信できる場合 true</returns>
+        public static bool SendCameraCgiClassCheck(Type type)
+        {
+            return (type != null)
+                && typeof(CameraBase).IsAssignableFrom(type)
+                && (type != typeof(CameraBase))
+                && (type != typeof(CameraExclusion))
+                && (type != typeof(CameraH265Exclusion));
+        }
+        #endregion
+
+        #region プライベートメソッド
+        /// <summary>
+        /// 機種番号から機種名を取得する(機種情報DBを優先する)
+        /// </summary>
+        private static string FindModelName(SystemAdmin.eSaDeviceKinds devType, int modelNo)
+        {
+            ReadOnlyCollection<ModelInfo> models;
+            if ((DeviceInfoBasic.DeviceModelNames != null) && DeviceInfoBasic.DeviceModelNames.TryGetValue(devType, out models))
+            {
+                foreach (ModelInfo info in models)
+                {
+                    if (info.ModelNo == modelNo)
+                    {
+                        return info.ModelName;
+                    }
+                }
+            }
+            return SharedInstance.GetModelName(devType, modelNo);
+        }
+
+        /// <summary>
+        /// 機種名からクラス名の部分を作る(メーカー記号 "XX-" と '-'、'_' を除く)
+        /// </summary>
+        private static string ClassNamePart(string modelName)
+        {
+            string strName = modelName.Trim();
+            if ((3 < strName.Length) && ('-' == strName[2]) && char.IsLetter(strName[0]) && char.IsLetter(strName[1]))
+            {
+                strName = strName.Substring(3);
+            }
+            return strName.Replace("-", string.Empty).Replace("_", string.Empty).ToUpperInvariant();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,48 @@
+namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
+{
+    /// <summary>
+    /// 選択項目(表示文言と設定値の組)
+    /// </summary>
+    public class LanguageItemInfo
+    {
+        private string m_ValueStr;
+        private int m_Value;
+
+        /// <summary>
+        /// 表示文言
+        /// </summary>
+        public string ValueStr
+        {
+            get { return m_ValueStr; }
+            set { m_ValueStr = value; }
+        }
+
+        /// <summary>
+        /// 設定値
+        /// </summary>
+        public int Value
+        {
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="valueStr">表示文言</param>
+        /// <param name="value">設定値</param>
+        public LanguageItemInfo(string valueStr, int value)
+        {
+            m_ValueStr = valueStr;
+            m_Value = value;
+        }
+
+        /// <summary>
+        /// コンボボックスに表示する文言
+        /// </summary>
+        public override string ToString()
+        {
+            return m_ValueStr;
+        }
+    }
+}
