@@ -148,8 +148,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private const int CgiTypeCountAllNetwork07 = -1;
 
         /// <summary>
-        /// The same list is kept across ExecCGIs calls and is never cleared in the code shown.
-        /// Entries left from an earlier call make later calls report failure.
+        /// The CGI types that failed in the last ExecCGIs call; each call starts a new list.
         /// </summary>
         protected List<int> m_SendErrorCGI;
 
@@ -188,6 +187,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCgiNotSupport);
             }
 
+            m_SendErrorCGI = new List<int>();
             checklistlen = sendCgiList.Count;
             for (int cnt = 0; cnt < checklistlen; cnt++)
             {
@@ -380,9 +380,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
 
         /// <summary>
-        /// errlist is set to the same list instance, so the caller sees later changes and any
-        /// changes it makes affect this object. The constructor always creates the list, so this
-        /// returns true after normal construction.
+        /// errlist is set to the list of the last ExecCGIs call (the same instance until the next
+        /// call). The constructor always creates the list, so this returns true after normal
+        /// construction.
         /// </summary>
         public bool GetSendErrorCGI(ref List<int> errlist)
         {

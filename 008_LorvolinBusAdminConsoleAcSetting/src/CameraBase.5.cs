@@ -1586,13 +1586,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// </summary>
             AmPm,
             /// <summary>
+            /// 時刻
+            /// </summary>
+            Time = 5,
+            /// <summary>
+            /// 秒
+            /// </summary>
+            Seconds = 6,
+            /// <summary>
+            /// 日
+            /// </summary>
+            Day = 7,
+            /// <summary>
+            /// 表示形式
+            /// </summary>
+            Appearance = 8,
+            /// <summary>
             /// 不明
             /// </summary>
             UnKnown = -1,
             /// <summary>
             /// 最大
             /// </summary>
-            Max = 5
+            Max = 9
         }
 
         /// <summary>

@@ -19,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected virtual void CreateDeviceValTableSummerTimeEMonth()
         {
             // Keys are the UI selection indices and values are the device codes. Here they are
-            // identical, from month 1 to 12. The table is registered under item ID 261, and Add
+            // identical, from month 1 to 12. The table is registered under the parameter kind of the end month, and Add
             // throws if that ID is already present, so each table builder may run only once per
             // m_DeviceValTable.
             Dictionary<int, Object> itemValTable = new Dictionary<int, Object>();
@@ -36,7 +36,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(11, "11");    // 11月
             itemValTable.Add(12, "12");    // 12月
 
-            m_DeviceValTable.Add(261, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEMonth, itemValTable);
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(4, "4");    // ４週
             // Week 5 is allowed as a selection alongside weeks 1 to 4.
             itemValTable.Add(5, "5");
-            m_DeviceValTable.Add(262, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEWeek, itemValTable);
         }
 
         /// <summary>
@@ -69,7 +69,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(5, "5");    // 5:金曜日
             itemValTable.Add(6, "6");    // 6:土曜日
 
-            m_DeviceValTable.Add(263, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEDotw, itemValTable);
         }
 
         /// <summary>
@@ -91,7 +91,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(11, "11");    // 11時
             itemValTable.Add(12, "12");    // 12時
 
-            m_DeviceValTable.Add(264, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEHour, itemValTable);
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "0");    // AM
             itemValTable.Add(1, "1");    // PM
 
-            m_DeviceValTable.Add(265, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEAmpm, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(時刻合わせ)
@@ -114,7 +114,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "0");    // 同期しない
             itemValTable.Add(1, "1");       // 同期する
 
-            m_DeviceValTable.Add(266, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSetTime, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(NTP調整)
@@ -127,7 +127,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(1, "0");    // 同期しない
             itemValTable.Add(2, "1");       // 同期する
 
-            m_DeviceValTable.Add(267, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPTimeAdjust, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(IPアドレス取得先)
@@ -138,7 +138,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // This table uses the same 1→"0", 2→"1" shift as the NTP adjustment table.
             itemValTable.Add(1, "0");    // 同期しない
             itemValTable.Add(2, "1");       // 同期する
-            m_DeviceValTable.Add(268, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPAddrDhcp, itemValTable);
         }
 
         /// <summary>
@@ -172,7 +172,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(22, "22");    // 22時間
             itemValTable.Add(23, "23");    // 23時間
             itemValTable.Add(24, "24");    // 24時間
-            m_DeviceValTable.Add(271, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPInterval, itemValTable);
         }
 
         /// <summary>
@@ -257,7 +257,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(72, "72");    /* フェニックス諸島 */
             itemValTable.Add(73, "73");    /* トンガ */
             itemValTable.Add(74, "74");    /* ライン諸島 */
-            m_DeviceValTable.Add(272, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPTimezone, itemValTable);
         }
 
         /// <summary>
@@ -270,7 +270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "auto"); //auto
             itemValTable.Add(1, "preset"); // preset
             itemValTable.Add(2, "fix"); // fix
-            m_DeviceValTable.Add(304, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiWhiteBlackLinkage, itemValTable);
         }
 
         /// <summary>
