@@ -384,7 +384,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
         /// <summary>
         /// CGIパラメータを '&amp;' でつなぐ
         /// </summary>
-        protected static string CombainCGIParms(List<string> parms)
+        protected string CombainCGIParms(List<string> parms)
         {
             return string.Join("&", parms);
         }

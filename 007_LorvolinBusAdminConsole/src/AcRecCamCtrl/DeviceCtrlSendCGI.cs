@@ -4,6 +4,8 @@ using AcFormCtrl;
 using Lorvolin.Bus.AdminConsole.AcCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
 {
@@ -93,6 +95,79 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 StGetInfo info = new StGetInfo { name = dev.ModelName, ver = dev.Version };
                 return camCtrl.GetSnapshotCameraImage(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, folder, ref info, dev.Https);
             }, callback, MakeDllRetCode(AcMessage.TypeCheckCamSearch, AcMessage.DllStatusStringOperationFail), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+        }
+
+        /// <summary>
+        /// カメラ設定の送信：機器ごとに送信前の setdata を読み、カメラ設定の変更を CreateCgiTexts で CGI にして
+        /// AcSettingCtrl.ExecCGIs で送り、送信後の setdata を読む。カメラ設定と機器は DeviceProperty.ID と Id で
+        /// 対応づけ、送信前後の setdata と IP アドレスを ItemSetting*・IPAddrSetting* に Id ごとに残す。
+        /// </summary>
+        public static int UploadPropertyForSendCameraCGI(TargetDeviceInfo[] devices, CameraBase[] cameras, DelegateCallbackChangedExecuteState callback)
+        {
+            return ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
+            {
+                CameraBase camera = FindCamera(cameras, dev.Id);
+                if (null == camera)
+                {
+                    return MakeDllRetCode((int)CameraBase.eErrClasses.ErrDecideDevice, (int)CameraBase.eErrDetails.ErrDeviceNotFound);
+                }
+                ProtocolHttp http = new ProtocolHttp(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password);
+                string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
+                KeepSetdata(http, dev.Id, ip, ItemSettingBefore, IPAddrSettingBefore);
+
+                int errState = 0;
+                int nRet = camera.CreateCgiTexts(ref errState);
+                if (0 != nRet)
+                {
+                    return MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCreateUploadCgiParameter);
+                }
+                nRet = new AcSettingCtrl.AcSettingCtrl().ExecCGIs(camera.HttpMethodsType, http, camera.CgiSendTable);
+                if (!IsSuccess(nRet))
+                {
+                    return nRet;
+                }
+                KeepSetdata(http, dev.Id, ip, ItemSettingAfter, IPAddrSettingAfter);
+                return MakeDllRetCode(RetClassSuccess, RetClassSuccess);
+            }, callback, MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCGISendCancel), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+        }
+
+        /// <summary>
+        /// DeviceProperty.ID が nId のカメラ設定
+        /// </summary>
+        private static CameraBase FindCamera(CameraBase[] cameras, int nId)
+        {
+            foreach (CameraBase camera in cameras)
+            {
+                object id = null;
+                if (camera.GetItemValue(CameraBase.DeviceProperty.ID, ref id) && id is int && nId == (int)id)
+                {
+                    return camera;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// カメラの setdata を読めたら、Id ごとに setdata と IP アドレスを残す
+        /// </summary>
+        private static void KeepSetdata(ProtocolHttp http, int nId, string ip, Dictionary<int, string> setdata, Dictionary<int, string> ipAddr)
+        {
+            int nStatus = -1;
+            string strSetdata = string.Empty;
+            if (!http.IsSuccess(http.HttpGet("/cgi-bin/setdata", ref nStatus, ref strSetdata)))
+            {
+                return;
+            }
+            Lock(LockKids.Common, true);
+            try
+            {
+                setdata[nId] = strSetdata;
+                ipAddr[nId] = ip;
+            }
+            finally
+            {
+                Lock(LockKids.Common, false);
+            }
         }
     }
 }
