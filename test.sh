@@ -14,7 +14,7 @@ for proj in $(grep -o 'tests[\\/][^"]*\.csproj' Lorvolin.sln | tr '\\' '/'); do
     name=$(basename "$proj" .csproj)
     dll=$(dirname "$proj")/bin/Debug/net48/$name.dll
     MONO_REGISTRY_PATH=$(mktemp -d)
-    out=$(cd "$(dirname "$dll")" && mono "$XUNIT" "$name.dll" -parallel none 2>&1)
+    out=$(cd "$(dirname "$dll")" && timeout 1200 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
     rc=$?
     echo "$out" | grep -vE '^\s*$'
     line=$(echo "$out" | grep -E "^\s*$name\s+Total:" | tail -1)
