@@ -117,6 +117,21 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// <param name="mode"></param>
         /// <param name="validChars"></param>
         /// --------------------------------------------------
+        public void SetInputMode(InputModes mode, string validChars)
+        {
+            SetInputMode((int)mode, validChars);
+        }
+
+        public void SetInputMode(InputChars mode)
+        {
+            SetInputMode((int)mode);
+        }
+
+        public void SetInputMode(InputChars mode, string validChars)
+        {
+            SetInputMode((int)mode, validChars);
+        }
+
         public void SetInputMode(InputMode mode, string validChars)
         {
             SetInputMode((int)mode, validChars);
@@ -548,6 +563,10 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 			Kanji				= 0x0008,
 			/// <summary>任意（pc）</summary>
 			Any					= 0x000F,
+			/// <summary>決められた文字(半角英数)</summary>
+			DefinedLetter		= Alphanumeric,
+			/// <summary>ユーザ指定の文字(SetInputMode の validChars)</summary>
+			UserDefinedLetter	= 0x0010,
 		}
 
         /// <summary>
@@ -567,6 +586,17 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             Numeric = Numbers,
             /// <summary>記号以外（英数字・半角カナ・漢字）</summary>
             AllBesidesSpecialMark = InputModes.Any,
+        }
+
+        /// <summary>
+        /// 入力できる文字の種類
+        /// </summary>
+        public enum InputChars : int
+        {
+            /// <summary>数字</summary>
+            Number = InputModes.Numeric,
+            /// <summary>半角・全角の文字</summary>
+            HankakuZenkaku = InputModes.Any,
         }
 
         /// <summary>ASCIIOnly で英数字に加えて入力できる記号</summary>

@@ -29,6 +29,20 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// <summary>
         /// A new box is judged as a user name until InputTarget is set.
         /// </summary>
+        /// <summary>入力できる文字の種類(SetInputMode の mode)</summary>
+        public enum eTextBoxExtCharType
+        {
+            /// <summary>UTF-7 で表せる文字(半角英数)</summary>
+            Utf7Char = InputModes.Alphanumeric,
+        }
+
+        /// <summary>パスワードの判定種別(PasswordType の値)</summary>
+        public static class ePasswordType
+        {
+            /// <summary>既定の判定(文字種2種類以上)</summary>
+            public const int None = (int)CheckParam.ePasswordType.JUDGE_ALL;
+        }
+
         private int m_inputTarget = (int)InputTaget.User;
         private int m_requiredMinimum;
         private int m_requiredMaximum;

@@ -22,6 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Rate5fps = 2,
 		H264Rate3fps = 1,
 		H264Rate1fps = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -33,6 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		H264InternetModeOn = 1,
 		H264InternetModeOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -45,6 +47,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264QualityFine = 2,
 		H264QualityNormal = 1,
 		H264QualityLow = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -66,6 +69,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264RefreshCycle0_33 = 2,
 		H264RefreshCycle0_25 = 1,
 		H264RefreshCycle0_2 = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 	
@@ -94,6 +98,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Resolution400x300 = 2,
 		H264Resolution320x240 = 1,
 		H264Resolution160x120 = 0,
+		EtcResolution = Unknown,
+		Unselected = Unknown,
 		Unknown = -1,
 		H264Resolution320x320 = 14,
 		H264Resolution640x640 = 15,
@@ -121,6 +127,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		H264SendOn = 1,
 		H264SendOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -134,6 +141,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264TransmissionBestEffort = 2,
 		H264TransmissionFrameRate = 1,
 		H264TransmissionBitRate = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -247,6 +255,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eIrLed
 	{
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		IrLedAutoH = 3,
 		IrLedAutoM = 2,
@@ -288,6 +297,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegInterval0_33fps = 2,
 		JpegInterval0_2fps = 1,
 		JpegInterval0_1fps = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -310,6 +320,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegQuality2 = 2,
 		JpegHighQuality = 1,
 		JpegTopQuality = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -321,6 +332,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		JpegQualitySelect2 = 1,
 		JpegQualitySelect1 = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 	
@@ -344,6 +356,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegResolution400x300 = 2,
 		JpegResolution320x240 = 1,
 		JpegResolution160x120 = 0,
+		EtcResolution = Unknown,
+		Unselected = Unknown,
 		Unknown = -1,
 		JpegResolution320x320 = 14,
 		JpegResolution640x640 = 15,
@@ -378,6 +392,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Italian = 2,
 		Japanese = 1,
 		English = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -404,6 +419,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// by casting the number. Elc1_8000 has no Shutter counterpart.
 		/// </summary>
 		NoOfKinds = 60,
+		Unselected = Unknown,
 		Unknown = -1,
 		Elc1_10000 = 31,
 		Elc1_8000 = 30,
@@ -484,6 +500,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNetEasySetEffect
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		NetEasySetEffectUnlimit = 1,
 		NetEasySetEffect20Min = 0,
@@ -495,6 +512,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNetFTPAccess
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		NetFTPAccessOn = 1,
 		NetFTPAccessOff = 0,
@@ -506,6 +524,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeAlarm
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeAlarmOn = 1,
 		NoticeAlarmOff = 0,
@@ -517,6 +536,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeDiag
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeDiagOn = 1,
 		NoticeDiagOff = 0,
@@ -528,6 +548,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeRegAlarm
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeRegAlarmOn = 1,
 		NoticeRegAlarmOff = 0,
@@ -542,6 +563,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// The code equals the retry count, 0 to 30.
 		/// </summary>
 		NoOfKinds = 31,
+		None = Unknown,
 		Unknown = -1,
 		NoticeRetry30 = 30,
 		NoticeRetry29 = 29,
@@ -586,6 +608,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Manual is 1 here but 2 in eNtpSet, so a cast between the two changes the meaning.
 		/// </summary>
 		Manual = 1,
+		NONE = Unknown,
 		Unknown = -1,
 		Synchro = 2,
 	}
@@ -598,6 +621,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// The code equals the hours, 1 to 24. Zero has no member.
 		/// </summary>
+		Unselected = Unknown,
 		Unknown = -1,
 		Hour24 = 24,
 		Hour23 = 23,
@@ -632,6 +656,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	{
 		Manual = 2,
 		Auto = 1,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -644,6 +669,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Codes run in order of offset, from GMT-12:00 at 1 to GMT+13:00 at 74. There is no zero
 		/// member and no NoOfKinds.
 		/// </summary>
+		Unselected = Unknown,
 		Unknown = -1,
 		GmtPlus1300_Nukualofa = 74,
 		GmtPlus1200_Fiji_Kamchatka_Marshall = 73,
@@ -729,6 +755,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		PlugInOn = 1,
 		PlugInOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -780,6 +807,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eQualitySceneSelectLarge
 	{
 		NoOfKinds = 3,
+		Unselected = Unknown,
 		Unknown = -1,
 		/// <summary>
 		/// Declared out of numeric order: Scene is 0, Advanced 1 and H264Demo 2.
@@ -800,6 +828,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// 7.
 		/// </summary>
 		Color = 6,
+		Unselected = Unknown,
 		Unknown = -1,
 		LightCorrectionDemo = 14,
 		OutdoorDemo = 13,
@@ -823,6 +852,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eQualitySceneSelectSmall
 	{
 		NoOfKinds = 22,
+		Unselected = Unknown,
 		Unknown = -1,
 		Hyphen = 21,
 		ReduceFlicker60Hz = 20,
@@ -981,6 +1011,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// by NoOfKinds leaves index 0 unused, and a default value of 0 has no name.
 		/// </summary>
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		SecAccessLive = 3,
 		SecAccessCamera = 2,
@@ -993,6 +1024,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSecAuth
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		SecAuthOn = 1,
 		SecAuthOff = 0,
@@ -1048,6 +1080,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Codes rise with exposure length, from Off at 0 and 1/1000 at 1 up to 16/30 at 13.
 		/// </summary>
 		NoOfKinds = 14,
+		Unselected = Unknown,
 		Unknown = -1,
 		SlowShutter16_30 = 13,
 		SlowShutter10_30 = 12,
@@ -1093,6 +1126,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSummerTime
 	{
 		NoOfKinds = 3,
+		NONE = Unknown,
 		Unknown = -1,
 		SummerTimeAuto = 2,
 		SummerTimeIn = 1,
@@ -1105,6 +1139,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSuperDynamic
 	{
 		NoOfKinds = 3,
+		Unselected = Unknown,
 		Unknown = -1,
 		SuperDynamicOnHigh = 2,
 		SuperDynamicOn = 1,
@@ -1139,6 +1174,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eTimeDisplayFormat
 	{
 		NoOfKinds = 3,
+		Unselected = Unknown,
 		Unknown = -1,
 		TimeDisplayFormat12h = 2,
 		TimeDisplayFormat24h = 1,
@@ -1240,6 +1276,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// </summary>
 		NoOfKinds = 6,
 		Auto = 3,
+		Unselected = Unknown,
 		Unknown = -1,
 		Hold = 4,
 		Awc = 2,

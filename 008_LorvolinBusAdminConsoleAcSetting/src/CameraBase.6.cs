@@ -293,6 +293,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			/// This value is fixed at 253 and does not follow the count of the members above it.
 			/// </summary>
 			KindCnt = 0xfd,//DLL呼び出し元の最大値[IMAGE_MODE]
+			// SendCameraCGI (031) が設定データの比較で使う項目 (0x4C0 以降)
+			LANGUAGE = CamParmLanguage,
+			IMAGE_CAPTURE_MODE = CamCgiSetDataImageCaptureMode,
+			RESOLUTION = CamCgiSetDataJpegResolution4_3,
+			ASPECT_RATIO = 0x4C0,
+			EPTZMODE = 0x4C1,
+			FULLVIEW_CAPTURE_MODE = 0x4C2,
+			IPSEC_ENABLE = 0x4C3,
+			ONVIFMEDIASERVICEORIENTATIONCORRECT = 0x4C4,
+			ONVIFUSERAUTHENTICATION = 0x4C5,
+			ONVIF_PROFILE_S_SETTING_ENABLE = 0x4C6,
+			SCENE_FILE_NUM = 0x4C7,
+			SECURITY = 0x4C8,
+			// 項目種別の数(設定データ配列の大きさ)
+			MAX_CAM_PARAM_KINDS = 0x500,
 			// H.265 機種・ストリーム3/4・動き検知ほか (0x400 以降。機器値テーブルの番号キーと重ならない値)
 			CamCgiDarkReviseLevel = 0x400,
 			CamCgiHLC = 0x401,

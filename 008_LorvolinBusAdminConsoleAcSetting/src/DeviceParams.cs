@@ -30,6 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         UpperRight = 2,	// 2:右上
         LowerLeft = 1,	// 1:左下
         UpperLeft = 0,	// 0:左上
+        NONE = Unknown,
         Unknown = -1,
     }
     #endregion DisplayPlace型定義
@@ -43,6 +44,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはDateDisplayFormat；18-07-003
         NoOfKinds = 5,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// The names run in the opposite order to the values; for example DateDisplayFormat1 is 0.
         /// </summary>
@@ -65,6 +67,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         DisplayOn = 1,	// 1:"オン"
         DisplayOff = 0,	// 0:"オフ"
         Unknown = -1,
+        Unselected = Unknown,
     }
     #endregion eCameraDisplay型定義
 
@@ -82,6 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         High = 1,	// 1:高
         Low = 0,	// 0:低
         Unknown = -1,
+        Unselected = Unknown,
     }
     #endregion BlackWhiteLevel型定義
 
@@ -94,6 +98,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはBlackWhiteTime；13-058-065
         NoOfKinds = 5,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// Each value is an index, not the time itself; for example Time60 is index 3.
         /// </summary>
@@ -161,6 +166,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         NoOfKinds = 2,
         High = 1,	// 1:高
         Low = 0,	// 0:低
+        Unselected = Unknown,
         Unknown = -1
     }
     #endregion DigitalNoiseReduction型定義
@@ -189,6 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eGain
     {
         NoOfKinds = 4,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The values rise with the gain, from GainOff at 0 to GainHigh at 3.
@@ -228,6 +235,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはBlackWhite；16 - 111 - 142
         NoOfKinds = 6,	       
         Unknown = -1, 
+        Unselected = Unknown,
         /// <summary>
         /// The values 3 to 5 select speeds for automatic switching, while 0 to 2 are the basic
         /// modes.
@@ -253,6 +261,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Values -1, 0 and 1 with a count of 2.
         /// </summary>
         Unknown = -1,
+        Unselected = Unknown,
         BLCOn = 1,  // BLCオン
         BLCOff = 0,  // BLCオフ    
     }
@@ -266,6 +275,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     {
         NoOfKinds = 2,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
         /// </summary>
@@ -281,6 +291,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eFogCompensation
     {
         NoOfKinds = 2,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
@@ -297,6 +308,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eFaceControl
     {
         NoOfKinds = 2,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
@@ -338,6 +350,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// The count of 20 takes in the 19 fixed limits plus the unlimited value at index 19.
         /// </summary>
         NoOfKinds = 20,
+        UNSELECTED = Unknown,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The values after this one count up from 0 in order, so inserting an entry shifts every
@@ -373,6 +387,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Low starts at 0 and the others follow in order.
         /// </summary>
         NoOfKinds = 3,
+        None = Unknown,
         Unknown = -1,
         Low = 0,
         Middle,
@@ -385,6 +400,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eH264DeliveryTypes
     {
         NoOfKinds = 3,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The implicit numbering starts at 0 because Unknown is -1.
@@ -399,6 +415,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eH264ControlTime
     {
         NoOfKinds = 4,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Indexes 0 to 3 follow in order, so NoOfKinds is 4.

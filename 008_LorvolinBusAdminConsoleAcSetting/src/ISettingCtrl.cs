@@ -14,6 +14,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Unknow
         /// </summary>
         Unknown = -1,
+        CHECK_OFF = Unknown,
+        stop = Unknown,
         /// <summary>
         /// Static IP
         /// </summary>
@@ -44,6 +46,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         /// Unknow
         /// </summary>
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// OFF
@@ -74,6 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         /// Unknow
         /// </summary>
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// OFF
@@ -97,6 +101,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         /// Unknow
         /// </summary>
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// OFF

@@ -9,6 +9,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// 不定値
         /// </summary>
         Unknown = -1,
+        AUTO = Auto,
+        DefaultIPAddr = Manual,
+        Unselected = Unknown,
         /// <summary>
         /// 自動
         /// </summary>

@@ -8,6 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         /// 不定値
         /// </summary>
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// 認証方式

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcForms.CmnDefine;
+using static Lorvolin.Bus.AdminConsole.AcForms.CmnDefine;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 
 using TaskCode = Lorvolin.Bus.AdminConsole.AcForms.CmnDefine.TaskCode;

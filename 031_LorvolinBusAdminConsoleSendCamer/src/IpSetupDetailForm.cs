@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcForms.CmnApp;
+using static Lorvolin.Bus.AdminConsole.AcForms.CmnApp;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

@@ -12,9 +12,7 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using static Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.SendCameraCGI.Factory;
-using Lorvolin.Bus.AdminConsole.SendCameraCGI.Common;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using static Lorvolin.Bus.AdminConsole.AcForms.CmnForm;
 using static Lorvolin.Bus.AdminConsole.SendCameraCGI.CommonDefine;
 

@@ -7,12 +7,8 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.ReportGenerator;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Form = System.Windows.Forms.Form;
-using Lorvolin.Bus.AdminConsole.AcForms.NormalShooting;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.LiveSetting;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.ImageSetting;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

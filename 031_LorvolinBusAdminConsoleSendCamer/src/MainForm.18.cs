@@ -8,11 +8,9 @@ using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using Lorvolin.Bus.AdminConsole.AcFileIO.Auxiliary;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Auxiliary;
 using System.Collections.Concurrent;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

@@ -14,18 +14,13 @@ using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 
-using CmnUtil = Lorvolin.Bus.AdminConsole.AcForms.CmnUtil;
 using CmnDefine = Lorvolin.Bus.AdminConsole.AcForms.CmnDefine;
-using CmnFileUtil = Lorvolin.Bus.AdminConsole.AcForms.CmnFileUtil;
 using CmnApp = Lorvolin.Bus.AdminConsole.AcForms.CmnApp;
 using CmnMainForm = Lorvolin.Bus.AdminConsole.AcForms.CmnMainForm;
 using CmnMainFormWithDeviceList = Lorvolin.Bus.AdminConsole.AcForms.CmnMainFormWithDeviceList;
 using ProgressForm = Lorvolin.Bus.AdminConsole.AcForms.ProgressForm;
 using PingControl = Lorvolin.Bus.AdminConsole.AcForms.PingControl;
 using DiffControl = Lorvolin.Bus.AdminConsole.AcForms.DiffControl;
-using ControlStyle = Lorvolin.Bus.AdminConsole.AcForms.CmnTreeViewItem.ControlStyle;
-using CmnTreeViewItem = Lorvolin.Bus.AdminConsole.AcForms.CmnTreeViewItem;
-using CmnTreeViewForm = Lorvolin.Bus.AdminConsole.AcForms.CmnTreeViewForm;
 using CmnForm = Lorvolin.Bus.AdminConsole.AcForms.CmnForm;
 using CameraBase = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using Color = System.Drawing.Color;
@@ -37,7 +32,6 @@ using Binder = System.Reflection.Binder;
 using MouseButtons = System.Windows.Forms.MouseButtons;
 using Serializable = System.SerializableAttribute;
 using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using TransactionType = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin.TransactionType;
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {
 	public	partial class MainForm : CmnMainFormWithDeviceList

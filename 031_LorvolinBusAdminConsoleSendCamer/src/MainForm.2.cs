@@ -16,7 +16,6 @@ using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 
 
-using ReportGenerator;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

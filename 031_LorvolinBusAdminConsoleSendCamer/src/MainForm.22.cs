@@ -8,7 +8,6 @@ using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using ReportGenerator;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 
 

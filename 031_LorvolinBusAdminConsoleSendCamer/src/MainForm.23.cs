@@ -7,17 +7,9 @@ using Lorvolin.Bus.AdminConsole;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcForms.SettingForms;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForCamera;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForCmnConvert;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForRecordingCamera;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForGetForm;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForSetForm;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ForSetData;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using CameraBase = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
-using CameraBaseFactory = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBaseFactory;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

@@ -11,7 +11,6 @@ using System.Linq;
 using System.Net.Security;
 using System.Windows.Media;
 using System.Windows.Threading;
-using static Lorvolin.Bus.AdminConsole.AcForms.ReportSetting;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

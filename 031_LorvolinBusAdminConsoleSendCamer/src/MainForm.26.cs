@@ -11,7 +11,6 @@ using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.ReportGenerator;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using System.Windows.Forms;
 using System.Collections.Concurrent;

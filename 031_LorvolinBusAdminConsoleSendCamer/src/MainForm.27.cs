@@ -9,7 +9,6 @@ using System.Threading.Tasks;
 
 using System.Net.NetworkInformation;              //AddDevice
 
-using Lorvolin.Bus.AdminConsole.AcDocument.JU2B;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
@@ -21,51 +20,6 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {
     public partial class MainForm : CmnMainFormWithDeviceList
     {
-        private const string OPTION_COMMON = "OptionCommon";
-        private const string PROCESS_NUMBER = "ProcessNumber";
-        private const string PING_CHECK = "PingCheck";
-        private const string ND400_DETECT = "ND400Detect";
-        private const string IP_ADDR_START = "IPAddrStart";
-        private const string IP_ADDR_END = "IPAddrEnd";
-        private const string FORCE_BROWSE_IE = "BrowseIE";
-        private const string DIRECT_LAUNCH = "DirectLaunch";
-        private const string DEV_ADMIN_CTRL = "DevAdminCtrl";
-        private const string RESOLVE_AUTH_STATE = "ResolveAuthState";
-        private const string DETECTION_TIME = "DetectionTime";
-        private const int MaximumSearchTime = 30;
-        private const string CU980_VERUP = "CU980VerUp";
-        private const string SEGMENT_HOP = "SegmentHopLimit";
-
-        /// <summary>
-        /// Width of the default detection window. A start that is out of range, or past the end,
-        /// falls back to end base minus 14, which covers 15 addresses. If that would drop below the
-        /// start base, the whole base range is used instead.
-        /// </summary>
-        private const int ND400_DETECT_NUM = 14;
-        private const string LIMITED_NIC = "LimitedNIC";
-
-        private int m_ProcessNumber;
-        private int m_ND400DetectAddrStart;
-        private int m_ND400DetectAddrEnd;
-        private int m_ND400DetectAddrStart_Base;
-        private int m_ND400DetectAddrEnd_Base;
-        private bool m_ChkBoxPing;
-        private bool m_ND400Detect;
-        private bool m_ForceBrowseIE;
-        private bool m_DirectLaunch;
-        private bool m_ResolveAuthState;
-        private bool m_LimitedNIC_Flg;
-        private bool m_CU980VerUp;
-        private int m_SearchDeviceTime;
-
-        private String[] m_AuthUserIdDef;
-        private String[] m_AuthPasswordDef;
-
-        public int m_segmentHop;
-
-
-
-        public CameraBase CameraBase { get; }
 
         private void ReadAdminConsoleConfig()
         {

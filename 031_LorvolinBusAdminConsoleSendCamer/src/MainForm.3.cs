@@ -1,7 +1,6 @@
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.CameraManage;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.IO;
 using System.Xml;
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.AcForms.CmnApp;
+using static Lorvolin.Bus.AdminConsole.AcForms.CmnApp;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;

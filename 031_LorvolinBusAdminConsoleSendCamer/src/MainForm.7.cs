@@ -4,7 +4,6 @@ using System.Security.Principal;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using CmnLibrary;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

@@ -8,7 +8,6 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Reports;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

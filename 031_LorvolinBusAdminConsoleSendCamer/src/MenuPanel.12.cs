@@ -8,7 +8,6 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.ReportGenerator;
 using Microsoft.Win32;
 using System.Xml.Serialization;
 using System.Xml.Schema;

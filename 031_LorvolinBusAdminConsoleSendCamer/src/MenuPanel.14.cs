@@ -2,7 +2,6 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.Wrapper.MultiCameraServiceWrapper.MultiCameraService;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using System;
 using System.Collections.Generic;

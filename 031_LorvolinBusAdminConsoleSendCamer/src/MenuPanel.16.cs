@@ -5,9 +5,8 @@ using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using System.Xml;
-using K = Lorvolin.Bus.AdminConsole.AcForms.Information.KeyShotData;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

@@ -4,9 +4,8 @@ using System.IO;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.CameraControl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 

@@ -3,7 +3,7 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

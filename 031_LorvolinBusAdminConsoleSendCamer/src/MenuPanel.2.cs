@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.FileFormat;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

@@ -3,16 +3,11 @@ using System.Runtime.CompilerServices;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Lorvolin.Bus.Resolver;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.CommonSettings;
-using Lorvolin.Bus.AdminConsole.AcCommon.ExceptionMgr;
-using Lorvolin.Bus.AdminConsole.AcCommon.MultiLang;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
-using CamResult = Lorvolin.Bus.AdminConsole.AcProtocol.SystemAdmin.CommandResult;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {
     /// <summary>

@@ -1,10 +1,7 @@
 using System.Drawing;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.AcProtocol.SpecificDevice2030;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CommonCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Setting2030;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

@@ -7,8 +7,7 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.WebCamera;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using Lorvolin.Bus.AdminConsole.AcForms;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

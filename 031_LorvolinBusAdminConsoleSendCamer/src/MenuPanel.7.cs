@@ -4,9 +4,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
     using System.Collections.Generic;
     using System.Windows.Forms;
 
-    using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
-    using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraW2x4;
-    using Lorvolin.Bus.AdminConsole.SendCameraCGI.MessageDialog;
+    using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 
     /// <summary>
     /// 画面表示制御

@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 	using AcCommon;
 	using AcRecCamCtrl;
 	using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-	using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+	using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 	using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 	
 	public partial class MenuPanel : UserControl

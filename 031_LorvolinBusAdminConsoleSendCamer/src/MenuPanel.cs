@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AdminConsole.SendCameraCGI.CgiFacade;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using System.Drawing.Text;
