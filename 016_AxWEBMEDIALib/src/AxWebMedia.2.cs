@@ -748,65 +748,65 @@ namespace AxWEBMEDIALib
         /// </summary>
         internal void RaiseOnOLEDragDrop(object sender, _DWebMediaEvents_OLEDragDropEvent e)
         {
-            if ((this.a != null))
+            if ((this.oleDragDropHandler != null))
             {
-                this.a(sender, e);
+                this.oleDragDropHandler(sender, e);
             }
         }
 
         internal void RaiseOnOLEDragOver(object sender, _DWebMediaEvents_OLEDragOverEvent e)
         {
-            if ((this.b != null))
+            if ((this.oleDragOverHandler != null))
             {
-                this.b(sender, e);
+                this.oleDragOverHandler(sender, e);
             }
         }
 
         internal void RaiseOnErr(object sender, _DWebMediaEvents_ErrEvent e)
         {
-            if ((this.c != null))
+            if ((this.errHandler != null))
             {
-                this.c(sender, e);
+                this.errHandler(sender, e);
             }
         }
 
         internal void RaiseOnOLEStartDrag(object sender, _DWebMediaEvents_OLEStartDragEvent e)
         {
-            if ((this.d != null))
+            if ((this.oleStartDragHandler != null))
             {
-                this.d(sender, e);
+                this.oleStartDragHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseMoveEvent(object sender, _DWebMediaEvents_MouseMoveEvent e)
         {
-            if ((this.f != null))
+            if ((this.mouseMoveHandler != null))
             {
-                this.f(sender, e);
+                this.mouseMoveHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseDownEvent(object sender, _DWebMediaEvents_MouseDownEvent e)
         {
-            if ((this.g != null))
+            if ((this.mouseDownHandler != null))
             {
-                this.g(sender, e);
+                this.mouseDownHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseUpEvent(object sender, _DWebMediaEvents_MouseUpEvent e)
         {
-            if ((this.i != null))
+            if ((this.mouseUpHandler != null))
             {
-                this.i(sender, e);
+                this.mouseUpHandler(sender, e);
             }
         }
 
         internal void RaiseOnDblClick(object sender, _DWebMediaEvents_DblClickEvent e)
         {
-            if ((this.j != null))
+            if ((this.dblClickHandler != null))
             {
-                this.j(sender, e);
+                this.dblClickHandler(sender, e);
             }
         }
 
@@ -816,89 +816,137 @@ namespace AxWEBMEDIALib
         /// </summary>
         internal void RaiseOnImageReady(object sender, System.EventArgs e)
         {
-            if ((this.k != null))
+            if ((this.imageReadyHandler != null))
             {
-                this.k(sender, e);
+                this.imageReadyHandler(sender, e);
             }
         }
 
         internal void RaiseOnFileTop(object sender, System.EventArgs e)
         {
-            if ((this.l != null))
+            if ((this.fileTopHandler != null))
             {
-                this.l(sender, e);
+                this.fileTopHandler(sender, e);
             }
         }
 
         internal void RaiseOnFileEnd(object sender, System.EventArgs e)
         {
-            if ((this.m != null))
+            if ((this.fileEndHandler != null))
             {
-                this.m(sender, e);
+                this.fileEndHandler(sender, e);
             }
         }
 
         internal void RaiseOnRecordStart(object sender, System.EventArgs e)
         {
-            if ((this.n != null))
+            if ((this.recordStartHandler != null))
             {
-                this.n(sender, e);
+                this.recordStartHandler(sender, e);
             }
         }
 
         internal void RaiseOnRecordEnd(object sender, System.EventArgs e)
         {
-            if ((this.o != null))
+            if ((this.recordEndHandler != null))
             {
-                this.o(sender, e);
+                this.recordEndHandler(sender, e);
             }
         }
 
         internal void RaiseOnMenuSelect(object sender, _DWebMediaEvents_MenuSelectEvent e)
         {
-            if ((this.p != null))
+            if ((this.menuSelectHandler != null))
             {
-                this.p(sender, e);
+                this.menuSelectHandler(sender, e);
             }
         }
 
         internal void RaiseOnMouseWheelEvent(object sender, _DWebMediaEvents_MouseWheelEventEvent e)
         {
-            if ((this.q != null))
+            if ((this.mouseWheelEventHandler != null))
             {
-                this.q(sender, e);
+                this.mouseWheelEventHandler(sender, e);
             }
         }
 
         internal void RaiseOnRecordFinish(object sender, System.EventArgs e)
         {
-            if ((this.r != null))
+            if ((this.recordFinishHandler != null))
             {
-                this.r(sender, e);
+                this.recordFinishHandler(sender, e);
             }
         }
 
         internal void RaiseOnClickEvent(object sender, _DWebMediaEvents_ClickEvent e)
         {
-            if ((this.s != null))
+            if ((this.clickHandler != null))
             {
-                this.s(sender, e);
+                this.clickHandler(sender, e);
             }
         }
 
         internal void RaiseOnAudioErr(object sender, _DWebMediaEvents_AudioErrEvent e)
         {
-            if ((this.t != null))
+            if ((this.audioErrHandler != null))
             {
-                this.t(sender, e);
+                this.audioErrHandler(sender, e);
             }
         }
 
         internal void RaiseOnOnImage(object sender, _DWebMediaEvents_OnImageEvent e)
         {
-            if ((this.u != null))
+            if ((this.onImageHandler != null))
             {
-                this.u(sender, e);
+                this.onImageHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnStop(object sender, System.EventArgs e)
+        {
+            if ((this.onStopHandler != null))
+            {
+                this.onStopHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnConnectionFailed(object sender, System.EventArgs e)
+        {
+            if ((this.onConnectionFailedHandler != null))
+            {
+                this.onConnectionFailedHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnStart(object sender, System.EventArgs e)
+        {
+            if ((this.onStartHandler != null))
+            {
+                this.onStartHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnHealthCheck(object sender, System.EventArgs e)
+        {
+            if ((this.onHealthCheckHandler != null))
+            {
+                this.onHealthCheckHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnVideoStart(object sender, System.EventArgs e)
+        {
+            if ((this.onVideoStartHandler != null))
+            {
+                this.onVideoStartHandler(sender, e);
+            }
+        }
+
+        internal void RaiseOnOnCommunication(object sender, System.EventArgs e)
+        {
+            if ((this.onCommunicationHandler != null))
+            {
+                this.onCommunicationHandler(sender, e);
             }
         }
     }

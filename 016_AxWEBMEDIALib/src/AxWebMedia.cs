@@ -74,6 +74,18 @@ namespace AxWEBMEDIALib
 
         private _DWebMediaEvents_OnImageEventHandler onImageHandler;
 
+        private EventHandler imageReadyHandler;
+
+        private EventHandler fileTopHandler;
+
+        private EventHandler fileEndHandler;
+
+        private EventHandler recordStartHandler;
+
+        private EventHandler recordEndHandler;
+
+        private EventHandler recordFinishHandler;
+
         /// <summary>
         /// The GUID passed to the base class must match the one in the AxHost.Clsid attribute on
         /// this class. AxHost uses it to create the control, so a mismatch would create a different
@@ -82,6 +94,12 @@ namespace AxWEBMEDIALib
         public AxWebMedia()
             : base("9e2728f7-fdd2-4798-91e3-72478908c6a1")
         {
+            // Without COM (Mono outside Windows) AxHost never creates the control: the managed
+            // WEBMEDIALib stand-in takes its place, so the settings and calls reach a control.
+            if (Environment.OSVersion.Platform != PlatformID.Win32NT)
+            {
+                this.ocx = new WEBMEDIALib.WebMediaClass();
+            }
         }
 
         /// <summary>
@@ -971,6 +989,1150 @@ namespace AxWEBMEDIALib
                 }
                 ocx.RetryTime = value;
             }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(39)]
+        public virtual string AudioHealthCheckUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioHealthCheckUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioHealthCheckUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioHealthCheckUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioHealthCheckUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(40)]
+        public virtual int AudioMode
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioMode;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioMode = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(41)]
+        public virtual string AudioMyPortString
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioMyPortString", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioMyPortString;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioMyPortString", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioMyPortString = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(42)]
+        public virtual int AudioTransMethod
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioTransMethod", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioTransMethod;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioTransMethod", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioTransMethod = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(43)]
+        public virtual int AudioTransSendMethod
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioTransSendMethod", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioTransSendMethod;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioTransSendMethod", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioTransSendMethod = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(44)]
+        public virtual int AudioUDPPort
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioUDPPort", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.AudioUDPPort;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("AudioUDPPort", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.AudioUDPPort = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(45)]
+        public virtual int DecodeBufferCount
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DecodeBufferCount", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.DecodeBufferCount;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DecodeBufferCount", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.DecodeBufferCount = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(46)]
+        public virtual string DstHost
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstHost", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.DstHost;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstHost", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.DstHost = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(47)]
+        public virtual int DstUDPPort
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstUDPPort", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.DstUDPPort;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("DstUDPPort", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.DstUDPPort = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(48)]
+        public virtual int ErrorConcealment
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ErrorConcealment", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.ErrorConcealment;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ErrorConcealment", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.ErrorConcealment = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(49)]
+        public virtual int FixUDPPort
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("FixUDPPort", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.FixUDPPort;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("FixUDPPort", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.FixUDPPort = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(50)]
+        public virtual string H264StartUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("H264StartUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.H264StartUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("H264StartUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.H264StartUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(51)]
+        public virtual string H264StopUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("H264StopUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.H264StopUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("H264StopUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.H264StopUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(52)]
+        public virtual string HTTPPushStopUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPPushStopUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HTTPPushStopUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPPushStopUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HTTPPushStopUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(53)]
+        public virtual string HTTPPushUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPPushUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HTTPPushUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPPushUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HTTPPushUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(54)]
+        public virtual string HTTPSpkrUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPSpkrUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HTTPSpkrUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPSpkrUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HTTPSpkrUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(55)]
+        public virtual string HTTPStartSendUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPStartSendUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HTTPStartSendUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPStartSendUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HTTPStartSendUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(56)]
+        public virtual string HTTPStopSendUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPStopSendUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HTTPStopSendUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HTTPStopSendUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HTTPStopSendUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(57)]
+        public virtual int HttpTimeout
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HttpTimeout", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.HttpTimeout;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("HttpTimeout", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.HttpTimeout = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(58)]
+        public virtual int InterpolationMode
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("InterpolationMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.InterpolationMode;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("InterpolationMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.InterpolationMode = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(59)]
+        public virtual int MPEG4DecHeight
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecHeight", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MPEG4DecHeight;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecHeight", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MPEG4DecHeight = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(60)]
+        public virtual int MPEG4DecMode
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MPEG4DecMode;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MPEG4DecMode = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(61)]
+        public virtual int MPEG4DecWidth
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecWidth", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MPEG4DecWidth;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4DecWidth", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MPEG4DecWidth = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(62)]
+        public virtual int MPEG4FluctionCtrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4FluctionCtrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MPEG4FluctionCtrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4FluctionCtrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MPEG4FluctionCtrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(63)]
+        public virtual int MPEG4ViewMode
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4ViewMode", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MPEG4ViewMode;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MPEG4ViewMode", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MPEG4ViewMode = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(64)]
+        public virtual int MicrophoneVolume
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MicrophoneVolume", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MicrophoneVolume;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MicrophoneVolume", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MicrophoneVolume = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(65)]
+        public virtual int Mute
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Mute", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.Mute;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Mute", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.Mute = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(66)]
+        public virtual string MyPortString
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MyPortString", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.MyPortString;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("MyPortString", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.MyPortString = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(67)]
+        public virtual string RTPStartSendUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStartSendUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTPStartSendUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStartSendUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTPStartSendUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(68)]
+        public virtual string RTPStopSendUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStopSendUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTPStopSendUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStopSendUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTPStopSendUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(69)]
+        public virtual string RTPStopUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStopUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTPStopUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPStopUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTPStopUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(70)]
+        public virtual string RTPUrl
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPUrl", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTPUrl;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTPUrl", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTPUrl = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(71)]
+        public virtual string RTSPDstHost
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTSPDstHost", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTSPDstHost;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTSPDstHost", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTSPDstHost = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(72)]
+        public virtual string RTSPPathName
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTSPPathName", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RTSPPathName;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RTSPPathName", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RTSPPathName = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(73)]
+        public virtual int ReceiveWaitTime
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ReceiveWaitTime", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.ReceiveWaitTime;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("ReceiveWaitTime", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.ReceiveWaitTime = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(74)]
+        public virtual int RecorderType
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RecorderType", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.RecorderType;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("RecorderType", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.RecorderType = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(75)]
+        public virtual int VMDAreaMax
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VMDAreaMax", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VMDAreaMax;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VMDAreaMax", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VMDAreaMax = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(76)]
+        public virtual int VoiceBitRate
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceBitRate", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceBitRate;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceBitRate", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceBitRate = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(77)]
+        public virtual int VoiceBuffer
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceBuffer", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceBuffer;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceBuffer", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceBuffer = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(78)]
+        public virtual int VoiceFormat
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceFormat", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceFormat;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceFormat", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceFormat = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(79)]
+        public virtual int VoiceInterval
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceInterval", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceInterval;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceInterval", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceInterval = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(80)]
+        public virtual int VoiceSendBitRate
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendBitRate", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceSendBitRate;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendBitRate", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceSendBitRate = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(81)]
+        public virtual int VoiceSendFormat
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendFormat", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceSendFormat;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendFormat", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceSendFormat = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(82)]
+        public virtual int VoiceSendInterval
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendInterval", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.VoiceSendInterval;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("VoiceSendInterval", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.VoiceSendInterval = value;
+            }
+        }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        [DispId(83)]
+        public virtual int Volume
+        {
+            get
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Volume", AxHost.ActiveXInvokeKind.PropertyGet);
+                }
+                return ocx.Volume;
+            }
+            set
+            {
+                if (ocx == null)
+                {
+                    throw new AxHost.InvalidActiveXStateException("Volume", AxHost.ActiveXInvokeKind.PropertySet);
+                }
+                ocx.Volume = value;
+            }
+        }
+
+        /// <summary>
+        /// The control's events. Each one adds to and removes from its handler field above; the
+        /// multicaster raises them through the RaiseOn methods when the control fires.
+        /// </summary>
+        public event _DWebMediaEvents_OLEDragDropEventHandler OLEDragDrop
+        {
+            add { this.oleDragDropHandler += value; }
+            remove { this.oleDragDropHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_OLEDragOverEventHandler OLEDragOver
+        {
+            add { this.oleDragOverHandler += value; }
+            remove { this.oleDragOverHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_ErrEventHandler Err
+        {
+            add { this.errHandler += value; }
+            remove { this.errHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_OLEStartDragEventHandler OLEStartDrag
+        {
+            add { this.oleStartDragHandler += value; }
+            remove { this.oleStartDragHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_MouseMoveEventHandler MouseMoveEvent
+        {
+            add { this.mouseMoveHandler += value; }
+            remove { this.mouseMoveHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_MouseDownEventHandler MouseDownEvent
+        {
+            add { this.mouseDownHandler += value; }
+            remove { this.mouseDownHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_MouseUpEventHandler MouseUpEvent
+        {
+            add { this.mouseUpHandler += value; }
+            remove { this.mouseUpHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_DblClickEventHandler DblClick
+        {
+            add { this.dblClickHandler += value; }
+            remove { this.dblClickHandler -= value; }
+        }
+
+        public event EventHandler ImageReady
+        {
+            add { this.imageReadyHandler += value; }
+            remove { this.imageReadyHandler -= value; }
+        }
+
+        public event EventHandler FileTop
+        {
+            add { this.fileTopHandler += value; }
+            remove { this.fileTopHandler -= value; }
+        }
+
+        public event EventHandler FileEnd
+        {
+            add { this.fileEndHandler += value; }
+            remove { this.fileEndHandler -= value; }
+        }
+
+        public event EventHandler RecordStart
+        {
+            add { this.recordStartHandler += value; }
+            remove { this.recordStartHandler -= value; }
+        }
+
+        public event EventHandler RecordEnd
+        {
+            add { this.recordEndHandler += value; }
+            remove { this.recordEndHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_MenuSelectEventHandler MenuSelect
+        {
+            add { this.menuSelectHandler += value; }
+            remove { this.menuSelectHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_MouseWheelEventEventHandler MouseWheelEvent
+        {
+            add { this.mouseWheelEventHandler += value; }
+            remove { this.mouseWheelEventHandler -= value; }
+        }
+
+        public event EventHandler RecordFinish
+        {
+            add { this.recordFinishHandler += value; }
+            remove { this.recordFinishHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_ClickEventHandler ClickEvent
+        {
+            add { this.clickHandler += value; }
+            remove { this.clickHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_AudioErrEventHandler AudioErr
+        {
+            add { this.audioErrHandler += value; }
+            remove { this.audioErrHandler -= value; }
+        }
+
+        public event _DWebMediaEvents_OnImageEventHandler OnImage
+        {
+            add { this.onImageHandler += value; }
+            remove { this.onImageHandler -= value; }
+        }
+
+        public event EventHandler OnStop
+        {
+            add { this.onStopHandler += value; }
+            remove { this.onStopHandler -= value; }
+        }
+
+        public event EventHandler OnConnectionFailed
+        {
+            add { this.onConnectionFailedHandler += value; }
+            remove { this.onConnectionFailedHandler -= value; }
+        }
+
+        public event EventHandler OnStart
+        {
+            add { this.onStartHandler += value; }
+            remove { this.onStartHandler -= value; }
+        }
+
+        public event EventHandler OnHealthCheck
+        {
+            add { this.onHealthCheckHandler += value; }
+            remove { this.onHealthCheckHandler -= value; }
+        }
+
+        public event EventHandler OnVideoStart
+        {
+            add { this.onVideoStartHandler += value; }
+            remove { this.onVideoStartHandler -= value; }
+        }
+
+        public event EventHandler OnCommunication
+        {
+            add { this.onCommunicationHandler += value; }
+            remove { this.onCommunicationHandler -= value; }
         }
     }
 }
