@@ -462,7 +462,7 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                             break;
                         case Delivery.DualJpeg:
                             // JPEG配信でWebVideoActiveX初期化
-                            this.SetWebVideoDualJPEG(webVideoCtrl, screenNumber, manageEncoderUid, activeX[iIdx].MuteLevel, activeX[iIdx].VolumeLevel, activeX[iIdx].ChannelNo);
+                            this.SetWebVideoDualJPEG(webVideoCtrl, screenNumber, manageEncoderUid, activeX[iIdx].MuteLevel, activeX[iIdx].VolumeLevel, activeX[iIdx].ChannelNo, activeX[iIdx]);
                             break;
                     }
                     #endregion 配信方式によってActiveX設定変更
@@ -2066,8 +2066,9 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
         /// <param name="manageEncoderUid">機器毎の情報格納型EncoederUID</param>
         /// <param name="mute">ミュート</param>
         /// <param name="volume">ボリューム</param>
+        /// <param name="pane">検索窓</param>
         private void SetWebVideoDualJPEG(AxWEBMEDIALib.AxWebMedia webVideoCtrl,
-            int screenNumber, EncoderChInfo manageEncoderUid, int mute, int volume, int channel)
+            int screenNumber, EncoderChInfo manageEncoderUid, int mute, int volume, int channel, IVideoActiveX pane)
         {
             APLog.Print("Nt304", APLog.LogLevel.DBG, "LiveComponent.SetWebVideoDualJPEG() Start");
 
@@ -2159,9 +2160,8 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_4);
                                 break;
                             case (int)ScreenNumber.Num5:
-                                // The control is cast to IVideoActiveX to read its layout; a
-                                // control that does not implement it throws here.
-                                int layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                // The layout is read from the pane that shows this control.
+                                int layoutType = (int)pane.LayoutType;
                                 // The first test is implied by the second, so only Large selects
                                 // the large resolution and every other layout takes the small one.
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
@@ -2174,7 +2174,7 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 }
                                 break;
                             case (int)ScreenNumber.Num6:
-                                layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                layoutType = (int)pane.LayoutType;
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
                                 {
                                     jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_6_L);
@@ -2183,7 +2183,7 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 {
                                     // In the 6-pane layout a small horizontal pane takes 6s, every
                                     // other small pane takes the plain 6 setting.
-                                    if (((IVideoActiveX)webVideoCtrl).QuoridorType != AreaQuoridorType.Horizontal)
+                                    if (pane.QuoridorType != AreaQuoridorType.Horizontal)
                                     {
                                         jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_6);
                                     }
@@ -2216,10 +2216,10 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 break;
                             //特企対応　3分割
                             case (int)ScreenNumber.Num3:
-                                layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                layoutType = (int)pane.LayoutType;
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
                                 {
-                                    if (((IVideoActiveX)webVideoCtrl).QuoridorType != AreaQuoridorType.Vertical)
+                                    if (pane.QuoridorType != AreaQuoridorType.Vertical)
                                     {
                                         jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_3_L);
                                     }
@@ -2235,10 +2235,10 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 break;
                             //　特企対応　7分割
                             case (int)ScreenNumber.Num7:
-                                layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                layoutType = (int)pane.LayoutType;
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
                                 {
-                                    if (((IVideoActiveX)webVideoCtrl).QuoridorType != AreaQuoridorType.Vertical)
+                                    if (pane.QuoridorType != AreaQuoridorType.Vertical)
                                     {
                                         jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_7_L);
                                     }
@@ -2254,7 +2254,7 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 break;
                             //特企対応　10分割
                             case (int)ScreenNumber.Num10:
-                                layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                layoutType = (int)pane.LayoutType;
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
                                 {
                                     jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_10_L);
@@ -2266,7 +2266,7 @@ namespace Lorvolin.Bus.Asx.Logic.Equipments.Nt304
                                 break;
                             //　特企対応　13分割
                             case (int)ScreenNumber.Num13:
-                                layoutType = (int)((IVideoActiveX)webVideoCtrl).LayoutType;
+                                layoutType = (int)pane.LayoutType;
                                 if (layoutType != (int)AreaLayoutType.Small && layoutType == (int)AreaLayoutType.Large)
                                 {
                                     jpegResolution = ChangeJpegResolution(JPEG_RESOLUTION_VGA_13_L);
