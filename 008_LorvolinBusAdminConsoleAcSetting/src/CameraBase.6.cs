@@ -292,7 +292,82 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			/// <summary>
 			/// This value is fixed at 253 and does not follow the count of the members above it.
 			/// </summary>
-			KindCnt = 0xfd//DLL呼び出し元の最大値[IMAGE_MODE]
+			KindCnt = 0xfd,//DLL呼び出し元の最大値[IMAGE_MODE]
+			// H.265 機種・ストリーム3/4・動き検知ほか (0x400 以降。機器値テーブルの番号キーと重ならない値)
+			CamCgiDarkReviseLevel = 0x400,
+			CamCgiHLC = 0x401,
+			CamCgiHLCLevel = 0x402,
+			CamCgiIntensityControl = 0x403,
+			CamCgiSetDataH264EncodingFormat = 0x404,
+			CamCgiSetDataH264EncodingFormat_2 = 0x405,
+			CamCgiSetDataH264EncodingFormat_3 = 0x406,
+			CamCgiSetDataH264EncodingFormat_4 = 0x407,
+			CamCgiSetDataH264SmartCoding = 0x408,
+			CamCgiSetDataH264SmartCoding_2 = 0x409,
+			CamCgiSetDataH264SmartCoding_3 = 0x40a,
+			CamCgiSetDataH264SmartCoding_4 = 0x40b,
+			CamParmAuthMethod = 0x40c,
+			CamParmCamidDisplayPlace = 0x40d,
+			CamParmH264AbrBandwidthMax_3 = 0x40e,
+			CamParmH264AbrBandwidthMax_4 = 0x40f,
+			CamParmH264AbrControlCycle_3 = 0x410,
+			CamParmH264AbrControlCycle_4 = 0x411,
+			CamParmH264AudioPort_3 = 0x412,
+			CamParmH264AudioPort_4 = 0x413,
+			CamParmH264BandwidthMin_3 = 0x414,
+			CamParmH264BandwidthMin_4 = 0x415,
+			CamParmH264Bandwidth_3 = 0x416,
+			CamParmH264Bandwidth_4 = 0x417,
+			CamParmH264Framerate_3 = 0x418,
+			CamParmH264Framerate_4 = 0x419,
+			CamParmH264Ivop_3 = 0x41a,
+			CamParmH264Ivop_4 = 0x41b,
+			CamParmH264MulticastAddr_3 = 0x41c,
+			CamParmH264MulticastAddr_4 = 0x41d,
+			CamParmH264MulticastPort_3 = 0x41e,
+			CamParmH264MulticastPort_4 = 0x41f,
+			CamParmH264MulticastTtl_3 = 0x420,
+			CamParmH264MulticastTtl_4 = 0x421,
+			CamParmH264Priority_3 = 0x422,
+			CamParmH264Priority_4 = 0x423,
+			CamParmH264Quality_3 = 0x424,
+			CamParmH264Quality_4 = 0x425,
+			CamParmH264Resolution16_9_3 = 0x426,
+			CamParmH264Resolution16_9_4 = 0x427,
+			CamParmH264Resolution1_1 = 0x428,
+			CamParmH264Resolution1_1_2 = 0x429,
+			CamParmH264Resolution4_3_3 = 0x42a,
+			CamParmH264Resolution4_3_4 = 0x42b,
+			CamParmH264RtspMode_3 = 0x42c,
+			CamParmH264RtspMode_4 = 0x42d,
+			CamParmH264Transmit_3 = 0x42e,
+			CamParmH264Transmit_4 = 0x42f,
+			CamParmH264UnicastPort_3 = 0x430,
+			CamParmH264UnicastPort_4 = 0x431,
+			CamParmH264Unimulti_3 = 0x432,
+			CamParmH264Unimulti_4 = 0x433,
+			CamParmUpsidedown = 0x434,
+			CamParmVmd = 0x435,
+			CamParmVmdAlarm = 0x436,
+			CamParmVmdAlarm2 = 0x437,
+			CamParmVmdAlarm3 = 0x438,
+			CamParmVmdAlarm4 = 0x439,
+			CamParmVmdAreaBrx = 0x43a,
+			CamParmVmdAreaBry = 0x43b,
+			CamParmVmdAreaSens = 0x43c,
+			CamParmVmdAreaUlx = 0x43d,
+			CamParmVmdAreaUly = 0x43e,
+			CamParmVmdCh = 0x43f,
+			CamParmVmdPreNo = 0x440,
+			CamCgiH264DisplayMode = 0x441,
+			CamCgiAutoControlLevel = 0x442,
+			CamCgiImageTone = 0x443,
+			CamCgiResolutionTuning = 0x444,
+			CamCgiWhiteBalanceShift = 0x445,
+			CamCgiNoiseReductionTuning = 0x446,
+			CamCgiWideFocus = 0x447,
+			CamCgiH264SuperLowBitrate = 0x448,
+			CamCgiH264SuperLowFramerate = 0x449,
 		}
 		#endregion
 
@@ -512,7 +587,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			/// </summary>
 			eIdle = 0,			//Send要求なし
 			eSendOK = 1,		//Send実行中
-			eSendNG = 2			//Send失敗通知要求中
+			eSendNG = 2,		//Send失敗通知要求中
+			GetError = 3,		//取得失敗
+			executionAborted = 4,	//実行中止
+			None = eIdle,
+			OK = eSendOK,
+			NG = eSendNG
 		}
 
 		/// <summary>CGI/SetDataの区分</summary>
@@ -523,10 +603,27 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			SetData = 2,
 			EasyImageAdjust = 3,
 			CGIList = 4,
+			HttpPost = 5,
+			JSONSetAndUpload = 6,
+			GetData = 7,
+			AreaData = 8,
+			ImgAdjData = 9,
+			ImgAdjSet = 10,
+			ImgAdjInit = 11,
+			RecServicesGetData = 12,
+			TimeRecSetData = 13,
+			StartMaintenance = 14,
+			StartMaintenanceMulti = 15,
+			EasyImageAdjustBack = 16,
+			CmnSetdata = 17,
+			CgiDataSet = 18,
+			CGIListSend = 19,
+			IEEE802_1X_SETTING = 20,
 			/// <summary>
-			/// Max equals the number of kinds above it, which are 0 to 4.
+			/// Max equals the number of kinds above it, which are 0 to 20.
 			/// </summary>
-			Max = 5
+			Max = 21,
+			MaxNum = Max
 			
 		}
 
