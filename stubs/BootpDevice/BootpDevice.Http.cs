@@ -107,6 +107,7 @@ namespace BootpDevice
             Cgis["/cgi-bin/set_kmskey"] = req => SetKmsKey(Get(req.Items, "func"), Get(req.Items, "key"));
             Cgis["/cgi-bin/del_kmskey"] = req => SetKmsKey(Get(req.Items, "func"), string.Empty);
             Cgis["/cgi-bin/adam.cgi"] = Adam;
+            RegisterLiveCgis();
         }
 
         private void RunHttp()
