@@ -37,6 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         public bool IsClosingForm
         {
             get { return m_bClosingForm; }
+            set { m_bClosingForm = value; }
         }
 
         #endregion プロパティ

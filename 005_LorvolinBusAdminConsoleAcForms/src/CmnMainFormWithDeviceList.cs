@@ -73,6 +73,14 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         /// <param name="nSeqNo">番号</param>
         /// <param name="devInf">デバイス情報</param>
         /// <returns>行（リストには追加しない）</returns>
+        /// <summary>
+        /// 機器一覧の行を機種・IP アドレス・HTTP ポートだけで作る
+        /// </summary>
+        public ListViewItem CreateListViewByDevInfo(int nSeqNo, DeviceInfoBasic devInf)
+        {
+            return CreateListViewByDevInfo(nSeqNo, new TargetDeviceInfo { DevType = devInf.DevType, ModelNo = devInf.ModelNo, IpAddress = devInf.IpAddress, HttpPort = devInf.HttpPort });
+        }
+
         public ListViewItem CreateListViewByDevInfo(int nSeqNo, TargetDeviceInfo devInf)
         {
             ListViewItem item = new ListViewItem(nSeqNo.ToString());

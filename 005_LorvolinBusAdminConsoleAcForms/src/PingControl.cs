@@ -249,6 +249,14 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 		/// <param name="segmentHopLimit">中継上限数</param>
 		/// <param name="callback">コールバック処理</param>
 		/// <param name="cancelTokenSrc">処理中断用の通知オブジェクト</param>
+		/// <summary>
+		/// 機器ごとに TTL 付きの Ping を送り、結果を targetDevInfos の Result に入れる
+		/// </summary>
+		public void PingDevicesTTL(TargetDeviceInfo[] targetDevInfos, int segmentHopLimit)
+		{
+			PingDevicesTTL(targetDevInfos, segmentHopLimit, null, null);
+		}
+
 		public void PingDevicesTTL(			
 			TargetDeviceInfo[] targetDevInfos,
 			int segmentHopLimit,

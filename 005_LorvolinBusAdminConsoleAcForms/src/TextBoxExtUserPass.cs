@@ -41,6 +41,12 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             /// <summary>既定の判定(文字種2種類以上)</summary>
             public const int None = (int)CheckParam.ePasswordType.JUDGE_ALL;
+            /// <summary>文字種1種類以上</summary>
+            public const int Type1 = (int)CheckParam.ePasswordType.JUDGE_ALL;
+            /// <summary>文字種2種類以上</summary>
+            public const int Type2 = (int)CheckParam.ePasswordType.JUDGE_ALL;
+            /// <summary>文字種3種類以上</summary>
+            public const int Type3 = (int)CheckParam.ePasswordType.passwordType_3;
         }
 
         private int m_inputTarget = (int)InputTaget.User;

@@ -183,7 +183,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private object[,] m_PropertyBeforeValue_Ch = null;
         private bool[,] m_ValueChangeFlag_Ch = null;
         private string[] m_SetDataDiffImageAdjust = null;
-        private string[] m_SetDataDiffImageAdjustCh = null;
+        private string[,] m_SetDataDiffImageAdjustCh = null;
         private IEEE802_1xInfo m_IEEE802_1x = new IEEE802_1xInfo();
         #endregion
 
@@ -213,7 +213,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>画質調整の差分(eCamParamKinds 順の設定データ)</summary>
         public string[] SetDataDiffImageAdjust { get { return m_SetDataDiffImageAdjust; } set { m_SetDataDiffImageAdjust = value; } }
         /// <summary>画質調整の差分(チャンネル別)</summary>
-        public string[] SetDataDiffImageAdjustCh { get { return m_SetDataDiffImageAdjustCh; } set { m_SetDataDiffImageAdjustCh = value; } }
+        public string[,] SetDataDiffImageAdjustCh { get { return m_SetDataDiffImageAdjustCh; } set { m_SetDataDiffImageAdjustCh = value; } }
+        /// <summary>H.264 画質の選択肢(固定ビットレート)</summary>
+        public List<LanguageItemInfo> PropertyStringQuality { get { return GetPropertyStringList(DeviceProperty.H264Quality1); } }
+        /// <summary>H.264 画質の選択肢(可変ビットレート)</summary>
+        public List<LanguageItemInfo> PropertyStringQualityVBR { get { return GetPropertyStringList(DeviceProperty.H264Quality1); } }
         /// <summary>画質シーン選択の変更前情報</summary>
         public List<QualitySceneSelectBefore> QualitySceneSelectBeforeList { get { return m_QualitySceneSelectBeforeList; } }
         /// <summary>マルチチャンネル機器のチャンネル(0 始まり)</summary>
@@ -300,6 +304,32 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             bool ret = GetItemValue(type, ref obj, nChNo);
             value = (obj is T) ? (T)obj : default(T);
             return ret;
+        }
+
+        /// <summary>チャンネル別の値を文字列で取得する</summary>
+        public bool GetItemValue(DevicePropertyCh type, ref string strValue, int nChNo)
+        {
+            object value = null;
+            bool ret = GetItemValue(type, ref value, nChNo);
+            strValue = (value == null) ? string.Empty : value.ToString();
+            return ret;
+        }
+
+        /// <summary>チャンネル別プロパティの選択値 value の表示文字列(同じ名前のデバイスプロパティの選択肢)</summary>
+        public bool GetItemValue(DevicePropertyCh type, int value, ref string strValue, int nChNo)
+        {
+            DeviceProperty prop;
+            if (!ChIndexCheck(type, nChNo) || !Enum.TryParse(type.ToString(), out prop))
+            {
+                return false;
+            }
+            return GetItemValue(prop, value, ref strValue);
+        }
+
+        /// <summary>チャンネル別の変更フラグ</summary>
+        public bool GetValueChangeFlag(DevicePropertyCh type, int nChNo)
+        {
+            return ChIndexCheck(type, nChNo) && m_ValueChangeFlag_Ch[nChNo, (int)type];
         }
 
         /// <summary>チャンネル別の変更前の値を取得する</summary>
@@ -615,7 +645,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
             if (h265)
             {
-                m_SetDataDiffImageAdjustCh = (string[])m_SetDataParam.Clone();
+                m_SetDataDiffImageAdjustCh = new string[CH_COUNT, m_SetDataParam.Length];
+                for (int i = 0; i < m_SetDataParam.Length; i++)
+                {
+                    m_SetDataDiffImageAdjustCh[0, i] = m_SetDataParam[i];
+                }
             }
             m_SetDataDiffImageAdjust = (string[])m_SetDataParam.Clone();
         }
@@ -635,6 +669,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             File.AppendAllText(m_ResponseDataPath, m_ResponseData ?? string.Empty, Encoding.UTF8);
         }
         #endregion
+
+        private List<LanguageItemInfo> GetPropertyStringList(DeviceProperty type)
+        {
+            List<LanguageItemInfo> list = null;
+            return (m_PropertyString != null && m_PropertyString.TryGetValue(type, out list)) ? list : null;
+        }
 
         #region 画質シーン
         /// <summary>画質シーン選択の大・中・小項目</summary>

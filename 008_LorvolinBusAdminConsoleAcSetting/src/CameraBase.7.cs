@@ -35,6 +35,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         public enum eImageCaptureMode
         {
             Unknown = -1,
+            Unselected = Unknown,
             Image1_3MegaPixel = 0,
             Image2MegaPixel,
             Image3MegaPixel,

@@ -33,6 +33,20 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// "//xml_data/SettingItem/SECURITY/SecUserName1". The leading "//" lets the XPath find
         /// xml_data at any depth.
         /// </summary>
+        /// <summary>エラー表示のタイトル(文言 ID)</summary>
+        public const int DISP_PLACE_EXE = 110212002;
+
+        /// <summary>
+        /// メッセージの文言 ID(名前の数字が ID)
+        /// </summary>
+        public static class MsgDetail
+        {
+            public const int E77123042 = 77123042;
+            public const int E77403103 = 77403103;
+            public const int E77409004 = 77409004;
+            public const int I77409000 = 77409000;
+        }
+
         public const string NodeNameTop = "//xml_data/SettingItem/";
         /// <summary>
         /// This is the same path without the trailing slash, so it selects the SettingItem element
@@ -484,6 +498,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             UnKnown = -1,
             ERR_MSG1 = 0,	// 【処理の中止】
             ERR_MSG2,		// 【処置の再実行】
+            ERR_MSG13 = 77952013,	// 取得する機器が選ばれていない
+            ERR_MSG15 = 77952015,	// 保存先フォルダを作れない
         }
         /// <summary>
         ///IPアドレスの定数

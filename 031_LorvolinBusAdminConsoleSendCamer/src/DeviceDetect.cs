@@ -19,6 +19,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <summary>
         /// メッセージID
         /// </summary>
+        /// <summary>カメラ一覧の列</summary>
+        public enum CameraListColumn
+        {
+            ID = 0,
+            CHNum = 5,
+        }
+
         enum eErrMsg
         {
             /// <summary>

@@ -107,7 +107,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			SharedInstance.UseNicNo = frm.NicNo;
 
 			NetworkInterfaceInfo[] nwInfo = null;
-			Network.GetNetworkCardInfo(out nwInfo);
+			Network.GetNetworkCardInfo(ref nwInfo);
 			// If no adapter info comes back, the addresses and detector objects stay as they were,
 			// and the title below is built from the old address.
 			if ((nwInfo != null) && (nwInfo.Length > 0))
@@ -386,7 +386,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				if (nDeviceId != nPreviousDeviceId)
 				{
 					nPreviousDeviceId = nDeviceId;
-					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera))
+					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera))
 					{
 						// Modelを取得してBB・ValueCam・NPは除外
 						object modelName = new object();
@@ -398,7 +398,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 						if (!string.IsNullOrEmpty((string)modelName))
 						{
 							string tempModelName = MainApp.CameraModel.ChangeModelName(modelName.ToString());
-							DeviceInfoBasic.ChangeModelNo(tempModelName, out modelSeries, out modelNo);
+							DeviceInfoBasic.ChangeModelNo(tempModelName, ref modelSeries, ref modelNo);
 						}
 
 						if (!DeviceInfoBasic.IsModelCameraBB((ModelCamera)modelNo)
@@ -519,7 +519,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				if (nDeviceId != nPreviousDeviceId)
 				{
 					nPreviousDeviceId = nDeviceId;
-					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera))
+					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera))
 					{
 						// Modelを取得
 						object modelName = new object();
@@ -529,7 +529,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 						if (!string.IsNullOrEmpty((string)modelName))
 						{
 							string tempModelName = MainApp.CameraModel.ChangeModelName(modelName.ToString());
-							DeviceInfoBasic.ChangeModelNo(tempModelName, out modelSeries, out modelNo);
+							DeviceInfoBasic.ChangeModelNo(tempModelName, ref modelSeries, ref modelNo);
 						}
 
 						// NP以外が対象
@@ -538,7 +538,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							// カメラシリーズはBB以外のUniPhier機種のみ対象
 							if (modelSeries != (int)SystemAdmin.ModelSeries.Camera
 								|| (!DeviceInfoBasic.IsModelCameraBB((ModelCamera)modelNo)
-									&& DeviceInfoBasic.IsModelUniphierS((ModelCamera)modelNo) != ModelUniphierS.None))
+									&& DeviceInfoBasic.IsModelUniphierS((ModelCamera)modelNo) != (int)ModelUniphierS.None))
 							{
 								TargetDeviceInfo deviceInfo = this.MakeTargetDeviceInfo(clsCamera);
 								csvList.Add(deviceInfo);
@@ -780,7 +780,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			{
 				int nDeviceId = (int)dataGridView1.Rows[ii].Cells[0].Value;
 
-				if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera)
+				if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera)
 					&& clsCamera.CheckChangeItem())
 				{
 					bChangeItem = true;
@@ -852,10 +852,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 		public void CgiSendError2()
 		{
 			List<CameraBase> cmrList = new List<CameraBase>();
-			Dictionary<int, CameraBase> cams;
+			Dictionary<int, CameraBase> cams = null;
 
 			// CGI結果をリストに反映
-			if (MainApp.DeviceDetect.GetDetectCameraTable(out cams))
+			if (MainApp.DeviceDetect.GetDetectCameraTable(ref cams))
 			{
 				foreach (KeyValuePair<int, CameraBase> pair in cams)
 				{

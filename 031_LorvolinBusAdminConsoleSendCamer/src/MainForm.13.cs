@@ -46,7 +46,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 // Cells[0] must hold the camera ID as a boxed int, or this cast throws. If no
                 // camera has that ID, the edit passes unchecked.
                 cmrID = (int)dataGridView1.Rows[e.RowIndex].Cells[0].Value;  // int型にキャスト
-                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, ref cmrBase))
                 {
                     strNewValue = e.FormattedValue.ToString();                                              // 書式化後の文字列
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
@@ -102,7 +102,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                      (e.ColumnIndex == 29))
             {
                 cmrID = (int)dataGridView1.Rows[e.RowIndex].Cells[0].Value;  // int型にキャスト
-                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, ref cmrBase))
                 {
                     strNewValue = e.FormattedValue.ToString();                                              // 書式化後の文字列
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
@@ -135,7 +135,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     // ChangeModelNo. EditingControlShowing uses the same two steps, so both places
                     // pick the same check for a given model.
                     string checkName = MainApp.CameraModel.ChangeModelName((string)unitType);           //Ver5.10 Model変更対応
-                    DeviceInfoBasic.ChangeModelNo(checkName, out type, out model);      // add 5.10 Model分類対応
+                    DeviceInfoBasic.ChangeModelNo(checkName, ref type, ref model);      // add 5.10 Model分類対応
 
                     // Only type 1 models that are not H.265 get CameraIDCheck and the 20-character
                     // limit. Every other model stores any changed ID here, and
@@ -170,7 +170,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 string strMultiAddress = null;
                 cmrID = (int)dataGridView1.Rows[e.RowIndex].Cells[0].Value;  // int型にキャスト
-                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, ref cmrBase))
                 {
                     strMultiAddress = e.FormattedValue.ToString();                                          //書式化後の文字列
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
@@ -228,7 +228,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 string strMultiPort = string.Empty;
                 cmrID = (int)dataGridView1.Rows[e.RowIndex].Cells[0].Value;  // int型にキャスト
-                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(cmrID, ref cmrBase))
                 {
                     strMultiPort = e.FormattedValue.ToString();                                             // 書式化後の文字列
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
@@ -333,7 +333,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                             // If the camera or its model cannot be found, no filter is attached
                             // and every key is accepted in this cell.
-                            if (MainApp.DeviceDetect.GetCameraInstance(cmrID, out cmrBase) == false)
+                            if (MainApp.DeviceDetect.GetCameraInstance(cmrID, ref cmrBase) == false)
                             {
                                 break;
                             }
@@ -343,7 +343,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             string checkName = MainApp.CameraModel.ChangeModelName((string)glCamType);       //Ver5.10 Model変更対応
                             
                             // 機器形名から種別種類取得
-                            if (DeviceInfoBasic.ChangeModelNo(checkName, out type, out model) == false)
+                            if (DeviceInfoBasic.ChangeModelNo(checkName, ref type, ref model) == false)
                             {
                                 break;
                             }
@@ -601,7 +601,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     // Cameras that are not found, or whose ModelMatch is not true, are skipped
@@ -663,7 +663,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     if (value != null && ((bool)value == true))         // 機器形名が一致していること
@@ -719,7 +719,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     if (value != null && ((bool)value == true))                             //機器形名が一致していること
@@ -774,7 +774,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     if (value != null && ((bool)value == true))                             //機器形名が一致していること
@@ -830,7 +830,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     if (value != null && ((bool)value == true))                                 //機器形名が一致していること
@@ -884,7 +884,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             for (int i = 0; i < cmrIDList.Count; i++)
             {
                 targetCameraId = cmrIDList[i];
-                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, out cmrBase))
+                if (MainApp.DeviceDetect.GetCameraInstance(targetCameraId, ref cmrBase))
                 {
                     cmrBase.GetItemValue(CameraBase.DeviceProperty.ModelMatch, out value);
                     if ((value != null) && ((bool)value == true))                           //機器形名が一致していること

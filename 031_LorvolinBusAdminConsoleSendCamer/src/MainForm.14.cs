@@ -233,7 +233,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // CameraListから選択されているIDを収集し、未選択の場合はキャンセル
             List<int> id_list = null;
-            if (GetSelectID(ref id_list, true) == false)
+            if (GetSelectID(out id_list, true) == false)
             {
                 return;
             }
@@ -387,7 +387,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // CameraListから選択されているIDを収集し、未選択の場合はキャンセル
             List<int> id_list = null;
-            if (GetSelectID(ref id_list, true) == false)
+            if (GetSelectID(out id_list, true) == false)
             {
                 return;
             }

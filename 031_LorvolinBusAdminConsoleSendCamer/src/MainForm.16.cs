@@ -141,7 +141,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             Dictionary<int, CameraBase> detectCamera = null;
             // If the table cannot be fetched, matchCnt stays 0 and null is returned.
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out detectCamera))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref detectCamera))
             {
                 foreach (KeyValuePair<int, CameraBase> pair in detectCamera)
                 {
@@ -175,7 +175,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             List<CameraBase> checkOnCameraList = new List<CameraBase>();
             object value = null;
             // The list allocated above is replaced by the out argument.
-            GetCameraList(out allCameraList);
+            GetCameraList(ref allCameraList);
             foreach (CameraBase camera in allCameraList)
             {
                 camera.GetItemValue(CameraBase.DeviceProperty.CommumicationCheckValue, ref value);
@@ -259,14 +259,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         public void GetIpAddressInfoChangeList(out List<CameraBase> cameraList)
         {
             object targetFlag = false;
-            Dictionary<int, CameraBase> cameraTable;
+            Dictionary<int, CameraBase> cameraTable = null;
 
             // A list is always returned, empty when the table cannot be fetched or no camera
             // qualifies.
             cameraList = new List<CameraBase>();
 
             //現在の機器リストを取得する
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable))
             {
                 //1台ずーと機器の情報を比較する
                 foreach (KeyValuePair<int, CameraBase> keyPair in cameraTable)
@@ -304,12 +304,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             bool ret = false;
             List<CameraBase> allCameraList = new List<CameraBase>();
             object checkBoxValue = false;
-            Dictionary<int, CameraBase> cameraTable;
+            Dictionary<int, CameraBase> cameraTable = null;
             List<CameraBase> cameraList = new List<CameraBase>();
             int countCam = 0;
 
             //現在の機器リストを取得する
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable))
             {
                 //1台ずーと機器の情報を比較する
                 foreach (KeyValuePair<int, CameraBase> keyPair in cameraTable)
@@ -365,10 +365,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             object checkBoxValue = false;
             object previousValue;
             List<CameraBase> ipAddressInfoChangeCameraList = new List<CameraBase>();
-            Dictionary<int, CameraBase> cameraTable;
+            Dictionary<int, CameraBase> cameraTable = null;
 
             //現在の機器リストを取得する
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable))
             {
                 //1台ずーと機器の情報を比較する
                 foreach (KeyValuePair<int, CameraBase> keyPair in cameraTable)
@@ -439,7 +439,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前カメラIPアドレスの取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetIpAddress))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetIpAddress, out previousValue);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetIpAddress, ref previousValue);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetIpAddress, previousValue);
                             // Clearing after SetItemValue leaves the property unflagged regardless
@@ -449,7 +449,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前MacIPアドレスの取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetMacAddress))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetMacAddress, out previousMacAddress);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetMacAddress, ref previousMacAddress);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetMacAddress, previousMacAddress);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetMacAddress);
@@ -457,7 +457,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前サブネットマスクの取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetSubnetMask))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetSubnetMask, out previousSubnetMask);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetSubnetMask, ref previousSubnetMask);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetSubnetMask, previousSubnetMask);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetSubnetMask);
@@ -465,7 +465,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前HTTPポート番号の取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetHttpPortNo))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetHttpPortNo, out previousHttpPortNo);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetHttpPortNo, ref previousHttpPortNo);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetHttpPortNo, previousHttpPortNo);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetHttpPortNo);
@@ -473,7 +473,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前網関連の取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetDefaultRouter))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDefaultRouter, out previousDefaultRouter);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDefaultRouter, ref previousDefaultRouter);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetDefaultRouter, previousDefaultRouter);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetDefaultRouter);
@@ -481,7 +481,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前DNSサーバの取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer, out previousValue);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer, ref previousValue);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetDNSServer, previousValue);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer);
@@ -489,7 +489,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前DNSサーバ２の取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer2))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer2, out previousMacAddress);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer2, ref previousMacAddress);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.SetDNSServer2, previousMacAddress);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer2);
@@ -497,7 +497,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         //変更前ネットワーク情報取得
                         if (ipAddressInfoChangeCameraList[i].GetValueChangeFlag(CameraBase.DeviceProperty.NetworkSetting))
                         {
-                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.NetworkSetting, out previousNetwork);
+                            ipAddressInfoChangeCameraList[i].GetItemBeforeValue(CameraBase.DeviceProperty.NetworkSetting, ref previousNetwork);
 
                             ipAddressInfoChangeCameraList[i].SetItemValue(CameraBase.DeviceProperty.NetworkSetting, previousNetwork);
                             ipAddressInfoChangeCameraList[i].ClearValueChangeFlag(CameraBase.DeviceProperty.NetworkSetting);
@@ -556,7 +556,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前カメラIPアドレスの取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetIpAddress))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetIpAddress, out previousValue);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetIpAddress, ref previousValue);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetIpAddress, previousValue);
                     // Clearing after SetItemValue leaves the property unflagged regardless of what
@@ -566,7 +566,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前MacIPアドレスの取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetMacAddress))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetMacAddress, out previousMacAddress);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetMacAddress, ref previousMacAddress);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetMacAddress, previousMacAddress);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetMacAddress);
@@ -574,7 +574,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前サブネットマスクの取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetSubnetMask))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetSubnetMask, out previousSubnetMask);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetSubnetMask, ref previousSubnetMask);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetSubnetMask, previousSubnetMask);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetSubnetMask);
@@ -582,7 +582,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前HTTPポート番号の取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetHttpPortNo))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetHttpPortNo, out previousHttpPortNo);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetHttpPortNo, ref previousHttpPortNo);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetHttpPortNo, previousHttpPortNo);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetHttpPortNo);
@@ -590,7 +590,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前網関連の取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetDefaultRouter))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDefaultRouter, out previousDefaultRouter);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDefaultRouter, ref previousDefaultRouter);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetDefaultRouter, previousDefaultRouter);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetDefaultRouter);
@@ -598,7 +598,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前DNSサーバの取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer, out previousValue);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer, ref previousValue);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetDNSServer, previousValue);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer);
@@ -606,7 +606,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前DNSサーバ２の取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer2))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer2, out previousMacAddress);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.SetDNSServer2, ref previousMacAddress);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.SetDNSServer2, previousMacAddress);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.SetDNSServer2);
@@ -614,7 +614,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 //変更前ネットワーク情報取得
                 if (camera.GetValueChangeFlag(CameraBase.DeviceProperty.NetworkSetting))
                 {
-                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.NetworkSetting, out previousNetwork);
+                    camera.GetItemBeforeValue(CameraBase.DeviceProperty.NetworkSetting, ref previousNetwork);
 
                     camera.SetItemValue(CameraBase.DeviceProperty.NetworkSetting, previousNetwork);
                     camera.ClearValueChangeFlag(CameraBase.DeviceProperty.NetworkSetting);
@@ -637,11 +637,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Returns true only when the user declines to discard; false when nothing is pending,
             // the table cannot be fetched, or the changes were cleared.
             bool ret = false;
-            Dictionary<int, CameraBase> cameraTable;
+            Dictionary<int, CameraBase> cameraTable = null;
             List<CameraBase> CSChangeCameraList = new List<CameraBase>();
 
             //現在の機器リストを取得する
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable))
             {
                 //1台ずーと機器の情報を比較する
                 foreach (KeyValuePair<int, CameraBase> keyPair in cameraTable)
@@ -688,11 +688,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <remarks>送信成功後にのみ使用</remarks>
         public void ChangeItemFlagClearProc()
         {
-            Dictionary<int, CameraBase> cameraTable;
+            Dictionary<int, CameraBase> cameraTable = null;
             List<CameraBase> CSChangeCameraList = new List<CameraBase>();
 
             //現在の機器リストを取得する
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable))
             {
                 //1台ずーと機器の情報を比較する
                 foreach (KeyValuePair<int, CameraBase> keyPair in cameraTable)

@@ -138,7 +138,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
 
             Dictionary<int, CameraBase> cameraList = null;
-            if( !MainApp.DeviceDetect.GetDetectCameraTable( out cameraList ) )
+            if( !MainApp.DeviceDetect.GetDetectCameraTable( ref cameraList ) )
             {
                 return ret;
             }
@@ -274,7 +274,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     List<CameraBase> cameraAdminCofigured = new List<CameraBase>();
                     Dictionary<int, CameraBase> cameraDic = new Dictionary<int, CameraBase>();
 
-                    MainApp.DeviceDetect.GetDetectCameraTable(out cameraDic);
+                    MainApp.DeviceDetect.GetDetectCameraTable(ref cameraDic);
                     foreach (KeyValuePair<int, CameraBase> kvp in cameraDic)
                     {
                         kvp.Value.GetItemValue(CameraBase.DeviceProperty.IsSelect, ref isSelect);
@@ -333,7 +333,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             int[] userAuthInfo = new int[5];
 
             Dictionary<int, CameraBase> cameraTable = new Dictionary<int, CameraBase>();
-            MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable);
             // Flags for the dialog: [0] camera non-BB, [1] camera BB, [2] recorder other, [3]
             // recorder NX or decoder. [4] is never set here.
             bool[] message = new bool[5];
@@ -356,7 +356,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         kvp.Value.GetItemValue(CameraBase.DeviceProperty.Model, out modelName);
                         string setModelName = MainApp.CameraModel.ChangeModelName((string)modelName);
 
-                        if (DeviceInfoBasic.ChangeModelNo(setModelName, out devtype, out devKind))
+                        if (DeviceInfoBasic.ChangeModelNo(setModelName, ref devtype, ref devKind))
                         {
                             // By device type
                             if (devtype == DeviceInfoBasic.MODEL_CAMERA)
@@ -448,7 +448,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
 
             Dictionary<int, CameraBase> targetCameraList = new Dictionary<int, CameraBase>();
-            MainApp.DeviceDetect.GetDetectCameraTable(out targetCameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref targetCameraList);
             if (targetCameraList == null || targetCameraList.Count == 0)
             {
                 return;
@@ -666,7 +666,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // same dictionary instance. Refreshing the grid while the table is empty drops all
             // rows before the list is put back.
             Dictionary<int, CameraBase> cameraList = new Dictionary<int, CameraBase>();
-            MainApp.DeviceDetect.GetDetectCameraTable(out cameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref cameraList);
             cameraList = new Dictionary<int, CameraBase>(cameraList);
 
             MainApp.DeviceDetect.ClearDetectCameraTable();
@@ -692,7 +692,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             //just in case
             Dictionary<int, CameraBase> cameraList = new Dictionary<int, CameraBase>();
-            MainApp.DeviceDetect.GetDetectCameraTable(out cameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref cameraList);
 
             foreach (KeyValuePair<int, CameraBase> kvp in cameraList)
             {
@@ -710,7 +710,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     kvp.Value.GetItemValue(CameraBase.DeviceProperty.Model, out model);
                     string setModelName = MainApp.CameraModel.ChangeModelName((string)model);
                     // 1 : Camera BB
-                    if (DeviceInfoBasic.ChangeModelNo(setModelName, out devtype, out devKind) &&
+                    if (DeviceInfoBasic.ChangeModelNo(setModelName, ref devtype, ref devKind) &&
                         devtype == DeviceInfoBasic.MODEL_CAMERA &&
                         DeviceInfoBasic.IsModelCameraBB((SystemAdmin.ModelCamera)devKind))
                     {
@@ -736,7 +736,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             Dictionary<int, CameraBase> targetCameraList = new Dictionary<int, CameraBase>();
             // Starts with all devices selected, then clears exclusion types that are not
             // recorders, duplicates, and login failures. ACCOUNT_ERROR devices stay selected.
-            MainApp.DeviceDetect.GetDetectCameraTable(out targetCameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref targetCameraList);
 
             foreach (KeyValuePair<int, CameraBase> kvp in targetCameraList)
             {
@@ -748,7 +748,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                 kvp.Value.GetItemValue(CameraBase.DeviceProperty.Model, out model);
                 string setModelName = MainApp.CameraModel.ChangeModelName((string)model);
-                DeviceInfoBasic.ChangeModelNo(setModelName, out devtype, out devKind);
+                DeviceInfoBasic.ChangeModelNo(setModelName, ref devtype, ref devKind);
 
                 if (kvp.Value.GetType() == typeof(CameraExclusion)
                     || kvp.Value.GetType() == typeof(CameraH265Exclusion))
@@ -784,7 +784,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             Dictionary<int, CameraBase> targetCameraList = new Dictionary<int, CameraBase>();
             // Only devices that are not duplicates and are in LOGIN_FAILED or ACCOUNT_ERROR end up
             // selected.
-            MainApp.DeviceDetect.GetDetectCameraTable(out targetCameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref targetCameraList);
 
             foreach (KeyValuePair<int, CameraBase> kvp in targetCameraList)
             {
@@ -812,7 +812,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             Dictionary<int, CameraBase> targetCameraList = new Dictionary<int, CameraBase>();
             // Same as DetectDeviceCheckBoxCtrlUserAuth, except that Camera BB models and models
             // ChangeModelNo can't map are left unselected.
-            MainApp.DeviceDetect.GetDetectCameraTable(out targetCameraList);
+            MainApp.DeviceDetect.GetDetectCameraTable(ref targetCameraList);
 
             foreach (KeyValuePair<int, CameraBase> kvp in targetCameraList)
             {
@@ -827,7 +827,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                     kvp.Value.GetItemValue(CameraBase.DeviceProperty.Model, out model);
                     string setModelName = MainApp.CameraModel.ChangeModelName((string)model);
-                    if (!DeviceInfoBasic.ChangeModelNo(setModelName, out devtype, out devKind))
+                    if (!DeviceInfoBasic.ChangeModelNo(setModelName, ref devtype, ref devKind))
                     {
                         continue;
                     }
@@ -874,7 +874,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
 
             Dictionary<int, CameraBase> cameraTable = null;
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out cameraTable) == true)
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref cameraTable) == true)
             {
                 object monitorNoValue = null;
                 object targetMonitorNoValue = null;
@@ -921,7 +921,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {  // Display column in Selection
                     monno = (int)dataGridView1.Rows[i].Cells[0].Value;	// Widget Value of Monitor Number
                     // Rows whose monitor number has no instance are skipped.
-                    if (MainApp.DeviceDetect.GetCameraInstance(monno, out target))
+                    if (MainApp.DeviceDetect.GetCameraInstance(monno, ref target))
                     {
                         if (target.CheckChangeItem())
                         {

@@ -193,7 +193,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 return;
 
             List<int> selectId = null;
-            if (GetSelectID(ref selectId, true) == false)
+            if (GetSelectID(out selectId, true) == false)
                 return;
 
             for (int j = 0; j < selectId.Count; j++)

@@ -31,7 +31,6 @@ using Font = System.Drawing.Font;
 using Binder = System.Reflection.Binder;
 using MouseButtons = System.Windows.Forms.MouseButtons;
 using Serializable = System.SerializableAttribute;
-using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {
 	public	partial class MainForm : CmnMainFormWithDeviceList

@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     continue;
                 }
                 adr = itemlist[item.Key];
-                if(MainApp.DeviceDetect.GetCameraInstance(item.Key, out m_CameBase))
+                if(MainApp.DeviceDetect.GetCameraInstance(item.Key, ref m_CameBase))
                 {
                     m_CameBase.GetItemBeforeValue(CameraBase.DeviceProperty.QUALITY_SCENE_SELECT, ref prmValue);
                     m_CameBase.QualitySceneSelectBeforeProc(adr, (int)prmValue);
@@ -63,7 +63,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                 adr = itemlist[addritem.Key];
                 // Cameras that are not detected or have an empty setting string are skipped.
-                if (!MainApp.DeviceDetect.GetCameraInstance(addritem.Key, out m_CameBase) || String.IsNullOrEmpty(adr))
+                if (!MainApp.DeviceDetect.GetCameraInstance(addritem.Key, ref m_CameBase) || String.IsNullOrEmpty(adr))
                 {
                     continue;
                 }
@@ -93,7 +93,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 object val = null;
                 m_CameBase.GetItemValue(CameraBase.DeviceProperty.MODEL_NAME, ref val);
                 string chModelName = MainApp.CameraModel.ChangeModelName((string)val);
-                DeviceInfoBasic.ChangeModelNo(chModelName, out mdNoMain, out mdNoSub);
+                DeviceInfoBasic.ChangeModelNo(chModelName, ref mdNoMain, ref mdNoSub);
                 bool h265Flg = false;
                 // H.265 applies only when the main model number is type C and the sub model is an
                 // H.265 model.

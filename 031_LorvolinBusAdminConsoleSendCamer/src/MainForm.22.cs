@@ -52,7 +52,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     convertData = cgiValue[kv.Key];
                     // A key that GetCameraInstance cannot resolve to a camera is skipped.
-                    if (MainApp.DeviceDetect.GetCameraInstance(kv.Key, out cameBase))
+                    if (MainApp.DeviceDetect.GetCameraInstance(kv.Key, ref cameBase))
                     {
                         // A null or empty sent string skips the camera.
                         if (!string.IsNullOrEmpty(convertData))

@@ -240,7 +240,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				{
 					aFormID = dicBefore[keyproc.Key];
 					CameraBase thisCameraBase = null;
-					if (MainApp.DeviceDetect.GetCameraInstance(keyproc.Key, out thisCameraBase))
+					if (MainApp.DeviceDetect.GetCameraInstance(keyproc.Key, ref thisCameraBase))
 					{
 						if (!string.IsNullOrEmpty(aFormID) && 
 							(thisCameraBase.SetDataDiffTbl != null))
@@ -302,13 +302,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 this.ApplyResultToDeviceList(devInf, devInf.SerialNo, DeviceCtrl.IsSuccess);
 
                 // Cameraへ反映
-                Dictionary<int, CameraBase> detectcameras;
-                if (MainApp.DeviceDetect.GetDetectCameraTable(out detectcameras))
+                Dictionary<int, CameraBase> detectcameras = null;
+                if (MainApp.DeviceDetect.GetDetectCameraTable(ref detectcameras))
                 {
                     if (detectcameras.ContainsKey(devInf.Id))
                     {
                         CameraBase camera = null;
-                        MainApp.DeviceDetect.GetCameraInstance(devInf.Id, out camera);
+                        MainApp.DeviceDetect.GetCameraInstance(devInf.Id, ref camera);
 						// camera is used without a null check, so GetCameraInstance must yield an
 						// instance for every id the detect table contains.
 						camera.CGISendResponseCode = devInf.Result;
@@ -339,11 +339,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							int Type = -1;
 							int DevType = -1;
 
-                            DeviceInfoBasic.ChangeModelNo(strCurrentModelName, out Type, out modelNo);
-                            DeviceInfoBasic.ChangeModelNo(strCurrentModelName2, out Type, out modelNo2);
+                            DeviceInfoBasic.ChangeModelNo(strCurrentModelName, ref Type, ref modelNo);
+                            DeviceInfoBasic.ChangeModelNo(strCurrentModelName2, ref Type, ref modelNo2);
                             // A reported name that cannot be converted falls back to the fixed
                             // type and model number below, so the comparison still has a value.
-                            if (!DeviceInfoBasic.ChangeModelNo(devInf.ModelName, out DevType, out modelNo3))
+                            if (!DeviceInfoBasic.ChangeModelNo(devInf.ModelName, ref DevType, ref modelNo3))
 							{
 								DevType = 1;
 								modelNo3 = 288;
@@ -359,7 +359,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 								// it, so they survive the rebind. Keep these reads before that
 								// call.
 								object o_address = null;
-								GetIpAddress(camera, out o_address);
+								GetIpAddress(camera, ref o_address);
 
 								object o_HTTPport = null;
 								camera.GetItemValue(CameraBase.DeviceProperty.HttpPort, out o_HTTPport);
@@ -385,7 +385,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
 								// ExecuteInfo is carried across the rebind the same way.
 								int tmpProg = camera.ExecuteInfo;
-								if (MainApp.DeviceDetect.GetCameraInstance(devInf.Id, out camera))
+								if (MainApp.DeviceDetect.GetCameraInstance(devInf.Id, ref camera))
 								{
 									camera.SetItemValue(CameraBase.DeviceProperty.IpAddress, o_address);
 									camera.SetItemValue(CameraBase.DeviceProperty.HttpPort, o_HTTPport);
@@ -552,13 +552,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				this.ApplyResultToDeviceList(devInf, devInf.SerialNo, DeviceCtrl.IsSuccess);
 
                 // Cameraへ反映
-                Dictionary<int, CameraBase> detectcameras;
-                if (MainApp.DeviceDetect.GetDetectCameraTable(out detectcameras))
+                Dictionary<int, CameraBase> detectcameras = null;
+                if (MainApp.DeviceDetect.GetDetectCameraTable(ref detectcameras))
                 {
                     if (detectcameras.ContainsKey(devInf.Id))
                     {
                         CameraBase camera = null;
-                        MainApp.DeviceDetect.GetCameraInstance(devInf.Id, out camera);
+                        MainApp.DeviceDetect.GetCameraInstance(devInf.Id, ref camera);
 						camera.CGISendResponseCode = devInf.Result;
 
 						if (!DeviceCtrl.IsSuccess(devInf.Result))

@@ -1116,7 +1116,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     {
                         MainApp.MainForm.ClearFinishedCountOnProgressForm();
                         MainApp.MainForm.SetProgressMsgText(ReportingProgressMessage(77501250, cnt++, cntTotal));
-                        reportCtrl.ReportFileType = ReportController.FileType.EXCEL;
+                        reportCtrl.ReportFileType = ReportController.FileType.Excel;
                         this.Invoke((Action)(() =>
                         {
                             reportCtrl.SaveReportFile();

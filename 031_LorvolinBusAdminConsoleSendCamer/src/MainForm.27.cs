@@ -630,7 +630,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         public async void StartReporting()
         {
             List<int> useSelectId = null;
-            GetSelectID(ref useSelectId, false);       // レポート用にチェック行のIDを取得する
+            GetSelectID(out useSelectId, false);       // レポート用にチェック行のIDを取得する
 
             if (useSelectId.Count <= 0)         // 選択行が無い場合
             {
@@ -722,7 +722,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         {
             //選択行情報取得
             List<int> useSelectId = null;
-            GetSelectID(ref useSelectId, false);
+            GetSelectID(out useSelectId, false);
             if (useSelectId.Count <= 0)
             {
                 ShowErrMsg((int)CommonDefine.eErrType.ERR_MSG13);

@@ -34,7 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // If the table cannot be fetched, the grid and buttons stay as they are, but the trim
             // to the registration limit below still runs.
-            if (MainApp.DeviceDetect.GetDetectCameraTable(out CameraTable))
+            if (MainApp.DeviceDetect.GetDetectCameraTable(ref CameraTable))
             {
                 if (CameraTable.Count == 0)
                 {
@@ -102,7 +102,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         nLocation = -1;
                         nModelType = -1;
                         keyValue.Value.GetItemValue(CameraBase.DeviceProperty.ModelNumber, out oValue);
-                        DeviceInfoBasic.ChangeModelNo((string)oValue, out nLocation, out nModelType);
+                        DeviceInfoBasic.ChangeModelNo((string)oValue, ref nLocation, ref nModelType);
                         // The first row whose column 0 matches is the camera's main row, and its
                         // channel rows sit directly below it.
                         for (i = 0; i < dataGridView1.Rows.Count; i++)
@@ -304,7 +304,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             // Rows whose ID no longer resolves in the detection table are dropped,
                             // walking backward so removals do not skip rows.
                             nCameraID = dataGridView1.Rows[i].Cells[0].Value;
-                            if (!MainApp.DeviceDetect.GetCameraInstance((int)nCameraID, out camera))
+                            if (!MainApp.DeviceDetect.GetCameraInstance((int)nCameraID, ref camera))
                             {
                                 dataGridView1.Rows.RemoveAt(i);
                             }
@@ -319,7 +319,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             if (GetChNoFromDataGridView(i) < 2)
                             {
                                 nCameraID = dataGridView1.Rows[i].Cells[0].Value;
-                                if (MainApp.DeviceDetect.GetCameraInstance((int)nCameraID, out camera))
+                                if (MainApp.DeviceDetect.GetCameraInstance((int)nCameraID, ref camera))
                                 {
                                     camera.LineNo = i + 1;
                                 }
@@ -490,9 +490,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     // A channel row past the limit clears its whole camera, main row included, so
                     // the rebuilt list can fall below the limit.
                     nRemoveCameraID = (int)dataGridView1.Rows[nRow].Cells[0].Value;
-                    if (MainApp.DeviceDetect.GetCameraInstance(nRemoveCameraID, out removeCamera))
+                    if (MainApp.DeviceDetect.GetCameraInstance(nRemoveCameraID, ref removeCamera))
                     {
-                        GetIpAddress(removeCamera, out oAddress);
+                        GetIpAddress(removeCamera, ref oAddress);
                         if (!string.IsNullOrEmpty((string)oAddress))
                         {
                             // The IP list hash is keyed by the address as an int, so the address

@@ -587,7 +587,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 object setValue = null;
                 camera.GetItemValue( CameraBase.DeviceProperty.Model , out setValue );
                 string chgValue = MainApp.CameraModel.ChangeModelName((string)setValue);
-                DeviceInfoBasic.ChangeModelNo(chgValue , out iModelNo , out iModelGenNo);
+                DeviceInfoBasic.ChangeModelNo(chgValue , ref iModelNo , ref iModelGenNo);
                 // Both conditions must hold. A matching generation with any other model number
                 // still gives an empty cell.
                 if((1 == iModelNo) && DeviceInfoBasic.IsModelH265((ModelCamera)iModelGenNo))
@@ -874,7 +874,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 object setValue = null;
                 camera.GetItemValue( CameraBase.DeviceProperty.Model , out setValue );
                 string chgValue = MainApp.CameraModel.ChangeModelName((string)setValue);
-                DeviceInfoBasic.ChangeModelNo(chgValue , out iModelNo , out iModelGenNo);
+                DeviceInfoBasic.ChangeModelNo(chgValue , ref iModelNo , ref iModelGenNo);
                 if((1 == iModelNo) && DeviceInfoBasic.IsModelH265((ModelCamera)iModelGenNo))
                 {
                     // The suffix is added only to a non-empty H.265 text, as for the first stream.
@@ -1022,7 +1022,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 object setValue = null;
                 camera.GetItemValue( CameraBase.DeviceProperty.Model , out setValue );
                 string chgValue = MainApp.CameraModel.ChangeModelName((string)setValue);
-                DeviceInfoBasic.ChangeModelNo(chgValue , out iModelNo , out iModelGenNo);
+                DeviceInfoBasic.ChangeModelNo(chgValue , ref iModelNo , ref iModelGenNo);
                 if((1 == iModelNo) && DeviceInfoBasic.IsModelH265((ModelCamera)iModelGenNo))
                 {
                     camera.GetItemValue( CameraBase.DeviceProperty.StrBhH265_3 , out strValue );
@@ -1167,7 +1167,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 object setValue = null;
                 camera.GetItemValue( CameraBase.DeviceProperty.Model , out setValue );
                 string chgValue = MainApp.CameraModel.ChangeModelName((string)setValue);
-                DeviceInfoBasic.ChangeModelNo(chgValue , out iModelNo , out iModelGenNo);
+                DeviceInfoBasic.ChangeModelNo(chgValue , ref iModelNo , ref iModelGenNo);
                 if((1 == iModelNo) && DeviceInfoBasic.IsModelH265((ModelCamera)iModelGenNo))
                 {
                     camera.GetItemValue( CameraBase.DeviceProperty.StrBhH265_4 , out strValue );
@@ -2123,7 +2123,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             if( ( value != null ) && ( value.GetType() == typeof( DayTimeInfo ) ) )
             {
                 string strStarttime = "";
-                MainApp.MenuPanel.StartDateTimeDispay( (DayTimeInfo)value, out strStarttime );
+                MainApp.MenuPanel.StartDateTimeDispay( (DayTimeInfo)value, ref strStarttime );
                 dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.StartDateTime].Value = strStarttime;
             }
             else
@@ -2137,7 +2137,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             if( ( value != null ) && ( value.GetType() == typeof( DayTimeInfo ) ) )
             {
                 string strEndtime = "";
-                MainApp.MenuPanel.EndDateTimeDispay( (DayTimeInfo)value, out strEndtime );
+                MainApp.MenuPanel.EndDateTimeDispay( (DayTimeInfo)value, ref strEndtime );
                 dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.EndDateTime].Value = strEndtime;
             }
             else

@@ -319,7 +319,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			//*****************************************
 			// 機器のIPアドレスの変更を行う
 			//*****************************************
-			MainApp.MainForm.GetIpAddressInfoChangeList(ref chgdevs);	// 変更するデバイス一覧取得
+			MainApp.MainForm.GetIpAddressInfoChangeList(out chgdevs);	// 変更するデバイス一覧取得
 
 			int nDevChgCnt = chgdevs.Count;
 			if (CmnApp.EnableLogging)
@@ -788,7 +788,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			List<int> lstId = null;
 			// A false return ends the handler without a message. An empty selection shows an error
 			// instead.
-			if (!MainApp.MainForm.GetSelectID(ref lstId, true))
+			if (!MainApp.MainForm.GetSelectID(out lstId, true))
 			{
 				return;
 			}
@@ -931,7 +931,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
 			int nParamType = 0;
 			//チェックされている機器のリストを取得
-			List<CameraBase> lstCam = MainApp.MainForm.GetCheckOnCameraList(ref nParamType);
+			List<CameraBase> lstCam = MainApp.MainForm.GetCheckOnCameraList(out nParamType);
 			// A null list and an empty list are both treated as nothing selected.
 			if (null == lstCam || 0 == lstCam.Count)
 			{

@@ -7,7 +7,6 @@ using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.CameraSetDataBase.ImageSettingInformation;
 #endregion
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

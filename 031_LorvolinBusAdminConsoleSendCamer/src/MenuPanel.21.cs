@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;

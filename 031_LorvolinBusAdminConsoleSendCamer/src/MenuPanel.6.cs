@@ -5,6 +5,7 @@ using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcDocument;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {

@@ -16,6 +16,19 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 		public delegate void BtnClickedCallbakDelegate(int nPageNo);
 		private delegate bool DelegateExpandMenuPage(int nPageNo);
 		private MainForm.WizardPageChangeCallbakDelegate m_PageChangeCallback = null;
+		/// <summary>メニューページの番号(MainForm.MultiPageMenuCreate の並び)</summary>
+		public enum MenuPageName
+		{
+			IpSetup = 1,
+			ImageAdjust = 3,
+			SetupMenuSelect = 5,
+			SetupMenuCopy = 6,
+			CameraCgiSend = 7,
+			Maintenance = 9,
+			CgiListSend = 10,
+			IEEE802_1x = 11,
+		}
+
 		private enum eBtnBmpTypes
 		{
 			OPEN = 0, 

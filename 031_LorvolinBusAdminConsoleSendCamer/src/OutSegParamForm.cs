@@ -510,6 +510,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI {
         /// <summary>
         /// These values are word IDs passed to ShowErrMsg.
         /// </summary>
+        /// <summary>接続方式(ConnectType の値)</summary>
+        public enum ConnectTypeSelect
+        {
+            HTTP = CommonDefine.eConnectType.HTTP,
+            HTTPS = CommonDefine.eConnectType.HTTPS,
+        }
+
         protected enum ErrorMessageWordID {
             Dummy = 0,
             lblInputError = 140000002,

@@ -15,6 +15,19 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
     /// <summary>
     /// ワード番号(ローカル)
     /// </summary>
+    /// <summary>一覧の列</summary>
+    private enum colIndex
+    {
+      CheckBox = 0,
+      IpAddress,
+      Username,
+      Password,
+      ConnectType,
+      HttpOrHttpsPort,
+      Message,
+      EditLink,
+    }
+
     protected enum eWordIDs : int
     {
       //--- ローカルIDは100000～ ---//

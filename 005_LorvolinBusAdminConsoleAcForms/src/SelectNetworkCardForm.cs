@@ -5,10 +5,9 @@ using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcApplicationCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 
-namespace Lorvolin.Bus.AdminConsole.KmsApplication
+namespace Lorvolin.Bus.AdminConsole.AcForms
 {
     /// <summary>
     /// Dialog that lists the given network adapters and reports the chosen adapter's own number
