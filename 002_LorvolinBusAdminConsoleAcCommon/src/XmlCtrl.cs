@@ -72,7 +72,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 					sw.Close();
 				}
                 
-                base.Load( strXmlFileName );
+                // The file is read through a stream, as it was created and is saved: a file name
+                // handed to XmlDocument.Load becomes a URI, where a backslash turns into a separator.
+                using (FileStream fs = new FileStream( strXmlFileName, FileMode.Open, FileAccess.Read ))
+                {
+                    base.Load( fs );
+                }
 			}
 			catch( XmlException exXmlEx )
 			{

@@ -22,7 +22,12 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 		{
 			try
 			{
-				base.Load(strXmlFileName);
+				// Read through a stream: a file name handed to XmlDocument.Load becomes a URI, where a
+				// backslash turns into a separator.
+				using (System.IO.FileStream fs = System.IO.File.OpenRead(strXmlFileName))
+				{
+					base.Load(fs);
+				}
 			}
 			catch (Exception)
 			{

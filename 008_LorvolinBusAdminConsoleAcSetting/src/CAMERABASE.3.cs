@@ -2244,6 +2244,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 case DeviceProperty.ImageAdjustInitialColorGain:
                 case DeviceProperty.ImageAdjustInitialSharpness:
                 case DeviceProperty.ImageMode:
+                case DeviceProperty.ChNum:
+                case DeviceProperty.VcNum:
                     nValue = (int)PropertyValueType.ValueTypeArrayNum;
                     break;
                 case DeviceProperty.DateTime:

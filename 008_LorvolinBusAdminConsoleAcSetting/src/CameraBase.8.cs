@@ -151,6 +151,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 m_PropertyChangeItem = new List<DeviceProperty>();
             }
+            // 管理用の項目(ID・状態・選択)は、機種クラスが値を入れなければ 0・待機・未選択で始まる
+            m_PropertyValue[(int)DeviceProperty.ID] = m_PropertyValue[(int)DeviceProperty.ID] ?? 0;
+            m_PropertyValue[(int)DeviceProperty.State] = m_PropertyValue[(int)DeviceProperty.State] ?? eState.eIdle;
+            m_PropertyValue[(int)DeviceProperty.Select] = m_PropertyValue[(int)DeviceProperty.Select] ?? false;
             for (int i = 0; i < (int)DeviceProperty.Max; i++)
             {
                 if (m_PropertyValue[i] == null)

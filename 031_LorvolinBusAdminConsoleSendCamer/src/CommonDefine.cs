@@ -27,12 +27,6 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public const string SceneSelectHyphen = "-----";
         public const string NodeNameSeparator = "/";
-        /// <summary>
-        /// Because of the trailing slash, a child name can be appended directly. For example,
-        /// NodeNameTop + NodeNameSECURITY + NodeNameSeparator + NodeNameSecUserName1 gives
-        /// "//xml_data/SettingItem/SECURITY/SecUserName1". The leading "//" lets the XPath find
-        /// xml_data at any depth.
-        /// </summary>
         /// <summary>エラー表示のタイトル(文言 ID)</summary>
         public const int DISP_PLACE_EXE = 110212002;
 
@@ -47,6 +41,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             public const int I77409000 = 77409000;
         }
 
+        /// <summary>
+        /// Because of the trailing slash, a child name can be appended directly. For example,
+        /// NodeNameTop + NodeNameSECURITY + NodeNameSeparator + NodeNameSecUserName1 gives
+        /// "//xml_data/SettingItem/SECURITY/SecUserName1". The leading "//" lets the XPath find
+        /// xml_data at any depth.
+        /// </summary>
         public const string NodeNameTop = "//xml_data/SettingItem/";
         /// <summary>
         /// This is the same path without the trailing slash, so it selects the SettingItem element

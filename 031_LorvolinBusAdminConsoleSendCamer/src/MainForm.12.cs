@@ -899,10 +899,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							// 値が入っているエラー項目のセルを赤にする
 							if (0 <= (int)prop
 								&& 268 >= (int)prop
-								&& (string)dataGridView1.Rows[rowIndex].Cells[(int)prop].Value != ""
+								&& (string)dataGridView1.Rows[rowIndex].Cells[GetGridColumn(prop)].Value != ""
 							)
 							{
-								this.dataGridView1.Rows[rowIndex].Cells[(int)prop].Style.BackColor = Color.Red;
+								this.dataGridView1.Rows[rowIndex].Cells[GetGridColumn(prop)].Style.BackColor = Color.Red;
 							}
 						}
 					}

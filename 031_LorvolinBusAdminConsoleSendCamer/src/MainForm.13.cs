@@ -58,12 +58,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         // The column index is cast straight to CameraBase.DeviceProperty, so each
                         // of these columns must sit at the index equal to its enum value. Moving a
                         // column changes which item is read and written.
-                        cmrBase.GetItemValue((CameraBase.DeviceProperty)e.ColumnIndex, out prevValue);
+                        cmrBase.GetItemValue(GetGridProperty(e.ColumnIndex), out prevValue);
                     }
                     else
                     {       // マルチチャンネルValue
                         // chアイテムに変更
-                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange((CameraBase.DeviceProperty)e.ColumnIndex));
+                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange(GetGridProperty(e.ColumnIndex)));
                         if (ch == CameraBase.DevicePropertyCh.None)
                         {
                             return;
@@ -89,8 +89,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         e.Cancel = true;
                         return;
                     }
-                    cmrBase.SetItemValueFlag((CameraBase.DeviceProperty)e.ColumnIndex, strNewValue);
-                    DataGridViewFontChange(cmrBase, (CameraBase.DeviceProperty)e.ColumnIndex, e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
+                    cmrBase.SetItemValueFlag(GetGridProperty(e.ColumnIndex), strNewValue);
+                    DataGridViewFontChange(cmrBase, GetGridProperty(e.ColumnIndex), e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
                     return;
                 }
             }
@@ -108,12 +108,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
                     if (iChNo <= 1)
                     {
-                        cmrBase.GetItemValue((CameraBase.DeviceProperty)e.ColumnIndex, out prevValue);      //前回値
+                        cmrBase.GetItemValue(GetGridProperty(e.ColumnIndex), out prevValue);      //前回値
                     }
                     else
                     {       // マルチチャンネルValue
                         // chアイテムに変更
-                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange((CameraBase.DeviceProperty)e.ColumnIndex));
+                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange(GetGridProperty(e.ColumnIndex)));
                         if (ch == CameraBase.DevicePropertyCh.None)
                         {
                             return;
@@ -153,8 +153,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         }
                     }
                  
-                    cmrBase.SetItemValueFlag((CameraBase.DeviceProperty)e.ColumnIndex, strNewValue);
-                    DataGridViewFontChange(cmrBase, (CameraBase.DeviceProperty)e.ColumnIndex, e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
+                    cmrBase.SetItemValueFlag(GetGridProperty(e.ColumnIndex), strNewValue);
+                    DataGridViewFontChange(cmrBase, GetGridProperty(e.ColumnIndex), e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
                     return;
                 }
             }
@@ -176,12 +176,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
                     if (iChNo <= 1)
                     {
-                        cmrBase.GetItemValue((CameraBase.DeviceProperty)e.ColumnIndex, out prevValue);      //前回値
+                        cmrBase.GetItemValue(GetGridProperty(e.ColumnIndex), out prevValue);      //前回値
                     }
                     else
                     {       // マルチチャンネルValue
                         // chアイテムに変更
-                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange((CameraBase.DeviceProperty)e.ColumnIndex));
+                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange(GetGridProperty(e.ColumnIndex)));
                         if (ch == CameraBase.DevicePropertyCh.None)
                         {
                             return;
@@ -204,8 +204,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     if ((cmrBase.MultiAddressCheck(strMultiAddress) == true) &&
                         (string.IsNullOrEmpty(strMultiAddress) == false))
                     {
-                        cmrBase.SetItemValueFlag((CameraBase.DeviceProperty)e.ColumnIndex, strMultiAddress);
-                        DataGridViewFontChange(cmrBase, (CameraBase.DeviceProperty)e.ColumnIndex, e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
+                        cmrBase.SetItemValueFlag(GetGridProperty(e.ColumnIndex), strMultiAddress);
+                        DataGridViewFontChange(cmrBase, GetGridProperty(e.ColumnIndex), e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
                     }
                     else
                     {
@@ -234,12 +234,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     int iChNo = GetChNoFromDataGridView(e.RowIndex);
                     if (iChNo <= 1)
                     {
-                        cmrBase.GetItemValue((CameraBase.DeviceProperty)e.ColumnIndex, out prevValue);      //前回値
+                        cmrBase.GetItemValue(GetGridProperty(e.ColumnIndex), out prevValue);      //前回値
                     }
                     else
                     {       // マルチチャンネルValue
                         // chアイテムに変更
-                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange((CameraBase.DeviceProperty)e.ColumnIndex));
+                        CameraBase.DevicePropertyCh ch = (CameraBase.DevicePropertyCh)(CameraBase.DevicePropertyChChange(GetGridProperty(e.ColumnIndex)));
                         if (ch == CameraBase.DevicePropertyCh.None)
                         {
                             return;
@@ -260,8 +260,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     if ((MainApp.MenuPanel.MultiUnicastPortCheck(strMultiPort) == true) &&
                         (string.IsNullOrEmpty(strMultiPort) == false))
                     {                                               //保持値入力
-                        cmrBase.SetItemValueFlag((CameraBase.DeviceProperty)e.ColumnIndex, strMultiPort);
-                        DataGridViewFontChange(cmrBase, (CameraBase.DeviceProperty)e.ColumnIndex, e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
+                        cmrBase.SetItemValueFlag(GetGridProperty(e.ColumnIndex), strMultiPort);
+                        DataGridViewFontChange(cmrBase, GetGridProperty(e.ColumnIndex), e.RowIndex, e.ColumnIndex);// 　データグリッドフォント更新(B.Boldなど)
                     }
                     else
                     {

@@ -523,11 +523,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         public void DataGridViewDisplay(CameraBase.DeviceProperty propTyp, bool state)
         {
             // 表示対象外の項目
-            if ((int)propTyp >= 287)
+            if (GetGridColumn(propTyp) < 0)
             {
                 return;
             }
-            dataGridView1.Columns[(int)propTyp].Visible = state;
+            dataGridView1.Columns[GetGridColumn(propTyp)].Visible = state;
         }
 
         /// <summary>カメラリスト取得</summary>
@@ -776,7 +776,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         private int GetChNoFromDataGridView(int rowIndex)
         {
             int chNo = (int)CameraBase.eCamUICh.ch00;
-            string chNoStr =(string)dataGridView1[(int)CameraBase.DeviceProperty.DivideType, rowIndex].Value;
+            string chNoStr =(string)dataGridView1[GetGridColumn(CameraBase.DeviceProperty.DivideType), rowIndex].Value;
             int chNoInt = 0;
             if (!String.IsNullOrEmpty(chNoStr))
             {

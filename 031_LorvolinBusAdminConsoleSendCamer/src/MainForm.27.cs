@@ -504,7 +504,15 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// </summary>
         private bool IsExistExcel2010()
         {
-            System.Type tExcel = System.Type.GetTypeFromProgID("Excel.Application");
+            System.Type tExcel = null;
+            try
+            {
+                tExcel = System.Type.GetTypeFromProgID("Excel.Application");
+            }
+            catch (NotImplementedException)
+            {
+                // COM is not there (Mono): no Excel
+            }
             if ( tExcel == null )
                 return false;
             object objApp = System.Activator.CreateInstance(tExcel);

@@ -55,7 +55,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             CameraBase.DeviceProperty.State,
             CameraBase.DeviceProperty.Select,
             CameraBase.DeviceProperty.MachineIPAdr,
-            CameraBase.DeviceProperty.MachineModel,
+            CameraBase.DeviceProperty.BasicModelName,
             CameraBase.DeviceProperty.MachineCameraNo,
             CameraBase.DeviceProperty.MachineMacAdr,
             CameraBase.DeviceProperty.MachineState,

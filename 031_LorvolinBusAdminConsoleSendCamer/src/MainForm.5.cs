@@ -329,10 +329,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // xmlに従ってDataGridViewの項目名を内部に設定する
             int col = 0;
-            // Each key in m_XmlItemList is cast straight to a grid column index, so the values of
-            // CameraBase.DeviceProperty must equal the column positions used in the dictionary
-            // above. For example, a key whose value is 3 addresses the IPAddress column and one
-            // whose value is 4 addresses Model. The list's own order, not the column numbers,
+            // Each key in m_XmlItemList is turned into its grid column by GetGridColumn, the column
+            // positions used in the dictionary above. For example, the IP address property
+            // addresses column 3 and the model property column 4. The list's own order, not the column numbers,
             // decides where each column ends up.
             foreach (KeyValuePair<CameraBase.DeviceProperty, bool> xml_item in m_XmlItemList)
             {
@@ -341,13 +340,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 // the third entry (col = 2) gets 5. Setting DisplayIndex makes the grid shift the
                 // other columns to make room. The assigned value must stay below Columns.Count, or
                 // the grid throws.
-                dataGridView1.Columns[(int)xml_item.Key].DisplayIndex = 3 + col;
+                dataGridView1.Columns[GetGridColumn(xml_item.Key)].DisplayIndex = 3 + col;
                 col++;
                 // Only entries marked true are made visible again. False entries keep the hidden
                 // state from the loop above but still hold their display slot.
                 if (xml_item.Value.Equals(true))
                 {
-                    dataGridView1.Columns[(int)xml_item.Key].Visible = true;
+                    dataGridView1.Columns[GetGridColumn(xml_item.Key)].Visible = true;
                 }
             }
 

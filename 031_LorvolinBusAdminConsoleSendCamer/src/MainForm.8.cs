@@ -269,7 +269,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                                     // marked.
                                     if (((int)key >= 0)
                                      && ((int)key <= 268)
-                                     && ((string)dataGridView1.Rows[i].Cells[(int)key].Value != ""))
+                                     && ((string)dataGridView1.Rows[i].Cells[GetGridColumn(key)].Value != ""))
                                     {
                                         item = new DataGridViewImageColumn();
                                         // Any non-zero ExecuteInfo stops the marking, so the icon
@@ -516,6 +516,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// </summary>
         private void DataGridViewFontChange(CameraBase camera, CameraBase.DeviceProperty type, int row, int colum)
         {
+            // A setting with no column in the grid (GetGridColumn gives -1) has no cell to restyle.
+            if (colum < 0)
+            {
+                return;
+            }
             DataGridViewCellStyle changedFont = new DataGridViewCellStyle();
             DataGridViewCellStyle normalFont = new DataGridViewCellStyle();
             normalFont.Font = new System.Drawing.Font(dataGridView1.Font, dataGridView1.Font.Style);

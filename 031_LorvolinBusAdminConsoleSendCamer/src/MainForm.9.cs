@@ -18,11 +18,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// with GetItemValue and written to a fixed cell. Most cells also pass through
         /// DataGridViewFontChange with the same property and column index. Column positions are
         /// literal numbers up to 255 and, for the trailing scheduling and event cells, the
-        /// property's enum value, so the grid's column order must match both. The method only
-        /// writes into existing cells; it adds no rows or columns. Values are unboxed or cast
-        /// directly with (int), (bool) and (String). A value of the wrong type therefore throws
-        /// InvalidCastException instead of showing blank, and a null unboxed as int or bool throws
-        /// NullReferenceException.
+        /// property's column from GetGridColumn (the grid's column table). The method only
+        /// writes into existing cells; it adds no rows or columns. Values are unboxed directly
+        /// with (int) and (bool), so a null unboxed as int or bool throws NullReferenceException;
+        /// text cells show the value through Convert.ToString, so a number shows as its digits.
         /// </summary>
         private void DataGridViewUpDate(CameraBase camera, int index)
         {
@@ -110,8 +109,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // DHCP is read through the object overload and cast to String. Null and empty both
             // show as an empty cell. A value that is not a string throws InvalidCastException.
             camera.GetItemValue( CameraBase.DeviceProperty.DHCP, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DHCP, index, (int)CameraBase.DeviceProperty.DHCP );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DHCP, index, GetGridColumn(CameraBase.DeviceProperty.DHCP));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[3].Value = value.ToString();
             }
@@ -125,27 +124,27 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // white on the next refresh.
             if( camera.DeviceError == (int)CameraBase.CameraDeviceError.IpDuplicate )
             {
-                dataGridView1.Rows[index].Cells[ (int)CameraBase.DeviceProperty.DHCP ].Style.BackColor = Color.Pink;
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DHCP)].Style.BackColor = Color.Pink;
                 // The gateway column is recoloured only for cameras where IsIpAddrChangeableRec
                 // holds. For other cameras its background is left as it was in both branches.
                 if(MainApp.IsIpAddrChangeableRec(camera))
                 {
-                    dataGridView1.Rows[index].Cells[ (int)CameraBase.DeviceProperty.DefaultGateway ].Style.BackColor = Color.Pink;
+                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DefaultGateway)].Style.BackColor = Color.Pink;
                 }
             }
             else
             {
-                dataGridView1.Rows[index].Cells[ (int)CameraBase.DeviceProperty.DHCP ].Style.BackColor = Color.White;
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DHCP)].Style.BackColor = Color.White;
                 if(MainApp.IsIpAddrChangeableRec(camera))
                 {
-                    dataGridView1.Rows[index].Cells[ (int)CameraBase.DeviceProperty.DefaultGateway ].Style.BackColor = Color.White;
+                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DefaultGateway)].Style.BackColor = Color.White;
                 }
             }
             // The four address cells are not filled in column order. The head address goes to 9,
             // the default gateway to 10, the subnet mask to 11 and the gateway head to 12.
             camera.GetItemValue( CameraBase.DeviceProperty.IPAddress_Head16bit, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.IPAddress_Head16bit, index, (int)CameraBase.DeviceProperty.IPAddress_Head16bit );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.IPAddress_Head16bit, index, GetGridColumn(CameraBase.DeviceProperty.IPAddress_Head16bit));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[9].Value = value.ToString();
             }
@@ -154,8 +153,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[9].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.DefaultGateway_Head16bit, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DefaultGateway_Head16bit, index, (int)CameraBase.DeviceProperty.DefaultGateway_Head16bit );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DefaultGateway_Head16bit, index, GetGridColumn(CameraBase.DeviceProperty.DefaultGateway_Head16bit));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[12].Value = value.ToString();
             }
@@ -164,8 +163,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[12].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.DefaultGateway, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DefaultGateway, index, (int)CameraBase.DeviceProperty.DefaultGateway );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DefaultGateway, index, GetGridColumn(CameraBase.DeviceProperty.DefaultGateway));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[10].Value = value.ToString();
             }
@@ -174,8 +173,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[10].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.SubnetMask, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SubnetMask, index, (int)CameraBase.DeviceProperty.SubnetMask );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SubnetMask, index, GetGridColumn(CameraBase.DeviceProperty.SubnetMask));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[11].Value = value.ToString();
             }
@@ -188,23 +187,23 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // string overload is used where shown, and its result is stored as is, so null stays
             // null in the cell instead of becoming "".
             camera.GetItemValue( CameraBase.DeviceProperty.MulticastAddress, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MulticastAddress, index, (int)CameraBase.DeviceProperty.MulticastAddress );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MulticastAddress, index, GetGridColumn(CameraBase.DeviceProperty.MulticastAddress));
             dataGridView1.Rows[index].Cells[ND400_DETECT_NUM].Value = strValue;
 
             // HTTP and FTP ports fill columns 7 and 8 and keep null unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.HTTPPortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.HTTPPortNo, index, (int)CameraBase.DeviceProperty.HTTPPortNo );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.HTTPPortNo, index, GetGridColumn(CameraBase.DeviceProperty.HTTPPortNo));
             dataGridView1.Rows[index].Cells[7].Value = strValue;
 
             camera.GetItemValue( CameraBase.DeviceProperty.FTPPortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.FTPPortNo, index, (int)CameraBase.DeviceProperty.FTPPortNo );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.FTPPortNo, index, GetGridColumn(CameraBase.DeviceProperty.FTPPortNo));
             dataGridView1.Rows[index].Cells[8].Value = strValue;
 
             // Between here and the RTSP port, only PassLogin goes through DataGridViewFontChange.
             // Model, detected count, recording server, user password, HTTP server, location and
             // RTSP port keep whatever font their cells already have.
             camera.GetItemValue( CameraBase.DeviceProperty.Model, out value );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[4].Value = value.ToString();
             }
@@ -228,7 +227,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // The recording server address fills column 15. Null and empty both give "".
             camera.GetItemValue( CameraBase.DeviceProperty.RecServerAddress, out value );
-            if (!String.IsNullOrEmpty((String)value))
+            if (!String.IsNullOrEmpty(Convert.ToString( value )))
             {
                 dataGridView1.Rows[index].Cells[15].Value = value.ToString();
             }
@@ -242,9 +241,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Null or empty gives an empty cell, so a blank cell and an unset password look the
             // same.
             camera.GetItemValue( CameraBase.DeviceProperty.UserAuthPassword, out value );
-            if (!String.IsNullOrEmpty((String)value))
+            if (!String.IsNullOrEmpty(Convert.ToString( value )))
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -261,7 +260,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // The HTTP server address goes to column 6, in front of the two port columns 7 and 8,
             // even though it is filled after them.
             camera.GetItemValue( CameraBase.DeviceProperty.HTTPServerAddress, out value );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[6].Value = value.ToString();
             }
@@ -274,8 +273,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // PassLogin fills column 13. It is the only cell in this stretch whose font can
             // change.
             camera.GetItemValue( CameraBase.DeviceProperty.PassLogin, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.PassLogin, index, (int)CameraBase.DeviceProperty.PassLogin );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.PassLogin, index, GetGridColumn(CameraBase.DeviceProperty.PassLogin));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[13].Value = value.ToString();
             }
@@ -287,7 +286,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Location and RTSP port fill columns 17 and 18 through the object path, so both need
             // string values.
             camera.GetItemValue( CameraBase.DeviceProperty.Location, out value );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[17].Value = value.ToString();
             }
@@ -296,7 +295,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[17].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.RTSPPortNo, out value );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[18].Value = value.ToString();
             }
@@ -308,8 +307,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // of them use the object path, which turns null into "", except MaximumSearchNum in
             // 24, which keeps null.
             camera.GetItemValue( CameraBase.DeviceProperty.VideoTransmission, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoTransmission, index, (int)CameraBase.DeviceProperty.VideoTransmission );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoTransmission, index, GetGridColumn(CameraBase.DeviceProperty.VideoTransmission));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[19].Value = value.ToString();
             }
@@ -318,8 +317,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[19].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Frame, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Frame, index, (int)CameraBase.DeviceProperty.Frame );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Frame, index, GetGridColumn(CameraBase.DeviceProperty.Frame));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[20].Value = value.ToString();
             }
@@ -328,8 +327,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[20].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.PictureQuality, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.PictureQuality, index, (int)CameraBase.DeviceProperty.PictureQuality );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.PictureQuality, index, GetGridColumn(CameraBase.DeviceProperty.PictureQuality));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[21].Value = value.ToString();
             }
@@ -338,8 +337,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[21].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.VideoSize, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoSize, index, (int)CameraBase.DeviceProperty.VideoSize );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoSize, index, GetGridColumn(CameraBase.DeviceProperty.VideoSize));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[22].Value = value.ToString();
             }
@@ -348,8 +347,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[22].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Bandwidth, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Bandwidth, index, (int)CameraBase.DeviceProperty.Bandwidth );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Bandwidth, index, GetGridColumn(CameraBase.DeviceProperty.Bandwidth));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[23].Value = value.ToString();
             }
@@ -360,13 +359,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // MaximumSearchNum is read through the string overload, unlike its neighbours, so a
             // missing value reaches cell 24 as null.
             camera.GetItemValue( CameraBase.DeviceProperty.MaximumSearchNum, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MaximumSearchNum, index, (int)CameraBase.DeviceProperty.MaximumSearchNum );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MaximumSearchNum, index, GetGridColumn(CameraBase.DeviceProperty.MaximumSearchNum));
             dataGridView1.Rows[index].Cells[24].Value = strValue;
             // This MaximumSearchTime is the enum member and fills column 25. The later block uses
             // a separate numeric member of the same name.
             camera.GetItemValue( CameraBase.DeviceProperty.MaximumSearchTime, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MaximumSearchTime, index, (int)CameraBase.DeviceProperty.MaximumSearchTime );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MaximumSearchTime, index, GetGridColumn(CameraBase.DeviceProperty.MaximumSearchTime));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[25].Value = value.ToString();
             }
@@ -375,8 +374,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[25].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.SavePcSetting, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SavePcSetting, index, (int)CameraBase.DeviceProperty.SavePcSetting );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SavePcSetting, index, GetGridColumn(CameraBase.DeviceProperty.SavePcSetting));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[26].Value = value.ToString();
             }
@@ -385,8 +384,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[26].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.ImageQuality1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageQuality1, index, (int)CameraBase.DeviceProperty.ImageQuality1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageQuality1, index, GetGridColumn(CameraBase.DeviceProperty.ImageQuality1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[27].Value = value.ToString();
             }
@@ -395,8 +394,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[27].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.ImageQuality2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageQuality2, index, (int)CameraBase.DeviceProperty.ImageQuality2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageQuality2, index, GetGridColumn(CameraBase.DeviceProperty.ImageQuality2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[28].Value = value.ToString();
             }
@@ -405,8 +404,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[28].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.UseDIDOForAlarm, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.UseDIDOForAlarm, index, (int)CameraBase.DeviceProperty.UseDIDOForAlarm );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.UseDIDOForAlarm, index, GetGridColumn(CameraBase.DeviceProperty.UseDIDOForAlarm));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[29].Value = value.ToString();
             }
@@ -418,98 +417,98 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // CameraBase.DeviceProperty.MaximumSearchTime, which was read a few lines above into
             // cell 25. The same number serves as the property key after the cast, as the
             // font-change column and as the cell index, so changing it moves all three together.
-            camera.GetItemValue( (CameraBase.DeviceProperty)MaximumSearchTime, out strValue );
-            DataGridViewFontChange( camera, (CameraBase.DeviceProperty)MaximumSearchTime, index, MaximumSearchTime );
+            camera.GetItemValue( GetGridProperty(MaximumSearchTime), out strValue );
+            DataGridViewFontChange( camera, GetGridProperty(MaximumSearchTime), index, MaximumSearchTime );
             dataGridView1.Rows[index].Cells[MaximumSearchTime].Value = strValue;
             // CGI client address through the second stream's motion JPEG frame rate fill columns
             // 31 to 58 through the string overload, so null reaches the cell unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.CGIControlClientAddress, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CGIControlClientAddress, index, (int)CameraBase.DeviceProperty.CGIControlClientAddress );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CGIControlClientAddress, index, GetGridColumn(CameraBase.DeviceProperty.CGIControlClientAddress));
             dataGridView1.Rows[index].Cells[31].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.AudioTransmit, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AudioTransmit, index, (int)CameraBase.DeviceProperty.AudioTransmit );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AudioTransmit, index, GetGridColumn(CameraBase.DeviceProperty.AudioTransmit));
             dataGridView1.Rows[index].Cells[32].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.AudioBitrate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AudioBitrate, index, (int)CameraBase.DeviceProperty.AudioBitrate );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AudioBitrate, index, GetGridColumn(CameraBase.DeviceProperty.AudioBitrate));
             dataGridView1.Rows[index].Cells[33].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.CameraOSDDisplay, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraOSDDisplay, index, (int)CameraBase.DeviceProperty.CameraOSDDisplay);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraOSDDisplay, index, GetGridColumn(CameraBase.DeviceProperty.CameraOSDDisplay));
             dataGridView1.Rows[index].Cells[34].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.CameraOSDZoom, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraOSDZoom, index, (int)CameraBase.DeviceProperty.CameraOSDZoom);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraOSDZoom, index, GetGridColumn(CameraBase.DeviceProperty.CameraOSDZoom));
             dataGridView1.Rows[index].Cells[35].Value = strValue;
             // SmartCodec goes to column 37 and RayOptimumControl to 36, so at this point the
             // column numbers do not follow the order of the calls.
             camera.GetItemValue( CameraBase.DeviceProperty.SmartCodec, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SmartCodec, index, (int)CameraBase.DeviceProperty.SmartCodec);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SmartCodec, index, GetGridColumn(CameraBase.DeviceProperty.SmartCodec));
             dataGridView1.Rows[index].Cells[37].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.RayOptimumControl, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.RayOptimumControl, index, (int)CameraBase.DeviceProperty.RayOptimumControl);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.RayOptimumControl, index, GetGridColumn(CameraBase.DeviceProperty.RayOptimumControl));
             dataGridView1.Rows[index].Cells[36].Value = strValue;
             // VideoCodec and the first stream's JPEG, H.264 and second-bitrate settings continue
             // from column 38 in call order up to 58.
             camera.GetItemValue( CameraBase.DeviceProperty.VideoCodec, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoCodec, index, (int)CameraBase.DeviceProperty.VideoCodec);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.VideoCodec, index, GetGridColumn(CameraBase.DeviceProperty.VideoCodec));
             dataGridView1.Rows[index].Cells[38].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.JpegImageQuality, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.JpegImageQuality, index, (int)CameraBase.DeviceProperty.JpegImageQuality);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.JpegImageQuality, index, GetGridColumn(CameraBase.DeviceProperty.JpegImageQuality));
             dataGridView1.Rows[index].Cells[39].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ImageQuality, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ImageQuality, index, (int)CameraBase.DeviceProperty.H264ImageQuality);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ImageQuality, index, GetGridColumn(CameraBase.DeviceProperty.H264ImageQuality));
             dataGridView1.Rows[index].Cells[40].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264MaximumbitRate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MaximumbitRate, index, (int)CameraBase.DeviceProperty.H264MaximumbitRate);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MaximumbitRate, index, GetGridColumn(CameraBase.DeviceProperty.H264MaximumbitRate));
             dataGridView1.Rows[index].Cells[41].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ReduceBandwidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ReduceBandwidth, index, (int)CameraBase.DeviceProperty.H264ReduceBandwidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ReduceBandwidth, index, GetGridColumn(CameraBase.DeviceProperty.H264ReduceBandwidth));
             dataGridView1.Rows[index].Cells[42].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264GOVStructure, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264GOVStructure, index, (int)CameraBase.DeviceProperty.H264GOVStructure);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264GOVStructure, index, GetGridColumn(CameraBase.DeviceProperty.H264GOVStructure));
             dataGridView1.Rows[index].Cells[43].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264MotionJPEGAlternateTransmission, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MotionJPEGAlternateTransmission, index, (int)CameraBase.DeviceProperty.H264MotionJPEGAlternateTransmission);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MotionJPEGAlternateTransmission, index, GetGridColumn(CameraBase.DeviceProperty.H264MotionJPEGAlternateTransmission));
             dataGridView1.Rows[index].Cells[44].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264MotionJPEGTransmitFrameRate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MotionJPEGTransmitFrameRate, index, (int)CameraBase.DeviceProperty.H264MotionJPEGTransmitFrameRate);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MotionJPEGTransmitFrameRate, index, GetGridColumn(CameraBase.DeviceProperty.H264MotionJPEGTransmitFrameRate));
             dataGridView1.Rows[index].Cells[45].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.AdaptiveFrameSteppingMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AdaptiveFrameSteppingMode, index, (int)CameraBase.DeviceProperty.AdaptiveFrameSteppingMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.AdaptiveFrameSteppingMode, index, GetGridColumn(CameraBase.DeviceProperty.AdaptiveFrameSteppingMode));
             dataGridView1.Rows[index].Cells[46].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.MultiFrameRateMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MultiFrameRateMode, index, (int)CameraBase.DeviceProperty.MultiFrameRateMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.MultiFrameRateMode, index, GetGridColumn(CameraBase.DeviceProperty.MultiFrameRateMode));
             dataGridView1.Rows[index].Cells[47].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondBitrate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrate, index, (int)CameraBase.DeviceProperty.H264SecondBitrate);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrate, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondBitrate));
             dataGridView1.Rows[index].Cells[48].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SaveMenegment, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SaveMenegment, index, (int)CameraBase.DeviceProperty.H264SaveMenegment);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SaveMenegment, index, GetGridColumn(CameraBase.DeviceProperty.H264SaveMenegment));
             dataGridView1.Rows[index].Cells[49].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264MultiStreamNum, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MultiStreamNum, index, (int)CameraBase.DeviceProperty.H264MultiStreamNum);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264MultiStreamNum, index, GetGridColumn(CameraBase.DeviceProperty.H264MultiStreamNum));
             dataGridView1.Rows[index].Cells[50].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ImageSwitching, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ImageSwitching, index, (int)CameraBase.DeviceProperty.H264ImageSwitching);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ImageSwitching, index, GetGridColumn(CameraBase.DeviceProperty.H264ImageSwitching));
             dataGridView1.Rows[index].Cells[51].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264TransmissionType, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264TransmissionType, index, (int)CameraBase.DeviceProperty.H264TransmissionType);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264TransmissionType, index, GetGridColumn(CameraBase.DeviceProperty.H264TransmissionType));
             dataGridView1.Rows[index].Cells[52].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264LowBandwidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264LowBandwidth, index, (int)CameraBase.DeviceProperty.H264LowBandwidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264LowBandwidth, index, GetGridColumn(CameraBase.DeviceProperty.H264LowBandwidth));
             dataGridView1.Rows[index].Cells[53].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondTransmissionType, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondTransmissionType, index, (int)CameraBase.DeviceProperty.H264SecondTransmissionType);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondTransmissionType, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondTransmissionType));
             dataGridView1.Rows[index].Cells[54].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondReduceBandwidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondReduceBandwidth, index, (int)CameraBase.DeviceProperty.H264SecondReduceBandwidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondReduceBandwidth, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondReduceBandwidth));
             dataGridView1.Rows[index].Cells[55].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondGOVStructure, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondGOVStructure, index, (int)CameraBase.DeviceProperty.H264SecondGOVStructure);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondGOVStructure, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondGOVStructure));
             dataGridView1.Rows[index].Cells[56].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondTransmittableFrameRate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondTransmittableFrameRate, index, (int)CameraBase.DeviceProperty.H264SecondTransmittableFrameRate);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondTransmittableFrameRate, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondTransmittableFrameRate));
             dataGridView1.Rows[index].Cells[57].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondMotionJPEGTransmitFrameRate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondMotionJPEGTransmitFrameRate, index, (int)CameraBase.DeviceProperty.H264SecondMotionJPEGTransmitFrameRate);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondMotionJPEGTransmitFrameRate, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondMotionJPEGTransmitFrameRate));
             dataGridView1.Rows[index].Cells[58].Value = strValue;
 
             // Bunch-edit handling for the first stream's set combination. When the bunch value for
@@ -533,7 +532,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // below. A change flag raised from the bitrate control mode therefore shows in this
             // cell's font only on the next refresh.
             camera.GetItemValue( CameraBase.DeviceProperty.H264SetCombination, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SetCombination, index, (int)CameraBase.DeviceProperty.H264SetCombination );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SetCombination, index, GetGridColumn(CameraBase.DeviceProperty.H264SetCombination));
             dataGridView1.Rows[index].Cells[59].Value = strValue;
             // A pending change to the bitrate control mode also marks the set combination as
             // changed. The mode's flag is checked here, before the mode cell itself is filled
@@ -547,29 +546,29 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Viewer mode, encoder mode, width and height of the first stream fill columns 60 to
             // 63, after the set combination in 59.
             camera.GetItemValue( CameraBase.DeviceProperty.H264ViewerMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ViewerMode, index, (int)CameraBase.DeviceProperty.H264ViewerMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ViewerMode, index, GetGridColumn(CameraBase.DeviceProperty.H264ViewerMode));
             dataGridView1.Rows[index].Cells[60].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264EncoderMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264EncoderMode, index, (int)CameraBase.DeviceProperty.H264EncoderMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264EncoderMode, index, GetGridColumn(CameraBase.DeviceProperty.H264EncoderMode));
             dataGridView1.Rows[index].Cells[61].Value = strValue; 
             camera.GetItemValue( CameraBase.DeviceProperty.H264VideoWidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264VideoWidth, index, (int)CameraBase.DeviceProperty.H264VideoWidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264VideoWidth, index, GetGridColumn(CameraBase.DeviceProperty.H264VideoWidth));
             dataGridView1.Rows[index].Cells[62].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264VideoHeight, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264VideoHeight, index, (int)CameraBase.DeviceProperty.H264VideoHeight);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264VideoHeight, index, GetGridColumn(CameraBase.DeviceProperty.H264VideoHeight));
             dataGridView1.Rows[index].Cells[63].Value = strValue;
             // The mode shown in column 64 is the same property whose change flag was tested above
             // to force the set combination.
             camera.GetItemValue( CameraBase.DeviceProperty.H264BitrateControlMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateControlMode, index, (int)CameraBase.DeviceProperty.H264BitrateControlMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateControlMode, index, GetGridColumn(CameraBase.DeviceProperty.H264BitrateControlMode));
             dataGridView1.Rows[index].Cells[64].Value = strValue;
             // Bitrate setting and priority fill columns 65 and 66. The restriction in 67 follows
             // with its own fallback.
             camera.GetItemValue( CameraBase.DeviceProperty.H264BitrateSetting, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateSetting, index, (int)CameraBase.DeviceProperty.H264BitrateSetting);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateSetting, index, GetGridColumn(CameraBase.DeviceProperty.H264BitrateSetting));
             dataGridView1.Rows[index].Cells[65].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264BitratePriority, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitratePriority, index, (int)CameraBase.DeviceProperty.H264BitratePriority);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitratePriority, index, GetGridColumn(CameraBase.DeviceProperty.H264BitratePriority));
             dataGridView1.Rows[index].Cells[66].Value = strValue;
             // Bitrate restriction has a fallback. When the camera reports none, the model string
             // is normalised with ChangeModelName and split by ChangeModelNo into a model number
@@ -615,30 +614,30 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
             // Here the font change runs after the value is written, unlike most cells. Every
             // branch above has already set cell 67 by this point.
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateRestriction, index, (int)CameraBase.DeviceProperty.H264BitrateRestriction);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264BitrateRestriction, index, GetGridColumn(CameraBase.DeviceProperty.H264BitrateRestriction));
             // Dual streaming, frame interval and the JPEG streaming and thumbnail cells fill
             // columns 68 to 72.
             camera.GetItemValue( CameraBase.DeviceProperty.H264DualStreaming, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264DualStreaming, index, (int)CameraBase.DeviceProperty.H264DualStreaming);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264DualStreaming, index, GetGridColumn(CameraBase.DeviceProperty.H264DualStreaming));
             dataGridView1.Rows[index].Cells[68].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FrameInterval, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FrameInterval, index, (int)CameraBase.DeviceProperty.H264FrameInterval);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FrameInterval, index, GetGridColumn(CameraBase.DeviceProperty.H264FrameInterval));
             dataGridView1.Rows[index].Cells[69].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264JpegStreaming, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegStreaming, index, (int)CameraBase.DeviceProperty.H264JpegStreaming);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegStreaming, index, GetGridColumn(CameraBase.DeviceProperty.H264JpegStreaming));
             dataGridView1.Rows[index].Cells[70].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264JpegThumbnail, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegThumbnail, index, (int)CameraBase.DeviceProperty.H264JpegThumbnail);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegThumbnail, index, GetGridColumn(CameraBase.DeviceProperty.H264JpegThumbnail));
             dataGridView1.Rows[index].Cells[71].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264JpegThumbnailSize, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegThumbnailSize, index, (int)CameraBase.DeviceProperty.H264JpegThumbnailSize);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264JpegThumbnailSize, index, GetGridColumn(CameraBase.DeviceProperty.H264JpegThumbnailSize));
             dataGridView1.Rows[index].Cells[72].Value = strValue;
             // H264ExtendOption1 to 18 fill cells 73 to 90 in step, with option n in cell 72 + n.
             // For example, option 10 lands in cell 82. All go through the object path, so null
             // shows as "".
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption1, index, (int)CameraBase.DeviceProperty.H264ExtendOption1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption1, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[73].Value = value.ToString();
             }
@@ -647,8 +646,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[73].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption2, index, (int)CameraBase.DeviceProperty.H264ExtendOption2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption2, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[74].Value = value.ToString();
             }
@@ -657,8 +656,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[74].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption3, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption3, index, (int)CameraBase.DeviceProperty.H264ExtendOption3 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption3, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption3));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[75].Value = value.ToString();
             }
@@ -667,8 +666,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[75].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption4, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption4, index, (int)CameraBase.DeviceProperty.H264ExtendOption4 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption4, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption4));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[76].Value = value.ToString();
             }
@@ -677,8 +676,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[76].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption5, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption5, index, (int)CameraBase.DeviceProperty.H264ExtendOption5 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption5, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption5));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[77].Value = value.ToString();
             }
@@ -687,8 +686,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[77].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption6, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption6, index, (int)CameraBase.DeviceProperty.H264ExtendOption6 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption6, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption6));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[78].Value = value.ToString();
             }
@@ -697,8 +696,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[78].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption7, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption7, index, (int)CameraBase.DeviceProperty.H264ExtendOption7 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption7, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption7));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[79].Value = value.ToString();
             }
@@ -707,8 +706,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[79].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption8, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption8, index, (int)CameraBase.DeviceProperty.H264ExtendOption8 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption8, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption8));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[80].Value = value.ToString();
             }
@@ -717,8 +716,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[80].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption9, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption9, index, (int)CameraBase.DeviceProperty.H264ExtendOption9 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption9, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption9));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[81].Value = value.ToString();
             }
@@ -727,8 +726,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[81].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption10, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption10, index, (int)CameraBase.DeviceProperty.H264ExtendOption10 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption10, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption10));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[82].Value = value.ToString();
             }
@@ -737,8 +736,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[82].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption11, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption11, index, (int)CameraBase.DeviceProperty.H264ExtendOption11 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption11, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption11));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[83].Value = value.ToString();
             }
@@ -747,8 +746,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[83].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption12, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption12, index, (int)CameraBase.DeviceProperty.H264ExtendOption12 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption12, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption12));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[84].Value = value.ToString();
             }
@@ -757,8 +756,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[84].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption13, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption13, index, (int)CameraBase.DeviceProperty.H264ExtendOption13 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption13, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption13));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[85].Value = value.ToString();
             }
@@ -767,8 +766,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[85].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption14, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption14, index, (int)CameraBase.DeviceProperty.H264ExtendOption14 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption14, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption14));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[86].Value = value.ToString();
             }
@@ -777,8 +776,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[86].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption15, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption15, index, (int)CameraBase.DeviceProperty.H264ExtendOption15 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption15, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption15));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[87].Value = value.ToString();
             }
@@ -787,8 +786,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[87].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption16, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption16, index, (int)CameraBase.DeviceProperty.H264ExtendOption16 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption16, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption16));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[88].Value = value.ToString();
             }
@@ -797,8 +796,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[88].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption17, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption17, index, (int)CameraBase.DeviceProperty.H264ExtendOption17 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption17, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption17));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[89].Value = value.ToString();
             }
@@ -807,8 +806,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[89].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendOption18, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption18, index, (int)CameraBase.DeviceProperty.H264ExtendOption18 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendOption18, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendOption18));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[90].Value = value.ToString();
             }
@@ -830,7 +829,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Cell 91 is drawn before the second bitrate control mode can force its flag, so a
             // forced flag shows on the next refresh.
             camera.GetItemValue( CameraBase.DeviceProperty.H264ExtendSetCombination, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendSetCombination, index, (int)CameraBase.DeviceProperty.H264ExtendSetCombination );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ExtendSetCombination, index, GetGridColumn(CameraBase.DeviceProperty.H264ExtendSetCombination));
             dataGridView1.Rows[index].Cells[91].Value = strValue;
             // The second stream is tied to H264SecondBitrateControlMode, not to the first stream's
             // mode.
@@ -843,25 +842,25 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // mode, size, bitrate settings, JPEG and use cells, frame interval, then five extend
             // options.
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondViewerMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondViewerMode, index, (int)CameraBase.DeviceProperty.H264SecondViewerMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondViewerMode, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondViewerMode));
             dataGridView1.Rows[index].Cells[92].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondEncoderMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondEncoderMode, index, (int)CameraBase.DeviceProperty.H264SecondEncoderMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondEncoderMode, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondEncoderMode));
             dataGridView1.Rows[index].Cells[93].Value = strValue; 
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondVideoWidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondVideoWidth, index, (int)CameraBase.DeviceProperty.H264SecondVideoWidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondVideoWidth, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondVideoWidth));
             dataGridView1.Rows[index].Cells[94].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondVideoHeight, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondVideoHeight, index, (int)CameraBase.DeviceProperty.H264SecondVideoHeight);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondVideoHeight, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondVideoHeight));
             dataGridView1.Rows[index].Cells[95].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondBitrateControlMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateControlMode, index, (int)CameraBase.DeviceProperty.H264SecondBitrateControlMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateControlMode, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondBitrateControlMode));
             dataGridView1.Rows[index].Cells[96].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondBitrateSetting, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateSetting, index, (int)CameraBase.DeviceProperty.H264SecondBitrateSetting);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateSetting, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondBitrateSetting));
             dataGridView1.Rows[index].Cells[97].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondBitratePriority, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitratePriority, index, (int)CameraBase.DeviceProperty.H264SecondBitratePriority);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitratePriority, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondBitratePriority));
             dataGridView1.Rows[index].Cells[98].Value = strValue;
             // Same fallback as the first stream's restriction, using StrBhH265_2 for cell 99. The
             // model is read and parsed again for each stream, so all four streams decide from the
@@ -899,29 +898,29 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
             // As for the first stream, the font change for the restriction runs after the value is
             // written.
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateRestriction, index, (int)CameraBase.DeviceProperty.H264SecondBitrateRestriction);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondBitrateRestriction, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondBitrateRestriction));
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondJpegImageQuality, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegImageQuality, index, (int)CameraBase.DeviceProperty.H264SecondJpegImageQuality);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegImageQuality, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondJpegImageQuality));
             dataGridView1.Rows[index].Cells[100].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondJpegThumbnail, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegThumbnail, index, (int)CameraBase.DeviceProperty.H264SecondJpegThumbnail);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegThumbnail, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondJpegThumbnail));
             dataGridView1.Rows[index].Cells[101].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondJpegThumbnailSize, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegThumbnailSize, index, (int)CameraBase.DeviceProperty.H264SecondJpegThumbnailSize);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondJpegThumbnailSize, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondJpegThumbnailSize));
             dataGridView1.Rows[index].Cells[102].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondUseFor, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondUseFor, index, (int)CameraBase.DeviceProperty.H264SecondUseFor);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondUseFor, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondUseFor));
             dataGridView1.Rows[index].Cells[103].Value = strValue;
             // The second stream has a frame interval cell (104) and no setting-validity cell. The
             // third and fourth streams have the reverse.
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondFrameInterval, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondFrameInterval, index, (int)CameraBase.DeviceProperty.H264SecondFrameInterval);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondFrameInterval, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondFrameInterval));
             dataGridView1.Rows[index].Cells[104].Value = strValue;
             // The second extend options 1 to 5 fill cells 105 to 109, with option n in cell 104 +
             // n.
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondExtendOption1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption1, index, (int)CameraBase.DeviceProperty.H264SecondExtendOption1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption1, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondExtendOption1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[105].Value = value.ToString();
             }
@@ -930,8 +929,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[105].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondExtendOption2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption2, index, (int)CameraBase.DeviceProperty.H264SecondExtendOption2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption2, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondExtendOption2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[106].Value = value.ToString();
             }
@@ -940,8 +939,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[106].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondExtendOption3, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption3, index, (int)CameraBase.DeviceProperty.H264SecondExtendOption3 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption3, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondExtendOption3));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[107].Value = value.ToString();
             }
@@ -950,8 +949,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[107].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondExtendOption4, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption4, index, (int)CameraBase.DeviceProperty.H264SecondExtendOption4 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption4, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondExtendOption4));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[108].Value = value.ToString();
             }
@@ -960,8 +959,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[108].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264SecondExtendOption5, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption5, index, (int)CameraBase.DeviceProperty.H264SecondExtendOption5 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264SecondExtendOption5, index, GetGridColumn(CameraBase.DeviceProperty.H264SecondExtendOption5));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[109].Value = value.ToString();
             }
@@ -981,7 +980,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 }
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdSetCombination, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdSetCombination, index, (int)CameraBase.DeviceProperty.H264ThirdSetCombination );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdSetCombination, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdSetCombination));
             dataGridView1.Rows[index].Cells[110].Value = strValue;
             // The third-stream flag is forced only after cell 110 has been drawn.
             if(camera.GetValueChangeFlag(CameraBase.DeviceProperty.H264ThirdBitrateControlMode))
@@ -992,25 +991,25 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // The third stream occupies cells 110 to 128, with the same order as the second
             // stream, except for the validity cell at 123.
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdViewerMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdViewerMode, index, (int)CameraBase.DeviceProperty.H264ThirdViewerMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdViewerMode, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdViewerMode));
             dataGridView1.Rows[index].Cells[111].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdEncoderMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdEncoderMode, index, (int)CameraBase.DeviceProperty.H264ThirdEncoderMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdEncoderMode, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdEncoderMode));
             dataGridView1.Rows[index].Cells[112].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdVideoWidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdVideoWidth, index, (int)CameraBase.DeviceProperty.H264ThirdVideoWidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdVideoWidth, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdVideoWidth));
             dataGridView1.Rows[index].Cells[113].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdVideoHeight, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdVideoHeight, index, (int)CameraBase.DeviceProperty.H264ThirdVideoHeight);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdVideoHeight, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdVideoHeight));
             dataGridView1.Rows[index].Cells[114].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdBitrateControlMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateControlMode, index, (int)CameraBase.DeviceProperty.H264ThirdBitrateControlMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateControlMode, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdBitrateControlMode));
             dataGridView1.Rows[index].Cells[115].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdBitrateSetting, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateSetting, index, (int)CameraBase.DeviceProperty.H264ThirdBitrateSetting);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateSetting, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdBitrateSetting));
             dataGridView1.Rows[index].Cells[116].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdBitratePriority, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitratePriority, index, (int)CameraBase.DeviceProperty.H264ThirdBitratePriority);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitratePriority, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdBitratePriority));
             dataGridView1.Rows[index].Cells[117].Value = strValue;
             // Restriction fallback for the third stream, using StrBhH265_3 for cell 118. Every
             // non-matching case leaves the cell empty.
@@ -1044,29 +1043,29 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 dataGridView1.Rows[index].Cells[118].Value = strValue;
             }
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateRestriction, index, (int)CameraBase.DeviceProperty.H264ThirdBitrateRestriction);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdBitrateRestriction, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdBitrateRestriction));
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdJpegImageQuality, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegImageQuality, index, (int)CameraBase.DeviceProperty.H264ThirdJpegImageQuality);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegImageQuality, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdJpegImageQuality));
             dataGridView1.Rows[index].Cells[119].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdJpegThumbnail, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegThumbnail, index, (int)CameraBase.DeviceProperty.H264ThirdJpegThumbnail);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegThumbnail, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdJpegThumbnail));
             dataGridView1.Rows[index].Cells[120].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdJpegThumbnailSize, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegThumbnailSize, index, (int)CameraBase.DeviceProperty.H264ThirdJpegThumbnailSize);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdJpegThumbnailSize, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdJpegThumbnailSize));
             dataGridView1.Rows[index].Cells[121].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdUseFor, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdUseFor, index, (int)CameraBase.DeviceProperty.H264ThirdUseFor);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdUseFor, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdUseFor));
             dataGridView1.Rows[index].Cells[122].Value = strValue;
             // The setting validity of the third stream fills column 123, between the use cell and
             // the extend options.
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdSettingValidity, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdSettingValidity, index, (int)CameraBase.DeviceProperty.H264ThirdSettingValidity);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdSettingValidity, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdSettingValidity));
             dataGridView1.Rows[index].Cells[123].Value = strValue;
             // The third extend options 1 to 5 fill cells 124 to 128, with option n in cell 123 +
             // n.
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdExtendOption1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption1, index, (int)CameraBase.DeviceProperty.H264ThirdExtendOption1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption1, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdExtendOption1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[124].Value = value.ToString();
             }
@@ -1075,8 +1074,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[124].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdExtendOption2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption2, index, (int)CameraBase.DeviceProperty.H264ThirdExtendOption2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption2, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdExtendOption2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[125].Value = value.ToString();
             }
@@ -1085,8 +1084,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[125].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdExtendOption3, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption3, index, (int)CameraBase.DeviceProperty.H264ThirdExtendOption3 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption3, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdExtendOption3));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[126].Value = value.ToString();
             }
@@ -1095,8 +1094,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[126].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdExtendOption4, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption4, index, (int)CameraBase.DeviceProperty.H264ThirdExtendOption4 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption4, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdExtendOption4));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[127].Value = value.ToString();
             }
@@ -1105,8 +1104,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[127].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264ThirdExtendOption5, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption5, index, (int)CameraBase.DeviceProperty.H264ThirdExtendOption5 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264ThirdExtendOption5, index, GetGridColumn(CameraBase.DeviceProperty.H264ThirdExtendOption5));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[128].Value = value.ToString();
             }
@@ -1126,7 +1125,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 }
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthSetCombination, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthSetCombination, index, (int)CameraBase.DeviceProperty.H264FourthSetCombination );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthSetCombination, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthSetCombination));
             dataGridView1.Rows[index].Cells[129].Value = strValue;
             // The fourth-stream flag is also forced after the cell is drawn, so it shows on the
             // next refresh.
@@ -1138,25 +1137,25 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // The fourth stream occupies cells 129 to 147, laid out like the third: validity at
             // 142 and extend options at 143 to 147.
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthViewerMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthViewerMode, index, (int)CameraBase.DeviceProperty.H264FourthViewerMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthViewerMode, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthViewerMode));
             dataGridView1.Rows[index].Cells[130].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthEncoderMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthEncoderMode, index, (int)CameraBase.DeviceProperty.H264FourthEncoderMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthEncoderMode, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthEncoderMode));
             dataGridView1.Rows[index].Cells[131].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthVideoWidth, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthVideoWidth, index, (int)CameraBase.DeviceProperty.H264FourthVideoWidth);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthVideoWidth, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthVideoWidth));
             dataGridView1.Rows[index].Cells[132].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthVideoHeight, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthVideoHeight, index, (int)CameraBase.DeviceProperty.H264FourthVideoHeight);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthVideoHeight, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthVideoHeight));
             dataGridView1.Rows[index].Cells[133].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthBitrateControlMode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateControlMode, index, (int)CameraBase.DeviceProperty.H264FourthBitrateControlMode);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateControlMode, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthBitrateControlMode));
             dataGridView1.Rows[index].Cells[134].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthBitrateSetting, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateSetting, index, (int)CameraBase.DeviceProperty.H264FourthBitrateSetting);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateSetting, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthBitrateSetting));
             dataGridView1.Rows[index].Cells[135].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthBitratePriority, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitratePriority, index, (int)CameraBase.DeviceProperty.H264FourthBitratePriority);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitratePriority, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthBitratePriority));
             dataGridView1.Rows[index].Cells[136].Value = strValue;
             // Restriction fallback for the fourth stream, using StrBhH265_4 for cell 137.
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthBitrateRestriction, out strValue );
@@ -1189,27 +1188,27 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 dataGridView1.Rows[index].Cells[137].Value = strValue;
             }
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateRestriction, index, (int)CameraBase.DeviceProperty.H264FourthBitrateRestriction);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthBitrateRestriction, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthBitrateRestriction));
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthJpegImageQuality, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegImageQuality, index, (int)CameraBase.DeviceProperty.H264FourthJpegImageQuality);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegImageQuality, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthJpegImageQuality));
             dataGridView1.Rows[index].Cells[138].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthJpegThumbnail, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegThumbnail, index, (int)CameraBase.DeviceProperty.H264FourthJpegThumbnail);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegThumbnail, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthJpegThumbnail));
             dataGridView1.Rows[index].Cells[139].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthJpegThumbnailSize, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegThumbnailSize, index, (int)CameraBase.DeviceProperty.H264FourthJpegThumbnailSize);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthJpegThumbnailSize, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthJpegThumbnailSize));
             dataGridView1.Rows[index].Cells[140].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthUseFor, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthUseFor, index, (int)CameraBase.DeviceProperty.H264FourthUseFor);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthUseFor, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthUseFor));
             dataGridView1.Rows[index].Cells[141].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthSettingValidity, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthSettingValidity, index, (int)CameraBase.DeviceProperty.H264FourthSettingValidity);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthSettingValidity, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthSettingValidity));
             dataGridView1.Rows[index].Cells[142].Value = strValue;
             // The fourth extend options 1 to 5 fill cells 143 to 147, with option n in cell 142 +
             // n.
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthExtendOption1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption1, index, (int)CameraBase.DeviceProperty.H264FourthExtendOption1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption1, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthExtendOption1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[143].Value = value.ToString();
             }
@@ -1218,8 +1217,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[143].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthExtendOption2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption2, index, (int)CameraBase.DeviceProperty.H264FourthExtendOption2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption2, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthExtendOption2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[144].Value = value.ToString();
             }
@@ -1228,8 +1227,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[144].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthExtendOption3, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption3, index, (int)CameraBase.DeviceProperty.H264FourthExtendOption3 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption3, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthExtendOption3));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[145].Value = value.ToString();
             }
@@ -1238,8 +1237,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[145].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthExtendOption4, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption4, index, (int)CameraBase.DeviceProperty.H264FourthExtendOption4 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption4, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthExtendOption4));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[146].Value = value.ToString();
             }
@@ -1248,8 +1247,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[146].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.H264FourthExtendOption5, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption5, index, (int)CameraBase.DeviceProperty.H264FourthExtendOption5 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.H264FourthExtendOption5, index, GetGridColumn(CameraBase.DeviceProperty.H264FourthExtendOption5));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[147].Value = value.ToString();
             }
@@ -1261,54 +1260,54 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // ImageAdjust1 to 14 fill cells 148 to 161, with adjustment n in cell 147 + n, through
             // the string overload, so null stays null.
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust1, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust1, index, (int)CameraBase.DeviceProperty.ImageAdjust1);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust1, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust1));
             dataGridView1.Rows[index].Cells[148].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust2, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust2, index, (int)CameraBase.DeviceProperty.ImageAdjust2);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust2, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust2));
             dataGridView1.Rows[index].Cells[149].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust3, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust3, index, (int)CameraBase.DeviceProperty.ImageAdjust3);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust3, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust3));
             dataGridView1.Rows[index].Cells[150].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust4, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust4, index, (int)CameraBase.DeviceProperty.ImageAdjust4);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust4, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust4));
             dataGridView1.Rows[index].Cells[151].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust5, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust5, index, (int)CameraBase.DeviceProperty.ImageAdjust5);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust5, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust5));
             dataGridView1.Rows[index].Cells[152].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust6, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust6, index, (int)CameraBase.DeviceProperty.ImageAdjust6);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust6, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust6));
             dataGridView1.Rows[index].Cells[153].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust7, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust7, index, (int)CameraBase.DeviceProperty.ImageAdjust7);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust7, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust7));
             dataGridView1.Rows[index].Cells[154].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust8, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust8, index, (int)CameraBase.DeviceProperty.ImageAdjust8);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust8, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust8));
             dataGridView1.Rows[index].Cells[155].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust9, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust9, index, (int)CameraBase.DeviceProperty.ImageAdjust9);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust9, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust9));
             dataGridView1.Rows[index].Cells[156].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust10, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust10, index, (int)CameraBase.DeviceProperty.ImageAdjust10);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust10, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust10));
             dataGridView1.Rows[index].Cells[157].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust11, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust11, index, (int)CameraBase.DeviceProperty.ImageAdjust11);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust11, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust11));
             dataGridView1.Rows[index].Cells[158].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust12, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust12, index, (int)CameraBase.DeviceProperty.ImageAdjust12);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust12, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust12));
             dataGridView1.Rows[index].Cells[159].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust13, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust13, index, (int)CameraBase.DeviceProperty.ImageAdjust13);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust13, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust13));
             dataGridView1.Rows[index].Cells[160].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ImageAdjust14, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust14, index, (int)CameraBase.DeviceProperty.ImageAdjust14);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ImageAdjust14, index, GetGridColumn(CameraBase.DeviceProperty.ImageAdjust14));
             dataGridView1.Rows[index].Cells[161].Value = strValue;
             // OptionSetting1 to 38 fill cells 162 to 199, with setting n in cell 161 + n. For
             // example, setting 20 lands in 181. Settings 1, 2, 3, 5, 7, 8, 11, 13, 16, 19, 22, 25,
             // 28, 31 and 34 use the object path and show null as "". The rest use the string
             // overload and store null as is.
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting1, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting1, index, (int)CameraBase.DeviceProperty.OptionSetting1 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting1, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting1));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[162].Value = value.ToString();
             }
@@ -1317,8 +1316,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[162].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting2, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting2, index, (int)CameraBase.DeviceProperty.OptionSetting2 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting2, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting2));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[163].Value = value.ToString();
             }
@@ -1327,8 +1326,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[163].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting3, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting3, index, (int)CameraBase.DeviceProperty.OptionSetting3 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting3, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting3));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[164].Value = value.ToString();
             }
@@ -1338,11 +1337,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
             // Setting 4 uses the string overload, so a missing value stays null in cell 165.
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting4, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting4, index, (int)CameraBase.DeviceProperty.OptionSetting4);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting4, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting4));
             dataGridView1.Rows[index].Cells[165].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting5, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting5, index, (int)CameraBase.DeviceProperty.OptionSetting5 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting5, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting5));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[166].Value = value.ToString();
             }
@@ -1351,11 +1350,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[166].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting6, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting6, index, (int)CameraBase.DeviceProperty.OptionSetting6);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting6, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting6));
             dataGridView1.Rows[index].Cells[167].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting7, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting7, index, (int)CameraBase.DeviceProperty.OptionSetting7 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting7, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting7));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[168].Value = value.ToString();
             }
@@ -1364,8 +1363,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[168].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting8, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting8, index, (int)CameraBase.DeviceProperty.OptionSetting8 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting8, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting8));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[169].Value = value.ToString();
             }
@@ -1374,14 +1373,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[169].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting9, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting9, index, (int)CameraBase.DeviceProperty.OptionSetting9);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting9, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting9));
             dataGridView1.Rows[index].Cells[170].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting10, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting10, index, (int)CameraBase.DeviceProperty.OptionSetting10);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting10, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting10));
             dataGridView1.Rows[index].Cells[171].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting11, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting11, index, (int)CameraBase.DeviceProperty.OptionSetting11 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting11, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting11));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[172].Value = value.ToString();
             }
@@ -1390,11 +1389,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[172].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting12, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting12, index, (int)CameraBase.DeviceProperty.OptionSetting12);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting12, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting12));
             dataGridView1.Rows[index].Cells[173].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting13, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting13, index, (int)CameraBase.DeviceProperty.OptionSetting13 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting13, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting13));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[174].Value = value.ToString();
             }
@@ -1403,14 +1402,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[174].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting14, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting14, index, (int)CameraBase.DeviceProperty.OptionSetting14);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting14, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting14));
             dataGridView1.Rows[index].Cells[175].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting15, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting15, index, (int)CameraBase.DeviceProperty.OptionSetting15);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting15, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting15));
             dataGridView1.Rows[index].Cells[176].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting16, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting16, index, (int)CameraBase.DeviceProperty.OptionSetting16 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting16, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting16));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[177].Value = value.ToString();
             }
@@ -1419,14 +1418,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[177].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting17, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting17, index, (int)CameraBase.DeviceProperty.OptionSetting17);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting17, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting17));
             dataGridView1.Rows[index].Cells[178].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting18, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting18, index, (int)CameraBase.DeviceProperty.OptionSetting18);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting18, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting18));
             dataGridView1.Rows[index].Cells[179].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting19, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting19, index, (int)CameraBase.DeviceProperty.OptionSetting19 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting19, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting19));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[180].Value = value.ToString();
             }
@@ -1435,14 +1434,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[180].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting20, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting20, index, (int)CameraBase.DeviceProperty.OptionSetting20);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting20, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting20));
             dataGridView1.Rows[index].Cells[181].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting21, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting21, index, (int)CameraBase.DeviceProperty.OptionSetting21);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting21, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting21));
             dataGridView1.Rows[index].Cells[182].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting22, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting22, index, (int)CameraBase.DeviceProperty.OptionSetting22 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting22, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting22));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[183].Value = value.ToString();
             }
@@ -1451,14 +1450,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[183].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting23, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting23, index, (int)CameraBase.DeviceProperty.OptionSetting23);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting23, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting23));
             dataGridView1.Rows[index].Cells[184].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting24, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting24, index, (int)CameraBase.DeviceProperty.OptionSetting24);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting24, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting24));
             dataGridView1.Rows[index].Cells[185].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting25, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting25, index, (int)CameraBase.DeviceProperty.OptionSetting25 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting25, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting25));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[186].Value = value.ToString();
             }
@@ -1467,14 +1466,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[186].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting26, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting26, index, (int)CameraBase.DeviceProperty.OptionSetting26);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting26, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting26));
             dataGridView1.Rows[index].Cells[187].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting27, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting27, index, (int)CameraBase.DeviceProperty.OptionSetting27);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting27, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting27));
             dataGridView1.Rows[index].Cells[188].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting28, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting28, index, (int)CameraBase.DeviceProperty.OptionSetting28 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting28, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting28));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[189].Value = value.ToString();
             }
@@ -1483,14 +1482,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[189].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting29, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting29, index, (int)CameraBase.DeviceProperty.OptionSetting29);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting29, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting29));
             dataGridView1.Rows[index].Cells[190].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting30, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting30, index, (int)CameraBase.DeviceProperty.OptionSetting30);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting30, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting30));
             dataGridView1.Rows[index].Cells[191].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting31, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting31, index, (int)CameraBase.DeviceProperty.OptionSetting31 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting31, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting31));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[192].Value = value.ToString();
             }
@@ -1499,14 +1498,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[192].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting32, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting32, index, (int)CameraBase.DeviceProperty.OptionSetting32);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting32, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting32));
             dataGridView1.Rows[index].Cells[193].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting33, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting33, index, (int)CameraBase.DeviceProperty.OptionSetting33);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting33, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting33));
             dataGridView1.Rows[index].Cells[194].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting34, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting34, index, (int)CameraBase.DeviceProperty.OptionSetting34 );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting34, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting34));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[195].Value = value.ToString();
             }
@@ -1515,16 +1514,16 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[195].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting35, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting35, index, (int)CameraBase.DeviceProperty.OptionSetting35);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting35, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting35));
             dataGridView1.Rows[index].Cells[196].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting36, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting36, index, (int)CameraBase.DeviceProperty.OptionSetting36);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting36, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting36));
             dataGridView1.Rows[index].Cells[197].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting37, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting37, index, (int)CameraBase.DeviceProperty.OptionSetting37);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting37, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting37));
             dataGridView1.Rows[index].Cells[198].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.OptionSetting38, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting38, index, (int)CameraBase.DeviceProperty.OptionSetting38);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.OptionSetting38, index, GetGridColumn(CameraBase.DeviceProperty.OptionSetting38));
             dataGridView1.Rows[index].Cells[199].Value = strValue;
 
             // Servers 1 to 18 each take three adjacent cells: address, masked password, port.
@@ -1532,8 +1531,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // and server 18 ends at 253. Addresses and passwords use the object overload and show
             // null as "". Ports use the string overload and store null unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.Server1Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1Address, index, (int)CameraBase.DeviceProperty.Server1Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1Address, index, GetGridColumn(CameraBase.DeviceProperty.Server1Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[200].Value = value.ToString();
             }
@@ -1545,10 +1544,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // null or empty. Unlike the user password, these cells also go through
             // DataGridViewFontChange.
             camera.GetItemValue( CameraBase.DeviceProperty.Server1Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1Password, index, (int)CameraBase.DeviceProperty.Server1Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1Password, index, GetGridColumn(CameraBase.DeviceProperty.Server1Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1564,11 +1563,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // The port of each server sits right after its masked password and keeps null
             // unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.Server1PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1PortNo, index, (int)CameraBase.DeviceProperty.Server1PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server1PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server1PortNo));
             dataGridView1.Rows[index].Cells[202].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server2Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2Address, index, (int)CameraBase.DeviceProperty.Server2Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2Address, index, GetGridColumn(CameraBase.DeviceProperty.Server2Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[203].Value = value.ToString();
             }
@@ -1577,10 +1576,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[203].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server2Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2Password, index, (int)CameraBase.DeviceProperty.Server2Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2Password, index, GetGridColumn(CameraBase.DeviceProperty.Server2Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1594,11 +1593,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[204].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server2PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2PortNo, index, (int)CameraBase.DeviceProperty.Server2PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server2PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server2PortNo));
             dataGridView1.Rows[index].Cells[205].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server3Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3Address, index, (int)CameraBase.DeviceProperty.Server3Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3Address, index, GetGridColumn(CameraBase.DeviceProperty.Server3Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[206].Value = value.ToString();
             }
@@ -1607,10 +1606,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[206].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server3Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3Password, index, (int)CameraBase.DeviceProperty.Server3Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3Password, index, GetGridColumn(CameraBase.DeviceProperty.Server3Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1624,11 +1623,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[207].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server3PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3PortNo, index, (int)CameraBase.DeviceProperty.Server3PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server3PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server3PortNo));
             dataGridView1.Rows[index].Cells[208].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server4Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4Address, index, (int)CameraBase.DeviceProperty.Server4Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4Address, index, GetGridColumn(CameraBase.DeviceProperty.Server4Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[209].Value = value.ToString();
             }
@@ -1637,10 +1636,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[209].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server4Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4Password, index, (int)CameraBase.DeviceProperty.Server4Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4Password, index, GetGridColumn(CameraBase.DeviceProperty.Server4Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1654,11 +1653,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[210].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server4PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4PortNo, index, (int)CameraBase.DeviceProperty.Server4PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server4PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server4PortNo));
             dataGridView1.Rows[index].Cells[211].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server5Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5Address, index, (int)CameraBase.DeviceProperty.Server5Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5Address, index, GetGridColumn(CameraBase.DeviceProperty.Server5Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[212].Value = value.ToString();
             }
@@ -1667,10 +1666,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[212].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server5Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5Password, index, (int)CameraBase.DeviceProperty.Server5Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5Password, index, GetGridColumn(CameraBase.DeviceProperty.Server5Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1684,11 +1683,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[213].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server5PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5PortNo, index, (int)CameraBase.DeviceProperty.Server5PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server5PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server5PortNo));
             dataGridView1.Rows[index].Cells[214].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server6Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6Address, index, (int)CameraBase.DeviceProperty.Server6Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6Address, index, GetGridColumn(CameraBase.DeviceProperty.Server6Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[215].Value = value.ToString();
             }
@@ -1697,10 +1696,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[215].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server6Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6Password, index, (int)CameraBase.DeviceProperty.Server6Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6Password, index, GetGridColumn(CameraBase.DeviceProperty.Server6Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1714,11 +1713,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[216].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server6PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6PortNo, index, (int)CameraBase.DeviceProperty.Server6PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server6PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server6PortNo));
             dataGridView1.Rows[index].Cells[217].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server7Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7Address, index, (int)CameraBase.DeviceProperty.Server7Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7Address, index, GetGridColumn(CameraBase.DeviceProperty.Server7Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[218].Value = value.ToString();
             }
@@ -1727,10 +1726,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[218].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server7Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7Password, index, (int)CameraBase.DeviceProperty.Server7Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7Password, index, GetGridColumn(CameraBase.DeviceProperty.Server7Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1744,11 +1743,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[219].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server7PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7PortNo, index, (int)CameraBase.DeviceProperty.Server7PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server7PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server7PortNo));
             dataGridView1.Rows[index].Cells[220].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server8Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8Address, index, (int)CameraBase.DeviceProperty.Server8Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8Address, index, GetGridColumn(CameraBase.DeviceProperty.Server8Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[221].Value = value.ToString();
             }
@@ -1757,10 +1756,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[221].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server8Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8Password, index, (int)CameraBase.DeviceProperty.Server8Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8Password, index, GetGridColumn(CameraBase.DeviceProperty.Server8Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1774,11 +1773,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[222].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server8PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8PortNo, index, (int)CameraBase.DeviceProperty.Server8PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server8PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server8PortNo));
             dataGridView1.Rows[index].Cells[223].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server9Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9Address, index, (int)CameraBase.DeviceProperty.Server9Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9Address, index, GetGridColumn(CameraBase.DeviceProperty.Server9Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[224].Value = value.ToString();
             }
@@ -1787,10 +1786,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[224].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server9Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9Password, index, (int)CameraBase.DeviceProperty.Server9Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9Password, index, GetGridColumn(CameraBase.DeviceProperty.Server9Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1804,11 +1803,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[225].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server9PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9PortNo, index, (int)CameraBase.DeviceProperty.Server9PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server9PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server9PortNo));
             dataGridView1.Rows[index].Cells[226].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server10Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10Address, index, (int)CameraBase.DeviceProperty.Server10Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10Address, index, GetGridColumn(CameraBase.DeviceProperty.Server10Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[227].Value = value.ToString();
             }
@@ -1817,10 +1816,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[227].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server10Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10Password, index, (int)CameraBase.DeviceProperty.Server10Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10Password, index, GetGridColumn(CameraBase.DeviceProperty.Server10Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1834,11 +1833,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[228].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server10PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10PortNo, index, (int)CameraBase.DeviceProperty.Server10PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server10PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server10PortNo));
             dataGridView1.Rows[index].Cells[229].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server11Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11Address, index, (int)CameraBase.DeviceProperty.Server11Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11Address, index, GetGridColumn(CameraBase.DeviceProperty.Server11Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[230].Value = value.ToString();
             }
@@ -1847,10 +1846,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[230].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server11Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11Password, index, (int)CameraBase.DeviceProperty.Server11Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11Password, index, GetGridColumn(CameraBase.DeviceProperty.Server11Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1864,11 +1863,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[231].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server11PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11PortNo, index, (int)CameraBase.DeviceProperty.Server11PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server11PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server11PortNo));
             dataGridView1.Rows[index].Cells[232].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server12Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12Address, index, (int)CameraBase.DeviceProperty.Server12Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12Address, index, GetGridColumn(CameraBase.DeviceProperty.Server12Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[233].Value = value.ToString();
             }
@@ -1877,10 +1876,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[233].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server12Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12Password, index, (int)CameraBase.DeviceProperty.Server12Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12Password, index, GetGridColumn(CameraBase.DeviceProperty.Server12Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1894,11 +1893,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[234].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server12PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12PortNo, index, (int)CameraBase.DeviceProperty.Server12PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server12PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server12PortNo));
             dataGridView1.Rows[index].Cells[235].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server13Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13Address, index, (int)CameraBase.DeviceProperty.Server13Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13Address, index, GetGridColumn(CameraBase.DeviceProperty.Server13Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[236].Value = value.ToString();
             }
@@ -1907,10 +1906,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[236].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server13Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13Password, index, (int)CameraBase.DeviceProperty.Server13Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13Password, index, GetGridColumn(CameraBase.DeviceProperty.Server13Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1924,11 +1923,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[237].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server13PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13PortNo, index, (int)CameraBase.DeviceProperty.Server13PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server13PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server13PortNo));
             dataGridView1.Rows[index].Cells[238].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server14Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14Address, index, (int)CameraBase.DeviceProperty.Server14Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14Address, index, GetGridColumn(CameraBase.DeviceProperty.Server14Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[239].Value = value.ToString();
             }
@@ -1937,10 +1936,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[239].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server14Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14Password, index, (int)CameraBase.DeviceProperty.Server14Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14Password, index, GetGridColumn(CameraBase.DeviceProperty.Server14Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1954,11 +1953,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[240].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server14PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14PortNo, index, (int)CameraBase.DeviceProperty.Server14PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server14PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server14PortNo));
             dataGridView1.Rows[index].Cells[241].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server15Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15Address, index, (int)CameraBase.DeviceProperty.Server15Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15Address, index, GetGridColumn(CameraBase.DeviceProperty.Server15Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[242].Value = value.ToString();
             }
@@ -1967,10 +1966,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[242].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server15Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15Password, index, (int)CameraBase.DeviceProperty.Server15Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15Password, index, GetGridColumn(CameraBase.DeviceProperty.Server15Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -1984,11 +1983,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[243].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server15PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15PortNo, index, (int)CameraBase.DeviceProperty.Server15PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server15PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server15PortNo));
             dataGridView1.Rows[index].Cells[244].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server16Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16Address, index, (int)CameraBase.DeviceProperty.Server16Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16Address, index, GetGridColumn(CameraBase.DeviceProperty.Server16Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[245].Value = value.ToString();
             }
@@ -1997,10 +1996,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[245].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server16Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16Password, index, (int)CameraBase.DeviceProperty.Server16Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16Password, index, GetGridColumn(CameraBase.DeviceProperty.Server16Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -2014,11 +2013,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[246].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server16PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16PortNo, index, (int)CameraBase.DeviceProperty.Server16PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server16PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server16PortNo));
             dataGridView1.Rows[index].Cells[247].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server17Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17Address, index, (int)CameraBase.DeviceProperty.Server17Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17Address, index, GetGridColumn(CameraBase.DeviceProperty.Server17Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[248].Value = value.ToString();
             }
@@ -2027,10 +2026,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[248].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server17Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17Password, index, (int)CameraBase.DeviceProperty.Server17Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17Password, index, GetGridColumn(CameraBase.DeviceProperty.Server17Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -2044,11 +2043,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[249].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server17PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17PortNo, index, (int)CameraBase.DeviceProperty.Server17PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server17PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server17PortNo));
             dataGridView1.Rows[index].Cells[250].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.Server18Address, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18Address, index, (int)CameraBase.DeviceProperty.Server18Address );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18Address, index, GetGridColumn(CameraBase.DeviceProperty.Server18Address));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[251].Value = value.ToString();
             }
@@ -2057,10 +2056,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[251].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server18Password, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18Password, index, (int)CameraBase.DeviceProperty.Server18Password );
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18Password, index, GetGridColumn(CameraBase.DeviceProperty.Server18Password));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                String passwordStr = (String)value;
+                String passwordStr = Convert.ToString( value );
                 String passwordStr2 = "";
 
                 for (int iCharNum = 0; iCharNum < passwordStr.Length; iCharNum++)
@@ -2074,14 +2073,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[252].Value = "";
             }
             camera.GetItemValue( CameraBase.DeviceProperty.Server18PortNo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18PortNo, index, (int)CameraBase.DeviceProperty.Server18PortNo);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Server18PortNo, index, GetGridColumn(CameraBase.DeviceProperty.Server18PortNo));
             dataGridView1.Rows[index].Cells[253].Value = strValue;
             // Timeout and retry count follow the last server port in cells 254 and 255.
             camera.GetItemValue( CameraBase.DeviceProperty.ServerConnectTimeout, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ServerConnectTimeout, index, (int)CameraBase.DeviceProperty.ServerConnectTimeout);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ServerConnectTimeout, index, GetGridColumn(CameraBase.DeviceProperty.ServerConnectTimeout));
             dataGridView1.Rows[index].Cells[254].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.ServerRetryCount, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ServerRetryCount, index, (int)CameraBase.DeviceProperty.ServerRetryCount);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ServerRetryCount, index, GetGridColumn(CameraBase.DeviceProperty.ServerRetryCount));
             dataGridView1.Rows[index].Cells[255].Value = strValue;
 
             // From here to the end, every cell index is the property's own enum value, so these
@@ -2091,7 +2090,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // settings. Only a boxed DateTime is shown. Null or any other type gives an empty
             // cell.
             camera.GetItemValue( CameraBase.DeviceProperty.CameraRegistDefault, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraRegistDefault, index, (int)CameraBase.DeviceProperty.CameraRegistDefault);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraRegistDefault, index, GetGridColumn(CameraBase.DeviceProperty.CameraRegistDefault));
             if( ( value != null ) && ( value.GetType() == typeof( DateTime ) ) )
             {
                 System.DateTime date = (System.DateTime)value;
@@ -2099,93 +2098,93 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 // independent of the current thread culture.
                 System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo("en-US");
                 string result = date.ToString("G", ci);
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.CameraRegistDefault].Value = result;
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.CameraRegistDefault)].Value = result;
             }
             else
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.CameraRegistDefault].Value = "";
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.CameraRegistDefault)].Value = "";
             }
             // Device manager activation, smart codec enable and schedule type go to the columns
             // given by their enum values and keep null unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.DeviceMgrActivate, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DeviceMgrActivate, index, (int)CameraBase.DeviceProperty.DeviceMgrActivate);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.DeviceMgrActivate].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DeviceMgrActivate, index, GetGridColumn(CameraBase.DeviceProperty.DeviceMgrActivate));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DeviceMgrActivate)].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.SmartCodecSetEnable, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SmartCodecSetEnable, index, (int)CameraBase.DeviceProperty.SmartCodecSetEnable);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.SmartCodecSetEnable].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SmartCodecSetEnable, index, GetGridColumn(CameraBase.DeviceProperty.SmartCodecSetEnable));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.SmartCodecSetEnable)].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.scheduledExecutionType, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.scheduledExecutionType, index, (int)CameraBase.DeviceProperty.scheduledExecutionType);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.scheduledExecutionType].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.scheduledExecutionType, index, GetGridColumn(CameraBase.DeviceProperty.scheduledExecutionType));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.scheduledExecutionType)].Value = strValue;
             // GetType() must equal DayTimeInfo exactly. Only then does StartDateTimeDispay build
             // the text. Null or an object of any other runtime type empties the cell.
             camera.GetItemValue( CameraBase.DeviceProperty.StartDateTime, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.StartDateTime, index, (int)CameraBase.DeviceProperty.StartDateTime);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.StartDateTime, index, GetGridColumn(CameraBase.DeviceProperty.StartDateTime));
             if( ( value != null ) && ( value.GetType() == typeof( DayTimeInfo ) ) )
             {
                 string strStarttime = "";
                 MainApp.MenuPanel.StartDateTimeDispay( (DayTimeInfo)value, ref strStarttime );
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.StartDateTime].Value = strStarttime;
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.StartDateTime)].Value = strStarttime;
             }
             else
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.StartDateTime].Value = "";
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.StartDateTime)].Value = "";
             }
             // The end time follows the same rule with EndDateTimeDispay. A start and end pair can
             // therefore show one side blank if only one is a DayTimeInfo.
             camera.GetItemValue( CameraBase.DeviceProperty.EndDateTime, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.EndDateTime, index, (int)CameraBase.DeviceProperty.EndDateTime);
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.EndDateTime, index, GetGridColumn(CameraBase.DeviceProperty.EndDateTime));
             if( ( value != null ) && ( value.GetType() == typeof( DayTimeInfo ) ) )
             {
                 string strEndtime = "";
                 MainApp.MenuPanel.EndDateTimeDispay( (DayTimeInfo)value, ref strEndtime );
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.EndDateTime].Value = strEndtime;
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.EndDateTime)].Value = strEndtime;
             }
             else
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.EndDateTime].Value = "";
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.EndDateTime)].Value = "";
             }
             // Busy and execution state store null as is. The progress and delay cells below turn
             // null into "".
             camera.GetItemValue( CameraBase.DeviceProperty.Busy, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Busy, index, (int)CameraBase.DeviceProperty.Busy);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.Busy].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.Busy, index, GetGridColumn(CameraBase.DeviceProperty.Busy));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.Busy)].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.executionState, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.executionState, index, (int)CameraBase.DeviceProperty.executionState);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.executionState].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.executionState, index, GetGridColumn(CameraBase.DeviceProperty.executionState));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.executionState)].Value = strValue;
             // Progress text is cast to String, so it must be stored as a string or null.
             camera.GetItemValue( CameraBase.DeviceProperty.progressInfo, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.progressInfo, index, (int)CameraBase.DeviceProperty.progressInfo);
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.progressInfo, index, GetGridColumn(CameraBase.DeviceProperty.progressInfo));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.progressInfo].Value = value.ToString();
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.progressInfo)].Value = value.ToString();
             }
             else
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.progressInfo].Value = "";
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.progressInfo)].Value = "";
             }
             // The request delay is also cast to String. A value stored as a number here would
             // throw rather than show.
             camera.GetItemValue( CameraBase.DeviceProperty.ExecuteCGIrequestDelay, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ExecuteCGIrequestDelay, index, (int)CameraBase.DeviceProperty.ExecuteCGIrequestDelay);
-            if( !String.IsNullOrEmpty( (String)value ) )
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.ExecuteCGIrequestDelay, index, GetGridColumn(CameraBase.DeviceProperty.ExecuteCGIrequestDelay));
+            if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.ExecuteCGIrequestDelay].Value = value.ToString();
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.ExecuteCGIrequestDelay)].Value = value.ToString();
             }
             else
             {
-                dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.ExecuteCGIrequestDelay].Value = "";
+                dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.ExecuteCGIrequestDelay)].Value = "";
             }
             // The event cells come last and go to the columns of their enum values, with null
             // passed through unchanged.
             camera.GetItemValue( CameraBase.DeviceProperty.CameraEvent, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraEvent, index, (int)CameraBase.DeviceProperty.CameraEvent);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.CameraEvent].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.CameraEvent, index, GetGridColumn(CameraBase.DeviceProperty.CameraEvent));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.CameraEvent)].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.NGCameraEventInfo, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.NGCameraEventInfo, index, (int)CameraBase.DeviceProperty.NGCameraEventInfo);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.NGCameraEventInfo].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.NGCameraEventInfo, index, GetGridColumn(CameraBase.DeviceProperty.NGCameraEventInfo));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.NGCameraEventInfo)].Value = strValue;
             camera.GetItemValue( CameraBase.DeviceProperty.NGCameraEventInfoCode, out strValue );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.NGCameraEventInfoCode, index, (int)CameraBase.DeviceProperty.NGCameraEventInfoCode);
-            dataGridView1.Rows[index].Cells[(int)CameraBase.DeviceProperty.NGCameraEventInfoCode].Value = strValue;
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.NGCameraEventInfoCode, index, GetGridColumn(CameraBase.DeviceProperty.NGCameraEventInfoCode));
+            dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.NGCameraEventInfoCode)].Value = strValue;
         }
 
    }

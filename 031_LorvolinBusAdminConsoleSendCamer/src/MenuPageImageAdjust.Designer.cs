@@ -532,26 +532,24 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             this.m_QualitySceneSelectSmallContrast.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[13].Value));
             strTxt = csSmall[14].ValueStr;
             this.m_QualitySceneSelectSmallContrast.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[14].Value));
-            strTxt = csSmall[15].ValueStr;
-            this.m_QualitySceneSelectSmallContrast.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[15].Value));
             this.m_QualitySceneSelectSmallNoise = new System.Collections.Generic.List<AcSettingCtrl.LanguageItemInfo>();
+            strTxt = csSmall[15].ValueStr;
+            this.m_QualitySceneSelectSmallNoise.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[15].Value));
             strTxt = csSmall[16].ValueStr;
             this.m_QualitySceneSelectSmallNoise.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[16].Value));
-            strTxt = csSmall[17].ValueStr;
-            this.m_QualitySceneSelectSmallNoise.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[17].Value));
             this.m_QualitySceneSelectSmallDayNight = new System.Collections.Generic.List<AcSettingCtrl.LanguageItemInfo>();
+            strTxt = csSmall[17].ValueStr;
+            this.m_QualitySceneSelectSmallDayNight.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[17].Value));
             strTxt = csSmall[18].ValueStr;
             this.m_QualitySceneSelectSmallDayNight.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[18].Value));
-            strTxt = csSmall[19].ValueStr;
-            this.m_QualitySceneSelectSmallDayNight.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[19].Value));
             this.m_QualitySceneSelectSmallFlicker = new System.Collections.Generic.List<AcSettingCtrl.LanguageItemInfo>();
+            strTxt = csSmall[19].ValueStr;
+            this.m_QualitySceneSelectSmallFlicker.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[19].Value));
             strTxt = csSmall[20].ValueStr;
             this.m_QualitySceneSelectSmallFlicker.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[20].Value));
-            strTxt = csSmall[21].ValueStr;
-            this.m_QualitySceneSelectSmallFlicker.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[21].Value));
             this.m_QualitySceneSelectSmallHyphen = new System.Collections.Generic.List<AcSettingCtrl.LanguageItemInfo>();
-            strTxt = csSmall[22].ValueStr;
-            this.m_QualitySceneSelectSmallHyphen.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[22].Value));
+            strTxt = csSmall[21].ValueStr;
+            this.m_QualitySceneSelectSmallHyphen.Add(new AcSettingCtrl.LanguageItemInfo(strTxt, csSmall[21].Value));
         }
 
         /// <summary>

@@ -664,11 +664,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 for(int i = ItemDisplayStart; i < ItemDisplayEnd; i++)
                 {
                     // Everything from ItemDisplayStart up to but not including ItemDisplayEnd is
-                    // switched off first. With 3 and 269, that covers values 3 to 268 (266 items);
-                    // value 269 itself is never reset here. Resetting before the list is read
+                    // switched off first. With 3 and 269, that covers columns 3 to 268 (266 items),
+                    // each through the property the column shows. Resetting before the list is read
                     // stops an item turned on by an earlier call from staying on once the list no
                     // longer marks it.
-                    this.SetItemDisplay((DeviceProperty)i, false);
+                    this.SetItemDisplay(MainApp.MainForm.GetGridProperty(i), false);
                 }
                 // MainApp.MainForm is used here without the null check made in EflectButtonCheck,
                 // so it must be set before this runs.

@@ -3,7 +3,7 @@
 // It plays one camera or recorder: it listens for the project's own UDP protocol on 127.0.0.1 only,
 // answers SEARCH with its current settings (INFO) and applies SETIP requests addressed to its MAC.
 // Start: mono BootpDevice.exe [--port 10670] [--kind CAM|REC] [--mac 00-80-45-00-00-01] [--ip 192.168.0.10]
-//        [--mask 255.255.255.0] [--gw 192.168.0.1] [--http 80] [--model NAME] [--title TITLE]
+//        [--mask 255.255.255.0] [--gw 192.168.0.1] [--http 80] [--model NAME] [--title TITLE] [--next PORT]
 // and point the program at it with the appSettings BootpSearchAddress=127.0.0.1 (and BootpSearchPort).
 using System;
 using System.Collections.Generic;
@@ -34,6 +34,9 @@ namespace BootpDevice
         public int HttpPort = 80;
         public string Model = "WV-S1131";
         public string Title = "Camera1";
+        /// <summary>UDP port of the next stand-in on 127.0.0.1 (0: none). Each request is passed on to it with
+        /// REPLYTO (the requester), so several stand-ins answer one search on one port.</summary>
+        public int NextPort;
 
         /// <param name="nPort">UDP port on 127.0.0.1 (0 picks a free one, see Port)</param>
         public BootpDevice(int nPort)
@@ -89,6 +92,20 @@ namespace BootpDevice
                     {
                         items[lines[i].Substring(0, nPos)] = lines[i].Substring(nPos + 1);
                     }
+                }
+                string replyTo;
+                if (items.TryGetValue("REPLYTO", out replyTo))
+                {
+                    string[] ep = replyTo.Split(':');
+                    remote = new IPEndPoint(IPAddress.Parse(ep[0]), int.Parse(ep[1]));
+                }
+                else if (0 < NextPort)
+                {
+                    data = Encoding.UTF8.GetBytes(Encoding.UTF8.GetString(data).TrimEnd('\n') + "\nREPLYTO=" + remote + "\n");
+                }
+                if (0 < NextPort)
+                {
+                    m_Udp.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, NextPort));
                 }
                 string reply = Handle(lines[0].Substring(HEADER.Length + 1), items);
                 if (null != reply)
@@ -164,6 +181,7 @@ namespace BootpDevice
                     case "--http": device.HttpPort = int.Parse(args[i + 1]); break;
                     case "--model": device.Model = args[i + 1]; break;
                     case "--title": device.Title = args[i + 1]; break;
+                    case "--next": device.NextPort = int.Parse(args[i + 1]); break;
                     case "--user": device.UserName = args[i + 1]; break;
                     case "--pass": device.Password = args[i + 1]; break;
                     case "--version": device.Version = args[i + 1]; break;

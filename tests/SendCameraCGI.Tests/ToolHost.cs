@@ -1,0 +1,84 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.SendCameraCGI;
+using Xunit;
+
+namespace SendCameraCGI.Tests
+{
+    /// <summary>
+    /// Runs SendCameraCGI's MainApp.Main on its own STA thread, with its AppData folder in a temporary
+    /// XDG_CONFIG_HOME. The account is made through AuthenticationDataClass, as the sign-in tool's
+    /// registration does; the sign-in gate's mutex is held by the test itself.
+    /// </summary>
+    public sealed class ToolHost
+    {
+        private Thread m_Thread;
+
+        public ToolHost()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "sendcgi_" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            string appData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2");
+            Directory.CreateDirectory(appData);
+            File.Copy(Path.Combine(SharedInstance.DataPath, "AdminConsoleOption.xml"), Path.Combine(appData, "AdminConsoleOption.xml"));
+            AuthenticationDataClass account = new AuthenticationDataClass();
+            account.TORVEZA.User = new AuthenticateManager().EncodeUserPass("operator");
+            account.TORVEZA.Password = new AuthenticateManager().EncodeUserPass("Op3rator!");
+            account.Camera.User = "admin";
+            account.Camera.Password = "12345";
+            Assert.Equal(0, account.Save(appData));
+        }
+
+        /// <summary>Starts Main and waits until the main window is shown.</summary>
+        public void Start()
+        {
+            m_Thread = new Thread(() => MainApp.Main(new string[0]));
+            m_Thread.SetApartmentState(ApartmentState.STA);
+            m_Thread.IsBackground = true;
+            m_Thread.Start();
+            if (!SpinWait.SpinUntil(() => MainApp.MainForm != null && MainApp.MainForm.IsHandleCreated && MainApp.MainForm.Visible, 60000))
+            {
+                Assert.True(false, "main window not shown: " + string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
+            }
+        }
+
+        public T OnUi<T>(Func<T> func)
+        {
+            return (T)MainApp.MainForm.Invoke(func);
+        }
+
+        /// <summary>Closes the main window; Main returns.</summary>
+        public void Stop()
+        {
+            MainApp.MainForm.BeginInvoke(new Action(() => MainApp.MainForm.Close()));
+            Assert.True(m_Thread.Join(30000), "Main did not end");
+        }
+
+        /// <summary>The text of a message box (Mono's MessageBoxForm draws it from a field)</summary>
+        public static string MessageText(Form box)
+        {
+            System.Reflection.FieldInfo field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            return (field != null) ? (string)field.GetValue(box) : string.Join(" ", box.Controls.Cast<Control>().Select(c => c.Text));
+        }
+
+        /// <summary>Runs Main to its end, closing the first message box it shows; returns that box's text.</summary>
+        public static string RunUntilMessage()
+        {
+            Thread thread = new Thread(() => MainApp.Main(new string[0]));
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+            Form box = null;
+            Assert.True(SpinWait.SpinUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault()) != null, 60000), "no message shown");
+            string text = (string)box.Invoke(new Func<string>(() => MessageText(box)));
+            box.BeginInvoke(new Action(() => box.Close()));
+            Assert.True(thread.Join(30000), "Main did not end");
+            return text;
+        }
+    }
+}
