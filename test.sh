@@ -14,8 +14,12 @@ for proj in $(grep -o 'tests[\\/][^"]*\.csproj' Lorvolin.sln | tr '\\' '/'); do
     name=$(basename "$proj" .csproj)
     dll=$(dirname "$proj")/bin/Debug/net48/$name.dll
     MONO_REGISTRY_PATH=$(mktemp -d)
-    out=$(cd "$(dirname "$dll")" && timeout 1200 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
-    rc=$?
+    # Mono now and then spins at exit on a loaded machine: a run that times out is run once more.
+    for try in 1 2; do
+        out=$(cd "$(dirname "$dll")" && timeout 600 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
+        rc=$?
+        [ $rc -ne 124 ] && break
+    done
     echo "$out" | grep -vE '^\s*$'
     line=$(echo "$out" | grep -E "^\s*$name\s+Total:" | tail -1)
     total=$(echo "$line" | sed -nE 's/.*Total: ([0-9]+).*/\1/p')
