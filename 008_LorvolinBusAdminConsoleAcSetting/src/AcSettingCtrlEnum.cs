@@ -129,12 +129,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eH264TransmissionPriority
 	{
-		NoOfKinds = 4,
+		NoOfKinds = 5,
 		H264TransmissionAVBR = 3,
 		H264TransmissionBestEffort = 2,
 		H264TransmissionFrameRate = 1,
 		H264TransmissionBitRate = 0,
 		Unknown = -1,
+		H264TransmissionVBR = 4,
 	}
 
 	/// <summary>

@@ -1553,11 +1553,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// 映像モード(eImageMode)
             /// </summary>
             ImageMode = 0x124,
+            /// <summary>
+            /// 映像(センサー)の数(多チャンネル機種)
+            /// </summary>
+            ChNum = 0x125,
 #endregion
             /// <summary>
             /// 最大
             /// </summary>
-            Max = 0x125
+            Max = 0x126
         }		//セレクトフォームで設定/取得するプロパティを定義
 
         /// <summary>

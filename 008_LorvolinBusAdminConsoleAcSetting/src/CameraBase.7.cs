@@ -79,7 +79,53 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Ceiling8mFisheyeWpanorama,
             Wall4mFisheyePanorama,
             Wall8mFisheyePanorama,
+            Ceiling5mFisheye,
             ImageCaptureModeNum
+        }
+
+        /// <summary>
+        /// チャンネル別プロパティ(m_PropertyValue_Ch の項目。多チャンネル機種の 2ch 目以降)。名前は同じ項目の DeviceProperty と同じ
+        /// </summary>
+        public enum DevicePropertyCh
+        {
+            Select,
+            BasicCameraDisplay,
+            BasicDisplayPlace,
+            BasicCameraTitle,
+            BasicUpsidedown,
+            H264Send1,
+            H264UnicastImagePort1,
+            H264UnicastAudioPort1,
+            H264MulticastAddr1,
+            H264MulticastPort1,
+            H264Send2,
+            H264UnicastImagePort2,
+            H264UnicastAudioPort2,
+            H264MulticastAddr2,
+            H264MulticastPort2,
+            ImageSD_WDR,
+            ImageFaceSD,
+            ImagePedestalLevel,
+            ImageBackLightCompensation,
+            ImageLightControlMode,
+            ImageAGC,
+            ImageAutoSlowShutter,
+            ImageDayNight,
+            ImageDayNightLevel,
+            ImageDwellTime,
+            ImageIRLEDLight,
+            ImageIntensityControl,
+            ImageWhiteBalance,
+            ImageWhiteBalanceRGain,
+            ImageWhiteBalanceBGain,
+            ImageChromaGainLevel,
+            ImageApertureLevel,
+            ImageFogCompensation,
+            ImageFogCompensationLevel,
+            ImageHLC,
+            ImageHLCLevel,
+            /// <summary>最大</summary>
+            Max
         }
         #endregion
 

@@ -1,9 +1,3 @@
-using Lorvolin.Bus.AdminConsole.AcCommon.SettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcDocument.OriginalFile;
-using Lorvolin.Bus.AdminConsole.AcProtocol.AcCamera;
-using Lorvolin.Bus.AdminConsole.AcProtocol.AcFile;
-using Lorvolin.Bus.AdminConsole.AcProtocol.AcValue;
-using Lorvolin.Bus.AdminConsole.AcCommon.ResultCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -35,332 +29,330 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// before.
 			if (m_PropertyValue == null)
 			{
-				// Only slots 19–267 and 278 are written here. The rest of the 287 slots are null
-				// on a new array.
-				m_PropertyValue = new object[287];				
+				m_PropertyValue = new object[(int)DeviceProperty.Max];				
 			}			
 			
 			//-------------------------------
 			// カメラ情報
 			//-------------------------------
-			m_PropertyValue[19] = "WV-S1110V";	// カメラ型式
-            m_PropertyValue[20] = "";	// 映像位置例調整水平（左）
-            m_PropertyValue[21] = "";	// 映像位置調整水平（右）
-            m_PropertyValue[22] = "";	// 映像位置調整水平（上）
-            m_PropertyValue[23] = "";	// 映像位置調整水平（下）
-            m_PropertyValue[24] = eCameraDisplay.DisplayOff;	// カメラIDの表示
-            m_PropertyValue[25] = "";	// カメラID
-            m_PropertyValue[26] = "";	// カメラIDの表示サイズ（文字数）				
-            m_PropertyValue[27] = "";	// カメラIDの表示サイズ（上下）				
-            m_PropertyValue[28] = "";	// カメラIDの表示サイズ（左右）
-            m_PropertyValue[29] = "";	// カメラIDの表示サイズ（左右）
-            m_PropertyValue[30] = eDisplayPlace.UpperLeft;	// カメラIDの表示位置
-            m_PropertyValue[32] = eUpsidedown.Unknown;	// 上下補正
+			m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-S1110V";	// カメラ型式
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";	// 映像位置例調整水平（左）
+            m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";	// 映像位置調整水平（右）
+            m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";	// 映像位置調整水平（上）
+            m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";	// 映像位置調整水平（下）
+            m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;	// カメラIDの表示
+            m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";	// カメラID
+            m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";	// カメラIDの表示サイズ（文字数）				
+            m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";	// カメラIDの表示サイズ（上下）				
+            m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";	// カメラIDの表示サイズ（左右）
+            m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";	// カメラIDの表示サイズ（左右）
+            m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;	// カメラIDの表示位置
+            m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;	// 上下補正
 			// This model uses Auto, whereas the S2532L forces Chinese.
-			m_PropertyValue[31] = eLanguageSelect.Auto;	// 言語設定
+			m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;	// 言語設定
             // The capture mode and slot 278 must agree, here both at 1.3 megapixels.
-            m_PropertyValue[33] = eImageCaptureMode.Image1_3MegaPixel_30fps;	// 解像度
-            m_PropertyValue[278] = eImageMode.ImageMode1_3m;	// フレーム数(差分なし)
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;	// 解像度
+            m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.ImageMode1_3m;	// フレーム数(差分なし)
 
 			//-------------------------------
 			// JPEG送信
 			//-------------------------------
-			m_PropertyValue[34] = ePlugIn.PlugInOn;	// プラグインフリー機能による送信機能
+			m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;	// プラグインフリー機能による送信機能
             // Only JPEG levels 1–3 get sizes. Levels 4–7 stay Unknown.
-            m_PropertyValue[35] = eJpegInterval.JpegInterval5fps;	// 送信規制１間隔（fps）
-			m_PropertyValue[36] = eJpegQualitySelect.Unknown;	// 送信規制１固定レート／可変レート
+            m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval5fps;	// 送信規制１間隔（fps）
+			m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;	// 送信規制１固定レート／可変レート
             // The JPEG sizes are 4:3 (1280x960, 640x480, 320x240), matching the 1.3 MP sensor mode
             // rather than the 16:9 sizes on the S2532L.
-            m_PropertyValue[37] = eJpegResolution.JpegResolution1280x960;	// 送信規制１画面サイズ
-            m_PropertyValue[38] = eJpegQuality.JpegNormalQuality;	// 送信規制１QUALITY
-			m_PropertyValue[39] = eJpegQuality.Unknown;	// 送信規制１画質１品質維持の下限レート（kbps）
-            m_PropertyValue[40] = eJpegResolution.JpegResolution640x480;	// 送信規制２画面サイズ
-            m_PropertyValue[41] = eJpegQuality.JpegNormalQuality;	// 送信規制２QUALITY
-			m_PropertyValue[42] = eJpegQuality.Unknown;	// 送信規制２画質１品質維持の下限レート（kbps）
-            m_PropertyValue[43] = eJpegResolution.JpegResolution320x240;	// 送信規制３画面サイズ
-            m_PropertyValue[44] = eJpegQuality.JpegNormalQuality;	// 送信規制３QUALITY
-			m_PropertyValue[45] = eJpegQuality.Unknown;	// 送信規制３画質１品質維持の下限レート（kbps）
-			m_PropertyValue[46] = eImageChSelect.Unknown;	// 全体レート確認用のメイン画像チャンネル設定
-			m_PropertyValue[47] = eJpegInterval.Unknown;	// 送信規制４間隔（fps）
-			m_PropertyValue[48] = eJpegResolution.Unknown;	// 送信規制４画面サイズ
-			m_PropertyValue[49] = eJpegQuality.Unknown;	// 送信規制４QUALITY
-			m_PropertyValue[50] = eJpegInterval.Unknown;	// 送信規制５間隔（fps）
-			m_PropertyValue[51] = eJpegResolution.Unknown;	// 送信規制５画面サイズ
-			m_PropertyValue[52] = eJpegQuality.Unknown;	// 送信規制５QUALITY
-			m_PropertyValue[53] = eJpegInterval.Unknown;	// 送信規制６間隔（fps）
-			m_PropertyValue[54] = eJpegResolution.Unknown;	// 送信規制６画面サイズ
-			m_PropertyValue[55] = eJpegQuality.Unknown;	// 送信規制６QUALITY
-			m_PropertyValue[56] = eJpegInterval.Unknown;	// 送信規制７間隔（fps）
-			m_PropertyValue[57] = eJpegResolution.Unknown;	// 送信規制７画面サイズ
-			m_PropertyValue[58] = eJpegQuality.Unknown;	// 送信規制７QUALITY
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution1280x960;	// 送信規制１画面サイズ
+            m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;	// 送信規制１QUALITY
+			m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;	// 送信規制１画質１品質維持の下限レート（kbps）
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x480;	// 送信規制２画面サイズ
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;	// 送信規制２QUALITY
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;	// 送信規制２画質１品質維持の下限レート（kbps）
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.JpegResolution320x240;	// 送信規制３画面サイズ
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.JpegNormalQuality;	// 送信規制３QUALITY
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;	// 送信規制３画質１品質維持の下限レート（kbps）
+			m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;	// 全体レート確認用のメイン画像チャンネル設定
+			m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;	// 送信規制４間隔（fps）
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;	// 送信規制４画面サイズ
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;	// 送信規制４QUALITY
+			m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;	// 送信規制５間隔（fps）
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;	// 送信規制５画面サイズ
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;	// 送信規制５QUALITY
+			m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;	// 送信規制６間隔（fps）
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;	// 送信規制６画面サイズ
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;	// 送信規制６QUALITY
+			m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;	// 送信規制７間隔（fps）
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;	// 送信規制７画面サイズ
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;	// 送信規制７QUALITY
 			//-------------------------------
 			// H264 送信規制1(メイン)
 			//-------------------------------
-			m_PropertyValue[59]=eH264Send.H264SendOn;	// H.264送信
-			m_PropertyValue[60]=eH264EncodingFormat.H265;	// エンコード形式
+			m_PropertyValue[(int)DeviceProperty.H264Send1]=eH264Send.H264SendOn;	// H.264送信
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1]=eH264EncodingFormat.H265;	// エンコード形式
 			// Internet mode is off for all four streams on this model.
-			m_PropertyValue[61]=eH264InternetMode.H264InternetModeOff;	// インターネットモード
-			m_PropertyValue[62]=eH264Resolution.H264Resolution1280x960;	// 送信規制１画面サイズ
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode1]=eH264InternetMode.H264InternetModeOff;	// インターネットモード
+			m_PropertyValue[(int)DeviceProperty.H264Resolution1]=eH264Resolution.H264Resolution1280x960;	// 送信規制１画面サイズ
 			// Frame-rate priority is used here, where the S2532L uses VBR. The bit rate that
 			// follows still applies as a limit.
-			m_PropertyValue[63]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制１送信優先
-			m_PropertyValue[64]=eH264FrameRate.H264Rate30fps;	// 送信規制１フレームレート
-			m_PropertyValue[65]=eH264BitRateAbrMax.Unknown;	// 送信規制1 送信優先ビットレート自動調整モード時最大値
-			m_PropertyValue[66]=eH264ControlTime.Unknown;	// 送信規制１ビットレート制御周期
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制１送信優先
+			m_PropertyValue[(int)DeviceProperty.H264Framerate1]=eH264FrameRate.H264Rate30fps;	// 送信規制１フレームレート
+			m_PropertyValue[(int)DeviceProperty.H264Burst1]=eH264BitRateAbrMax.Unknown;	// 送信規制1 送信優先ビットレート自動調整モード時最大値
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime1]=eH264ControlTime.Unknown;	// 送信規制１ビットレート制御周期
 			// Stream 1 is capped at 2048 kbps, against 1536 kbps for stream 2 and 1024 kbps for
 			// streams 3 and 4.
-			m_PropertyValue[67]=eH264BitRate.H264Rate2048kbps;	// 送信規制１送信優先制限値１
-			m_PropertyValue[68]=eH264BitRate.Unknown;	// 送信規制１以外で２経過後に送信規制１への変更禁止
-			m_PropertyValue[69]=eH264Quality.H264QualityNormal;	// 送信規制１画質３
-			m_PropertyValue[70]=eH264SmartCoding.Off;	// 送信規制１スマートコーデック
-			m_PropertyValue[71]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制１リフレッシュ間隔
-			m_PropertyValue[72]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制１配信方式
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth1]=eH264BitRate.H264Rate2048kbps;	// 送信規制１送信優先制限値１
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1]=eH264BitRate.Unknown;	// 送信規制１以外で２経過後に送信規制１への変更禁止
+			m_PropertyValue[(int)DeviceProperty.H264Quality1]=eH264Quality.H264QualityNormal;	// 送信規制１画質３
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding1]=eH264SmartCoding.Off;	// 送信規制１スマートコーデック
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制１リフレッシュ間隔
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType1]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制１配信方式
 			// For stream n, the video port is 32004+10(n−1) and the audio port is 33004+10(n−1).
 			// For example, stream 4 uses 32034 and 33034.
-			m_PropertyValue[73]="32004";	// 送信規制１RTP Port(映像）			
-			m_PropertyValue[74]="33004";	// 送信規制１RTP Port(音声）			
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1]="32004";	// 送信規制１RTP Port(映像）			
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1]="33004";	// 送信規制１RTP Port(音声）			
 			// The multicast address ends in 19+n. All streams share port 37004 and a TTL of 16.
-			m_PropertyValue[75]="239.192.0.20";	// 送信規制１マルチキャストIPアドレス
-			m_PropertyValue[76]="37004";	// 送信規制１ポート番号
-			m_PropertyValue[77]="16";	// 送信規制１TTL
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1]="239.192.0.20";	// 送信規制１マルチキャストIPアドレス
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort1]="37004";	// 送信規制１ポート番号
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1]="16";	// 送信規制１TTL
 			// Slots 78–90 are always blank strings and lie outside the four stream blocks.
-			m_PropertyValue[78]="";	// 送信規制2 送信規制
-			m_PropertyValue[79]="";	// 送信規制2 解像度		
-			m_PropertyValue[80]="";	// 送信規制2 送信優先
-			m_PropertyValue[81]="";	// 送信規制2 ビットレート(fix) 送信fps
-			m_PropertyValue[82]="";	// 送信規制2 ビットレート(vbr) 送信最大bps	
-			m_PropertyValue[83]="";	// 送信規制2 ビットレート(fix)  最大bps(ABR上限)		
-			m_PropertyValue[84]="";	// 送信規制2 ビットレート(vbr)  ビットレート制御周期	
-			m_PropertyValue[85]="";	// 送信規制2 画質維持の下限送信rate		
-			m_PropertyValue[86]="";	// 送信規制2 画質
-			m_PropertyValue[87]="";	// 送信規制2 スマートコーデック			
-			m_PropertyValue[88]="";	// 送信規制1 リフレッシュ間隔
-			m_PropertyValue[89]="";	// 送信規制1 配信方式
-			m_PropertyValue[90]="";	// 送信規制1 RTPポート(映像)
+			m_PropertyValue[(int)DeviceProperty.H264Reserve1]="";	// 送信規制2 送信規制
+			m_PropertyValue[(int)DeviceProperty.H264Reserve2]="";	// 送信規制2 解像度		
+			m_PropertyValue[(int)DeviceProperty.H264Reserve3]="";	// 送信規制2 送信優先
+			m_PropertyValue[(int)DeviceProperty.H264Reserve4]="";	// 送信規制2 ビットレート(fix) 送信fps
+			m_PropertyValue[(int)DeviceProperty.H264Reserve5]="";	// 送信規制2 ビットレート(vbr) 送信最大bps	
+			m_PropertyValue[(int)DeviceProperty.H264Reserve6]="";	// 送信規制2 ビットレート(fix)  最大bps(ABR上限)		
+			m_PropertyValue[(int)DeviceProperty.H264Reserve7]="";	// 送信規制2 ビットレート(vbr)  ビットレート制御周期	
+			m_PropertyValue[(int)DeviceProperty.H264Reserve8]="";	// 送信規制2 画質維持の下限送信rate		
+			m_PropertyValue[(int)DeviceProperty.H264Reserve9]="";	// 送信規制2 画質
+			m_PropertyValue[(int)DeviceProperty.H264Reserve10]="";	// 送信規制2 スマートコーデック			
+			m_PropertyValue[(int)DeviceProperty.H264Reserve11]="";	// 送信規制1 リフレッシュ間隔
+			m_PropertyValue[(int)DeviceProperty.H264Reserve12]="";	// 送信規制1 配信方式
+			m_PropertyValue[(int)DeviceProperty.H264Reserve13]="";	// 送信規制1 RTPポート(映像)
 			// The stream 2 block covers 91–109, with the same layout as stream 1 (59–77) offset by
 			// 32.
-			m_PropertyValue[91] = eH264Send.H264SendOn;	// 送信規制2 H.265送信
-			m_PropertyValue[92] = eH264EncodingFormat.H265;	// 送信規制2 エンコード形式
-			m_PropertyValue[93] = eH264InternetMode.H264InternetModeOff;	// インターネットモード
-			m_PropertyValue[94]=eH264Resolution.H264Resolution640x480;	// 送信規制2 解像度		
-			m_PropertyValue[95]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制2 送信優先
-			m_PropertyValue[96]=eH264FrameRate.H264Rate30fps;	// 送信規制2 フレームレート		
-			m_PropertyValue[97]=eH264BitRateAbrMax.Unknown;	// 送信規制2 送信優先ビットレート自動調整モード時最大値		
-			m_PropertyValue[98]=eH264ControlTime.Unknown;	// 送信規制2 ビットレート制御周期
-			m_PropertyValue[99]=eH264BitRate.H264Rate1536kbps;	// 送信規制2 送信優先制限値１
-			m_PropertyValue[100]=eH264BitRate.Unknown;	// 送信規制2 以外で２経過後に送信規制2への変更禁止
-			m_PropertyValue[101]=eH264Quality.H264QualityNormal;	// 送信規制2 画質
-			m_PropertyValue[102]=eH264SmartCoding.Off;	// 送信規制2 スマートコーデック			
-			m_PropertyValue[103]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制2 リフレッシュ間隔
-			m_PropertyValue[104]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制2 配信方式
-			m_PropertyValue[105]="32014";	// 送信規制2 RTP Port(映像）	
-			m_PropertyValue[106]="33014";	// 送信規制2 RTP Port(音声）			
-			m_PropertyValue[107]="239.192.0.21";	// 送信規制2 マルチキャストIPアドレス(映像)
-			m_PropertyValue[108]="37004";	// 送信規制2 ポート番号(映像)
-			m_PropertyValue[109]="16";	// 送信規制2 TTL
+			m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOn;	// 送信規制2 H.265送信
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.H265;	// 送信規制2 エンコード形式
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;	// インターネットモード
+			m_PropertyValue[(int)DeviceProperty.H264Resolution2]=eH264Resolution.H264Resolution640x480;	// 送信規制2 解像度		
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制2 送信優先
+			m_PropertyValue[(int)DeviceProperty.H264Framerate2]=eH264FrameRate.H264Rate30fps;	// 送信規制2 フレームレート		
+			m_PropertyValue[(int)DeviceProperty.H264Burst2]=eH264BitRateAbrMax.Unknown;	// 送信規制2 送信優先ビットレート自動調整モード時最大値		
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime2]=eH264ControlTime.Unknown;	// 送信規制2 ビットレート制御周期
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth2]=eH264BitRate.H264Rate1536kbps;	// 送信規制2 送信優先制限値１
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2]=eH264BitRate.Unknown;	// 送信規制2 以外で２経過後に送信規制2への変更禁止
+			m_PropertyValue[(int)DeviceProperty.H264Quality2]=eH264Quality.H264QualityNormal;	// 送信規制2 画質
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding2]=eH264SmartCoding.Off;	// 送信規制2 スマートコーデック			
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制2 リフレッシュ間隔
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType2]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制2 配信方式
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2]="32014";	// 送信規制2 RTP Port(映像）	
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2]="33014";	// 送信規制2 RTP Port(音声）			
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2]="239.192.0.21";	// 送信規制2 マルチキャストIPアドレス(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort2]="37004";	// 送信規制2 ポート番号(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2]="16";	// 送信規制2 TTL
 			// The stream 3 block covers 110–128.
-			m_PropertyValue[110]=eH264Send.H264SendOn;	// 送信規制3 送信規制
-			m_PropertyValue[111] = eH264EncodingFormat.H265;	// 送信規制3 エンコード形式
-			m_PropertyValue[112] = eH264InternetMode.H264InternetModeOff;	// 送信規制3 インターネットモード
-			m_PropertyValue[113]=eH264Resolution.H264Resolution320x240;	// 送信規制3 解像度
-			m_PropertyValue[114]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制3 送信優先
-			m_PropertyValue[115]=eH264FrameRate.H264Rate30fps;	// 送信規制3 送信fps			
-			m_PropertyValue[116]=eH264BitRateAbrMax.Unknown;	// 送信規制3 ビットレート(fix) 最大bps(ABR上限)				
-			m_PropertyValue[117]=eH264ControlTime.Unknown;	// 送信規制3 ビットレート(vbr)  ビットレート制御周期		
-			m_PropertyValue[118]=eH264BitRate.H264Rate1024kbps;	// 送信規制3 送信最大ビットレート
-			m_PropertyValue[119]=eH264BitRate.Unknown;	// 送信規制3 画質維持の下限
-			m_PropertyValue[120]=eH264Quality.H264QualityNormal;	// 送信規制3 画質
-			m_PropertyValue[121]=eH264SmartCoding.Off;	// 送信規制3 スマートコーデック			
-			m_PropertyValue[122]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制3 リフレッシュ間隔
-			m_PropertyValue[123]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制3 配信方式
-			m_PropertyValue[124]="32024";	// 送信規制3 RTPポート(映像)
-			m_PropertyValue[125]="33024";	// 送信規制3 RTPポート(音声)
-			m_PropertyValue[126]="239.192.0.22";	// 送信規制3 マルチキャストIPアドレス(映像)
-			m_PropertyValue[127]="37004";	// 送信規制3 ポート番号(映像)
-			m_PropertyValue[128]="16";	// 送信規制3 TTL
+			m_PropertyValue[(int)DeviceProperty.H264Send3]=eH264Send.H264SendOn;	// 送信規制3 送信規制
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.H265;	// 送信規制3 エンコード形式
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;	// 送信規制3 インターネットモード
+			m_PropertyValue[(int)DeviceProperty.H264Resolution3]=eH264Resolution.H264Resolution320x240;	// 送信規制3 解像度
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制3 送信優先
+			m_PropertyValue[(int)DeviceProperty.H264Framerate3]=eH264FrameRate.H264Rate30fps;	// 送信規制3 送信fps			
+			m_PropertyValue[(int)DeviceProperty.H264Burst3]=eH264BitRateAbrMax.Unknown;	// 送信規制3 ビットレート(fix) 最大bps(ABR上限)				
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime3]=eH264ControlTime.Unknown;	// 送信規制3 ビットレート(vbr)  ビットレート制御周期		
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth3]=eH264BitRate.H264Rate1024kbps;	// 送信規制3 送信最大ビットレート
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3]=eH264BitRate.Unknown;	// 送信規制3 画質維持の下限
+			m_PropertyValue[(int)DeviceProperty.H264Quality3]=eH264Quality.H264QualityNormal;	// 送信規制3 画質
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding3]=eH264SmartCoding.Off;	// 送信規制3 スマートコーデック			
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制3 リフレッシュ間隔
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType3]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制3 配信方式
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3]="32024";	// 送信規制3 RTPポート(映像)
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3]="33024";	// 送信規制3 RTPポート(音声)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3]="239.192.0.22";	// 送信規制3 マルチキャストIPアドレス(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort3]="37004";	// 送信規制3 ポート番号(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3]="16";	// 送信規制3 TTL
 			// The stream 4 block covers 129–147. It differs from stream 3 only in its ports and
 			// address.
-			m_PropertyValue[129]=eH264Send.H264SendOn;	// 送信規制4 送信規制
-			m_PropertyValue[130] = eH264EncodingFormat.H265;	// 送信規制４エンコード形式
-			m_PropertyValue[131] = eH264InternetMode.H264InternetModeOff;	// インターネットモード
-			m_PropertyValue[132] =eH264Resolution.H264Resolution320x240;	// 送信規制4 解像度
-			m_PropertyValue[133]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制4 送信優先
-			m_PropertyValue[134]=eH264FrameRate.H264Rate30fps;	// 送信規制4	送信fps
-			m_PropertyValue[135]=eH264BitRateAbrMax.Unknown;	// 送信規制4 ビットレート(fix) 最大bps(ABR上限)					
-			m_PropertyValue[136]=eH264ControlTime.Unknown;	// 送信規制4 ビットレート(vbr)  制御周期
-			m_PropertyValue[137]=eH264BitRate.H264Rate1024kbps;	// 送信規制4 送信最大ビットレート
-			m_PropertyValue[138]=eH264BitRate.Unknown;	// 送信規制4 画質の下限
-			m_PropertyValue[139]=eH264Quality.H264QualityNormal;	// 送信規制4 画質
-			m_PropertyValue[140]=eH264SmartCoding.Off;	// 送信規制4 スマートコーデック			
-			m_PropertyValue[141]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制4 リフレッシュ間隔
-			m_PropertyValue[142]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制4 配信方式
-			m_PropertyValue[143]="32034";	// 送信規制4 RTP Port(映像）
-			m_PropertyValue[144]="33034";	// 送信規制4 RTP Port(音声）
-			m_PropertyValue[145]="239.192.0.23";	// 送信規制4 マルチキャストIPアドレス(映像)
-			m_PropertyValue[146]="37004";	// 送信規制4 ポート番号(映像)
-			m_PropertyValue[147]="16";	// 送信規制4 TTL
+			m_PropertyValue[(int)DeviceProperty.H264Send4]=eH264Send.H264SendOn;	// 送信規制4 送信規制
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.H265;	// 送信規制４エンコード形式
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.H264InternetModeOff;	// インターネットモード
+			m_PropertyValue[(int)DeviceProperty.H264Resolution4] =eH264Resolution.H264Resolution320x240;	// 送信規制4 解像度
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4]=eH264TransmissionPriority.H264TransmissionFrameRate;	// 送信規制4 送信優先
+			m_PropertyValue[(int)DeviceProperty.H264Framerate4]=eH264FrameRate.H264Rate30fps;	// 送信規制4	送信fps
+			m_PropertyValue[(int)DeviceProperty.H264Burst4]=eH264BitRateAbrMax.Unknown;	// 送信規制4 ビットレート(fix) 最大bps(ABR上限)					
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime4]=eH264ControlTime.Unknown;	// 送信規制4 ビットレート(vbr)  制御周期
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth4]=eH264BitRate.H264Rate1024kbps;	// 送信規制4 送信最大ビットレート
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4]=eH264BitRate.Unknown;	// 送信規制4 画質の下限
+			m_PropertyValue[(int)DeviceProperty.H264Quality4]=eH264Quality.H264QualityNormal;	// 送信規制4 画質
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding4]=eH264SmartCoding.Off;	// 送信規制4 スマートコーデック			
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4]=eH264RefreshCycles.H264RefreshCycle1;	// 送信規制4 リフレッシュ間隔
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType4]=eH264DeliveryTypes.H264DeliveryUni;	// 送信規制4 配信方式
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4]="32034";	// 送信規制4 RTP Port(映像）
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4]="33034";	// 送信規制4 RTP Port(音声）
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4]="239.192.0.23";	// 送信規制4 マルチキャストIPアドレス(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort4]="37004";	// 送信規制4 ポート番号(映像)
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4]="16";	// 送信規制4 TTL
 
 			//-------------------------------
 			// 画像調整機能
 			// -----対象シーン・露出調整機能
 			//-------------------------------
-			m_PropertyValue[148]=eSuperDynamic.SuperDynamicOn;	// スーパーダイナミック
-			m_PropertyValue[149]=eFaceControl.Unknown;	// 対象シーン設定
-			m_PropertyValue[150]="128";	// 対象シーンの設定データ
-			m_PropertyValue[151]=eBLC.BLCOff;	// BLC
-			m_PropertyValue[152]=eLightControlMode.OutdoorScene;	// ライトコントロールモード
-			m_PropertyValue[153]="11";	// 逆光補正
-			m_PropertyValue[154]=eSlowShutter.SlowShutterOff;	// スローシャッター
+			m_PropertyValue[(int)DeviceProperty.ImageSD_WDR]=eSuperDynamic.SuperDynamicOn;	// スーパーダイナミック
+			m_PropertyValue[(int)DeviceProperty.ImageFaceSD]=eFaceControl.Unknown;	// 対象シーン設定
+			m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel]="128";	// 対象シーンの設定データ
+			m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation]=eBLC.BLCOff;	// BLC
+			m_PropertyValue[(int)DeviceProperty.ImageLightControlMode]=eLightControlMode.OutdoorScene;	// ライトコントロールモード
+			m_PropertyValue[(int)DeviceProperty.ImageAGC]="11";	// 逆光補正
+			m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter]=eSlowShutter.SlowShutterOff;	// スローシャッター
 			// Black/White is off, so its level, time, IR LED and light control slots are left
 			// Unknown.
-			m_PropertyValue[155]=eBlackWhite.BlackWhiteOff;	// Black/White
-			m_PropertyValue[156]=eBlackWhiteLevel.Unknown;	// Black/White切替レベル設定
-			m_PropertyValue[157]=eBlackWhiteTime.Unknown;	// Black/White切替時間設定
-			m_PropertyValue[158]=eIrLed.Unknown;	// 赤外LEDの調光範囲
-			m_PropertyValue[159]=eIntensityControl.Unknown;	// 光量制御^1
-			m_PropertyValue[160]=eWhiteBalance.Atw1;	// ホワイトバランス
-			m_PropertyValue[161]="128";	// ATW(赤：レベル(Rレベル））
-			m_PropertyValue[162]="128";	// ATW(赤：レベル(Bレベル））
-			m_PropertyValue[163]="16";	// ATW(感度）
-			m_PropertyValue[164]="128";	// AWC用設定値(R)
-			m_PropertyValue[165]=eFogCompensation.FogOff;	// 霧補正
-			m_PropertyValue[166]="4";	// 霧補正レベル
+			m_PropertyValue[(int)DeviceProperty.ImageDayNight]=eBlackWhite.BlackWhiteOff;	// Black/White
+			m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel]=eBlackWhiteLevel.Unknown;	// Black/White切替レベル設定
+			m_PropertyValue[(int)DeviceProperty.ImageDwellTime]=eBlackWhiteTime.Unknown;	// Black/White切替時間設定
+			m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight]=eIrLed.Unknown;	// 赤外LEDの調光範囲
+			m_PropertyValue[(int)DeviceProperty.ImageIntensityControl]=eIntensityControl.Unknown;	// 光量制御^1
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance]=eWhiteBalance.Atw1;	// ホワイトバランス
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain]="128";	// ATW(赤：レベル(Rレベル））
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain]="128";	// ATW(赤：レベル(Bレベル））
+			m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel]="16";	// ATW(感度）
+			m_PropertyValue[(int)DeviceProperty.ImageApertureLevel]="128";	// AWC用設定値(R)
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensation]=eFogCompensation.FogOff;	// 霧補正
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel]="4";	// 霧補正レベル
 			
 			//-------------------------------
 			// 画像調整機能
 			// ------強い光・黒潰れを抑制する機能
 			// ------動被写体検知アラーム機能
 			//-------------------------------
-			m_PropertyValue[167]=eHLC.Off;	// HLC（強い光を抑制する機能）
+			m_PropertyValue[(int)DeviceProperty.ImageHLC]=eHLC.Off;	// HLC（強い光を抑制する機能）
 			// The HLC level and area are preset even though HLC is off.
-			m_PropertyValue[168]="16";	// HLC（HLCレベル設定）
-			m_PropertyValue[169]="5";	// HLC（HLC検知エリア設定）
-			m_PropertyValue[170]=eVmd.Off;	// 動被写体検知アラーム機能
+			m_PropertyValue[(int)DeviceProperty.ImageHLCLevel]="16";	// HLC（HLCレベル設定）
+			m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel]="5";	// HLC（HLC検知エリア設定）
+			m_PropertyValue[(int)DeviceProperty.Vmd]=eVmd.Off;	// 動被写体検知アラーム機能
 
 			//-------------------------------
 			// アドバンス
 			// ----|アラーム通知
 			//-------------------------------
-			m_PropertyValue[171]=eNoticeRegAlarm.NoticeRegAlarmOff;	// 有効登録数
-			m_PropertyValue[172]="1818";	// ポート番号
-			m_PropertyValue[173]=eNoticeRetry.NoticeRetry2;	// 再送回数
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm]=eNoticeRegAlarm.NoticeRegAlarmOff;	// 有効登録数
+			m_PropertyValue[(int)DeviceProperty.NoticePort]="1818";	// ポート番号
+			m_PropertyValue[(int)DeviceProperty.NoticeRetry]=eNoticeRetry.NoticeRetry2;	// 再送回数
 			// Alarm destination n starts at slot 174+3(n−1), with address, alarm info and
 			// diagnostic info in that order.
-			m_PropertyValue[174]="";	// IPアドレス（アラーム通知1）
-			m_PropertyValue[175]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知1）
-			m_PropertyValue[176]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知1）
-			m_PropertyValue[177]="";	// IPアドレス（アラーム通知2）
-			m_PropertyValue[178]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知2）
-			m_PropertyValue[179]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知2）
-			m_PropertyValue[180]="";	// IPアドレス（アラーム通知3）
-			m_PropertyValue[181]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知3）
-			m_PropertyValue[182]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知3）
-			m_PropertyValue[183]="";	// IPアドレス（アラーム通知4）
-			m_PropertyValue[184]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知4）
-			m_PropertyValue[185]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知4）
-			m_PropertyValue[186]="";	// IPアドレス（アラーム通知5）
-			m_PropertyValue[187]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知5）
-			m_PropertyValue[188]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知5）
-			m_PropertyValue[189]="";	// IPアドレス（アラーム通知6）
-			m_PropertyValue[190]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知6）
-			m_PropertyValue[191]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知6）
-			m_PropertyValue[192]="";	// IPアドレス（アラーム通知7）
-			m_PropertyValue[193]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知7）
-			m_PropertyValue[194]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知7）
-			m_PropertyValue[195]="";	// IPアドレス（アラーム通知8）
-			m_PropertyValue[196]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知8）
-			m_PropertyValue[197]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知8）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr1]="";	// IPアドレス（アラーム通知1）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm1]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知1）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag1]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知1）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr2]="";	// IPアドレス（アラーム通知2）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm2]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知2）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag2]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知2）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr3]="";	// IPアドレス（アラーム通知3）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm3]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知3）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag3]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知3）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr4]="";	// IPアドレス（アラーム通知4）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm4]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知4）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag4]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知4）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr5]="";	// IPアドレス（アラーム通知5）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm5]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知5）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag5]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知5）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr6]="";	// IPアドレス（アラーム通知6）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm6]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知6）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag6]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知6）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr7]="";	// IPアドレス（アラーム通知7）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm7]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知7）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag7]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知7）
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr8]="";	// IPアドレス（アラーム通知8）
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm8]=eNoticeAlarm.NoticeAlarmOff;	// アラーム情報（アラーム通知8）
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag8]=eNoticeDiag.Unknown;	// 故障診断アラーム情報（アラーム通知8）
 
 			//-------------------------------
 			// アドバンス
 			// ----|認証
 			//-------------------------------
-			m_PropertyValue[198]=eSecAuth.SecAuthOn;	// 認証
-			m_PropertyValue[199]=eSecAuthMethod.Digest;	// 認証方式
+			m_PropertyValue[(int)DeviceProperty.SecurityUserAuth]=eSecAuth.SecAuthOn;	// 認証
+			m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod]=eSecAuthMethod.Digest;	// 認証方式
 			// These are the default login credentials stored for this model.
-			m_PropertyValue[200] = "admin";	// ユーザ名
-			m_PropertyValue[201] = "12345";	// パスワード
-			m_PropertyValue[202]=eSecAccess.SecAccessAdmin;	// アクセスレベル
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";	// ユーザ名
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";	// パスワード
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess1]=eSecAccess.SecAccessAdmin;	// アクセスレベル
 			// User n takes slots 203+3(n−1) through 205+3(n−1). Users 1–17 fill slots 203–253.
-			m_PropertyValue[203]="";	// IPアドレス１（ユーザ１）
-			m_PropertyValue[204]="";	// IPアドレス２（ユーザ１）
-			m_PropertyValue[205]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１）	
-			m_PropertyValue[206]="";	// IPアドレス１（ユーザ２）
-			m_PropertyValue[207]="";	// IPアドレス２（ユーザ２）
-			m_PropertyValue[208]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ２）	
-			m_PropertyValue[209]="";	// IPアドレス１（ユーザ３）
-			m_PropertyValue[210]="";	// IPアドレス２（ユーザ３）
-			m_PropertyValue[211]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ３）	
-			m_PropertyValue[212]="";	// IPアドレス１（ユーザ４）
-			m_PropertyValue[213]="";	// IPアドレス２（ユーザ４）
-			m_PropertyValue[214]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ４）	
-			m_PropertyValue[215]="";	// IPアドレス１（ユーザ５）
-			m_PropertyValue[216]="";	// IPアドレス２（ユーザ５）
-			m_PropertyValue[217]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ５）	
-			m_PropertyValue[218]="";	// IPアドレス１（ユーザ６）
-			m_PropertyValue[219]="";	// IPアドレス２（ユーザ６）
-			m_PropertyValue[220]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ６）	
-			m_PropertyValue[221]="";	// IPアドレス１（ユーザ７）
-			m_PropertyValue[222]="";	// IPアドレス２（ユーザ７）
-			m_PropertyValue[223]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ７）	
-			m_PropertyValue[224]="";	// IPアドレス１（ユーザ８）
-			m_PropertyValue[225]="";	// IPアドレス２（ユーザ８）
-			m_PropertyValue[226]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ８）	
-			m_PropertyValue[227]="";	// IPアドレス１（ユーザ９）
-			m_PropertyValue[228]="";	// IPアドレス２（ユーザ９）
-			m_PropertyValue[229]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ９）	
-			m_PropertyValue[230]="";	// IPアドレス１（ユーザ１０）
-			m_PropertyValue[231]="";	// IPアドレス２（ユーザ１０）
-			m_PropertyValue[232]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１０）	
-			m_PropertyValue[233]="";	// IPアドレス１（ユーザ１１）
-			m_PropertyValue[234]="";	// IPアドレス２（ユーザ１１）
-			m_PropertyValue[235]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１１）	
-			m_PropertyValue[236]="";	// IPアドレス１（ユーザ１２）
-			m_PropertyValue[237]="";	// IPアドレス２（ユーザ１２）
-			m_PropertyValue[238]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１２）
-			m_PropertyValue[239]="";	// IPアドレス１（ユーザ１３）
-			m_PropertyValue[240]="";	// IPアドレス２（ユーザ１３）
-			m_PropertyValue[241]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１３）	
-			m_PropertyValue[242]="";	// IPアドレス１（ユーザ１４）
-			m_PropertyValue[243]="";	// IPアドレス２（ユーザ１４）
-			m_PropertyValue[244]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１４）	
-			m_PropertyValue[245]="";	// IPアドレス１（ユーザ１５）
-			m_PropertyValue[246]="";	// IPアドレス２（ユーザ１５）
-			m_PropertyValue[247]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１５）	
-			m_PropertyValue[248]="";	// IPアドレス１（ユーザ１６）
-			m_PropertyValue[249]="";	// IPアドレス２（ユーザ１６）
-			m_PropertyValue[250]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１６）	
-			m_PropertyValue[251]="";	// IPアドレス１（ユーザ１７）
-			m_PropertyValue[252]="";	// IPアドレス２（ユーザ１７）
-			m_PropertyValue[253]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１７）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName2]="";	// IPアドレス１（ユーザ１）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword2]="";	// IPアドレス２（ユーザ１）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess2]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName3]="";	// IPアドレス１（ユーザ２）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword3]="";	// IPアドレス２（ユーザ２）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess3]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ２）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName4]="";	// IPアドレス１（ユーザ３）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword4]="";	// IPアドレス２（ユーザ３）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess4]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ３）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName5]="";	// IPアドレス１（ユーザ４）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword5]="";	// IPアドレス２（ユーザ４）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess5]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ４）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName6]="";	// IPアドレス１（ユーザ５）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword6]="";	// IPアドレス２（ユーザ５）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess6]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ５）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName7]="";	// IPアドレス１（ユーザ６）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword7]="";	// IPアドレス２（ユーザ６）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess7]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ６）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName8]="";	// IPアドレス１（ユーザ７）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword8]="";	// IPアドレス２（ユーザ７）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess8]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ７）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName9]="";	// IPアドレス１（ユーザ８）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword9]="";	// IPアドレス２（ユーザ８）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess9]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ８）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName10]="";	// IPアドレス１（ユーザ９）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword10]="";	// IPアドレス２（ユーザ９）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess10]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ９）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName11]="";	// IPアドレス１（ユーザ１０）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword11]="";	// IPアドレス２（ユーザ１０）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess11]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１０）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName12]="";	// IPアドレス１（ユーザ１１）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword12]="";	// IPアドレス２（ユーザ１１）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess12]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１１）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName13]="";	// IPアドレス１（ユーザ１２）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword13]="";	// IPアドレス２（ユーザ１２）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess13]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１２）
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName14]="";	// IPアドレス１（ユーザ１３）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword14]="";	// IPアドレス２（ユーザ１３）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess14]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１３）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName15]="";	// IPアドレス１（ユーザ１４）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword15]="";	// IPアドレス２（ユーザ１４）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess15]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１４）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName16]="";	// IPアドレス１（ユーザ１５）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword16]="";	// IPアドレス２（ユーザ１５）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess16]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１５）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName17]="";	// IPアドレス１（ユーザ１６）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword17]="";	// IPアドレス２（ユーザ１６）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess17]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１６）	
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName18]="";	// IPアドレス１（ユーザ１７）
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword18]="";	// IPアドレス２（ユーザ１７）
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess18]=eSecAccess.SecAccessLive;	// アクセスレベル（ユーザ１７）	
 
-			m_PropertyValue[254]=eNetFTPAccess.NetFTPAccessOff;	// ftp
+			m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess]=eNetFTPAccess.NetFTPAccessOff;	// ftp
             
 			//-------------------------------
 			// アドバンス
 			// ----かんたんネットワーク設定
 			//-------------------------------
-			m_PropertyValue[255]=eNetEasySetEffect.NetEasySetEffect20Min;	// かんたんネットワーク設定有効時間
-			m_PropertyValue[256]="";	// かんたんネットワーク設定ファイル名
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect]=eNetEasySetEffect.NetEasySetEffect20Min;	// かんたんネットワーク設定有効時間
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword]="";	// かんたんネットワーク設定ファイル名
 
 			//-------------------------------
 			// アドバンス
 			// ----日時表示
 			//-------------------------------
-			m_PropertyValue[257]=eTimeDisplayFormat.TimeDisplayFormat24h;	// 時刻表示形式
+			m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat]=eTimeDisplayFormat.TimeDisplayFormat24h;	// 時刻表示形式
 			// This model uses date format 5, where the S2532L uses format 1.
-			m_PropertyValue[258]=eDateDisplayFormat.DateDisplayFormat5;	// 年月日表記
-			m_PropertyValue[259]=eSummerTime.SummerTimeOut;	// サマータイム
-			m_PropertyValue[260]="";	// 開始日時
-			m_PropertyValue[261]="";	// 終了日時
-			m_PropertyValue[262]=eNtpAdjust.Manual;	// ネットワーク調整
+			m_PropertyValue[(int)DeviceProperty.DateDisplayFormat]=eDateDisplayFormat.DateDisplayFormat5;	// 年月日表記
+			m_PropertyValue[(int)DeviceProperty.SummerTime]=eSummerTime.SummerTimeOut;	// サマータイム
+			m_PropertyValue[(int)DeviceProperty.StartDateTime]="";	// 開始日時
+			m_PropertyValue[(int)DeviceProperty.EndDateTime]="";	// 終了日時
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment]=eNtpAdjust.Manual;	// ネットワーク調整
 			// Sync is manual, so the NTP server address below stays blank.
-			m_PropertyValue[263]=eNtpSet.Manual;	// 時刻同期設定
-			m_PropertyValue[264]="";	// NTPサーバアドレス		
-			m_PropertyValue[265]="123";	// NTPポート番号
-			m_PropertyValue[266]= eNtpPollInterval.Hour1;	// 時刻補正周期
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting]=eNtpSet.Manual;	// 時刻同期設定
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddress]="";	// NTPサーバアドレス		
+			m_PropertyValue[(int)DeviceProperty.NTPPort]="123";	// NTPポート番号
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval]= eNtpPollInterval.Hour1;	// 時刻補正周期
 			// This model defaults to the Tokyo time zone, and this is the last slot written.
-			m_PropertyValue[267]=eNtpTimeZone.GmtPlus0900_Tokyo;
+			m_PropertyValue[(int)DeviceProperty.NTPTimeZone]=eNtpTimeZone.GmtPlus0900_Tokyo;
 			
 
 			//-------------------------------

@@ -25,310 +25,306 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//3.9 プロパティデータテーブル値参照型保存テーブル
 			if(m_PropertyValue == null)
 			{
-				// The array is created only when none exists yet. If one is already allocated, it
-				// is reused, and any slot this method does not write keeps its earlier value. The
-				// length of 287 caps every index: an index of 287 or more throws
-				// IndexOutOfRangeException.
-				m_PropertyValue = new object[287];
+				m_PropertyValue = new object[(int)DeviceProperty.Max];
 			}
 
 			// 機種
-			m_PropertyValue[CameraData.Name] = "WV-S2250L";
+			m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-S2250L";
 
 			// Text entries default to an empty string rather than null, so code reading them as
 			// strings gets a value even before the camera reports one.
-			m_PropertyValue[CameraData.Upgrade] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";
 
-			m_PropertyValue[CameraData.LowerCaseMac] = "";
-			m_PropertyValue[CameraData.UpperCaseMac] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";
 			// Numeric slots with no CameraData name are set to empty strings so they are not left
 			// null. Keep these indexes in step with the named constants around them.
-			m_PropertyValue[23] = "";
-			m_PropertyValue[CameraData.CameraDisplay] = eCameraDisplay.DisplayOff;
-			m_PropertyValue[25] = "";
-			m_PropertyValue[26] = "";
-			m_PropertyValue[27] = "";
-			m_PropertyValue[28] = "";
-			m_PropertyValue[29] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;
+			m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";
 
-			m_PropertyValue[CameraData.DisplayPlace] = eDisplayPlace.UpperLeft;
+			m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;
 			// Unknown is stored on purpose for settings this model leaves unset, so each slot
 			// holds a typed enum value and is never null.
-			m_PropertyValue[CameraData.Upsidedown] = eUpsidedown.Unknown;
-			m_PropertyValue[CameraData.LanguageSelect] = eLanguageSelect.Auto;
-			m_PropertyValue[CameraData.ImageCaptureMode] = eImageCaptureMode.Unknown;
-			m_PropertyValue[CameraData.ImageMode] = eImageMode.Unknown;
+			m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;
+			m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;
+			m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Unknown;
+			m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.Unknown;
 
-			m_PropertyValue[CameraData.PlugIn] = ePlugIn.PlugInOn;
+			m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;
 
-			m_PropertyValue[CameraData.JpegInterval] = eJpegInterval.JpegInterval5fps;
+			m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval5fps;
 
-			m_PropertyValue[CameraData.JpegQualitySelect] = eJpegQualitySelect.Unknown;
-			m_PropertyValue[CameraData.Jpeg4kResolution] = eJpegResolution.JpegResolution2560x1440;
-			m_PropertyValue[CameraData.Jpeg4kQuality] = eJpegQuality.JpegNormalQuality;
-			m_PropertyValue[CameraData.Jpeg4kCompLevel] = eJpegQuality.Unknown;
-			m_PropertyValue[CameraData.JpegHdResolution] = eJpegResolution.JpegResolution1280x720;
-			m_PropertyValue[CameraData.JpegHdQuality] = eJpegQuality.JpegNormalQuality;
-			m_PropertyValue[CameraData.JpegHdCompLevel] = eJpegQuality.Unknown;
-			m_PropertyValue[CameraData.JpegVgaResolution] = eJpegResolution.Unknown;
-			m_PropertyValue[CameraData.JpegVgaQuality] = eJpegQuality.Unknown;
-			m_PropertyValue[CameraData.JpegVgaCompLevel] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution2560x1440;
+			m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;
+			m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution1280x720;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;
 
-			m_PropertyValue[CameraData.ImageChSelect] = eImageChSelect.Unknown;
+			m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;
 
-			m_PropertyValue[CameraData.JpegCh1Interval] = eJpegInterval.Unknown;
-			m_PropertyValue[CameraData.JpegCh1Resolution] = eJpegResolution.Unknown;
-			m_PropertyValue[CameraData.JpegCh1QualityLevel] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;
 
-			m_PropertyValue[CameraData.JpegCh2Interval] = eJpegInterval.Unknown;
-			m_PropertyValue[CameraData.JpegCh2Resolution] = eJpegResolution.Unknown;
-			m_PropertyValue[CameraData.JpegCh2QualityLevel] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;
 
-			m_PropertyValue[CameraData.JpegCh3Interval] = eJpegInterval.Unknown;
-			m_PropertyValue[CameraData.JpegCh3Resolution] = eJpegResolution.Unknown;
-			m_PropertyValue[CameraData.JpegCh3QualityLevel] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;
 
-			m_PropertyValue[CameraData.JpegCh4Interval] = eJpegInterval.Unknown;
-			m_PropertyValue[CameraData.JpegCh4Resolution] = eJpegResolution.Unknown;
-			m_PropertyValue[CameraData.JpegCh4QualityLevel] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;
 
 			// The four stream blocks share one layout. Stream n uses port 32004 + 10*(n-1) and
 			// multicast port 33004 + 10*(n-1), so stream 4 gets 32034 and 33034. Its multicast
 			// address ends in 20 + (n-1), so stream 4 gets 239.192.0.23.
-			m_PropertyValue[CameraData.H264_1Send] = eH264Send.H264SendOn;
-			m_PropertyValue[CameraData.H264_1EncodingFormat] = eH264EncodingFormat.H265;
-			m_PropertyValue[CameraData.H264_1InternetMode] = eH264InternetMode.H264InternetModeOff;
-			m_PropertyValue[CameraData.H264_1Resolution] = eH264Resolution.H264Resolution2560x1440;
-			m_PropertyValue[CameraData.H264_1TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-			m_PropertyValue[CameraData.H264_1FrameRate] = eH264FrameRate.H264Rate30fps;
-			m_PropertyValue[CameraData.H264_1BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-			m_PropertyValue[CameraData.H264_1ControlTime] = eH264ControlTime.Unknown;
-			m_PropertyValue[CameraData.H264_1BitRate] = eH264BitRate.H264Rate6144kbps;
-			m_PropertyValue[CameraData.H264_1BitRateAbr] = eH264BitRate.Unknown;
-			m_PropertyValue[CameraData.H264_1Quality] = eH264Quality.H264QualityNormal;
-			m_PropertyValue[CameraData.H264_1SmartCoding] = eH264SmartCoding.Off;
-			m_PropertyValue[CameraData.H264_1RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-			m_PropertyValue[CameraData.H264_1DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264Send1] = eH264Send.H264SendOn;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1] = eH264EncodingFormat.H265;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution2560x1440;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate30fps;
+			m_PropertyValue[(int)DeviceProperty.H264Burst1] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime1] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate6144kbps;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding1] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType1] = eH264DeliveryTypes.H264DeliveryUni;
 			// Ports, address, TTL and keyframe interval are kept as strings, not numbers, so any
 			// reader must parse them.
-			m_PropertyValue[CameraData.H264_1Port] = "32004";
-			m_PropertyValue[CameraData.H264_1MulticastPort] = "33004";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "32004";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "33004";
 			// 239.x.x.x lies in the administratively scoped IPv4 multicast range.
-			m_PropertyValue[CameraData.H264_1MulticastAddress] = "239.192.0.20";
-			m_PropertyValue[CameraData.H264_1MulticastTtl] = "37004";
-			m_PropertyValue[CameraData.H264_1KeyframeInterval] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "239.192.0.20";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1] = "16";
 			// Slots 78 to 90 sit between stream 1 and stream 2 and have no named constant. They
 			// are filled with empty strings so none is null.
-			m_PropertyValue[78] = "";
-			m_PropertyValue[79] = "";
-			m_PropertyValue[80] = "";
-			m_PropertyValue[81] = "";
-			m_PropertyValue[82] = "";
-			m_PropertyValue[83] = "";
-			m_PropertyValue[84] = "";
-			m_PropertyValue[85] = "";
-			m_PropertyValue[86] = "";
-			m_PropertyValue[87] = "";
-			m_PropertyValue[88] = "";
-			m_PropertyValue[89] = "";
-			m_PropertyValue[90] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve2] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve3] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve4] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve5] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve6] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve7] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";
 
 			// Each later stream steps down in resolution and bit rate: 2560x1440 at 6144 kbps,
 			// then 1280x720 at 2048, 640x360 at 1536 and 320x180 at 1024. All four stay at 30 fps.
-			m_PropertyValue[CameraData.H264_2Send] = eH264Send.H264SendOn;
-			m_PropertyValue[CameraData.H264_2EncodingFormat] = eH264EncodingFormat.H265;
-			m_PropertyValue[CameraData.H264_2InternetMode] = eH264InternetMode.H264InternetModeOff;
-			m_PropertyValue[CameraData.H264_2Resolution] = eH264Resolution.H264Resolution1280x720;
-			m_PropertyValue[CameraData.H264_2TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-			m_PropertyValue[CameraData.H264_2FrameRate] = eH264FrameRate.H264Rate30fps;
-			m_PropertyValue[CameraData.H264_2BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-			m_PropertyValue[CameraData.H264_2ControlTime] = eH264ControlTime.Unknown;
-			m_PropertyValue[CameraData.H264_2BitRate] = eH264BitRate.H264Rate2048kbps;
-			m_PropertyValue[CameraData.H264_2BitRateAbr] = eH264BitRate.Unknown;
-			m_PropertyValue[CameraData.H264_2Quality] = eH264Quality.H264QualityNormal;
-			m_PropertyValue[CameraData.H264_2SmartCoding] = eH264SmartCoding.Off;
-			m_PropertyValue[CameraData.H264_2RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-			m_PropertyValue[CameraData.H264_2DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-			m_PropertyValue[CameraData.H264_2Port] = "32014";
-			m_PropertyValue[CameraData.H264_2MulticastPort] = "33014";
-			m_PropertyValue[CameraData.H264_2MulticastAddress] = "239.192.0.21";
-			m_PropertyValue[CameraData.H264_2MulticastTtl] = "37004";
-			m_PropertyValue[CameraData.H264_2KeyframeInterval] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOn;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.H265;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution2] = eH264Resolution.H264Resolution1280x720;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate2] = eH264FrameRate.H264Rate30fps;
+			m_PropertyValue[(int)DeviceProperty.H264Burst2] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime2] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate2048kbps;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType2] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "32014";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2] = "33014";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";
 
-			m_PropertyValue[CameraData.H264_3Send] = eH264Send.H264SendOn;
-			m_PropertyValue[CameraData.H264_3EncodingFormat] = eH264EncodingFormat.H265;
-			m_PropertyValue[CameraData.H264_3InternetMode] = eH264InternetMode.H264InternetModeOff;
-			m_PropertyValue[CameraData.H264_3Resolution] = eH264Resolution.H264Resolution640x360;
-			m_PropertyValue[CameraData.H264_3TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-			m_PropertyValue[CameraData.H264_3FrameRate] = eH264FrameRate.H264Rate30fps;
-			m_PropertyValue[CameraData.H264_3BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-			m_PropertyValue[CameraData.H264_3ControlTime] = eH264ControlTime.Unknown;
-			m_PropertyValue[CameraData.H264_3BitRate] = eH264BitRate.H264Rate1536kbps;
-			m_PropertyValue[CameraData.H264_3BitRateAbr] = eH264BitRate.Unknown;
-			m_PropertyValue[CameraData.H264_3Quality] = eH264Quality.H264QualityNormal;
-			m_PropertyValue[CameraData.H264_3SmartCoding] = eH264SmartCoding.Off;
-			m_PropertyValue[CameraData.H264_3RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-			m_PropertyValue[CameraData.H264_3DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-			m_PropertyValue[CameraData.H264_3Port] = "32024";
-			m_PropertyValue[CameraData.H264_3MulticastPort] = "33024";
-			m_PropertyValue[CameraData.H264_3MulticastAddress] = "239.192.0.22";
-			m_PropertyValue[CameraData.H264_3MulticastTtl] = "37004";
-			m_PropertyValue[CameraData.H264_3KeyframeInterval] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264Send3] = eH264Send.H264SendOn;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.H265;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution640x360;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate3] = eH264FrameRate.H264Rate30fps;
+			m_PropertyValue[(int)DeviceProperty.H264Burst3] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime3] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1536kbps;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "32024";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "33024";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "239.192.0.22";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "16";
 
-			m_PropertyValue[CameraData.H264_4Send] = eH264Send.H264SendOn;
-			m_PropertyValue[CameraData.H264_4EncodingFormat] = eH264EncodingFormat.H265;
-			m_PropertyValue[CameraData.H264_4InternetMode] = eH264InternetMode.H264InternetModeOff;
-			m_PropertyValue[CameraData.H264_4Resolution] = eH264Resolution.H264Resolution320x180;
-			m_PropertyValue[CameraData.H264_4TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-			m_PropertyValue[CameraData.H264_4FrameRate] = eH264FrameRate.H264Rate30fps;
-			m_PropertyValue[CameraData.H264_4BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-			m_PropertyValue[CameraData.H264_4ControlTime] = eH264ControlTime.Unknown;
-			m_PropertyValue[CameraData.H264_4BitRate] = eH264BitRate.H264Rate1024kbps;
-			m_PropertyValue[CameraData.H264_4BitRateAbr] = eH264BitRate.Unknown;
-			m_PropertyValue[CameraData.H264_4Quality] = eH264Quality.H264QualityNormal;
-			m_PropertyValue[CameraData.H264_4SmartCoding] = eH264SmartCoding.Off;
-			m_PropertyValue[CameraData.H264_4RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-			m_PropertyValue[CameraData.H264_4DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-			m_PropertyValue[CameraData.H264_4Port] = "32034";
-			m_PropertyValue[CameraData.H264_4MulticastPort] = "33034";
-			m_PropertyValue[CameraData.H264_4MulticastAddress] = "239.192.0.23";
-			m_PropertyValue[CameraData.H264_4MulticastTtl] = "37004";
-			m_PropertyValue[CameraData.H264_4KeyframeInterval] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.H264SendOn;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.H265;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution4] = eH264Resolution.H264Resolution320x180;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate4] = eH264FrameRate.H264Rate30fps;
+			m_PropertyValue[(int)DeviceProperty.H264Burst4] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime4] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate1024kbps;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "32034";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "33034";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "239.192.0.23";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "16";
 
-			m_PropertyValue[CameraData.SuperDynamic] = eSuperDynamic.SuperDynamicOn;
-			m_PropertyValue[CameraData.FaceControl] = eFaceControl.Unknown;
+			m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
+			m_PropertyValue[(int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;
 			// Image levels are stored as decimal strings. A value of 128 is the midpoint of a 0 to
 			// 255 scale.
-			m_PropertyValue[CameraData.BrightLevel] = "128";
-			m_PropertyValue[CameraData.BLC] = eBLC.BLCOff;
-			m_PropertyValue[CameraData.LightControlMode] = eLightControlMode.OutdoorScene;
-			m_PropertyValue[CameraData.GainUpLevel] = "9";
-			m_PropertyValue[CameraData.SlowShutter] = eSlowShutter.SlowShutterOff;
-			m_PropertyValue[CameraData.BlackWhite] = eBlackWhite.BlackWhiteAuto2;
-			m_PropertyValue[CameraData.BlackWhiteLevel] = eBlackWhiteLevel.High;
-			m_PropertyValue[CameraData.BlackWhiteTime] = eBlackWhiteTime.Time10;
-			m_PropertyValue[CameraData.IrLed] = eIrLed.IrLedAutoH;
-			m_PropertyValue[CameraData.IntensityControl] = eIntensityControl.On;
-			m_PropertyValue[CameraData.WhiteBalance] = eWhiteBalance.Atw1;
-			m_PropertyValue[CameraData.ShiftLevel] = "128";
-			m_PropertyValue[CameraData.HueLevel] = "128";
-			m_PropertyValue[CameraData.ColorGainLevel] = "16";
-			m_PropertyValue[CameraData.SaturationLevel] = "128";
-			m_PropertyValue[CameraData.FogCompensation] = eFogCompensation.FogOff;
-			m_PropertyValue[CameraData.FogCompensationLevel] = "4";
-			m_PropertyValue[CameraData.Hlc] = eHLC.Off;
-			m_PropertyValue[CameraData.HlcSensitivityLevel] = "16";
-			m_PropertyValue[CameraData.HlcLevel] = "5";
+			m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
+			m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.OutdoorScene;
+			m_PropertyValue[(int)DeviceProperty.ImageAGC] = "9";
+			m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
+			m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;
+			m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
+			m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
+			m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.IrLedAutoH;
+			m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.On;
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";
+			m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";
+			m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;
+			m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "16";
+			m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";
 
 			// The eight notification targets all start off with an empty URL, so none is active
 			// until one is configured.
-			m_PropertyValue[CameraData.Vmd] = eVmd.Off;
-			m_PropertyValue[CameraData.NoticeRegAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
-			m_PropertyValue[CameraData.NoticeRegPort] = "1818";
-			m_PropertyValue[CameraData.NoticeRetry] = eNoticeRetry.NoticeRetry2;
-			m_PropertyValue[CameraData.NoticeUrl1] = "";
-			m_PropertyValue[CameraData.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag1] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl2] = "";
-			m_PropertyValue[CameraData.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag2] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl3] = "";
-			m_PropertyValue[CameraData.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag3] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl4] = "";
-			m_PropertyValue[CameraData.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag4] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl5] = "";
-			m_PropertyValue[CameraData.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag5] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl6] = "";
-			m_PropertyValue[CameraData.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag6] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl7] = "";
-			m_PropertyValue[CameraData.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag7] = eNoticeDiag.Unknown;
-			m_PropertyValue[CameraData.NoticeUrl8] = "";
-			m_PropertyValue[CameraData.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[CameraData.NoticeDiag8] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";
+			m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;
 
 			// Slot 0 is the only account with a name and admin rights. Slots 1 to 17 start with
 			// empty names and the live group.
-			m_PropertyValue[CameraData.SecAuth] = eSecAuth.SecAuthOn;
-			m_PropertyValue[CameraData.SecAuthMethod] = eSecAuthMethod.Digest;
-			m_PropertyValue[CameraData.SecAccessName0] = "admin";
-			m_PropertyValue[CameraData.SecAccessPassword0] = "12345";
-			m_PropertyValue[CameraData.SecAccessGroup0] = eSecAccess.SecAccessAdmin;
-			m_PropertyValue[CameraData.SecAccessName1] = "";
-			m_PropertyValue[CameraData.SecAccessPassword1] = "";
-			m_PropertyValue[CameraData.SecAccessGroup1] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName2] = "";
-			m_PropertyValue[CameraData.SecAccessPassword2] = "";
-			m_PropertyValue[CameraData.SecAccessGroup2] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName3] = "";
-			m_PropertyValue[CameraData.SecAccessPassword3] = "";
-			m_PropertyValue[CameraData.SecAccessGroup3] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName4] = "";
-			m_PropertyValue[CameraData.SecAccessPassword4] = "";
-			m_PropertyValue[CameraData.SecAccessGroup4] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName5] = "";
-			m_PropertyValue[CameraData.SecAccessPassword5] = "";
-			m_PropertyValue[CameraData.SecAccessGroup5] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName6] = "";
-			m_PropertyValue[CameraData.SecAccessPassword6] = "";
-			m_PropertyValue[CameraData.SecAccessGroup6] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName7] = "";
-			m_PropertyValue[CameraData.SecAccessPassword7] = "";
-			m_PropertyValue[CameraData.SecAccessGroup7] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName8] = "";
-			m_PropertyValue[CameraData.SecAccessPassword8] = "";
-			m_PropertyValue[CameraData.SecAccessGroup8] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName9] = "";
-			m_PropertyValue[CameraData.SecAccessPassword9] = "";
-			m_PropertyValue[CameraData.SecAccessGroup9] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName10] = "";
-			m_PropertyValue[CameraData.SecAccessPassword10] = "";
-			m_PropertyValue[CameraData.SecAccessGroup10] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName11] = "";
-			m_PropertyValue[CameraData.SecAccessPassword11] = "";
-			m_PropertyValue[CameraData.SecAccessGroup11] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName12] = "";
-			m_PropertyValue[CameraData.SecAccessPassword12] = "";
-			m_PropertyValue[CameraData.SecAccessGroup12] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName13] = "";
-			m_PropertyValue[CameraData.SecAccessPassword13] = "";
-			m_PropertyValue[CameraData.SecAccessGroup13] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName14] = "";
-			m_PropertyValue[CameraData.SecAccessPassword14] = "";
-			m_PropertyValue[CameraData.SecAccessGroup14] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName15] = "";
-			m_PropertyValue[CameraData.SecAccessPassword15] = "";
-			m_PropertyValue[CameraData.SecAccessGroup15] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName16] = "";
-			m_PropertyValue[CameraData.SecAccessPassword16] = "";
-			m_PropertyValue[CameraData.SecAccessGroup16] = eSecAccess.SecAccessLive;
-			m_PropertyValue[CameraData.SecAccessName17] = "";
-			m_PropertyValue[CameraData.SecAccessPassword17] = "";
-			m_PropertyValue[CameraData.SecAccessGroup17] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;
+			m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName6] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword6] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess6] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName7] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword7] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess7] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName8] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword8] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess8] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName9] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword9] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess9] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName10] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword10] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess10] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName11] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword11] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess11] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName12] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword12] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess12] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName13] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword13] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess13] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName14] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword14] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess14] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName15] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword15] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess15] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName16] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword16] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess16] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName17] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword17] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess17] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;
 
-			m_PropertyValue[CameraData.NetFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
-			m_PropertyValue[CameraData.NetEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
+			m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
 
-			m_PropertyValue[CameraData.SntpAddress] = "";
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
 
-			m_PropertyValue[CameraData.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
-			m_PropertyValue[CameraData.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
-			m_PropertyValue[CameraData.SummerTime] = eSummerTime.SummerTimeOut;
-			m_PropertyValue[CameraData.TimeSp1Start] = "";
-			m_PropertyValue[CameraData.TimeSp1End] = "";
+			m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
+			m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
+			m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;
+			m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
+			m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
 
-			m_PropertyValue[CameraData.NtpAdjust] = eNtpAdjust.Manual;
-			m_PropertyValue[CameraData.NtpSet] = eNtpSet.Manual;
-			m_PropertyValue[CameraData.NtpAddress] = "";
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
 			// 123 is the standard NTP port.
-			m_PropertyValue[CameraData.NtpPort] = "123";
-			m_PropertyValue[CameraData.NtpPollInterval] = eNtpPollInterval.Hour1;
+			m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;
 			// The default clock offset is UTC+09:00.
-			m_PropertyValue[CameraData.NtpTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
+			m_PropertyValue[(int)DeviceProperty.NTPTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
 
 			m_VmdParamPattern = 1;//VMD設定パターン
 

@@ -32,523 +32,511 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       // default below already in place.
       if (null == m_PropertyValue)
       {
-        // The array has one slot per setting and is indexed by casting a SETTINGNUM member to int.
-        // A member whose value is SETTINGNUMTOTAL or higher throws IndexOutOfRangeException at its
-        // assignment. Slots hold boxed enum values or strings, so a reader must cast to the exact
-        // type stored here. Even numeric settings such as ports, TTL and gains are stored as
-        // strings. The four H.265 streams follow a fixed pattern. For stream n, the multicast
-        // video port is 32004 + 10(n-1), the audio port is 33004 + 10(n-1), and the address is
-        // 239.192.0.(19+n). For example, stream 4 uses 32034, 33034 and 239.192.0.23. All four
-        // streams share unicast port 37004. This model differs from the full-HD model in a few
-        // settings: capture mode and image mode are 1.3 megapixel, stream 1 is 1280x720 at 2048
-        // kbps, and JPEG 1 is 1280x720. All other defaults, including the user table and time
-        // settings, match the full-HD model entry for entry. A change to a shared default must
-        // therefore be made in both places.
-        m_PropertyValue = new object[SETTINGNUMTOTAL];
+        m_PropertyValue = new object[(int)DeviceProperty.Max];
       }
 
       // ①システム設定
 
       // 機種名
-      m_PropertyValue[(int)SETTINGNUM.ModelName] = "WV-S2511L";
+      m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-S2511L";
       // 遠隔認証ID（無し）
-      m_PropertyValue[(int)SETTINGNUM.RemoteAccessId] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";
       // LEDセンサーライト制御モード（無し）
-      m_PropertyValue[(int)SETTINGNUM.LedSensorLightControl] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";
       // LED点灯輝度（無し）
-      m_PropertyValue[(int)SETTINGNUM.LedSensorLightLuminance] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";
       // LED消灯時間（無し）
-      m_PropertyValue[(int)SETTINGNUM.LedSensorLightKeepTime] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";
       // MON.出力（無し）
-      m_PropertyValue[(int)SETTINGNUM.CameraDisplay] = eCameraDisplay.DisplayOff;
+      m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;
       // 言語（無し）
-      m_PropertyValue[(int)SETTINGNUM.StartupOsdLanguage] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";
       // 入力切換時間（無し）
-      m_PropertyValue[(int)SETTINGNUM.InputSwitchingTime] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";
       // 入力切換モード（無し）
-      m_PropertyValue[(int)SETTINGNUM.InputSwitchingMode] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";
       // 入力切換順（無し）
-      m_PropertyValue[(int)SETTINGNUM.InputSwitchingOrder] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";
       // カメラタイトル
-      m_PropertyValue[(int)SETTINGNUM.CameraTitle] = "";
+      m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";
       // カメラ番号表示位置
-      m_PropertyValue[(int)SETTINGNUM.DisplayPlace] = eDisplayPlace.UpperLeft;
+      m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;
       // 天地逆転
-      m_PropertyValue[(int)SETTINGNUM.Upsidedown] = eUpsidedown.Unknown;
+      m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;
       // 言語選択[Auto]
-      m_PropertyValue[(int)SETTINGNUM.LanguageSelect] = eLanguageSelect.Auto;
+      m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;
       // 画像キャプチャーレート
-      m_PropertyValue[(int)SETTINGNUM.ImageCaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;
+      m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;
       // 画質モード
-      m_PropertyValue[(int)SETTINGNUM.ImageMode] = eImageMode.ImageMode1_3m;
+      m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.ImageMode1_3m;
       // H.265動画配信プラグインを使用する
-      m_PropertyValue[(int)SETTINGNUM.PlugIn] = ePlugIn.PlugInOn;
+      m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;
       // JPEG[1]フレームレート
-      m_PropertyValue[(int)SETTINGNUM.Jpeg1Interval] = eJpegInterval.JpegInterval5fps;
+      m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval5fps;
       // JPEG[1]画質切換
-      m_PropertyValue[(int)SETTINGNUM.Jpeg1QualitySelect] = eJpegQualitySelect.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;
       // JPEG[1]圧縮率
-      m_PropertyValue[(int)SETTINGNUM.Jpeg1Resolution] = eJpegResolution.JpegResolution1280x720;
+      m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution1280x720;
       // JPEG[1]（画質）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg1Quality] = eJpegQuality.JpegNormalQuality;
+      m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;
       // JPEG[1]エキスパート設定画質[Unknown]固定
-      m_PropertyValue[(int)SETTINGNUM.Jpeg1ExpertNormalQuality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;
       // JPEG[2]圧縮率 360P
-      m_PropertyValue[(int)SETTINGNUM.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
+      m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
       // JPEG[2](画質) Normal
-      m_PropertyValue[(int)SETTINGNUM.Jpeg2Quality] = eJpegQuality.JpegNormalQuality;
+      m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;
       // JPEG[2]エキスパート設定画質[Unknown]固定
-      m_PropertyValue[(int)SETTINGNUM.Jpeg2ExpertNormalQuality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;
       // JPEG[3]圧縮率 180P
-      m_PropertyValue[(int)SETTINGNUM.Jpeg3Resolution] = eJpegResolution.JpegResolution320x180;
+      m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.JpegResolution320x180;
       // JPEG[3](画質) Normal
-      m_PropertyValue[(int)SETTINGNUM.Jpeg3Quality] = eJpegQuality.JpegNormalQuality;
+      m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.JpegNormalQuality;
       // JPEG[3]エキスパート設定画質[Unknown]固定
-      m_PropertyValue[(int)SETTINGNUM.Jpeg3ExpertNormalQuality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;
       // 画像チャンネル選択（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.ImageChSelect] = eImageChSelect.Unknown;
+      m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;
       // JPEG[4]フレームレート（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg4Interval] = eJpegInterval.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;
       // JPEG[4]圧縮率（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg4Resolution] = eJpegResolution.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;
       // JPEG[4]（画質）（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg4Quality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;
       // JPEG[5]フレームレート（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg5Interval] = eJpegInterval.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;
       // JPEG[5]圧縮率（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg5Resolution] = eJpegResolution.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;
       // JPEG[5]（画質）（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg5Quality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;
       // JPEG[6]フレームレート（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg6Interval] = eJpegInterval.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;
       // JPEG[6]圧縮率（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg6Resolution] = eJpegResolution.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;
       // JPEG[6]（画質）（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg6Quality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;
       // JPEG[7]フレームレート（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg7Interval] = eJpegInterval.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;
       // JPEG[7]圧縮率（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg7Resolution] = eJpegResolution.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;
       // JPEG[7]（画質）（[Unknown]固定）
-      m_PropertyValue[(int)SETTINGNUM.Jpeg7Quality] = eJpegQuality.Unknown;
+      m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;
       // [1]動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_1_Send] = eH264Send.H264SendOn;
+      m_PropertyValue[(int)DeviceProperty.H264Send1] = eH264Send.H264SendOn;
       // [1]符号形式
-      m_PropertyValue[(int)SETTINGNUM.H264_1_EncodingFormat] = eH264EncodingFormat.H265;
+      m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1] = eH264EncodingFormat.H265;
       // [1]H.265動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_1_InternetMode] = eH264InternetMode.H264InternetModeOff;
+      m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;
       // [1]圧縮率
-      m_PropertyValue[(int)SETTINGNUM.H264_1_Resolution] = eH264Resolution.H264Resolution1280x720;
+      m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution1280x720;
       // [1]伝送の優先
-      m_PropertyValue[(int)SETTINGNUM.H264_1_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
+      m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;
       // [1]最大フレームレート
-      m_PropertyValue[(int)SETTINGNUM.H264_1_FrameRate] = eH264FrameRate.H264Rate30fps;
+      m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate30fps;
       // [1]ABR制御時の最大ビットレート(無し)
-      m_PropertyValue[(int)SETTINGNUM.H264_1_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264Burst1] = eH264BitRateAbrMax.Unknown;
       // [1]帯域制御時の画質・フレームレート優先（無し）
-      m_PropertyValue[(int)SETTINGNUM.H264_1_ControlTime] = eH264ControlTime.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264ControlTime1] = eH264ControlTime.Unknown;
       // [1]ビットレート制御形態
-      m_PropertyValue[(int)SETTINGNUM.H264_1_BitRate] = eH264BitRate.H264Rate2048kbps;
+      m_PropertyValue[(int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate2048kbps;
       // [1]固定フレーム時の意図したビットレート（無し）
-      m_PropertyValue[(int)SETTINGNUM.H264_1_BitRateFix] = eH264BitRate.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1] = eH264BitRate.Unknown;
       // [1]エキスパート設定画質
-      m_PropertyValue[(int)SETTINGNUM.H264_1_Quality] = eH264Quality.H264QualityNormal;
+      m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;
       // [1]スマートコーディング機能
-      m_PropertyValue[(int)SETTINGNUM.H264_1_SmartCoding] = eH264SmartCoding.Off;
+      m_PropertyValue[(int)DeviceProperty.H264SmartCoding1] = eH264SmartCoding.Off;
       // Iピクチャー挿入間隔
-      m_PropertyValue[(int)SETTINGNUM.H264_1_RefreshCycle] = eH264RefreshCycles.H264RefreshCycle1;
+      m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1] = eH264RefreshCycles.H264RefreshCycle1;
       // 配信方式
-      m_PropertyValue[(int)SETTINGNUM.H264_1_SendType] = eH264DeliveryTypes.H264DeliveryUni;
+      m_PropertyValue[(int)DeviceProperty.H264DeliveryType1] = eH264DeliveryTypes.H264DeliveryUni;
       // H.265(マルチキャストポート番号・映像)
-      m_PropertyValue[(int)SETTINGNUM.H264_1_MulticastPortH264Picture] = "32004";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "32004";
       // H.265(マルチキャストポート番号・音声)
-      m_PropertyValue[(int)SETTINGNUM.H264_1_MulticastPortH264Sound] = "33004";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "33004";
       // H.265(マルチキャストアドレス)
-      m_PropertyValue[(int)SETTINGNUM.H264_1_MulticastAddress] = "239.192.0.20";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "239.192.0.20";
       // H.265ポート番号
-      m_PropertyValue[(int)SETTINGNUM.H264_1_PortNumH264] = "37004";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "37004";
       // H.265(マルチキャスト)TTL
-      m_PropertyValue[(int)SETTINGNUM.H264_1_MulticastTtlValue] = "16";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1] = "16";
       // [1]保存先
-      m_PropertyValue[(int)SETTINGNUM.RecDest] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve1] = "";
       // [1]保存領域
-      m_PropertyValue[(int)SETTINGNUM.RecArea] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve2] = "";
       // [1][:]W
-      m_PropertyValue[(int)SETTINGNUM.RecTw] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve3] = "";
       // [1]PC最大容量(MByte)
-      m_PropertyValue[(int)SETTINGNUM.RecCapa] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve4] = "";
       // [1]PC保存サイクル[以上]時間
-      m_PropertyValue[(int)SETTINGNUM.RecTime] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve5] = "";
       // [1]PC容量[アラーム]
-      m_PropertyValue[(int)SETTINGNUM.RecCapaAlarm] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve6] = "";
       // [1]PC容量[注意]
-      m_PropertyValue[(int)SETTINGNUM.RecCapaNotice] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve7] = "";
       // [1]最大容量(MByte)
-      m_PropertyValue[(int)SETTINGNUM.RecPcCapa] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
       // [1]残容量記録データ破棄
-      m_PropertyValue[(int)SETTINGNUM.RecDel] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.RecPcTime] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.RecPcCapaAlarm] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.RecPcCapaNotice] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.RecPcDel] = "";
+      m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";
       // [2]動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_2_Send] = eH264Send.H264SendOn;
+      m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOn;
       // [2]符号形式
-      m_PropertyValue[(int)SETTINGNUM.H264_2_EncodingFormat] = eH264EncodingFormat.H265;
+      m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.H265;
       // [2]H.265動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_2_InternetMode] = eH264InternetMode.H264InternetModeOff;
+      m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;
       // [2]圧縮率
-      m_PropertyValue[(int)SETTINGNUM.H264_2_Resolution] = eH264Resolution.H264Resolution640x360;
+      m_PropertyValue[(int)DeviceProperty.H264Resolution2] = eH264Resolution.H264Resolution640x360;
       // [2]伝送の優先
-      m_PropertyValue[(int)SETTINGNUM.H264_2_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
+      m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
       // [2]最大フレームレート
-      m_PropertyValue[(int)SETTINGNUM.H264_2_FrameRate] = eH264FrameRate.H264Rate30fps;
+      m_PropertyValue[(int)DeviceProperty.H264Framerate2] = eH264FrameRate.H264Rate30fps;
       // [2]ABR制御時の最大ビットレート(無し)
-      m_PropertyValue[(int)SETTINGNUM.H264_2_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264Burst2] = eH264BitRateAbrMax.Unknown;
       // [2]帯域制御時の画質・フレームレート優先（無し）
-      m_PropertyValue[(int)SETTINGNUM.H264_2_ControlTime] = eH264ControlTime.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264ControlTime2] = eH264ControlTime.Unknown;
       // [2]ビットレート制御形態
-      m_PropertyValue[(int)SETTINGNUM.H264_2_BitRate] = eH264BitRate.H264Rate1536kbps;
+      m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate1536kbps;
       // [2]固定フレーム時の意図したビットレート
-      m_PropertyValue[(int)SETTINGNUM.H264_2_BitRateFix] = eH264BitRate.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2] = eH264BitRate.Unknown;
       // [2]エキスパート設定画質
-      m_PropertyValue[(int)SETTINGNUM.H264_2_Quality] = eH264Quality.H264QualityNormal;
+      m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;
       // [2]スマートコーディング機能
-      m_PropertyValue[(int)SETTINGNUM.H264_2_SmartCoding] = eH264SmartCoding.Off;
+      m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;
       // Iピクチャー挿入間隔
-      m_PropertyValue[(int)SETTINGNUM.H264_2_RefreshCycle] = eH264RefreshCycles.H264RefreshCycle1;
+      m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2] = eH264RefreshCycles.H264RefreshCycle1;
       // 配信方式
-      m_PropertyValue[(int)SETTINGNUM.H264_2_SendType] = eH264DeliveryTypes.H264DeliveryUni;
+      m_PropertyValue[(int)DeviceProperty.H264DeliveryType2] = eH264DeliveryTypes.H264DeliveryUni;
       // H.265(マルチキャストポート番号・映像)
-      m_PropertyValue[(int)SETTINGNUM.H264_2_MulticastPortH264Picture] = "32014";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "32014";
       // H.265(マルチキャストポート番号・音声)
-      m_PropertyValue[(int)SETTINGNUM.H264_2_MulticastPortH264Sound] = "33014";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2] = "33014";
       // H.265(マルチキャストアドレス)
-      m_PropertyValue[(int)SETTINGNUM.H264_2_MulticastAddress] = "239.192.0.21";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";
       // H.265ポート番号
-      m_PropertyValue[(int)SETTINGNUM.H264_2_PortNumH264] = "37004";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";
       // H.265(マルチキャスト)TTL
-      m_PropertyValue[(int)SETTINGNUM.H264_2_MulticastTtlValue] = "16";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";
       // [3]動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_3_Send] = eH264Send.H264SendOn;
+      m_PropertyValue[(int)DeviceProperty.H264Send3] = eH264Send.H264SendOn;
       // [3]符号形式
-      m_PropertyValue[(int)SETTINGNUM.H264_3_EncodingFormat] = eH264EncodingFormat.H265;
+      m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.H265;
       // [3]H.265動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_3_InternetMode] = eH264InternetMode.H264InternetModeOff;
+      m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;
       // [3]圧縮率
-      m_PropertyValue[(int)SETTINGNUM.H264_3_Resolution] = eH264Resolution.H264Resolution320x180;
+      m_PropertyValue[(int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution320x180;
       // [3]伝送の優先
-      m_PropertyValue[(int)SETTINGNUM.H264_3_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
+      m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;
       // [3]最大フレームレート
-      m_PropertyValue[(int)SETTINGNUM.H264_3_FrameRate] = eH264FrameRate.H264Rate30fps;
+      m_PropertyValue[(int)DeviceProperty.H264Framerate3] = eH264FrameRate.H264Rate30fps;
       // [3]ABR制御時の最大ビットレート(無し)
-      m_PropertyValue[(int)SETTINGNUM.H264_3_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264Burst3] = eH264BitRateAbrMax.Unknown;
       // [3]帯域制御時の画質・フレームレート優先（無し）
-      m_PropertyValue[(int)SETTINGNUM.H264_3_ControlTime] = eH264ControlTime.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264ControlTime3] = eH264ControlTime.Unknown;
       // [3]ビットレート制御形態
-      m_PropertyValue[(int)SETTINGNUM.H264_3_BitRate] = eH264BitRate.H264Rate1024kbps;
+      m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1024kbps;
       // [3]固定フレーム時の意図したビットレート
-      m_PropertyValue[(int)SETTINGNUM.H264_3_BitRateFix] = eH264BitRate.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3] = eH264BitRate.Unknown;
       // [3]エキスパート設定画質
-      m_PropertyValue[(int)SETTINGNUM.H264_3_Quality] = eH264Quality.H264QualityNormal;
+      m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;
       // [3]スマートコーディング機能
-      m_PropertyValue[(int)SETTINGNUM.H264_3_SmartCoding] = eH264SmartCoding.Off;
+      m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Off;
       // Iピクチャー挿入間隔
-      m_PropertyValue[(int)SETTINGNUM.H264_3_RefreshCycle] = eH264RefreshCycles.H264RefreshCycle1;
+      m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.H264RefreshCycle1;
       // 配信方式
-      m_PropertyValue[(int)SETTINGNUM.H264_3_SendType] = eH264DeliveryTypes.H264DeliveryUni;
+      m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.H264DeliveryUni;
       // H.265(マルチキャストポート番号・映像)
-      m_PropertyValue[(int)SETTINGNUM.H264_3_MulticastPortH264Picture] = "32024";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "32024";
       // H.265(マルチキャストポート番号・音声)
-      m_PropertyValue[(int)SETTINGNUM.H264_3_MulticastPortH264Sound] = "33024";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "33024";
       // H.265(マルチキャストアドレス)
-      m_PropertyValue[(int)SETTINGNUM.H264_3_MulticastAddress] = "239.192.0.22";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "239.192.0.22";
       // H.265ポート番号
-      m_PropertyValue[(int)SETTINGNUM.H264_3_PortNumH264] = "37004";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "37004";
       // H.265(マルチキャスト)TTL
-      m_PropertyValue[(int)SETTINGNUM.H264_3_MulticastTtlValue] = "16";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "16";
       // [4]動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_4_Send] = eH264Send.H264SendOn;
+      m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.H264SendOn;
       // [4]符号形式
-      m_PropertyValue[(int)SETTINGNUM.H264_4_EncodingFormat] = eH264EncodingFormat.H265;
+      m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.H265;
       // [4]H.265動画配信
-      m_PropertyValue[(int)SETTINGNUM.H264_4_InternetMode] = eH264InternetMode.H264InternetModeOff;
+      m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.H264InternetModeOff;
       // [4]圧縮率
-      m_PropertyValue[(int)SETTINGNUM.H264_4_Resolution] = eH264Resolution.H264Resolution320x180;
+      m_PropertyValue[(int)DeviceProperty.H264Resolution4] = eH264Resolution.H264Resolution320x180;
       // [4]伝送の優先
-      m_PropertyValue[(int)SETTINGNUM.H264_4_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
+      m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionFrameRate;
       // [4]最大フレームレート
-      m_PropertyValue[(int)SETTINGNUM.H264_4_FrameRate] = eH264FrameRate.H264Rate30fps;
+      m_PropertyValue[(int)DeviceProperty.H264Framerate4] = eH264FrameRate.H264Rate30fps;
       // [4]ABR制御時の最大ビットレート(無し)
-      m_PropertyValue[(int)SETTINGNUM.H264_4_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264Burst4] = eH264BitRateAbrMax.Unknown;
       // [4]帯域制御時の画質・フレームレート優先（無し）
-      m_PropertyValue[(int)SETTINGNUM.H264_4_ControlTime] = eH264ControlTime.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264ControlTime4] = eH264ControlTime.Unknown;
       // [4]ビットレート制御形態
-      m_PropertyValue[(int)SETTINGNUM.H264_4_BitRate] = eH264BitRate.H264Rate1024kbps;
+      m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate1024kbps;
       // [4]固定フレーム時の意図したビットレート
-      m_PropertyValue[(int)SETTINGNUM.H264_4_BitRateFix] = eH264BitRate.Unknown;
+      m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4] = eH264BitRate.Unknown;
       // [4]エキスパート設定画質
-      m_PropertyValue[(int)SETTINGNUM.H264_4_Quality] = eH264Quality.H264QualityNormal;
+      m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.H264QualityNormal;
       // [4]スマートコーディング機能
-      m_PropertyValue[(int)SETTINGNUM.H264_4_SmartCoding] = eH264SmartCoding.Off;
+      m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Off;
       // Iピクチャー挿入間隔
-      m_PropertyValue[(int)SETTINGNUM.H264_4_RefreshCycle] = eH264RefreshCycles.H264RefreshCycle1;
+      m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.H264RefreshCycle1;
       // 配信方式
-      m_PropertyValue[(int)SETTINGNUM.H264_4_SendType] = eH264DeliveryTypes.H264DeliveryUni;
+      m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.H264DeliveryUni;
       // H.265(マルチキャストポート番号・映像)
-      m_PropertyValue[(int)SETTINGNUM.H264_4_MulticastPortH264Picture] = "32034";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "32034";
       // H.265(マルチキャストポート番号・音声)
-      m_PropertyValue[(int)SETTINGNUM.H264_4_MulticastPortH264Sound] = "33034";
+      m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "33034";
       // H.265(マルチキャストアドレス)
-      m_PropertyValue[(int)SETTINGNUM.H264_4_MulticastAddress] = "239.192.0.23";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "239.192.0.23";
       // H.265ポート番号
-      m_PropertyValue[(int)SETTINGNUM.H264_4_PortNumH264] = "37004";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "37004";
       // H.265(マルチキャスト)TTL
-      m_PropertyValue[(int)SETTINGNUM.H264_4_MulticastTtlValue] = "16";
+      m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "16";
       // スーパーダイナミック
-      m_PropertyValue[(int)SETTINGNUM.SuperDynamic] = eSuperDynamic.SuperDynamicOn;
+      m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.FaceControl] = eFaceControl.Unknown;
+      m_PropertyValue[(int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;
       // SHL
-      m_PropertyValue[(int)SETTINGNUM.Shl] = "128";
+      m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "128";
       // BLC
-      m_PropertyValue[(int)SETTINGNUM.Blc] = eBLC.BLCOff;
+      m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
       // 光量制御モード
-      m_PropertyValue[(int)SETTINGNUM.LightControlMode] = eLightControlMode.OutdoorScene;
+      m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.OutdoorScene;
       // 光量制御モード固定値
-      m_PropertyValue[(int)SETTINGNUM.LightControlModeConst] = "11";
+      m_PropertyValue[(int)DeviceProperty.ImageAGC] = "11";
       // スローシャッター
-      m_PropertyValue[(int)SETTINGNUM.SlowShutter] = eSlowShutter.SlowShutterOff;
+      m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
       // 白/黒切換
-      m_PropertyValue[(int)SETTINGNUM.Bw] = eBlackWhite.BlackWhiteAuto2;
+      m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;
       // 白/黒切換レベル
-      m_PropertyValue[(int)SETTINGNUM.BwLevel] = eBlackWhiteLevel.High;
+      m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
       // 白/黒切換時間
-      m_PropertyValue[(int)SETTINGNUM.BwTime] = eBlackWhiteTime.Time10;
+      m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
       // IR LED
-      m_PropertyValue[(int)SETTINGNUM.IrLed] = eIrLed.IrLedAutoH;
+      m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.IrLedAutoH;
       // 輝度連動
-      m_PropertyValue[(int)SETTINGNUM.IntensityControl] = eIntensityControl.On;
+      m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.On;
       // ホワイトバランス
-      m_PropertyValue[(int)SETTINGNUM.WhiteBalance] = eWhiteBalance.Atw1;
+      m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;
       // R GAIN
-      m_PropertyValue[(int)SETTINGNUM.RGain] = "128";
+      m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";
       // B GAIN
-      m_PropertyValue[(int)SETTINGNUM.BGain] = "128";
+      m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";
       // 色及
-      m_PropertyValue[(int)SETTINGNUM.SaturationControl] = "16";
+      m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";
       // 色相
-      m_PropertyValue[(int)SETTINGNUM.HueControl] = "128";
+      m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";
       // 霧補正
-      m_PropertyValue[(int)SETTINGNUM.FogCompensation] = eFogCompensation.FogOff;
+      m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;
       // View DNR-S
-      m_PropertyValue[(int)SETTINGNUM.ViewDNRS] = "4";
+      m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";
       // 逆光補正(HLC)
-      m_PropertyValue[(int)SETTINGNUM.Hlc] = eHLC.Off;
+      m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;
       // HLCレベル
-      m_PropertyValue[(int)SETTINGNUM.HlcLevel] = "16";
+      m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "16";
       // HLC検知感度
-      m_PropertyValue[(int)SETTINGNUM.HlcDetectionLevel] = "5";
+      m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";
       // VMD
-      m_PropertyValue[(int)SETTINGNUM.Vmd] = eVmd.Off;
+      m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;
       // [1]定期通報機能
-      m_PropertyValue[(int)SETTINGNUM.NoticeRegAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
       // [1]定期通報機能制御時間
-      m_PropertyValue[(int)SETTINGNUM.NoticeRegAlarmTime] = "1818";
+      m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";
       // [1]再送回数
-      m_PropertyValue[(int)SETTINGNUM.NoticeRetry] = eNoticeRetry.NoticeRetry2;
+      m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;
       // みまもる為の宛先
-      m_PropertyValue[(int)SETTINGNUM.NoticeSnapshotEmail] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag1] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail1] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag2] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail2] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag3] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail3] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag4] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail4] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag5] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail5] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag6] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail6] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag7] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeEmail7] = "";
+      m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
+      m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NoticeDiag8] = eNoticeDiag.Unknown;
+      m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;
       // 認証
-      m_PropertyValue[(int)SETTINGNUM.SecAuth] = eSecAuth.SecAuthOn;
+      m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;
       // 認証方式
-      m_PropertyValue[(int)SETTINGNUM.SecAuthMethod] = eSecAuthMethod.Digest;
+      m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;
       // ユーザ名
-      m_PropertyValue[(int)SETTINGNUM.User1Name] = "admin";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User1Password] = "12345";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User1AccessLevel] = eSecAccess.SecAccessAdmin;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User2Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User2Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User2AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User3Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User3Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User3AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User4Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User4Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User4AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User5Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User5Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User5AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User6Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName6] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User6Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword6] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User6AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess6] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User7Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName7] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User7Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword7] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User7AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess7] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User8Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName8] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User8Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword8] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User8AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess8] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User9Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName9] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User9Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword9] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User9AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess9] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User10Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName10] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User10Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword10] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User10AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess10] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User11Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName11] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User11Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword11] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User11AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess11] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User12Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName12] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User12Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword12] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User12AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess12] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User13Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName13] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User13Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword13] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User13AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess13] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User14Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName14] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User14Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword14] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User14AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess14] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User15Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName15] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User15Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword15] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User15AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess15] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User16Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName16] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User16Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword16] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User16AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess16] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User17Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName17] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User17Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword17] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User17AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess17] = eSecAccess.SecAccessLive;
       // ユーザー名
-      m_PropertyValue[(int)SETTINGNUM.User18Name] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";
       // パスワード
-      m_PropertyValue[(int)SETTINGNUM.User18Password] = "";
+      m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";
       // 画像の表示
-      m_PropertyValue[(int)SETTINGNUM.User18AccessLevel] = eSecAccess.SecAccessLive;
+      m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;
       // FTPアクセス
-      m_PropertyValue[(int)SETTINGNUM.NetFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
+      m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
       // 簡単IP設定の有効期間
-      m_PropertyValue[(int)SETTINGNUM.NetEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
+      m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
       // 簡単IP設定の進行状況
-      m_PropertyValue[(int)SETTINGNUM.NetEasySetProgress] = "";
+      m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
       // 時刻表示モード
-      m_PropertyValue[(int)SETTINGNUM.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
+      m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
       // 日付の書式
-      m_PropertyValue[(int)SETTINGNUM.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
+      m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
       // サマータイム設定
-      m_PropertyValue[(int)SETTINGNUM.SummerTime] = eSummerTime.SummerTimeOut;
+      m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;
       // サマータイム開始設定
-      m_PropertyValue[(int)SETTINGNUM.SummerTimeStart] = "";
+      m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
       // サマータイム終了設定
-      m_PropertyValue[(int)SETTINGNUM.SummerTimeEnd] = "";
+      m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
       // NTP
-      m_PropertyValue[(int)SETTINGNUM.NtpAdjust] = eNtpAdjust.Manual;
+      m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NtpSet] = eNtpSet.Manual;
+      m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;
       // 手動設定時の年月日
-      m_PropertyValue[(int)SETTINGNUM.NtpManual] = "";
+      m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NtpServerPort] = "123";
+      m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NtpPollInterval] = eNtpPollInterval.Hour1;
+      m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;
       // （無し）
-      m_PropertyValue[(int)SETTINGNUM.NtpTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
+      m_PropertyValue[(int)DeviceProperty.NTPTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
 
       // VMDパラメータパターン：1
       m_VmdParamPattern = 1;

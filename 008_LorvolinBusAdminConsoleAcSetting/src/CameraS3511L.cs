@@ -28,309 +28,307 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // An existing array is reused rather than replaced, so only the named slots change.
             if (m_PropertyValue == null)
             {
-                // All ePropertyPath indexes used below must stay under 287, or the write throws
-                // IndexOutOfRangeException.
-                m_PropertyValue = new object[287];
+                m_PropertyValue = new object[(int)DeviceProperty.Max];
             }
 
             // This model name is what separates these defaults from CameraS3510's.
-            m_PropertyValue[(int)ePropertyPath.ModelName] = "WV-S3511L";
+            m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-S3511L";
             // Reserved slots receive empty strings instead of staying null.
-            m_PropertyValue[(int)ePropertyPath.Reserve20] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve21] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve22] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve23] = "";
-            m_PropertyValue[(int)ePropertyPath.CameraDisplay] = eCameraDisplay.DisplayOff;
-            m_PropertyValue[(int)ePropertyPath.Reserve25] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve26] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve27] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve28] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve29] = "";
-            m_PropertyValue[(int)ePropertyPath.DisplayPlace] = eDisplayPlace.UpperLeft;
-            m_PropertyValue[(int)ePropertyPath.Upside_down] = eUpsidedown.Unknown;
-            m_PropertyValue[(int)ePropertyPath.LanguageSelect] = eLanguageSelect.Auto;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;
+            m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";
+            m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;
+            m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;
+            m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;
             // The capture mode and image mode both describe 1.3 megapixels and should change
             // together.
-            m_PropertyValue[(int)ePropertyPath.Image1CaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;
-            m_PropertyValue[(int)ePropertyPath.DC6405_imageMode] = eImageMode.ImageMode1_3m;
-            m_PropertyValue[(int)ePropertyPath.PlugIn] = ePlugIn.PlugInOn;
-            m_PropertyValue[(int)ePropertyPath.JpegInterval] = eJpegInterval.JpegInterval5fps;
-            m_PropertyValue[(int)ePropertyPath.JpegQualitySelect] = eJpegQualitySelect.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;
+            m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.ImageMode1_3m;
+            m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;
+            m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval5fps;
+            m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;
 
             // The JPEG streams halve each dimension: 1280x720, then 640x360, then 320x180.
-            m_PropertyValue[(int)ePropertyPath.Jpeg1Resolution] = eJpegResolution.JpegResolution1280x720;
-            m_PropertyValue[(int)ePropertyPath.Jpeg1Quality] = eJpegQuality.JpegNormalQuality;
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution1280x720;
+            m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;
             // Reserved slots hold the neighbouring enum type at Unknown, so each slot's type stays
             // predictable.
-            m_PropertyValue[(int)ePropertyPath.Reserve39] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
-            m_PropertyValue[(int)ePropertyPath.Jpeg2Quality] = eJpegQuality.JpegNormalQuality;
-            m_PropertyValue[(int)ePropertyPath.Reserve42] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Jpeg3Resolution] = eJpegResolution.JpegResolution320x180;
-            m_PropertyValue[(int)ePropertyPath.Jpeg3Quality] = eJpegQuality.JpegNormalQuality;
-            m_PropertyValue[(int)ePropertyPath.Reserve45] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve46] = eImageChSelect.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.JpegResolution320x180;
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.JpegNormalQuality;
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;
 
             // Four reserved interval, resolution and quality triples, all left at Unknown.
-            m_PropertyValue[(int)ePropertyPath.Reserve47] = eJpegInterval.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve48] = eJpegResolution.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve49] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve50] = eJpegInterval.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve51] = eJpegResolution.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve52] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve53] = eJpegInterval.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve54] = eJpegResolution.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve55] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve56] = eJpegInterval.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve57] = eJpegResolution.Unknown;
-            m_PropertyValue[(int)ePropertyPath.Reserve58] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;
+            m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;
             // All four streams default to H.265 despite the H264 path names. The stored format
             // value decides the codec.
-            m_PropertyValue[(int)ePropertyPath.H264_1_Send] = eH264Send.H264SendOn;
-            m_PropertyValue[(int)ePropertyPath.H264_1_EncodingFormat] = eH264EncodingFormat.H265;
-            m_PropertyValue[(int)ePropertyPath.H264_1_InternetMode] = eH264InternetMode.H264InternetModeOff;
+            m_PropertyValue[(int)DeviceProperty.H264Send1] = eH264Send.H264SendOn;
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1] = eH264EncodingFormat.H265;
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;
             // Resolutions per stream: 1280x720, 640x360, 320x180 and 320x180.
-            m_PropertyValue[(int)ePropertyPath.H264_1_Resolution] = eH264Resolution.H264Resolution1280x720;
-            m_PropertyValue[(int)ePropertyPath.H264_1_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-            m_PropertyValue[(int)ePropertyPath.H264_1_FrameRate] = eH264FrameRate.H264Rate30fps;
-            m_PropertyValue[(int)ePropertyPath.H264_1_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_1_ControlTime] = eH264ControlTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution1280x720;
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;
+            m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate30fps;
+            m_PropertyValue[(int)DeviceProperty.H264Burst1] = eH264BitRateAbrMax.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime1] = eH264ControlTime.Unknown;
             // Bit rates per stream: 2048, 1536, 1024 and 1024 kbps.
-            m_PropertyValue[(int)ePropertyPath.H264_1_BitRate] = eH264BitRate.H264Rate2048kbps;
-            m_PropertyValue[(int)ePropertyPath.Reserve68] = eH264BitRate.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_1_Quality] = eH264Quality.H264QualityNormal;
-            m_PropertyValue[(int)ePropertyPath.H264_1_SmartCoding] = eH264SmartCoding.Off;
-            m_PropertyValue[(int)ePropertyPath.H264_1_RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-            m_PropertyValue[(int)ePropertyPath.H264_1_DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate2048kbps;
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1] = eH264BitRate.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding1] = eH264SmartCoding.Off;
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1] = eH264RefreshCycles.H264RefreshCycle1;
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType1] = eH264DeliveryTypes.H264DeliveryUni;
             // Ports step by 10 per stream: unicast 32004 + 10(n-1) and multicast 33004 + 10(n-1).
             // For example, stream 4 gets 32034 and 33034.
-            m_PropertyValue[(int)ePropertyPath.H264_1_UniPort] = "32004";
-            m_PropertyValue[(int)ePropertyPath.H264_1_MultiPort] = "33004";
-            m_PropertyValue[(int)ePropertyPath.H264_1_MultiAddress] = "239.192.0.20";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "32004";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "33004";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "239.192.0.20";
             // This port is the same 37004 for every stream, unlike the unicast and multicast
             // ports.
-            m_PropertyValue[(int)ePropertyPath.H264_1_PortType] = "37004";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "37004";
             // Ports and TTL are stored as strings.
-            m_PropertyValue[(int)ePropertyPath.H264_1_Ttl] = "16";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1] = "16";
             // Reserve78 to Reserve90 pad the gap before stream 2 with empty strings.
-            m_PropertyValue[(int)ePropertyPath.Reserve78] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve79] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve80] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve81] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve82] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve83] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve84] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve85] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve86] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve87] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve88] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve89] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve90] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve1] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve2] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve3] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve5] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve6] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve7] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";
             // Stream 2 keeps stream 1's layout. Resolution, bit rate, ports and address are the
             // only differences.
-            m_PropertyValue[(int)ePropertyPath.H264_2_Send] = eH264Send.H264SendOn;
-            m_PropertyValue[(int)ePropertyPath.H264_2_EncodingFormat] = eH264EncodingFormat.H265;
-            m_PropertyValue[(int)ePropertyPath.H264_2_InternetMode] = eH264InternetMode.H264InternetModeOff;
-            m_PropertyValue[(int)ePropertyPath.H264_2_Resolution] = eH264Resolution.H264Resolution640x360;
-            m_PropertyValue[(int)ePropertyPath.H264_2_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-            m_PropertyValue[(int)ePropertyPath.H264_2_FrameRate] = eH264FrameRate.H264Rate30fps;
-            m_PropertyValue[(int)ePropertyPath.H264_2_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_2_ControlTime] = eH264ControlTime.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_2_BitRate] = eH264BitRate.H264Rate1536kbps;
-            m_PropertyValue[(int)ePropertyPath.Reserve100] = eH264BitRate.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_2_Quality] = eH264Quality.H264QualityNormal;
-            m_PropertyValue[(int)ePropertyPath.H264_2_SmartCoding] = eH264SmartCoding.Off;
-            m_PropertyValue[(int)ePropertyPath.H264_2_RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-            m_PropertyValue[(int)ePropertyPath.H264_2_DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-            m_PropertyValue[(int)ePropertyPath.H264_2_UniPort] = "32014";
-            m_PropertyValue[(int)ePropertyPath.H264_2_MultiPort] = "33014";
-            m_PropertyValue[(int)ePropertyPath.H264_2_MultiAddress] = "239.192.0.21";
-            m_PropertyValue[(int)ePropertyPath.H264_2_PortType] = "37004";
-            m_PropertyValue[(int)ePropertyPath.H264_2_Ttl] = "16";
+            m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOn;
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.H265;
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;
+            m_PropertyValue[(int)DeviceProperty.H264Resolution2] = eH264Resolution.H264Resolution640x360;
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
+            m_PropertyValue[(int)DeviceProperty.H264Framerate2] = eH264FrameRate.H264Rate30fps;
+            m_PropertyValue[(int)DeviceProperty.H264Burst2] = eH264BitRateAbrMax.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime2] = eH264ControlTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate1536kbps;
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2] = eH264BitRate.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2] = eH264RefreshCycles.H264RefreshCycle1;
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType2] = eH264DeliveryTypes.H264DeliveryUni;
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "32014";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2] = "33014";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";
             // Stream 3 is set to 320x180 at 1024 kbps.
-            m_PropertyValue[(int)ePropertyPath.H264_3_Send] = eH264Send.H264SendOn;
-            m_PropertyValue[(int)ePropertyPath.H264_3_EncodingFormat] = eH264EncodingFormat.H265;
-            m_PropertyValue[(int)ePropertyPath.H264_3_InternetMode] = eH264InternetMode.H264InternetModeOff;
-            m_PropertyValue[(int)ePropertyPath.H264_3_Resolution] = eH264Resolution.H264Resolution320x180;
-            m_PropertyValue[(int)ePropertyPath.H264_3_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-            m_PropertyValue[(int)ePropertyPath.H264_3_FrameRate] = eH264FrameRate.H264Rate30fps;
-            m_PropertyValue[(int)ePropertyPath.H264_3_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_3_ControlTime] = eH264ControlTime.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_3_BitRate] = eH264BitRate.H264Rate1024kbps;
-            m_PropertyValue[(int)ePropertyPath.Reserve120] = eH264BitRate.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_3_Quality] = eH264Quality.H264QualityNormal;
-            m_PropertyValue[(int)ePropertyPath.H264_3_SmartCoding] = eH264SmartCoding.Off;
-            m_PropertyValue[(int)ePropertyPath.H264_3_RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-            m_PropertyValue[(int)ePropertyPath.H264_3_DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-            m_PropertyValue[(int)ePropertyPath.H264_3_UniPort] = "32024";
-            m_PropertyValue[(int)ePropertyPath.H264_3_MultiPort] = "33024";
-            m_PropertyValue[(int)ePropertyPath.H264_3_MultiAddress] = "239.192.0.22";
-            m_PropertyValue[(int)ePropertyPath.H264_3_PortType] = "37004";
-            m_PropertyValue[(int)ePropertyPath.H264_3_Ttl] = "16";
+            m_PropertyValue[(int)DeviceProperty.H264Send3] = eH264Send.H264SendOn;
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.H265;
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;
+            m_PropertyValue[(int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution320x180;
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;
+            m_PropertyValue[(int)DeviceProperty.H264Framerate3] = eH264FrameRate.H264Rate30fps;
+            m_PropertyValue[(int)DeviceProperty.H264Burst3] = eH264BitRateAbrMax.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime3] = eH264ControlTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1024kbps;
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3] = eH264BitRate.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Off;
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.H264RefreshCycle1;
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.H264DeliveryUni;
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "32024";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "33024";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "239.192.0.22";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "37004";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "16";
             // Stream 4 matches stream 3's picture settings but has its own ports and address.
-            m_PropertyValue[(int)ePropertyPath.H264_4_Send] = eH264Send.H264SendOn;
-            m_PropertyValue[(int)ePropertyPath.H264_4_EncodingFormat] = eH264EncodingFormat.H265;
-            m_PropertyValue[(int)ePropertyPath.H264_4_InternetMode] = eH264InternetMode.H264InternetModeOff;
-            m_PropertyValue[(int)ePropertyPath.H264_4_Resolution] = eH264Resolution.H264Resolution320x180;
-            m_PropertyValue[(int)ePropertyPath.H264_4_TransmissionPriority] = eH264TransmissionPriority.H264TransmissionFrameRate;
-            m_PropertyValue[(int)ePropertyPath.H264_4_FrameRate] = eH264FrameRate.H264Rate30fps;
-            m_PropertyValue[(int)ePropertyPath.H264_4_BitRateAbrMax] = eH264BitRateAbrMax.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_4_ControlTime] = eH264ControlTime.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_4_BitRate] = eH264BitRate.H264Rate1024kbps;
-            m_PropertyValue[(int)ePropertyPath.Reserve138] = eH264BitRate.Unknown;
-            m_PropertyValue[(int)ePropertyPath.H264_4_Quality] = eH264Quality.H264QualityNormal;
-            m_PropertyValue[(int)ePropertyPath.H264_4_SmartCoding] = eH264SmartCoding.Off;
-            m_PropertyValue[(int)ePropertyPath.H264_4_RefreshCycles] = eH264RefreshCycles.H264RefreshCycle1;
-            m_PropertyValue[(int)ePropertyPath.H264_4_DeliveryTypes] = eH264DeliveryTypes.H264DeliveryUni;
-            m_PropertyValue[(int)ePropertyPath.H264_4_UniPort] = "32034";
-            m_PropertyValue[(int)ePropertyPath.H264_4_MultiPort] = "33034";
-            m_PropertyValue[(int)ePropertyPath.H264_4_MultiAddress] = "239.192.0.23";
-            m_PropertyValue[(int)ePropertyPath.H264_4_PortType] = "37004";
-            m_PropertyValue[(int)ePropertyPath.H264_4_Ttl] = "16";
-            m_PropertyValue[(int)ePropertyPath.SuperDynamic] = eSuperDynamic.SuperDynamicOn;
-            m_PropertyValue[(int)ePropertyPath.FaceControl] = eFaceControl.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.H264SendOn;
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.H265;
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.H264InternetModeOff;
+            m_PropertyValue[(int)DeviceProperty.H264Resolution4] = eH264Resolution.H264Resolution320x180;
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionFrameRate;
+            m_PropertyValue[(int)DeviceProperty.H264Framerate4] = eH264FrameRate.H264Rate30fps;
+            m_PropertyValue[(int)DeviceProperty.H264Burst4] = eH264BitRateAbrMax.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime4] = eH264ControlTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate1024kbps;
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4] = eH264BitRate.Unknown;
+            m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.H264QualityNormal;
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Off;
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.H264RefreshCycle1;
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.H264DeliveryUni;
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "32034";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "33034";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "239.192.0.23";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "37004";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "16";
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
+            m_PropertyValue[(int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;
             // The strength is stored even though FaceControl is Unknown.
-            m_PropertyValue[(int)ePropertyPath.FaceControlStrength] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "128";
 
-            m_PropertyValue[(int)ePropertyPath.BLC] = eBLC.BLCOff;
-            m_PropertyValue[(int)ePropertyPath.LightControlMode] = eLightControlMode.ELC;
-            m_PropertyValue[(int)ePropertyPath.SlowShutterLevel_FAST] = "11";
-            m_PropertyValue[(int)ePropertyPath.SlowShutter] = eSlowShutter.SlowShutterOff;
+            m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
+            m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.ELC;
+            m_PropertyValue[(int)DeviceProperty.ImageAGC] = "11";
+            m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
             // This day/night block is where this model differs from CameraS3510. Black-and-white
             // switching is automatic with a High level and Time10, and the IR LED is set to
             // automatic.
-            m_PropertyValue[(int)ePropertyPath.BlackWhite] = eBlackWhite.BlackWhiteAuto2;
-            m_PropertyValue[(int)ePropertyPath.BlackWhiteLevel] = eBlackWhiteLevel.High;
-            m_PropertyValue[(int)ePropertyPath.BlackWhiteTime] = eBlackWhiteTime.Time10;
-            m_PropertyValue[(int)ePropertyPath.IRLED] = eIrLed.IrLedAutoH;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.IrLedAutoH;
 
             // Intensity control is On here, while CameraS3510 leaves it Unknown.
-            m_PropertyValue[(int)ePropertyPath.IntensityControl] = eIntensityControl.On;
-            m_PropertyValue[(int)ePropertyPath.WhiteBalance] = eWhiteBalance.Atw1;
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.On;
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;
             // The gains and fixed value start at "128". They are stored but unused while
             // WhiteBalance is Atw1.
-            m_PropertyValue[(int)ePropertyPath.WhiteBalanceRGain] = "128";
-            m_PropertyValue[(int)ePropertyPath.WhiteBalanceBGain] = "128";
-            m_PropertyValue[(int)ePropertyPath.WhiteBalanceTime] = "16";
-            m_PropertyValue[(int)ePropertyPath.BalanceFixedValues] = "128";
-            m_PropertyValue[(int)ePropertyPath.FogCompensation] = eFogCompensation.FogOff;
-            m_PropertyValue[(int)ePropertyPath.FogCompensationLevel] = "4";
-            m_PropertyValue[(int)ePropertyPath.HLC] = eHLC.Off;
-            m_PropertyValue[(int)ePropertyPath.HLC_AreaSize] = "16";
-            m_PropertyValue[(int)ePropertyPath.DisturbanceDetectionLevel] = "5";
-            m_PropertyValue[(int)ePropertyPath.VMD] = eVmd.Off;
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";
+            m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";
+            m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;
+            m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "16";
+            m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";
+            m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;
 
             // Alarms start off, but the port 1818 and retry values are filled for later use.
-            m_PropertyValue[(int)ePropertyPath.NoticeRegAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.NoticeSrvPort] = "1818";
-            m_PropertyValue[(int)ePropertyPath.NoticeRetry] = eNoticeRetry.NoticeRetry2;
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";
+            m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;
             // Eight alarm destinations share the same server, notification and confirmation
             // layout, and all start empty and off.
-            m_PropertyValue[(int)ePropertyPath.AlarmServer1] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification1] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation1] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer2] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification2] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation2] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer3] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification3] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation3] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer4] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification4] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation4] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer5] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification5] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation5] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer6] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification6] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation6] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer7] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification7] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation7] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)ePropertyPath.AlarmServer8] = "";
-            m_PropertyValue[(int)ePropertyPath.AlarmNotification8] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)ePropertyPath.AlarmConfirmation8] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;
 
             // Authentication is on, and only user slot 1 is populated.
-            m_PropertyValue[(int)ePropertyPath.SecurityAuthentication] = eSecAuth.SecAuthOn;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;
             // This slot is named Reserve199 but holds the authentication method, Digest.
-            m_PropertyValue[(int)ePropertyPath.Reserve199] = eSecAuthMethod.Digest;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName1] = "admin";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword1] = "12345";
-            m_PropertyValue[(int)ePropertyPath.Authority1] = eSecAccess.SecAccessAdmin;
+            m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;
             // Slots 2 to 10 are empty with live-view authority, so a newly named user does not get
             // admin rights by default.
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName2] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword2] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority2] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName3] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword3] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority3] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName4] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword4] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority4] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName5] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword5] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority5] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName6] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword6] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority6] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName7] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword7] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority7] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName8] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword8] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority8] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName9] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword9] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority9] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationUserName10] = "";
-            m_PropertyValue[(int)ePropertyPath.BasicAuthenticationPassword10] = "";
-            m_PropertyValue[(int)ePropertyPath.Authority10] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName6] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword6] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess6] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName7] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword7] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess7] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName8] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword8] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess8] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName9] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword9] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess9] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName10] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword10] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess10] = eSecAccess.SecAccessLive;
             // Reserve232 to Reserve255 extend the user triple pattern with eight empty entries.
             // The third slot of each triple stays an eSecAccess value.
-            m_PropertyValue[(int)ePropertyPath.Reserve232] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve233] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve234] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve235] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve236] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve237] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve238] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve239] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve240] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve241] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve242] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve243] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve244] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve245] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve246] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve247] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve248] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve249] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve250] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve251] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve252] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)ePropertyPath.Reserve253] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve254] = "";
-            m_PropertyValue[(int)ePropertyPath.Reserve255] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName11] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword11] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess11] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName12] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword12] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess12] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName13] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword13] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess13] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName14] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword14] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess14] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName15] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword15] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess15] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName16] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword16] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess16] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName17] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword17] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess17] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;
             // FTP access control is off, and easy setup lasts 20 minutes.
-            m_PropertyValue[(int)ePropertyPath.FTPAccessControlFunction] = eNetFTPAccess.NetFTPAccessOff;
-            m_PropertyValue[(int)ePropertyPath.EasySetupEffectiveDuration] = eNetEasySetEffect.NetEasySetEffect20Min;
-            m_PropertyValue[(int)ePropertyPath.VideoImageTitle] = "";
-            m_PropertyValue[(int)ePropertyPath.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
-            m_PropertyValue[(int)ePropertyPath.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
+            m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
+            m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
+            m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
+            m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
+            m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
             // Summer time is off, so both day strings remain empty.
-            m_PropertyValue[(int)ePropertyPath.SummerTimeMode] = eSummerTime.SummerTimeOut;
-            m_PropertyValue[(int)ePropertyPath.DaylightSavingsTimeStadDays] = "";
-            m_PropertyValue[(int)ePropertyPath.DaylightSavingsTimeEndDays] = "";
+            m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;
+            m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
+            m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
             // Time is set manually. The NTP host is empty, and port 123 is the standard NTP port.
-            m_PropertyValue[(int)ePropertyPath.NtpAdjust] = eNtpAdjust.Manual;
-            m_PropertyValue[(int)ePropertyPath.NtpSet] = eNtpSet.Manual;
-            m_PropertyValue[(int)ePropertyPath.NtpHost] = "";
-            m_PropertyValue[(int)ePropertyPath.NtpPort] = "123";
-            m_PropertyValue[(int)ePropertyPath.NtpPollInterval] = eNtpPollInterval.Hour1;
+            m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;
+            m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;
+            m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
+            m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";
+            m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;
             // The default time zone is GMT+09:00.
-            m_PropertyValue[(int)ePropertyPath.NtpTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
+            m_PropertyValue[(int)DeviceProperty.NTPTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
 
             // This is a field outside the property array and is set last.
             m_VmdParamPattern = 1;

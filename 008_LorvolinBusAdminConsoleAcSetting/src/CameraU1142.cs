@@ -22,344 +22,342 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         public override void PropertyValueInit()
         {
-            //--GUIより--
-            //--ビューア/ネットワーク/H.264(1)/スーパーダイナミック/表示オフ時を考慮--
-            if (m_PropertyValue == null) m_PropertyValue = new object[287];
+            if (m_PropertyValue == null) m_PropertyValue = new object[(int)DeviceProperty.Max];
             // The array is reused when it already exists, so only the slots assigned here are
             // reset. Every eItemId used as an index must stay below 287, or the assignment throws
             // IndexOutOfRangeException.
-            m_PropertyValue[(int)eItemId.CameraCameraType] = "WV-U1142";                          //カメラの種類               
-            m_PropertyValue[(int)eItemId.CameraCameraTitle1] = "";                                      //カメラタイトル(1)
-            m_PropertyValue[(int)eItemId.CameraCameraTitle2] = "";                                      //カメラタイトル(2)
+            m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-U1142";                          //カメラの種類               
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";                                      //カメラタイトル(1)
+            m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";                                      //カメラタイトル(2)
             // Title1, Title2 and the time share 31 half-width characters. With both titles empty
             // the whole budget is free. A 12-character Title1 plus an 8-character Title2 leaves 11
             // characters for the time.
-            m_PropertyValue[(int)eItemId.CameraCameraDate1] = "";                                       //制限値あり：Title1+Title2+Time最大31文字（半角換算）              
-            m_PropertyValue[(int)eItemId.CameraCameraDate2] = "";                                       // ○
+            m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";                                       //制限値あり：Title1+Title2+Time最大31文字（半角換算）              
+            m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";                                       // ○
             // Titles and date are hidden by default. The position, colour and overwrite values
             // only take effect once display is on.
-            m_PropertyValue[(int)eItemId.CameraCameraDisplay] = eCameraDisplay.DisplayOff;               //カメラタイトルと撮像日時の表示
-            m_PropertyValue[(int)eItemId.CameraImageAlarmIndication] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.CameraAlarmMaskingTransparency] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CameraAlarmMaskingColor] = "";                            //制限値あり
-            m_PropertyValue[(int)eItemId.CameraCameraTitleOverWrite] = "";                        //制限値あり
-            m_PropertyValue[(int)eItemId.CameraCameraTitleColor] = "";                            //制限値あり
-            m_PropertyValue[(int)eItemId.CameraDisplayPlace] = eDisplayPlace.UpperLeft;          //カメラタイトルと撮像日時の表示場所
+            m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;               //カメラタイトルと撮像日時の表示
+            m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";                            //制限値あり
+            m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";                        //制限値あり
+            m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";                            //制限値あり
+            m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;          //カメラタイトルと撮像日時の表示場所
             // Unknown marks an enum item these defaults do not set. An empty string plays the same
             // role for text items.
-            m_PropertyValue[(int)eItemId.CameraTopAndBottomReverse] = eUpsidedown.Unknown;       //上下反転表示
-            m_PropertyValue[(int)eItemId.CameraLanguage] = eLanguageSelect.Auto;          //言語選択
+            m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;       //上下反転表示
+            m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;          //言語選択
             // This model's capture mode is the 4-megapixel variant, and the using mode must match
             // it. Copying the 2-megapixel values from another model here would leave the two items
             // disagreeing.
-            m_PropertyValue[(int)eItemId.CameraImageCaptureMode] = eImageCaptureMode.Image4MegaPixel_30fps;                        //撮像モード（4Mの）
-            m_PropertyValue[(int)eItemId.CommonUsingMode] = eImageMode.ImageMode4m; //利用モード             
-            m_PropertyValue[(int)eItemId.CommonPlgInCapability2] = ePlugIn.PlugInOn;        //Plug-in能力２
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image4MegaPixel_30fps;                        //撮像モード（4Mの）
+            m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.ImageMode4m; //利用モード             
+            m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;        //Plug-in能力２
 
 
-            m_PropertyValue[(int)eItemId.CameraJpegTransmissionInterval] = eJpegInterval.JpegInterval3fps;                    //JPEG伝送間隔            
-            m_PropertyValue[(int)eItemId.CameraJpegAlarmSelection] = eJpegQualitySelect.Unknown;                              //伝送画モード            
+            m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval3fps;                    //JPEG伝送間隔            
+            m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;                              //伝送画モード            
             // JPEG resolution 1 matches the 2560x1440 capture, with a 640x360 second size at the
             // same 16:9 ratio. Resolution 3 is Unknown.
-            m_PropertyValue[(int)eItemId.CameraJpegResolution1] = eJpegResolution.JpegResolution2560x1440;             //JPEG解像度(1)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQuality1] = eJpegQuality.JpegNormalQuality;                       //JPEG画質(1)
-            m_PropertyValue[(int)eItemId.CameraJpegQualityOther1] = eJpegQuality.Unknown;                            //JPEG画質(1) - その他
-            m_PropertyValue[(int)eItemId.CameraJpegResolution2] = eJpegResolution.JpegResolution640x360;             //JPEG解像度(2)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQuality2] = eJpegQuality.JpegNormalQuality;                       //JPEG画質(2)
-            m_PropertyValue[(int)eItemId.CameraJpegQualityOther2] = eJpegQuality.Unknown;                            //JPEG画質(2) - その他  
-            m_PropertyValue[(int)eItemId.CameraJpegResolution3] = eJpegResolution.Unknown;                                    //JPEG解像度(3)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQuality3] = eJpegQuality.Unknown;                                 //JPEG画質(3)
-            m_PropertyValue[(int)eItemId.CameraJpegQualityOther3] = eJpegQuality.Unknown;                            //JPEG画質(3) - その他
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution2560x1440;             //JPEG解像度(1)対象値
+            m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;                       //JPEG画質(1)
+            m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;                            //JPEG画質(1) - その他
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;             //JPEG解像度(2)対象値
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;                       //JPEG画質(2)
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;                            //JPEG画質(2) - その他  
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.Unknown;                                    //JPEG解像度(3)対象値
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.Unknown;                                 //JPEG画質(3)
+            m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;                            //JPEG画質(3) - その他
             // Channel selection and the CH1 to CH4 JPEG items are Unknown. The single-stream JPEG
             // items above carry the defaults.
-            m_PropertyValue[(int)eItemId.CameraJpegChannelSelection] = eImageChSelect.Unknown;                            //CH選択
+            m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;                            //CH選択
 
-            m_PropertyValue[(int)eItemId.CameraJpegTransmissionIntervalCh1] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH1)            
-            m_PropertyValue[(int)eItemId.CameraJpegResolutionCh1] = eJpegResolution.Unknown;                                  //JPEG解像度(CH1)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQualityCh1] = eJpegQuality.Unknown;                               //JPEG画質(CH1)
-            m_PropertyValue[(int)eItemId.CameraJpegTransmissionIntervalCh2] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH2)            
-            m_PropertyValue[(int)eItemId.CameraJpegResolutionCh2] = eJpegResolution.Unknown;                                  //JPEG解像度(CH2)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQualityCh2] = eJpegQuality.Unknown;                               //JPEG画質(CH2)
-            m_PropertyValue[(int)eItemId.CameraJpegTransmissionIntervalCh3] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH3)            
-            m_PropertyValue[(int)eItemId.CameraJpegResolutionCh3] = eJpegResolution.Unknown;                                  //JPEG解像度(CH3)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQualityCh3] = eJpegQuality.Unknown;                               //JPEG画質(CH3)
-            m_PropertyValue[(int)eItemId.CameraJpegTransmissionIntervalCh4] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH4)            
-            m_PropertyValue[(int)eItemId.CameraJpegResolutionCh4] = eJpegResolution.Unknown;                                  //JPEG解像度(CH4)対象値
-            m_PropertyValue[(int)eItemId.CameraJpegQualityCh4] = eJpegQuality.Unknown;                               //JPEG画質(CH4)
+            m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH1)            
+            m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;                                  //JPEG解像度(CH1)対象値
+            m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;                               //JPEG画質(CH1)
+            m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH2)            
+            m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;                                  //JPEG解像度(CH2)対象値
+            m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;                               //JPEG画質(CH2)
+            m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH3)            
+            m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;                                  //JPEG解像度(CH3)対象値
+            m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;                               //JPEG画質(CH3)
+            m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;                        //JPEG伝送間隔(CH4)            
+            m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;                                  //JPEG解像度(CH4)対象値
+            m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;                               //JPEG画質(CH4)
 
 
             // Only stream 1 is sent by default. Streams 2 and 3 are preconfigured so that turning
             // them on needs no further input.
-            m_PropertyValue[(int)eItemId.H264EncodingSetting] = eH264Send.H264SendOn;                              //H.264 配信
-            m_PropertyValue[(int)eItemId.H264EncodingFormat] = eH264EncodingFormat.Unknown;                    //エンコード方式
-            m_PropertyValue[(int)eItemId.H264EncodingInternetMode] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
+            m_PropertyValue[(int)DeviceProperty.H264Send1] = eH264Send.H264SendOn;                              //H.264 配信
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1] = eH264EncodingFormat.Unknown;                    //エンコード方式
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
             // The full-size stream is 2560x1440, larger than the 2-megapixel models. The smaller
             // streams keep the same 640x360 and 320x180 sizes.
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionResolution1] = eH264Resolution.H264Resolution2560x1440;                         //H.264 伝送時解像度対象値
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;  //伝送優先設定
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting1] = eH264FrameRate.H264Rate30fps;                             //平均フレームレート(1)対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting1ABRMax] = eH264BitRateAbrMax.Unknown;                              //平均フレームレート(1) ABR時MAX品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting1ControlTime] = eH264ControlTime.Unknown;                               //平均フレームレート(1) 制御時間  
+            m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution2560x1440;                         //H.264 伝送時解像度対象値
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;  //伝送優先設定
+            m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate30fps;                             //平均フレームレート(1)対象値
+            m_PropertyValue[(int)DeviceProperty.H264Burst1] = eH264BitRateAbrMax.Unknown;                              //平均フレームレート(1) ABR時MAX品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime1] = eH264ControlTime.Unknown;                               //平均フレームレート(1) 制御時間  
             // 6144 kbps, twice the 3072 kbps used for 1920x1080, for the larger 4-megapixel frame
             // at 30 fps.
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting1] = eH264BitRate.H264Rate6144kbps;                              //平均ビットレート(1) ビットレート対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting1_other] = eH264BitRate.Unknown;                              //平均ビットレート(1) ビットレート その他
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting1Quality] = eH264Quality.H264QualityNormal;                             //平均ビットレート(1) 品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate6144kbps;                              //平均ビットレート(1) ビットレート対象値
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1] = eH264BitRate.Unknown;                              //平均ビットレート(1) ビットレート その他
+            m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;                             //平均ビットレート(1) 品質対象値
             // Smart coding is off on every active stream, so the bit rate applies as set.
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting1SmartCodingMode] = eH264SmartCoding.Off;                     //平均ビットレート(1) スマコーディングモード対象値
-            m_PropertyValue[(int)eItemId.H264EncodingRefreshSetting1] = eH264RefreshCycles.H264RefreshCycle1;                           //平均ビットレート(1) リフレッシュ間隔設定対象値
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding1] = eH264SmartCoding.Off;                     //平均ビットレート(1) スマコーディングモード対象値
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1] = eH264RefreshCycles.H264RefreshCycle1;                           //平均ビットレート(1) リフレッシュ間隔設定対象値
             // Unicast delivery leaves the multicast address just below empty, while the
             // video-information multicast items are still filled.
-            m_PropertyValue[(int)eItemId.H264EncodingDeliverytypeSetting1] = eH264DeliveryTypes.H264DeliveryUni;               //配信先(1) 配信方法対象値 
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType1] = eH264DeliveryTypes.H264DeliveryUni;               //配信先(1) 配信方法対象値 
             // Stream ports step by 10: 32004, 32014 and 32024. Keep that spacing so streams do not
             // collide.
-            m_PropertyValue[(int)eItemId.H264PortSetting1] = "32004";                                                             //配信先(1) ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1] = "";                                            //配信先(1) マルチキャストアドレス
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "32004";                                                             //配信先(1) ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "";                                            //配信先(1) マルチキャストアドレス
             // The video-information groups are .20, .21 and .22 for streams 1 to 3. All three
             // share port 37004 and TTL 16, so the address tells them apart.
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoInformation] = "239.192.0.20";    //配信先(1) マルチキャストビデオ情報アドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoInformationPort] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoInformationTTL] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "239.192.0.20";    //配信先(1) マルチキャストビデオ情報アドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
             // The Uni-Unicast URI and port items and the mode are left empty in these defaults.
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1URI] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoUMTP] = "";                                            //配信先(1) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1AudioURI] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1AudioUMTP] = "";                                            //配信先(1) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoInformationURI] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast） (for video information)
-            m_PropertyValue[(int)eItemId.H264MulticastSetting1VideoInformationUDP] = "";                                            //配信先(1) マルチキャストビデオ情報UDPパケット送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4URI] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoUMTP] = "";                                            //配信先(4) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4AudioURI] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4AudioUMTP] = "";                                            //配信先(4) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoInformationURI] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast） (for video information)
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoInformationUDP] = "";                                            //配信先(4) マルチキャストビデオ情報UDPパケット送信ポート番号（Uni-Unicast）
-            m_PropertyValue[(int)eItemId.H264UniUnicastMode] = "";                                            //Uni-Unicast設定
+            m_PropertyValue[(int)DeviceProperty.H264Reserve1] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve2] = "";                                            //配信先(1) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve3] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve4] = "";                                            //配信先(1) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve5] = "";                                            //配信先(1) Multicast RTP URI（Uni-Unicast） (for video information)
+            m_PropertyValue[(int)DeviceProperty.H264Reserve6] = "";                                            //配信先(1) マルチキャストビデオ情報UDPパケット送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve7] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";                                            //配信先(4) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";                                            //配信先(4) マルチキャストビデオUDP送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";                                            //配信先(4) Multicast RTP URI（Uni-Unicast） (for video information)
+            m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";                                            //配信先(4) マルチキャストビデオ情報UDPパケット送信ポート番号（Uni-Unicast）
+            m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";                                            //Uni-Unicast設定
             // Stream 2 is off but preset at 640x360, 15 fps and 768 kbps.
-            m_PropertyValue[(int)eItemId.H264EncodingSetting2] = eH264Send.H264SendOff;                              //H.264 配信
-            m_PropertyValue[(int)eItemId.H264EncodingFormat2] = eH264EncodingFormat.Unknown;                    //エンコード方式
-            m_PropertyValue[(int)eItemId.H264EncodingInternetMode2] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionResolution2] = eH264Resolution.H264Resolution640x360;           //H.264 伝送時解像度対象値
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;   //伝送優先設定
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting2] = eH264FrameRate.H264Rate15fps;               //平均フレームレート(1)対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting2ABRMax] = eH264BitRateAbrMax.Unknown;               //平均フレームレート(1) ABR時MAX品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting2ControlTime] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting2] = eH264BitRate.H264Rate768kbps;                //平均ビットレート(1) ビットレート対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting2_other] = eH264BitRate.Unknown;                //平均ビットレート(1) ビットレート その他
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting2Quality] = eH264Quality.H264QualityNormal;              //平均ビットレート(1) 品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting2SmartCodingMode] = eH264SmartCoding.Off;       //平均ビットレート(1) スマコーディングモード対象値
-            m_PropertyValue[(int)eItemId.H264EncodingRefreshSetting2] = eH264RefreshCycles.H264RefreshCycle1;             //平均ビットレート(1) リフレッシュ間隔設定対象値
-            m_PropertyValue[(int)eItemId.H264EncodingDeliverytypeSetting2] = eH264DeliveryTypes.H264DeliveryUni;            //配信先(2) 配信方法対象値 
+            m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOff;                              //H.264 配信
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.Unknown;                    //エンコード方式
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
+            m_PropertyValue[(int)DeviceProperty.H264Resolution2] = eH264Resolution.H264Resolution640x360;           //H.264 伝送時解像度対象値
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;   //伝送優先設定
+            m_PropertyValue[(int)DeviceProperty.H264Framerate2] = eH264FrameRate.H264Rate15fps;               //平均フレームレート(1)対象値
+            m_PropertyValue[(int)DeviceProperty.H264Burst2] = eH264BitRateAbrMax.Unknown;               //平均フレームレート(1) ABR時MAX品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime2] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate768kbps;                //平均ビットレート(1) ビットレート対象値
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2] = eH264BitRate.Unknown;                //平均ビットレート(1) ビットレート その他
+            m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;              //平均ビットレート(1) 品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;       //平均ビットレート(1) スマコーディングモード対象値
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2] = eH264RefreshCycles.H264RefreshCycle1;             //平均ビットレート(1) リフレッシュ間隔設定対象値
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType2] = eH264DeliveryTypes.H264DeliveryUni;            //配信先(2) 配信方法対象値 
             // 32004 + 10.
-            m_PropertyValue[(int)eItemId.H264PortSetting2] = "32014";                             //配信先(1) ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting2] = "";                            //配信先(1) マルチキャストアドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting2VideoInformation] = "239.192.0.21";        //配信先(1) マルチキャストビデオ情報アドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting2VideoInformationPort] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting2VideoInformationTTL] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "32014";                             //配信先(1) ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2] = "";                            //配信先(1) マルチキャストアドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";        //配信先(1) マルチキャストビデオ情報アドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
             // Stream 3 is off but preset at 320x180, 15 fps and 384 kbps.
-            m_PropertyValue[(int)eItemId.H264EncodingSetting3] = eH264Send.H264SendOff;                              //H.264 配信
-            m_PropertyValue[(int)eItemId.H264EncodingFormat3] = eH264EncodingFormat.Unknown;                    //エンコード方式
-            m_PropertyValue[(int)eItemId.H264EncodingInternetMode3] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionResolution3] = eH264Resolution.H264Resolution320x180;           //H.264 伝送時解像度対象値
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;   //伝送優先設定
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting3] = eH264FrameRate.H264Rate15fps;               //平均フレームレート(1)対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting3ABRMax] = eH264BitRateAbrMax.Unknown;                  //平均フレームレート(1) ABR時MAX品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting3ControlTime] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting3] = eH264BitRate.H264Rate384kbps;                //平均ビットレート(3) 対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting3_other] = eH264BitRate.Unknown;                //平均ビットレート(3) ビットレート その他
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting3Quality] = eH264Quality.H264QualityNormal;              //平均ビットレート(1) 品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting3SmartCodingMode] = eH264SmartCoding.Off;       //平均ビットレート(1) スマコーディングモード対象値
-            m_PropertyValue[(int)eItemId.H264EncodingRefreshSetting3] = eH264RefreshCycles.H264RefreshCycle1;             //平均ビットレート(1) リフレッシュ間隔設定対象値
-            m_PropertyValue[(int)eItemId.H264EncodingDeliverytypeSetting3] = eH264DeliveryTypes.H264DeliveryUni;            //配信先(3) 配信方法対象値 
+            m_PropertyValue[(int)DeviceProperty.H264Send3] = eH264Send.H264SendOff;                              //H.264 配信
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.Unknown;                    //エンコード方式
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;        //H.264 INTERNET ModeIPv4
+            m_PropertyValue[(int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution320x180;           //H.264 伝送時解像度対象値
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;   //伝送優先設定
+            m_PropertyValue[(int)DeviceProperty.H264Framerate3] = eH264FrameRate.H264Rate15fps;               //平均フレームレート(1)対象値
+            m_PropertyValue[(int)DeviceProperty.H264Burst3] = eH264BitRateAbrMax.Unknown;                  //平均フレームレート(1) ABR時MAX品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime3] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate384kbps;                //平均ビットレート(3) 対象値
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3] = eH264BitRate.Unknown;                //平均ビットレート(3) ビットレート その他
+            m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;              //平均ビットレート(1) 品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Off;       //平均ビットレート(1) スマコーディングモード対象値
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.H264RefreshCycle1;             //平均ビットレート(1) リフレッシュ間隔設定対象値
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.H264DeliveryUni;            //配信先(3) 配信方法対象値 
             // 32014 + 10.
-            m_PropertyValue[(int)eItemId.H264PortSetting3] = "32024";                                 //配信先(3) ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting3] = "";                                //配信先(3) マルチキャストアドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting3VideoInformation] = "239.192.0.22";     //配信先(3) マルチキャストビデオ情報アドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting3VideoInformationPort] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting3VideoInformationTTL] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "32024";                                 //配信先(3) ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "";                                //配信先(3) マルチキャストアドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "239.192.0.22";     //配信先(3) マルチキャストビデオ情報アドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "37004";    //配信先(1) マルチキャストビデオ情報ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "16";    //配信先(1) マルチキャストビデオ情報TTL値
             // Stream 4 is fully unset, so the defaults cover three streams only.
-            m_PropertyValue[(int)eItemId.H264EncodingSetting4] = eH264Send.Unknown;                              //H.264 配信
-            m_PropertyValue[(int)eItemId.H264EncodingFormat4] = eH264EncodingFormat.Unknown;                    //エンコード方式
-            m_PropertyValue[(int)eItemId.H264EncodingInternetMode4] = eH264InternetMode.Unknown;        //H.264 INTERNET ModeIPv4
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionResolution4] = eH264Resolution.Unknown;                                  //H.264 伝送時解像度対象値
-            m_PropertyValue[(int)eItemId.H264EncodingTransmissionPriority4] = eH264TransmissionPriority.Unknown;                          //伝送優先設定
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting4] = eH264FrameRate.Unknown;              //平均フレームレート(1)対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting4ABRMax] = eH264BitRateAbrMax.Unknown;               //平均フレームレート(1) ABR時MAX品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingFramerateSetting4ControlTime] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間  
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting4] = eH264BitRate.Unknown;                 //平均ビットレート(3) 対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting4_other] = eH264BitRate.Unknown;               //平均ビットレート(3) ビットレート その他
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting4Quality] = eH264Quality.Unknown;              //平均ビットレート(1) 品質対象値
-            m_PropertyValue[(int)eItemId.H264EncodingBitRateSetting4SmartCodingMode] = eH264SmartCoding.Unknown;                          //平均ビットレート(1) スマコーディングモード対象値
-            m_PropertyValue[(int)eItemId.H264EncodingRefreshSetting4] = eH264RefreshCycles.Unknown;                           //平均ビットレート(1) リフレッシュ間隔設定対象値
-            m_PropertyValue[(int)eItemId.H264EncodingDeliverytypeSetting4] = eH264DeliveryTypes.Unknown;                               //配信先(3) 配信方法対象値 
-            m_PropertyValue[(int)eItemId.H264PortSetting4] = "";                                 //配信先(3) ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4] = "";                            //配信先(3) マルチキャストアドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoInformation] = "";            //配信先(3) マルチキャストビデオ情報アドレス
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoInformationPort] = "";    //配信先(1) マルチキャストビデオ情報ポート番号
-            m_PropertyValue[(int)eItemId.H264MulticastSetting4VideoInformationTTL] = "";    //配信先(1) マルチキャストビデオ情報TTL値
+            m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.Unknown;                              //H.264 配信
+            m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.Unknown;                    //エンコード方式
+            m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.Unknown;        //H.264 INTERNET ModeIPv4
+            m_PropertyValue[(int)DeviceProperty.H264Resolution4] = eH264Resolution.Unknown;                                  //H.264 伝送時解像度対象値
+            m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.Unknown;                          //伝送優先設定
+            m_PropertyValue[(int)DeviceProperty.H264Framerate4] = eH264FrameRate.Unknown;              //平均フレームレート(1)対象値
+            m_PropertyValue[(int)DeviceProperty.H264Burst4] = eH264BitRateAbrMax.Unknown;               //平均フレームレート(1) ABR時MAX品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264ControlTime4] = eH264ControlTime.Unknown;               //平均フレームレート(1) 制御時間  
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.Unknown;                 //平均ビットレート(3) 対象値
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4] = eH264BitRate.Unknown;               //平均ビットレート(3) ビットレート その他
+            m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.Unknown;              //平均ビットレート(1) 品質対象値
+            m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Unknown;                          //平均ビットレート(1) スマコーディングモード対象値
+            m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.Unknown;                           //平均ビットレート(1) リフレッシュ間隔設定対象値
+            m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.Unknown;                               //配信先(3) 配信方法対象値 
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "";                                 //配信先(3) ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "";                            //配信先(3) マルチキャストアドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "";            //配信先(3) マルチキャストビデオ情報アドレス
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "";    //配信先(1) マルチキャストビデオ情報ポート番号
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "";    //配信先(1) マルチキャストビデオ情報TTL値
 
             // Super dynamic is on while BLC, HLC and fog correction are off.
-            m_PropertyValue[(int)eItemId.ImagingSuperDynamic] = eSuperDynamic.SuperDynamicOn;                            //スーパーダイナミック
-            m_PropertyValue[(int)eItemId.ImagingFaceControl] = eFaceControl.Unknown;                               //顔抜け補正
-            m_PropertyValue[(int)eItemId.ImagingFaceControlRegister] = "";                                   //顔抜け補正登録
-            m_PropertyValue[(int)eItemId.ImagingBlc] = eBLC.BLCOff;                                        //BLC
-            m_PropertyValue[(int)eItemId.ImagingBlcArea] = eLightControlMode.ELC;                                 //BLCエリア
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;                            //スーパーダイナミック
+            m_PropertyValue[(int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;                               //顔抜け補正
+            m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "";                                   //顔抜け補正登録
+            m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;                                        //BLC
+            m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.ELC;                                 //BLCエリア
             // A combined limited value for light-control accuracy, brightness and sensitivity
             // boost. Keep it as one string.
-            m_PropertyValue[(int)eItemId.ImagingLightControlCertification] = "11";                    //制限値あり 露光制御確度＋明るさ+感度上昇            
-            m_PropertyValue[(int)eItemId.ImagingSlowShutter] = eSlowShutter.SlowShutterOff;                       //低速シャッター
+            m_PropertyValue[(int)DeviceProperty.ImageAGC] = "11";                    //制限値あり 露光制御確度＋明るさ+感度上昇            
+            m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;                       //低速シャッター
             // Automatic day/night switching uses the High level and the Time10 switching-time
             // preset.
-            m_PropertyValue[(int)eItemId.ImagingBlackAndWhite] = eBlackWhite.BlackWhiteAuto1;                                //白黒（昼夜切換）
-            m_PropertyValue[(int)eItemId.ImagingBlackAndWhiteLevel] = eBlackWhiteLevel.High;                                     //白黒（昼夜切換） − 切換レベル
-            m_PropertyValue[(int)eItemId.ImagingBlackAndWhiteTime] = eBlackWhiteTime.Time10;                                   //白黒（昼夜切換） − 切換時間
-            m_PropertyValue[(int)eItemId.ImagingIrLed] = eIrLed.Unknown;                                       //赤外LED
-            m_PropertyValue[(int)eItemId.ImagingIrLedIntensityControl] = eIntensityControl.Unknown;                            //赤外LED - 光量調整
-            m_PropertyValue[(int)eItemId.ImagingWhiteBalance] = eWhiteBalance.Atw1;                                //ホワイトバランス
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;                                //白黒（昼夜切換）
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;                                     //白黒（昼夜切換） − 切換レベル
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;                                   //白黒（昼夜切換） − 切換時間
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;                                       //赤外LED
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;                            //赤外LED - 光量調整
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;                                //ホワイトバランス
             // The R and B gains and chroma sit at 128. They are stored but not the active control
             // while white balance is on ATW.
-            m_PropertyValue[(int)eItemId.ImagingWhiteBalanceR] = "128";                                      //制限値あり
-            m_PropertyValue[(int)eItemId.ImagingWhiteBalanceB] = "128";                                      //制限値あり
-            m_PropertyValue[(int)eItemId.ImagingApertureLevel] = "16";                                      //制限値あり
-            m_PropertyValue[(int)eItemId.ImagingChromaLevel] = "128";                                      //制限値あり
-            m_PropertyValue[(int)eItemId.ImagingFogCompensation] = eFogCompensation.FogOff;                             //フォグ補正
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";                                      //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";                                      //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";                                      //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";                                      //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;                             //フォグ補正
             // The fog correction amount of 4 is kept while correction is off, so enabling it
             // starts from this amount.
-            m_PropertyValue[(int)eItemId.ImagingFogCompensationValue] = "4";                                    //フォグ補正 補正量
-            m_PropertyValue[(int)eItemId.ImagingHlc] = eHLC.Off;                                        //HLC            
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";                                    //フォグ補正 補正量
+            m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;                                        //HLC            
             // HLC is off. Its level is empty while the detection level is 5.
-            m_PropertyValue[(int)eItemId.ImagingHlcLevel] = "";                                     //制限値あり
-            m_PropertyValue[(int)eItemId.ImagingHlcDetectionLevel] = "5";                                     //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "";                                     //制限値あり
+            m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";                                     //制限値あり
 
             // Motion detection is off, matching the internal m_VmdParamPattern value at the end.
-            m_PropertyValue[(int)eItemId.VmdMode] = eVmd.Off;                                              //ビデオモーションディテクション
+            m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;                                              //ビデオモーションディテクション
 
-            m_PropertyValue[(int)eItemId.NoticeRegistrationAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;                                   //通知登録 アラーム緩和
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;                                   //通知登録 アラーム緩和
 
             // The system log port is held as text.
-            m_PropertyValue[(int)eItemId.NoticeSystemLogPortNumber] = "1818";                               //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";                               //制限値あり
 
-            m_PropertyValue[(int)eItemId.NoticeSystemLogRetry] = eNoticeRetry.NoticeRetry2;                                         //システムログ送信_リトライ
+            m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;                                         //システムログ送信_リトライ
 
             // Every notification target below uses the same triplet: an empty server name, alarm
             // off, and diagnosis information Unknown.
-            m_PropertyValue[(int)eItemId.NoticeAccessLogServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeAccessLogAlarm] = eNoticeAlarm.NoticeAlarmOff;                                           //アクセスログ通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeAccessLogDiagnosisInformation] = eNoticeDiag.Unknown;                  //アクセスログ通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;                                           //アクセスログ通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;                  //アクセスログ通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeSystemLogServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeSystemLogAlarm] = eNoticeAlarm.NoticeAlarmOff;                                           //システムログ通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeSystemLogDiagnosisInformation] = eNoticeDiag.Unknown;                  //システムログ通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;                                           //システムログ通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;                  //システムログ通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeInspectionAssistanceServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeInspectionAssistanceAlarm] = eNoticeAlarm.NoticeAlarmOff;                                           //点検アシスト通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeInspectionAssistanceDiagnosisInformation] = eNoticeDiag.Unknown;                  //点検アシスト通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;                                           //点検アシスト通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;                  //点検アシスト通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeAcxisMDAServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeAcxisMDAAlarm] = eNoticeAlarm.NoticeAlarmOff;                                           //AcxisMDA通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeAcxisMDADiagnosisInformation] = eNoticeDiag.Unknown;                  //AcxisMDA通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;                                           //AcxisMDA通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;                  //AcxisMDA通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeBusinessServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeBusinessAlarm] = eNoticeAlarm.NoticeAlarmOff;                                           //B2B事業向け通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeBusinessDiagnosisInformation] = eNoticeDiag.Unknown;                  //B2B事業向け通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;                                           //B2B事業向け通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;                  //B2B事業向け通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeMQTTServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeMQTTAlarm] = eNoticeAlarm.NoticeAlarmOff;                                             //MQTT通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeMQTTDiagnosisInformation] = eNoticeDiag.Unknown;                     //MQTT通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;                                             //MQTT通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;                     //MQTT通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeConfigurationInformationServerName] = "";                        //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeConfigurationInformationAlarm] = eNoticeAlarm.NoticeAlarmOff;                                    //構成情報通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeConfigurationInformationDiagnosisInformation] = eNoticeDiag.Unknown;         //構成情報通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";                        //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;                                    //構成情報通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;         //構成情報通知登録_診断情報
 
-            m_PropertyValue[(int)eItemId.NoticeOtherServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.NoticeOtherAlarm] = eNoticeAlarm.NoticeAlarmOff;                                             //その他通知登録_アラーム
-            m_PropertyValue[(int)eItemId.NoticeOtherDiagnosisInformation] = eNoticeDiag.Unknown;                     //その他通知登録_診断情報
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;                                             //その他通知登録_アラーム
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;                     //その他通知登録_診断情報
 
 
 
             // Authentication is on and uses Digest.
-            m_PropertyValue[(int)eItemId.CommonSecurityAuthentication] = eSecAuth.SecAuthOn;                             //セキュリティ認証
-            m_PropertyValue[(int)eItemId.CommonSecurityAuthenticationMethod] = eSecAuthMethod.Digest;                              //セキュリティ認証 認証方式
+            m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;                             //セキュリティ認証
+            m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;                              //セキュリティ認証 認証方式
 
-            m_PropertyValue[(int)eItemId.CommonPrimaryUser] = "admin";                                 //制限値あり
-            m_PropertyValue[(int)eItemId.CommonPassword] = "12345";                                     //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";                                 //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";                                     //制限値あり
             // Group 1 has admin access and groups 2 to 18 are live-view only. The name slots for
             // each group are empty.
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting1AccessLevel] = eSecAccess.SecAccessAdmin;                     //1G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting2AccessLevel] = eSecAccess.SecAccessLive;                     //2G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting2] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting2_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting3AccessLevel] = eSecAccess.SecAccessLive;                     //3G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting3] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting3_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting4AccessLevel] = eSecAccess.SecAccessLive;                     //4G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting4] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting4_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting5AccessLevel] = eSecAccess.SecAccessLive;                     //5G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting5] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting5_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting6AccessLevel] = eSecAccess.SecAccessLive;                     //6G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting6] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting6_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting7AccessLevel] = eSecAccess.SecAccessLive;                     //7G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting7] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting7_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting8AccessLevel] = eSecAccess.SecAccessLive;                     //8G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting8] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting8_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting9AccessLevel] = eSecAccess.SecAccessLive;                     //9G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting9] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting9_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting10AccessLevel] = eSecAccess.SecAccessLive;                     //10G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting10] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting10_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting11AccessLevel] = eSecAccess.SecAccessLive;                     //11G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting11] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting11_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting12AccessLevel] = eSecAccess.SecAccessLive;                     //12G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting12] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting12_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting13AccessLevel] = eSecAccess.SecAccessLive;                     //13G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting13] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting13_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting14AccessLevel] = eSecAccess.SecAccessLive;                     //14G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting14] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting14_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting15AccessLevel] = eSecAccess.SecAccessLive;                     //15G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting15] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting15_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting16AccessLevel] = eSecAccess.SecAccessLive;                     //16G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting16] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting16_1] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting17AccessLevel] = eSecAccess.SecAccessLive;                     //17G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting17] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting17_1] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;                     //1G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;                     //2G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;                     //3G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;                     //4G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;                     //5G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName6] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword6] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess6] = eSecAccess.SecAccessLive;                     //6G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName7] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword7] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess7] = eSecAccess.SecAccessLive;                     //7G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName8] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword8] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess8] = eSecAccess.SecAccessLive;                     //8G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName9] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword9] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess9] = eSecAccess.SecAccessLive;                     //9G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName10] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword10] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess10] = eSecAccess.SecAccessLive;                     //10G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName11] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword11] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess11] = eSecAccess.SecAccessLive;                     //11G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName12] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword12] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess12] = eSecAccess.SecAccessLive;                     //12G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName13] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword13] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess13] = eSecAccess.SecAccessLive;                     //13G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName14] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword14] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess14] = eSecAccess.SecAccessLive;                     //14G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName15] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword15] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess15] = eSecAccess.SecAccessLive;                     //15G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName16] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword16] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess16] = eSecAccess.SecAccessLive;                     //16G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName17] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword17] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess17] = eSecAccess.SecAccessLive;                     //17G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";                                //制限値あり
             // Group 18 gets only an access level. No name or name_1 slots are assigned for it.
-            m_PropertyValue[(int)eItemId.CommonUserAccessControlsSetting18AccessLevel] = eSecAccess.SecAccessLive;                     //18G ユーザーアクセス制御設定 アクセスレベル
-            m_PropertyValue[(int)eItemId.CommonFTPAccessControls] = eNetFTPAccess.Unknown;                          //FTPアクセス制御
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;                     //18G ユーザーアクセス制御設定 アクセスレベル
+            m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.Unknown;                          //FTPアクセス制御
 
-            m_PropertyValue[(int)eItemId.CameraClockTime] = eNetEasySetEffect.NetEasySetEffect20Min;                              //カメラの時刻             
+            m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;                              //カメラの時刻             
 
-            m_PropertyValue[(int)eItemId.CameraTimeDateSetup] = "";                                //制限値あり
-            m_PropertyValue[(int)eItemId.CameraTimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;                             //時刻表示設定
-            m_PropertyValue[(int)eItemId.CameraDateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;                             //日付表示設定
-            m_PropertyValue[(int)eItemId.CameraSummerTimeSetting] = eSummerTime.SummerTimeOut;                                //サマータイム設定
+            m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";                                //制限値あり
+            m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;                             //時刻表示設定
+            m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;                             //日付表示設定
+            m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;                                //サマータイム設定
 
-            m_PropertyValue[(int)eItemId.CameraNtpServerName] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.CameraActiveNtpServerAddress] = "";                                   // ○
+            m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";                                   // ○
 
             // Manual NTP adjust and set leave the NTP server and port items empty.
-            m_PropertyValue[(int)eItemId.CameraNtpAdjust] = eNtpAdjust.Manual;                             //NTP調整方法
-            m_PropertyValue[(int)eItemId.CameraNtpSet] = eNtpSet.Manual;                                  //NTP設定
+            m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;                             //NTP調整方法
+            m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;                                  //NTP設定
 
             // The configured NTP port is empty while the active port reads 123.
-            m_PropertyValue[(int)eItemId.CameraNtpPortNumber] = "";                                    //制限値あり
-            m_PropertyValue[(int)eItemId.CameraActiveNtpPortNumber] = "123";                                   // ○
+            m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";                                    //制限値あり
+            m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";                                   // ○
 
-            m_PropertyValue[(int)eItemId.CameraNtpPollInterval] = eNtpPollInterval.Hour1;                          //NTPポーリング ポーリング間隔設定
+            m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;                          //NTPポーリング ポーリング間隔設定
             // The time zone defaults to GMT+9 (Tokyo).
-            m_PropertyValue[(int)eItemId.CameraNtpTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;                            //NTP GMT時差
+            m_PropertyValue[(int)DeviceProperty.NTPTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;                            //NTP GMT時差
 
 
 

@@ -31,441 +31,439 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// デバイスのプロパティ定義数
 			if (m_PropertyValue == null)
 			{
-				// The array is allocated only when null. A repeat call overwrites the listed slots
-				// and leaves all other slots unchanged. Every index used must stay below 287.
-				m_PropertyValue = new object[287];
+				m_PropertyValue = new object[(int)DeviceProperty.Max];
 			}
 
 			// Values are stored as object. Enum slots and string slots must be read back with the
 			// same type they are written with here.
-			m_PropertyValue[PropertyNoList.Constraint.CameraName] = "WV-U2114";
-			m_PropertyValue[PropertyNoList.Constraint.Ipaddress] = "";
-			m_PropertyValue[PropertyNoList.Constraint.SubNetMask] = "";
-			m_PropertyValue[PropertyNoList.Constraint.Gateway] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicModelName] = "WV-U2114";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraID] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraSummary] = "";
 			// Bare index slot. It must follow the PropertyNoList layout by hand.
-			m_PropertyValue[23] = "";
-			m_PropertyValue[PropertyNoList.Camera.DispUse] = eCameraDisplay.DisplayOff;
-			m_PropertyValue[PropertyNoList.Camera.Title] = "";
-			m_PropertyValue[PropertyNoList.Camera.DateFormat] = "";
-			m_PropertyValue[PropertyNoList.Camera.TimeFormat] = "";
-			m_PropertyValue[PropertyNoList.Camera.TitleDisp] = "";
-			m_PropertyValue[PropertyNoList.Camera.CameraDisp] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraPlace] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay] = eCameraDisplay.DisplayOff;
+			m_PropertyValue[(int)DeviceProperty.BasicReserve1] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve2] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve3] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve4] = "";
+			m_PropertyValue[(int)DeviceProperty.BasicReserve5] = "";
 			// The display is off, with an empty title and empty format strings. The position
 			// defaults to upper left.
-			m_PropertyValue[PropertyNoList.Camera.DispPosition] = eDisplayPlace.UpperLeft;
+			m_PropertyValue[(int)DeviceProperty.BasicDisplayPlace] = eDisplayPlace.UpperLeft;
 			// U2114で追加
-			m_PropertyValue[PropertyNoList.Camera.Mirroring] = eUpsidedown.Unknown;
+			m_PropertyValue[(int)DeviceProperty.BasicUpsidedown] = eUpsidedown.Unknown;
 			// WV-U2114 defaults to 1.3-megapixel capture at 30 fps with ImageMode1_3m. The JPEG
 			// size and the H.264 stream 0 size below are both 1280x720 to fit this mode, where
 			// WV-U1542L uses 2560x1440.
-			m_PropertyValue[PropertyNoList.Camera.Language] = eLanguageSelect.Auto;
+			m_PropertyValue[(int)DeviceProperty.BasicLanguageSelect] = eLanguageSelect.Auto;
 
 			//画像キャプチャモード
 			// WV-U2114以外では、設定を保持しない
-			m_PropertyValue[PropertyNoList.Common.ImageCaptureMode0] = eImageCaptureMode.Image1_3MegaPixel_30fps;
+			m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image1_3MegaPixel_30fps;
 			// 画像モード
-			m_PropertyValue[PropertyNoList.Common.ImageMode0] = eImageMode.ImageMode1_3m;
+			m_PropertyValue[(int)DeviceProperty.ImageMode] = eImageMode.ImageMode1_3m;
 			// Only JPEG channels 0 and 1 carry real defaults. Channels 2 and 3 and all _1 slots
 			// are Unknown.
-			m_PropertyValue[PropertyNoList.Camera.PlugIn] = ePlugIn.PlugInOn;
+			m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;
 
 			//0x00000003 Jpegインターバル
-			m_PropertyValue[PropertyNoList.Jpeg.JpegInterval0] = eJpegInterval.JpegInterval3fps;
+			m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed] = eJpegInterval.JpegInterval3fps;
 
 			//0x0000000a 未使用
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQualitySelect0] = eJpegQualitySelect.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;
 			//0x00000001 Jpegサイズ
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize0] = eJpegResolution.JpegResolution1280x720;
+			m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution1280x720;
 			//0x0000000c Jpeg品質
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality0] = eJpegQuality.JpegNormalQuality;
+			m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;
 			//0x0000000d 未使用
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQualitySelect1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.Unknown;
 			//0x00000021 未使用
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize1] = eJpegResolution.JpegResolution640x360;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
 			//0x0000000b 未使用
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality1] = eJpegQuality.JpegNormalQuality;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Quality1] = eJpegQuality.JpegNormalQuality;
 			//0x0000000e 未使用
-			m_PropertyValue[PropertyNoList.Camera.JpegQualitySelect2] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg2Quality2] = eJpegQuality.Unknown;
 			//0x0000000f
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize2] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution] = eJpegResolution.Unknown;
 			//0x00000010
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality2] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Quality1] = eJpegQuality.Unknown;
 			//0x00000011
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQualitySelect3] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.Jpeg3Quality2] = eJpegQuality.Unknown;
 			//0x00000012
-			m_PropertyValue[PropertyNoList.Jpeg.ImageChSelect] = eImageChSelect.Unknown;
+			m_PropertyValue[(int)DeviceProperty.UseChannelSelection] = eImageChSelect.Unknown;
 			//0x00000017
-			m_PropertyValue[PropertyNoList.Jpeg.JpegInterval0_1] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1UpdateImgSpeed] = eJpegInterval.Unknown;
 			//0x0000001c
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize0_1] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Resolution] = eJpegResolution.Unknown;
 			//0x00000020
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality0_1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh1Quality] = eJpegQuality.Unknown;
 			//0x00000018
-			m_PropertyValue[PropertyNoList.Jpeg.JpegInterval1_1] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2UpdateImgSpeed] = eJpegInterval.Unknown;
 			//0x0000001d
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize1_1] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Resolution] = eJpegResolution.Unknown;
 			//0x00000021
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality1_1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh2Quality] = eJpegQuality.Unknown;
 			//0x00000019
-			m_PropertyValue[PropertyNoList.Jpeg.JpegInterval2_1] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3UpdateImgSpeed] = eJpegInterval.Unknown;
 			//0x0000001e
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize2_1] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Resolution] = eJpegResolution.Unknown;
 			//0x00000022
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality2_1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh3Quality] = eJpegQuality.Unknown;
 			//0x0000001a
-			m_PropertyValue[PropertyNoList.Jpeg.JpegInterval3_1] = eJpegInterval.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4UpdateImgSpeed] = eJpegInterval.Unknown;
 			//0x0000001f
-			m_PropertyValue[PropertyNoList.Jpeg.JpegSize3_1] = eJpegResolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Resolution] = eJpegResolution.Unknown;
 			//0x00000023
-			m_PropertyValue[PropertyNoList.Jpeg.JpegQuality3_1] = eJpegQuality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.JpegCh4Quality] = eJpegQuality.Unknown;
 
 			//0x0000001b
-			m_PropertyValue[PropertyNoList.H264.H264Send0] = eH264Send.H264SendOn;
+			m_PropertyValue[(int)DeviceProperty.H264Send1] = eH264Send.H264SendOn;
 			//h264(0) H.264未使用パラメータ
-			m_PropertyValue[PropertyNoList.H264.H264EncodingFormat0] = eH264EncodingFormat.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat1] = eH264EncodingFormat.Unknown;
 			//0x00000014 H.264インターネットモード未使用パラメータ
-			m_PropertyValue[PropertyNoList.H264.H264InternetMode0] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;
 			//0x00000024 Hチャンネル サイズ(画像解像度)
-			m_PropertyValue[PropertyNoList.H264.H264Resolution0] = eH264Resolution.H264Resolution1280x720;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution1280x720;
 			//0x0000002c 送信優先度
-			m_PropertyValue[PropertyNoList.H264.H264TransmissionPriority0] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;
 			//0x00000034 フレームレート
-			m_PropertyValue[PropertyNoList.H264.H264FrameRate0] = eH264FrameRate.H264Rate30fps;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate30fps;
 			//0x0000003c ビットレート最大値未使用パラメータ
-			m_PropertyValue[PropertyNoList.H264.H264BitRateAbrMax0] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Burst1] = eH264BitRateAbrMax.Unknown;
 			//0x00000044 未使用（保障レートは制御時間で使用）
-			m_PropertyValue[PropertyNoList.H264.H264ControlTime0] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime1] = eH264ControlTime.Unknown;
 			//0x0000004c 可変レートの最大値
-			m_PropertyValue[PropertyNoList.H264.H264BitRate0] = eH264BitRate.H264Rate2048kbps;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate2048kbps;
 			//0x00000054 未使用
-			m_PropertyValue[PropertyNoList.H264.H264BitRate0Deformation] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1] = eH264BitRate.Unknown;
 			//0x0000005c 画質
-			m_PropertyValue[PropertyNoList.H264.H264Quality0] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;
 			//0x00000064
-			m_PropertyValue[PropertyNoList.H264.H264SmartCoding0] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding1] = eH264SmartCoding.Off;
 			//0x0000006c リフレッシュサイクル
-			m_PropertyValue[PropertyNoList.H264.H264RefreshCycles0] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle1] = eH264RefreshCycles.H264RefreshCycle1;
 			//0x0000006d 配信タイプ
-			m_PropertyValue[PropertyNoList.H264.H264DeliveryTypes0] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType1] = eH264DeliveryTypes.H264DeliveryUni;
 			// IPv4 ポート番号(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Port0] = "32004";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "32004";
 			// IPv6 ポート番号(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Port0IPv6] = "";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "";
 			// IPv4 マルチキャストアドレス(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Address0] = "239.192.0.20";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "239.192.0.20";
 			// IPv4 P-ポート番号(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Pport0] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "37004";
 			// マルチキャストTTL値(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Multicast0] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl1] = "16";
 			// パケットファラグメント(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.PacketFragment0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve1] = "";
 			// ジャンボフレーム(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.JumboFrame0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve2] = "";
 			// QoS(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.QoS0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve3] = "";
 			// FQDN(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Fqdn0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve4] = "";
 			// PATH(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.Path0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve5] = "";
 			// 固定圧縮率(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.FixedCompressionRatio0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve6] = "";
 			// 再送制御(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.AntiPacketLoss0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve7] = "";
 			// パケットサイズ(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.PacketSize0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
 			// ストリーム制御(ユニキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.StreamControl0] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
 			// Slots 87 to 90 are cleared by bare index, after the stream-1 StreamControl slot.
-			m_PropertyValue[87] = "";
-			m_PropertyValue[88] = "";
-			m_PropertyValue[89] = "";
-			m_PropertyValue[90] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
+			m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";
 
 			//0x0000007b H264 配信設定(1ch) H.264配信設定（ユニキャスト映像1）有無
-			m_PropertyValue[PropertyNoList.H264.H264Send1] = eH264Send.H264SendOff;
+			m_PropertyValue[(int)DeviceProperty.H264Send2] = eH264Send.H264SendOff;
 			//0x00000093 配信設定(1ch) 未使用
-			m_PropertyValue[PropertyNoList.H264.H264EncodingFormat1] = eH264EncodingFormat.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat2] = eH264EncodingFormat.Unknown;
 			//0x00000015 配信設定(1ch) インターネットモードパラメータ
-			m_PropertyValue[PropertyNoList.H264.H264InternetMode1] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;
 			//0x00000025 配信設定(1ch) サイズ(画像解像度)
-			m_PropertyValue[PropertyNoList.H264.H264Resolution1] = eH264Resolution.H264Resolution640x360;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution2] = eH264Resolution.H264Resolution640x360;
 			//0x0000002d 配信設定(1ch) 送信優先度
-			m_PropertyValue[PropertyNoList.H264.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
 			//0x00000035 配信設定(1ch) フレームレート
-			m_PropertyValue[PropertyNoList.H264.H264FrameRate1] = eH264FrameRate.H264Rate15fps;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate2] = eH264FrameRate.H264Rate15fps;
 			//0x0000003d 配信設定(1ch) ビットレート最大値未使用パラメータ
-			m_PropertyValue[PropertyNoList.H264.H264BitRateAbrMax1] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Burst2] = eH264BitRateAbrMax.Unknown;
 			//0x00000045 未使用
-			m_PropertyValue[PropertyNoList.H264.H264ControlTime1] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime2] = eH264ControlTime.Unknown;
 			//0x0000004d 配信設定(1ch) ビットレート
-			m_PropertyValue[PropertyNoList.H264.H264BitRate1] = eH264BitRate.H264Rate768kbps;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate768kbps;
 			//0x00000055 保障レート未使用
-			m_PropertyValue[PropertyNoList.H264.H264BitRate1Deformation] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2] = eH264BitRate.Unknown;
 			//0x0000005d 配信設定(1ch) 画質
-			m_PropertyValue[PropertyNoList.H264.H264Quality1] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;
 			//0x00000065 配信設定(1ch)スマートコーディング
-			m_PropertyValue[PropertyNoList.H264.H264SmartCoding1] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;
 			//0x0000006d 第１映像 未使用
-			m_PropertyValue[PropertyNoList.H264.H264RefreshCycles1] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle2] = eH264RefreshCycles.H264RefreshCycle1;
 			//未使用
-			m_PropertyValue[PropertyNoList.H264.H264DeliveryTypes1] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType2] = eH264DeliveryTypes.H264DeliveryUni;
 			// IPv4 ポート番号(ユニキャスト映像2)
-			m_PropertyValue[PropertyNoList.H264.Port1] = "32014";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "32014";
 			// IPv6 ポート番号(ユニキャスト映像2)
-			m_PropertyValue[PropertyNoList.H264.Port1IPv6] = "";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort2] = "";
 			// IPv4 マルチキャストアドレス(ユニキャスト映像2)
-			m_PropertyValue[PropertyNoList.H264.Address1] = "239.192.0.21";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";
 			// IPv4 Pポート番号(ユニキャスト映像2)
-			m_PropertyValue[PropertyNoList.H264.Pport1] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";
 			// マルチキャストTTL値(ユニキャスト映像2)
-			m_PropertyValue[PropertyNoList.H264.Multicast1] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";
 
 			//0x0000007c H264 配信設定(2ch) H.264配信設定（ユニキャスト映像2）有無
-			m_PropertyValue[PropertyNoList.H264.H264Send2] = eH264Send.H264SendOff;
+			m_PropertyValue[(int)DeviceProperty.H264Send3] = eH264Send.H264SendOff;
 			//0x00000094 配信設定(2ch) 未使用
-			m_PropertyValue[PropertyNoList.H264.H264EncodingFormat2] = eH264EncodingFormat.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat3] = eH264EncodingFormat.Unknown;
 			//0x00000016 配信設定(2ch) インターネットモードパラメータ
-			m_PropertyValue[PropertyNoList.H264.H264InternetMode2] = eH264InternetMode.H264InternetModeOff;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOff;
 			//0x00000026 配信設定(2ch) サイズ(画像解像度)
-			m_PropertyValue[PropertyNoList.H264.H264Resolution2] = eH264Resolution.H264Resolution320x180;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution320x180;
 			//0x0000002e 配信設定(2ch) 送信優先度
-			m_PropertyValue[PropertyNoList.H264.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;
 			//0x00000036 配信設定(2ch) フレームレート
-			m_PropertyValue[PropertyNoList.H264.H264FrameRate2] = eH264FrameRate.H264Rate15fps;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate3] = eH264FrameRate.H264Rate15fps;
 			//0x0000003e 配信設定(2ch)ビットレート最大値未使用パラメータ
-			m_PropertyValue[PropertyNoList.H264.H264BitRateAbrMax2] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Burst3] = eH264BitRateAbrMax.Unknown;
 			//0x00000046 未使用
-			m_PropertyValue[PropertyNoList.H264.H264ControlTime2] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime3] = eH264ControlTime.Unknown;
 			//0x0000004e 配信設定(2ch) ビットレート
-			m_PropertyValue[PropertyNoList.H264.H264BitRate2] = eH264BitRate.H264Rate384kbps;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate384kbps;
 			//0x00000056 保障レート未使用
-			m_PropertyValue[PropertyNoList.H264.H264BitRate2Deformation] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3] = eH264BitRate.Unknown;
 			//0x0000005e 配信設定(2ch) 画質
-			m_PropertyValue[PropertyNoList.H264.H264Quality2] = eH264Quality.H264QualityNormal;
+			m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;
 			//0x00000066 配信設定(2ch) スマートコーディング
-			m_PropertyValue[PropertyNoList.H264.H264SmartCoding2] = eH264SmartCoding.Off;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Off;
 			//0x0000006d 配信設定(2ch) 未使用
-			m_PropertyValue[PropertyNoList.H264.H264RefreshCycles2] = eH264RefreshCycles.H264RefreshCycle1;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.H264RefreshCycle1;
 			//未使用
-			m_PropertyValue[PropertyNoList.H264.H264DeliveryTypes2] = eH264DeliveryTypes.H264DeliveryUni;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.H264DeliveryUni;
 			// IPv4 ポート番号(ユニキャスト映像3)
-			m_PropertyValue[PropertyNoList.H264.Port2] = "32024";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "32024";
 			// IPv6 ポート番号(ユニキャスト映像3)
-			m_PropertyValue[PropertyNoList.H264.Port2IPv6] = "";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "";
 			// IPv4 マルチキャストアドレス(ユニキャスト映像3)
-			m_PropertyValue[PropertyNoList.H264.Address2] = "239.192.0.22";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "239.192.0.22";
 			// IPv4 Pポート番号(ユニキャスト映像3)
-			m_PropertyValue[PropertyNoList.H264.Pport2] = "37004";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "37004";
 			// マルチキャストTTL値(ユニキャスト映像3)
-			m_PropertyValue[PropertyNoList.H264.Multicast2] = "16";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "16";
 
 			//0x0000007d
-			m_PropertyValue[PropertyNoList.H264.H264Send3] = eH264Send.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.Unknown;
 			//0x00000095
-			m_PropertyValue[PropertyNoList.H264.H264EncodingFormat3] = eH264EncodingFormat.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.Unknown;
 			//0x00000093 インターネットモードパラメータに使用
-			m_PropertyValue[PropertyNoList.H264.H264InternetMode3] = eH264InternetMode.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264InternetMode4] = eH264InternetMode.Unknown;
 			//0x00000027 サイズ(画像解像度)に使用
-			m_PropertyValue[PropertyNoList.H264.H264Resolution3] = eH264Resolution.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Resolution4] = eH264Resolution.Unknown;
 			//0x0000002f 送信優先度
-			m_PropertyValue[PropertyNoList.H264.H264TransmissionPriority3] = eH264TransmissionPriority.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.Unknown;
 			//0x00000037 フレームレートに使用
-			m_PropertyValue[PropertyNoList.H264.H264FrameRate3] = eH264FrameRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Framerate4] = eH264FrameRate.Unknown;
 			//0x0000003f ビットレート 最大値
-			m_PropertyValue[PropertyNoList.H264.H264BitRateAbrMax3] = eH264BitRateAbrMax.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Burst4] = eH264BitRateAbrMax.Unknown;
 			//0x00000047
-			m_PropertyValue[PropertyNoList.H264.H264ControlTime3] = eH264ControlTime.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264ControlTime4] = eH264ControlTime.Unknown;
 			//0x0000004f ビットレート
-			m_PropertyValue[PropertyNoList.H264.H264BitRate3] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.Unknown;
 			//0x00000057 保障レート
-			m_PropertyValue[PropertyNoList.H264.H264BitRate3Deformation] = eH264BitRate.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4] = eH264BitRate.Unknown;
 			//0x0000005f 画質に使用
-			m_PropertyValue[PropertyNoList.H264.H264Quality3] = eH264Quality.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.Unknown;
 			//0x00000067 スマートコーディング
-			m_PropertyValue[PropertyNoList.H264.H264SmartCoding3] = eH264SmartCoding.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Unknown;
 			//0x0000006e リフレッシュサイクルに使用
-			m_PropertyValue[PropertyNoList.H264.H264RefreshCycles3] = eH264RefreshCycles.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.Unknown;
 			//0x0000006f 配信タイプに使用
-			m_PropertyValue[PropertyNoList.H264.H264DeliveryTypes3] = eH264DeliveryTypes.Unknown;
+			m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.Unknown;
 
 			// パケットフラグメント(マルチキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.PacketFragment1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "";
 			// ジャンボフレーム(マルチキャスト映像1)
-			m_PropertyValue[PropertyNoList.H264.JumboFrame1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "";
 			// QoS(マルチキャスト映像)
-			m_PropertyValue[PropertyNoList.H264.QoS1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "";
 			// FQDN(マルチキャスト映像)
-			m_PropertyValue[PropertyNoList.H264.Fqdn1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "";
 			// PATH(マルチキャスト映像)
-			m_PropertyValue[PropertyNoList.H264.Path1] = "";
+			m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "";
 
 			// The image adjustment defaults here match CameraU1542L except for the IR LED,
 			// day/night and infrared intensity values. Keep the two files in step when a shared
 			// default changes.
-			m_PropertyValue[PropertyNoList.Camera.BacklightCompensationType] = eSuperDynamic.SuperDynamicOn;
-			m_PropertyValue[PropertyNoList.Camera.FaceDetect] = eFaceControl.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.FaceDetectMeasuring] = "";
+			m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
+			m_PropertyValue[(int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;
+			m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "";
 			// Back light compensation is off while super dynamic is on. Both are stored
 			// independently.
-			m_PropertyValue[PropertyNoList.Camera.Blc] = eBLC.BLCOff;
+			m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
 			// 0x00000026 露出（ALC:SSエリア,ELC:EXエリア）
-			m_PropertyValue[PropertyNoList.Camera.EXAreaMode] = eLightControlMode.ELC;
+			m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.ELC;
 			// 0x00000027 EX-Area調整値
-			m_PropertyValue[PropertyNoList.Camera.EXAreaLevel] = "11";
+			m_PropertyValue[(int)DeviceProperty.ImageAGC] = "11";
 			//IRLED制御
-			m_PropertyValue[PropertyNoList.Camera.IrLed] = eIrLed.Unknown;
+			m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
 			//スローシャッター
-			m_PropertyValue[PropertyNoList.Camera.SlowShutter] = eSlowShutter.SlowShutterOff;
+			m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
 			
 			// WV-U2114 differs here: it starts at BlackWhiteAuto1, where WV-U1542L uses
 			// BlackWhiteAuto2. In this class the IR LED and infrared intensity slots are Unknown,
 			// where WV-U1542L has IrLedAutoH and On.
-			m_PropertyValue[PropertyNoList.Camera.DayNight0] = eBlackWhite.BlackWhiteAuto1;	//U2114は初期値がmonochromeAutimmatic1
+			m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;	//U2114は初期値がmonochromeAutimmatic1
 			
 			// 0x00000171 モノクロレベル
-			m_PropertyValue[PropertyNoList.Camera.DayNightBrightness] = eBlackWhiteLevel.High;
+			m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
 			//OFF→モノクロの時間
-			m_PropertyValue[PropertyNoList.Camera.DayNightTime0] = eBlackWhiteTime.Time10;
+			m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
 			// 0x00000172 赤外線照射
-			m_PropertyValue[PropertyNoList.Camera.IntensityControl] = eIntensityControl.Unknown;
+			m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
 			// White balance is ATW1. Red and blue gain are "128", gain is "16" and sharpness is
 			// "128", all stored as strings.
-			m_PropertyValue[PropertyNoList.Camera.WhiteBalance0] = eWhiteBalance.Atw1;
-			m_PropertyValue[PropertyNoList.Camera.RGain] = "128";
-			m_PropertyValue[PropertyNoList.Camera.BGain] = "128";
-			m_PropertyValue[PropertyNoList.Camera.Gain] = "16";
-			m_PropertyValue[PropertyNoList.Camera.Sharpness] = "128";
-			m_PropertyValue[PropertyNoList.Camera.FogCompensation] = eFogCompensation.FogOff;
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";
+			m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;
 			// Slots 166 to 170 are set by bare index, right after fog compensation: a string, an
 			// HLC enum, an empty string, a string and a VMD enum. Read each one back with that
 			// exact type.
-			m_PropertyValue[166] = "4";
-			m_PropertyValue[167] = eHLC.Off;
-			m_PropertyValue[168] = "";
-			m_PropertyValue[169] = "5";
-			m_PropertyValue[170] = eVmd.Off;        //2017_1.5
+			m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";
+			m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;
+			m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "";
+			m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";
+			m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;        //2017_1.5
 
 			// 0x0000007a登録・アラーム発報
-			m_PropertyValue[PropertyNoList.Camera.NoticeRegAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
 			// The notice port is a string, and the retry count defaults to NoticeRetry2.
-			m_PropertyValue[PropertyNoList.Camera.NoticePort] = "1818";
-			m_PropertyValue[PropertyNoList.Camera.NoticeRetry] = eNoticeRetry.NoticeRetry2;
-			m_PropertyValue[PropertyNoList.Camera.NoticeSchedule] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";
+			m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";
 			// 登録/アラーム発報
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm0] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
 			// Six named destination triples (alarm, diag, host) all start off, with Unknown diag
 			// and an empty host.
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag0] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName0] = "";
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag1] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName1] = "";
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag2] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName2] = "";
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag3] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName3] = "";
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag4] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName4] = "";
-			m_PropertyValue[PropertyNoList.Camera.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[PropertyNoList.Camera.NoticeDiag5] = eNoticeDiag.Unknown;
-			m_PropertyValue[PropertyNoList.Camera.DestHostName5] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
 			// Bare indices 193 to 197 continue the alarm, diag and host triples. The second group
 			// ends at the diag slot (197), with no host name slot after it.
-			m_PropertyValue[193] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[194] = eNoticeDiag.Unknown;
-			m_PropertyValue[195] = "";
-			m_PropertyValue[196] = eNoticeAlarm.NoticeAlarmOff;
-			m_PropertyValue[197] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;
+			m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";
+			m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
+			m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;
 
 			// Authentication is on with digest. The administrator name and password are set as
 			// literals, and every live-user slot gets SecAccessLive with an empty address and
 			// mask.
-			m_PropertyValue[PropertyNoList.NetSec.SecAuth] = eSecAuth.SecAuthOn;
-			m_PropertyValue[PropertyNoList.NetSec.DigestPermit] = eSecAuthMethod.Digest;
-			m_PropertyValue[PropertyNoList.NetSec.SecAdminUserName] = "admin";
-			m_PropertyValue[PropertyNoList.NetSec.SecAdminPassword] = "12345";
-			m_PropertyValue[PropertyNoList.NetSec.SecAdmin] = eSecAccess.SecAccessAdmin;
-			m_PropertyValue[PropertyNoList.NetSec.SecAdminIpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecAdminIpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser1] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser1IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser1IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser2] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser2IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser2IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser3] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser3IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser3IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser4] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser4IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser4IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser5] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser5IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser5IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser6] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser6IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser6IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser7] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser7IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser7IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser8] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser8IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser8IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser9] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser9IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser9IpMask] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser10] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser10IpAddress] = "";
-			m_PropertyValue[PropertyNoList.NetSec.SecLiveUser10IpMask] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;
+			m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName6] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword6] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess6] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName7] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword7] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess7] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName8] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword8] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess8] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName9] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword9] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess9] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName10] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword10] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess10] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName11] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword11] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess11] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName12] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword12] = "";
 			// Bare indices 235 to 253 continue the live-user triples of access, address and mask.
 			// Index 253 sets only the access level.
-			m_PropertyValue[235] = eSecAccess.SecAccessLive;
-			m_PropertyValue[236] = "";
-			m_PropertyValue[237] = "";
-			m_PropertyValue[238] = eSecAccess.SecAccessLive;
-			m_PropertyValue[239] = "";
-			m_PropertyValue[240] = "";
-			m_PropertyValue[241] = eSecAccess.SecAccessLive;
-			m_PropertyValue[242] = "";
-			m_PropertyValue[243] = "";
-			m_PropertyValue[244] = eSecAccess.SecAccessLive;
-			m_PropertyValue[245] = "";
-			m_PropertyValue[246] = "";
-			m_PropertyValue[247] = eSecAccess.SecAccessLive;
-			m_PropertyValue[248] = "";
-			m_PropertyValue[249] = "";
-			m_PropertyValue[250] = eSecAccess.SecAccessLive;
-			m_PropertyValue[251] = "";
-			m_PropertyValue[252] = "";
-			m_PropertyValue[253] = eSecAccess.SecAccessLive;
-			m_PropertyValue[PropertyNoList.NetSec.NetFtpSecAccess] = eNetFTPAccess.Unknown;
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess12] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName13] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword13] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess13] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName14] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword14] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess14] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName15] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword15] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess15] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName16] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword16] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess16] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName17] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword17] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess17] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";
+			m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;
+			m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.Unknown;
 
 			// 0x00000200	OvalDetail1	固定値 20分
-			m_PropertyValue[PropertyNoList.Camera.NetEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
 			// The password for the 20-minute setting starts empty.
-			m_PropertyValue[PropertyNoList.Camera.NetEasySetPassword] = "";
+			m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
 			// 0x00000203	日時表示形式（時刻表示方法)
-			m_PropertyValue[PropertyNoList.Camera.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
+			m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
 			// 0x00000204	日時表示形式（日付表示方法)
-			m_PropertyValue[PropertyNoList.Camera.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
+			m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
 			// 0x00000205	日時表示形式（サマータイム
-			m_PropertyValue[PropertyNoList.Camera.SummerTime] = eSummerTime.SummerTimeOut;
+			m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;
 			// 0x00000206	日時表示形式（時刻合わせ
-			m_PropertyValue[PropertyNoList.Camera.TestSettingTimes] = "";
+			m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
 			// 0x00000207	測定値設定時刻
-			m_PropertyValue[PropertyNoList.Camera.TestSettingTimesValues] = "";
+			m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
 			//NTP設定
-			m_PropertyValue[PropertyNoList.Camera.NtpAdjust] = eNtpAdjust.Manual;
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;
 			// NTP is Manual with no server. Port "123", the one-hour poll interval and the
 			// GMT+09:00 Tokyo zone are preset.
-			m_PropertyValue[PropertyNoList.Camera.NtpSet] = eNtpSet.Manual;
-			m_PropertyValue[PropertyNoList.Camera.NtpServer] = "";
-			m_PropertyValue[PropertyNoList.Camera.NtpPort] = "123";
-			m_PropertyValue[PropertyNoList.Camera.NtpPollInterval] = eNtpPollInterval.Hour1;
-			m_PropertyValue[PropertyNoList.Camera.NtpTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;
+			m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
+			m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";
+			m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;
+			m_PropertyValue[(int)DeviceProperty.NTPTimeZone] = eNtpTimeZone.GmtPlus0900_Tokyo;
 
 			// Set after the VMD slot at index 170. Both models shown here use pattern 1.
 			m_VmdParamPattern = 1;              //2017_1.5
