@@ -178,7 +178,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eImagePattern
 	{
-		NoOfKinds = 18,
+		NoOfKinds = 27,
 		/// <summary>
 		/// Codes 0-17 line up with eImagePatternSetData, which also has NoOfKinds 18.
 		/// </summary>
@@ -201,6 +201,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		ImagePattern1_3mFisheye = 1,		//Same As ImagePattern1_3mFisheye
 		ImagePattern3mFisheye = 0,		//Same As ImagePattern3mFisheye
 		Unknown = -1,
+		ImagePattern360Fisheye = 18,
+		ImagePattern360Wpanorama = 19,
+		ImagePattern360Panorama = 20,
+		ImagePattern360Ptz4 = 21,
+		ImagePattern360Ptz1 = 22,
+		ImagePattern360Double_2_f = 23,
+		ImagePattern360Double_1_f = 24,
+		ImagePattern360Double_f_4 = 25,
+		ImagePattern360_4stream = 26,
 	}
 
 	/// <summary>

@@ -368,6 +368,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			CamCgiWideFocus = 0x447,
 			CamCgiH264SuperLowBitrate = 0x448,
 			CamCgiH264SuperLowFramerate = 0x449,
+			CamCgiSetDataImageLayout = 0x44a,
+			CamCgiSetDataImagePattern = 0x44b,
+			CamCgiSetDataJpegResolution1_1 = 0x44c,
+			CamCgiSetDataJpeg2Resolution1_1 = 0x44d,
 		}
 		#endregion
 

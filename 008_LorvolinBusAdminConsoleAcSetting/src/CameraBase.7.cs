@@ -80,6 +80,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Wall4mFisheyePanorama,
             Wall8mFisheyePanorama,
             Ceiling5mFisheye,
+            Capture360ImageCeiling,
+            Capture360ImageWall,
+            Capture360PanoramaCeiling,
+            Capture360PanoramaWall,
+            Capture360WPanoramaWall,
+            Capture360PtzCeil4,
+            Capture360PtzCeil1,
+            CaptureDoubleCeilImage,
+            Capture360ImageWall_2,
+            Capture360PanoramaWall_2,
+            Capture360PtzCeil4_2,
+            CaptureDoubleCeilImage_2,
+            CaptureDoublePanoramaWall_2,
+            CaptureFourImageCeil_2,
+            CapturePanoramaWallImageCeil_2,
             ImageCaptureModeNum
         }
 

@@ -44,18 +44,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //各パラメータ毎の処理
             switch ((int)type) {
                 //値が設定できないものはチェックしない
-                case 124:
+                case (int)DeviceProperty.H264UnicastImagePort3:
                 // Each listed property value goes to NotSupportPropertyCheck, which alone decides
                 // the result for it. This model cannot change these settings.
-                case 125:
-                case 126:
-                case 127:
-                case 128:
-                case 143:
-                case 144:
-                case 145:
-                case 146:
-                case 147:
+                case (int)DeviceProperty.H264UnicastAudioPort3:
+                case (int)DeviceProperty.H264MulticastAddr3:
+                case (int)DeviceProperty.H264MulticastPort3:
+                case (int)DeviceProperty.H264MulticastTtl3:
+                case (int)DeviceProperty.H264UnicastImagePort4:
+                case (int)DeviceProperty.H264UnicastAudioPort4:
+                case (int)DeviceProperty.H264MulticastAddr4:
+                case (int)DeviceProperty.H264MulticastPort4:
+                case (int)DeviceProperty.H264MulticastTtl4:
                     // errlist is passed by ref so NotSupportPropertyCheck can record entries in
                     // the caller's dictionary.
                     ret = NotSupportPropertyCheck(type, ref errlist);
@@ -78,7 +78,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         // ：なし
         //--------------------------------------------------------------------------
         // CreatePropertyStringTable
-        protected virtual void CreatePropertyStringTable( WordingCtrl wordCtrl ) {
+        protected override void CreatePropertyStringTable( WordingCtrl wordCtrl ) {
             // A null wordCtrl throws before m_PropertyString is touched, so a failed call leaves
             // the table as it was.
             if ( null == wordCtrl ) {
@@ -100,10 +100,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             tmp = new List<LanguageItemInfo>();
             // The order entries are added is the order the options are listed. A label ID may be
             // reused across properties, as the off/on and disable/enable labels are.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410102), (int)eMachineConnectModeKinds .kMachineConnectModeOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410103), (int)eMachineConnectModeKinds .kMachineConnectModeStatic));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410104), (int)eMachineConnectModeKinds .kMachineConnectModeDynamic));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410105), (int)eMachineConnectModeKinds .kMachineConnectModeDynOne));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410102), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410103), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410104), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410105), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -112,8 +112,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //MachineState
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410101), (int)eMachineStateKinds .kMachineStateReprobate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410100), (int)eMachineStateKinds .kMachineStateDifferent));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410101), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77410100), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -129,8 +129,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //BasicCameraDisplay
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eBasicCameraDisplayKinds .kBasicCameraDisplayDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eBasicCameraDisplayKinds .kBasicCameraDisplayEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -138,12 +138,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //BasicDisplayPlace
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000960), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceUpperLeft));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000961), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceUpperRight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000962), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceLowerLeft));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000963), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceLowerRight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000968), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceUpperLeftMirror));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000969), (int)eBasicDisplayPlaceKinds .kBasicDisplayPlaceUpperRightMirror));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000960), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000961), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000962), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000963), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000968), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000969), 5));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -151,16 +151,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //BasicLanguageSelect
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000510), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectJapanase));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000511), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectEnglish));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000512), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectFrench));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000513), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectGerman));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000514), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectItalian));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000515), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectSpainish));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000516), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectChinaS));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000517), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectTaiwan));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000518), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectRussian));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), (int)eBasicLanguageSelectKinds .kBasicLanguageSelectNone));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000510), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000511), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000512), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000513), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000514), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000515), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000516), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000517), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000518), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), 8));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -180,21 +180,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // These fifteen capture modes are the full set GetImageCaptureModeInfo can split into
             // pattern, layout and image mode. A mode added here also has to be added to those
             // switches, or it is sent with pattern and layout set to -1.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004002), (int)eH26236CaptureModeKinds .kH26236CaptureMode360ImageCeiling));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004003), (int)eH26236CaptureModeKinds .kH26236CaptureMode360ImageWall));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004004), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PanoramaCeiling));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004009), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PanoramaWall));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004010), (int)eH26236CaptureModeKinds .kH26236CaptureMode360WPanoramaWall));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004011), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PtzCeil4));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004012), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PtzCeil1));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004000), (int)eH26236CaptureModeKinds .kH26236CaptureModeDoubleCeilImage));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004019), (int)eH26236CaptureModeKinds .kH26236CaptureMode360ImageWall_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004020), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PanoramaWall_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004021), (int)eH26236CaptureModeKinds .kH26236CaptureMode360PtzCeil4_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004015), (int)eH26236CaptureModeKinds .kH26236CaptureModeDoubleCeilImage_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004016), (int)eH26236CaptureModeKinds .kH26236CaptureModeDoublePanoramaWall_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004017), (int)eH26236CaptureModeKinds .kH26236CaptureModeFourImageCeil_2));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004018), (int)eH26236CaptureModeKinds .kH26236CaptureModePanoramaWallImageCeil_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004002), (int)eImageCaptureMode.Capture360ImageCeiling));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004003), (int)eImageCaptureMode.Capture360ImageWall));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004004), (int)eImageCaptureMode.Capture360PanoramaCeiling));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004009), (int)eImageCaptureMode.Capture360PanoramaWall));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004010), (int)eImageCaptureMode.Capture360WPanoramaWall));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004011), (int)eImageCaptureMode.Capture360PtzCeil4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004012), (int)eImageCaptureMode.Capture360PtzCeil1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004000), (int)eImageCaptureMode.CaptureDoubleCeilImage));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004019), (int)eImageCaptureMode.Capture360ImageWall_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004020), (int)eImageCaptureMode.Capture360PanoramaWall_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004021), (int)eImageCaptureMode.Capture360PtzCeil4_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004015), (int)eImageCaptureMode.CaptureDoubleCeilImage_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004016), (int)eImageCaptureMode.CaptureDoublePanoramaWall_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004017), (int)eImageCaptureMode.CaptureFourImageCeil_2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77004018), (int)eImageCaptureMode.CapturePanoramaWallImageCeil_2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -202,8 +202,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //JpegH264PlugIn
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eJpegH264PlugInKinds .kJpegH264PlugInDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eJpegH264PlugInKinds .kJpegH264PlugInEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -211,19 +211,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //JpegUpdateImgSpeed
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000550), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeedFreeRun));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000551), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed015fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000552), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed0125fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000553), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed01fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000554), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed008fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000555), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed005fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000556), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed004fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000557), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed003fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000563), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed03fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000564), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed5fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000560), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed25fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000561), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed2fs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000562), (int)eJpegUpdateImgSpeedKinds .kJpegUpdateImgSpeed15fs));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000550), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000551), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000552), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000553), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000554), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000555), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000556), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000557), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000563), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000564), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000560), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000561), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000562), 12));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -239,23 +239,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //JpegResolution
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)eJpegResolutionKinds .kJpegVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)eJpegResolutionKinds .kJpegqVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), (int)eJpegResolutionKinds .kJpegCVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)eJpegResolutionKinds .kJpegqqVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000492), (int)eJpegResolutionKinds .kJpegD1_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000484), (int)eJpegResolutionKinds .kJpegD1_4_3_vertica));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), (int)eJpegResolutionKinds .kJpegQHD_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)eJpegResolutionKinds .kJpeg360VGAResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)eJpegResolutionKinds .kJpeg360qVGAResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)eJpegResolutionKinds .kJpeg360VGADivisionResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000488), (int)eJpegResolutionKinds .kJpeg360qVGADivisionResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003001), (int)eJpegResolutionKinds .kJpeg360QHDResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), (int)eJpegResolutionKinds .kJpeg360QHDReCutResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), (int)eJpegResolutionKinds .kJpeg360ReCutClearWideResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), (int)eJpegResolutionKinds .kJpeg360ReCutWideResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003008), (int)eJpegResolutionKinds .kJpegResolution360PtzFourImageCeiling));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003007), (int)eJpegResolutionKinds .kJpegResolution360PtzDoubleImageCeiling));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000492), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000484), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000488), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003001), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003008), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003007), 20));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -263,16 +263,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //JpegQuality1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality1Kinds .kJpegVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality1Kinds .kJpegqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality1Kinds .kJpegCVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality1Kinds .kJpegqqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality1Kinds .kJpegD1_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality1Kinds .kJpegD1_4_3_vertica));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality1Kinds .kJpeg360VGAQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality1Kinds .kJpeg360qVGAQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality1Kinds .kJpeg360VGADivisionQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality1Kinds .kJpeg360qVGADivisionQuality));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -289,17 +289,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             tmp = new List<LanguageItemInfo>();
             // The second Jpeg stream lists fewer resolutions than the first.
             // CreateCgiTextSetData's Jpeg2 groups accept only these values.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)eJpegResolutionKinds .kJpegVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)eJpegResolutionKinds .kJpegqVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), (int)eJpegResolutionKinds .kJpegCVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)eJpegResolutionKinds .kJpegqqVGA4p3Resolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)eJpegResolutionKinds .kJpeg360VGAResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)eJpegResolutionKinds .kJpeg360qVGAResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)eJpegResolutionKinds .kJpeg360VGADivisionResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000488), (int)eJpegResolutionKinds .kJpeg360qVGADivisionResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), (int)eJpegResolutionKinds .kJpeg360QHDReCutResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), (int)eJpegResolutionKinds .kJpeg360ReCutClearWideResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), (int)eJpegResolutionKinds .kJpeg360ReCutWideResolution));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000488), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), 16));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -307,16 +307,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //Jpeg2Quality1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality1Kinds .kJpegVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality1Kinds .kJpegqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality1Kinds .kJpegCVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality1Kinds .kJpegqqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality1Kinds .kJpegD1_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality1Kinds .kJpegD1_4_3_vertica));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality1Kinds .kJpeg360VGAQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality1Kinds .kJpeg360qVGAQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality1Kinds .kJpeg360VGADivisionQuality));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality1Kinds .kJpeg360qVGADivisionQuality));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -444,8 +444,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Send1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send1Kinds .kH264Send1Disable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send1Kinds .kH264Send1Enable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -454,8 +454,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //H264EncodingFormat1
             tmp = new List<LanguageItemInfo>();
             // Both H264 encoding format lists use the same kinds and label IDs.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501212), (int)eH264EncodingFormat1Kinds .kH264EncodingFormat1OpenH264));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501213), (int)eH264EncodingFormat1Kinds .kH264EncodingFormat1Intel));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501212), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501213), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -463,8 +463,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264InternetMode1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode1Kinds .kH264InternetMode1Disable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode1Kinds .kH264InternetMode1Enable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -472,23 +472,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Resolution1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)eH264Resolution1Kinds .kH264Resolution1VGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)eH264Resolution1Kinds .kH264Resolution1qVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), (int)eH264Resolution1Kinds .kH264Resolution1CVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), (int)eH264Resolution1Kinds .kH264Resolution1qqVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), (int)eH264Resolution1Kinds .kH264Resolution1D1_4_3_MPEG4));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), (int)eH264Resolution1Kinds .kH264Resolution1D1_4_3_MPEG4Vertical));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), (int)eH264Resolution1Kinds .kH264Resolution1QHD_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)eH264Resolution1Kinds .kH264Resolution1VGA_360));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)eH264Resolution1Kinds .kH264Resolution1qVGA_360));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), (int)eH264Resolution1Kinds .kH264Resolution1VGA_360_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), (int)eH264Resolution1Kinds .kH264Resolution1qVGA_360_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003001), (int)eH264Resolution1Kinds .kH264Resolution1QHD_360));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), (int)eH264Resolution1Kinds .kH264Resolution1QHD_360_ReCut));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), (int)eH264Resolution1Kinds .kH264Resolution1VGA_ReCut_ClearWide));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), (int)eH264Resolution1Kinds .kH264Resolution1VGA_ReCut_Wide));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003008), (int)eH264Resolution1Kinds .kH264Resolution1360PtzFourImageCeiling));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003007), (int)eH264Resolution1Kinds .kH264Resolution1360PtzDoubleImageCeiling));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003001), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003008), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003007), 20));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -496,10 +496,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264TransmissionPriority1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority1Kinds .kH264TransmissionPriority1Framerate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority1Kinds .kH264TransmissionPriority1OtherThanQVGAVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority1Kinds .kH264TransmissionPriority1Image));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority1Kinds .kH264TransmissionPriority1ArbitraryIP));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionVBR));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -507,15 +507,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Framerate1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)eH264Framerate1Kinds .kH264Framerate1Freerun));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)eH264Framerate1Kinds .kH264Framerate1Max30fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)eH264Framerate1Kinds .kH264Framerate1Max15fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)eH264Framerate1Kinds .kH264Framerate1Max10fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)eH264Framerate1Kinds .kH264Framerate1Max8fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)eH264Framerate1Kinds .kH264Framerate1Max5fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)eH264Framerate1Kinds .kH264Framerate1Max4fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)eH264Framerate1Kinds .kH264Framerate1Max3fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)eH264Framerate1Kinds .kH264Framerate1Max1fps));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -537,25 +537,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Bandwidth1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)eH264Bandwidth1Kinds .kH264Bandwidth1Unlimited));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)eH264Bandwidth1Kinds .kH264Bandwidth1128kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)eH264Bandwidth1Kinds .kH264Bandwidth1256kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)eH264Bandwidth1Kinds .kH264Bandwidth1384kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)eH264Bandwidth1Kinds .kH264Bandwidth1512kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)eH264Bandwidth1Kinds .kH264Bandwidth1768kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)eH264Bandwidth1Kinds .kH264Bandwidth11024kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)eH264Bandwidth1Kinds .kH264Bandwidth12048kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)eH264Bandwidth1Kinds .kH264Bandwidth13072kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)eH264Bandwidth1Kinds .kH264Bandwidth14096kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)eH264Bandwidth1Kinds .kH264Bandwidth15120kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), (int)eH264Bandwidth1Kinds .kH264Bandwidth150kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)eH264Bandwidth1Kinds .kH264Bandwidth1128kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000632), (int)eH264Bandwidth1Kinds .kH264Bandwidth1256kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000633), (int)eH264Bandwidth1Kinds .kH264Bandwidth1384kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000634), (int)eH264Bandwidth1Kinds .kH264Bandwidth1512kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000637), (int)eH264Bandwidth1Kinds .kH264Bandwidth1768kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000638), (int)eH264Bandwidth1Kinds .kH264Bandwidth11024kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000639), (int)eH264Bandwidth1Kinds .kH264Bandwidth151kbps));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000632), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000633), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000634), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000637), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000638), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000639), 18));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -570,19 +570,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Quality1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality1Kinds .kH264Quality1High));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality1Kinds .kH264Quality1Normal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality1Kinds .kH264Quality1Low));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264Quality1Kinds .kH264QualityVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264Quality1Kinds .kH264QualityqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264Quality1Kinds .kH264QualityCVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eH264Quality1Kinds .kH264QualityqqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eH264Quality1Kinds .kH264QualityD1_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eH264Quality1Kinds .kH264QualityD1_4_3_MPEG4Vertical));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eH264Quality1Kinds .kH264Quality360VGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eH264Quality1Kinds .kH264Quality360qVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eH264Quality1Kinds .kH264Quality360VGA_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eH264Quality1Kinds .kH264Quality360qVGA_Division));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -590,11 +590,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264SmartCoding1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding1Kinds .kH264SmartCoding1QualityPriority));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding1Kinds .kH264SmartCoding1FramerateFirst));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding1Kinds .kH264SmartCoding1Balance));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501205), (int)eH264SmartCoding1Kinds .kH264SmartCoding1Equivalence));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501206), (int)eH264SmartCoding1Kinds .kH264SmartCoding1OriginalQuality));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501205), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501206), 8));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -602,19 +602,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264RefreshCycle1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle135));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle140));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle145));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle150));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle160));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle180));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle1120));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle1240));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle1300));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), (int)eH264RefreshCycle1Kinds .kH264RefreshCycle1600));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), (int)eH264RefreshCycle1Kinds .kH264RefreshCycleGroupAllTime));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501209), (int)eH264RefreshCycle1Kinds .kH264RefreshCycleGroup15Time));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501211), (int)eH264RefreshCycle1Kinds .kH264RefreshCycleGroup10Time));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501209), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501211), 12));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -622,9 +622,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264DeliveryType1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)eH264DeliveryType1Kinds .kH264DeliveryType1Unicast));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)eH264DeliveryType1Kinds .kH264DeliveryType1Multicast));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)eH264DeliveryType1Kinds .kH264DeliveryType1UnicastAndMulticast));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -632,8 +632,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Send2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264SendKinds .kH264SendDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264SendKinds .kH264SendEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -643,8 +643,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             tmp = new List<LanguageItemInfo>();
             // Stream 2 reuses the stream 1 encoding format kinds, so both streams hold the same
             // values.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501212), (int)eH264EncodingFormat1Kinds .kH264EncodingFormat1OpenH264));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501213), (int)eH264EncodingFormat1Kinds .kH264EncodingFormat1Intel));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501212), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501213), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -652,8 +652,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264InternetMode2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetKinds .kH264InternetDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetKinds .kH264InternetEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -661,20 +661,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Resolution2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)eH264ResolutionKinds .kH264ResolutionVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)eH264ResolutionKinds .kH264ResolutionqVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), (int)eH264ResolutionKinds .kH264ResolutionCVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), (int)eH264ResolutionKinds .kH264ResolutionqqVGA_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), (int)eH264ResolutionKinds .kH264ResolutionD1_4_3_MPEG4));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), (int)eH264ResolutionKinds .kH264ResolutionD1_4_3_MPEG4Vertical));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), (int)eH264ResolutionKinds .kH264ResolutionQHD_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)eH264ResolutionKinds .kH264ResolutionVGA_360));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)eH264ResolutionKinds .kH264ResolutionqVGA_360));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), (int)eH264ResolutionKinds .kH264ResolutionVGA_360_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), (int)eH264ResolutionKinds .kH264ResolutionqVGA_360_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), (int)eH264ResolutionKinds .kH264ResolutionQHD_360_ReCut));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), (int)eH264ResolutionKinds .kH264ResolutionVGA_ReCutClearWide));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), (int)eH264ResolutionKinds .kH264ResolutionVGA_ReCutWide));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003000), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003002), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003003), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77003004), 16));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -682,10 +682,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264TransmissionPriority2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriorityKinds .kH264TransmissionPriorityFramerate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriorityKinds .kH264TransmissionPriorityOtherThanQVGAVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriorityKinds .kH264TransmissionPriorityImage));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriorityKinds .kH264TransmissionPriorityArtitraryIP));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionVBR));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -693,15 +693,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Framerate2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)eH264FramerateKinds .kH264FramerateFreerun));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)eH264FramerateKinds .kH264FramerateMax30fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)eH264FramerateKinds .kH264FramerateMax15fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)eH264FramerateKinds .kH264FramerateMax10fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)eH264FramerateKinds .kH264FramerateMax8fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)eH264FramerateKinds .kH264FramerateMax5fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)eH264FramerateKinds .kH264FramerateMax4fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)eH264FramerateKinds .kH264FramerateMax3fps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)eH264FramerateKinds .kH264FramerateMax1fps));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -723,25 +723,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Bandwidth2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)eH264Bandwidth2Kinds .kH264BandwidthUnlimited));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)eH264Bandwidth2Kinds .kH264Bandwidth128kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)eH264Bandwidth2Kinds .kH264Bandwidth256kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)eH264Bandwidth2Kinds .kH264Bandwidth384kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)eH264Bandwidth2Kinds .kH264Bandwidth512kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)eH264Bandwidth2Kinds .kH264Bandwidth768kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)eH264Bandwidth2Kinds .kH264Bandwidth1024kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)eH264Bandwidth2Kinds .kH264Bandwidth2048kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)eH264Bandwidth2Kinds .kH264Bandwidth3072kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)eH264Bandwidth2Kinds .kH264Bandwidth4096kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)eH264Bandwidth2Kinds .kH264Bandwidth5120kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), (int)eH264Bandwidth2Kinds .kH264Bandwidth150kbps));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)eH264Bandwidth2Kinds .kH264Bandwidth128kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000632), (int)eH264Bandwidth2Kinds .kH264Bandwidth256kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000633), (int)eH264Bandwidth2Kinds .kH264Bandwidth384kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000634), (int)eH264Bandwidth2Kinds .kH264Bandwidth512kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000637), (int)eH264Bandwidth2Kinds .kH264Bandwidth768kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000638), (int)eH264Bandwidth2Kinds .kH264Bandwidth1024kbps_gr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000639), (int)eH264Bandwidth2Kinds .kH264Bandwidth150kbps_gr));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000632), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000633), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000634), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000637), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000638), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000639), 18));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -756,19 +756,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264Quality2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264QualityKinds .kH264QualityHigh));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264QualityKinds .kH264QualityNormal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264QualityKinds .kH264QualityLow));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264QualityKinds .kH264QualityVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264QualityKinds .kH264QualityqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264QualityKinds .kH264QualityCVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eH264QualityKinds .kH264QualityqqVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eH264QualityKinds .kH264QualityD1_4_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eH264QualityKinds .kH264QualityD1_4_3_MPEG4Vertical));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eH264QualityKinds .kH264Quality360VGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eH264QualityKinds .kH264Quality360qVGA));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eH264QualityKinds .kH264Quality360VGA_Division));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eH264QualityKinds .kH264Quality360qVGA_Division));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -776,11 +776,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264SmartCoding2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding2Kinds .kH264SmartCoding2QualityPriority));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding2Kinds .kH264SmartCoding2FramerateFirst));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding2Kinds .kH264SmartCoding2Balance));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501205), (int)eH264SmartCoding2Kinds .kH264SmartCoding2Equivalence));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501206), (int)eH264SmartCoding2Kinds .kH264SmartCoding2OriginalQuality));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501205), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501206), 8));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -788,19 +788,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264RefreshCycle2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle232));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle235));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle240));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle250));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle270));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle2110));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle2220));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle2420));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle2550));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), (int)eH264RefreshCycle2Kinds .kH264RefreshCycle2850));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), (int)eH264RefreshCycle2Kinds .kH264RefreshCycleGroupAllTime));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501209), (int)eH264RefreshCycle2Kinds .kH264RefreshCycleGroup15Time));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501211), (int)eH264RefreshCycle2Kinds .kH264RefreshCycleGroup10Time));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501209), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77501211), 12));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -808,9 +808,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //H264DeliveryType2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)eH264DeliveryTypeKinds .kH264DeliveryTypeUnicast));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)eH264DeliveryTypeKinds .kH264DeliveryTypeMulticast));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)eH264DeliveryTypeKinds .kH264DeliveryTypeUnicastAndMulticast));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1015,37 +1015,37 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //QualitySceneSelect
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), (int)eQualitySceneSelectKinds .kQualitySceneSelectExposure));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), (int)eQualitySceneSelectKinds .kQualitySceneSelectFog));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), (int)eQualitySceneSelectKinds .kQualitySceneSelectCadence));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), (int)eQualitySceneSelectKinds .kQualitySceneSelectRipple));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), (int)eQualitySceneSelectKinds .kQualitySceneSelectFogWithExposureCompensation));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403254), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighSpeedStreameStrong));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403255), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighSpeedStreameNormal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403256), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighSpeedStreameInfinity));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403257), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighResolutionStreameStrong));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403258), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighResolutionStreameNormal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403259), (int)eQualitySceneSelectKinds .kQualitySceneSelectHighResolutionStreameInfinity));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403260), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionAutoMinimal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403261), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionMiddle));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403262), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionFocusedExposure));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403263), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionDark));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403264), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionMainAutoMinimal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403265), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionAutoMinimalNr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403266), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionMiddleNr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403267), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionFocusedExposureNr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403268), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionDarkNr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403280), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionMainAutoMinimalNr));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403269), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionManual));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403270), (int)eQualitySceneSelectKinds .kQualitySceneSelectMotionManualMin));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403271), (int)eQualitySceneSelectKinds .kQualitySceneSelectImageBalanceAdjustment));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403277), (int)eQualitySceneSelectKinds .kQualitySceneSelectNightHighResouce));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403278), (int)eQualitySceneSelectKinds .kQualitySceneSelectNightHighFrameRate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403279), (int)eQualitySceneSelectKinds .kQualitySceneSelectLowLumpHighResolution));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403272), (int)eQualitySceneSelectKinds .kQualitySceneSelectLowLumpHighFrameRateMin));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403273), (int)eQualitySceneSelectKinds .kQualitySceneSelectLowLumpHighFrameRateNormal));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403274), (int)eQualitySceneSelectKinds .kQualitySceneSelectLowLumpHighFrameRateMax));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403281), (int)eQualitySceneSelectKinds .kQualitySceneSelectImageNoTrace));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), 30));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), 31));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), 32));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), 33));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), 34));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403254), 35));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403255), 36));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403256), 37));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403257), 38));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403258), 39));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403259), 40));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403260), 41));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403261), 42));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403262), 43));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403263), 44));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403264), 45));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403265), 46));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403266), 47));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403267), 48));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403268), 49));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403280), 50));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403269), 51));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403270), 52));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403271), 53));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403277), 54));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403278), 55));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403279), 56));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403272), 57));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403273), 58));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403274), 59));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403281), 60));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1053,9 +1053,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageSD_WDR
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eSD_WDRKinds .kSD_WDROff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000593), (int)eSD_WDRKinds .kSD_WDROn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000595), (int)eSD_WDRKinds .kSD_WDRNoTrace));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000593), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000595), 4));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1070,8 +1070,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageBackLightCompensation
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eImageBackLightCompensationKinds .kImageBackLightCompensationOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eImageBackLightCompensationKinds .kImageBackLightCompensationOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1079,8 +1079,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageFogCompensation
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eImageFogCompensationKinds .kImageFogCompensationOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eImageFogCompensationKinds .kImageFogCompensationOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1088,9 +1088,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageLightControlMode
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404132), (int)eLightControlModeKinds .kLightControlMode_Auto));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404133), (int)eLightControlModeKinds .kLightControlMode_NaturalLight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404134), (int)eLightControlModeKinds .kLightControlMode_TfSodium));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404132), 60));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404133), 61));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404134), 62));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1098,23 +1098,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageAutoSlowShutter
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404198), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_Off));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404197), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_2sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404196), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_4sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404193), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_8sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404192), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_16sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404191), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_32sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404195), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Manual_64sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404190), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Unlimited_Half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404189), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Unlimited_Max));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404401), (int)eAutoSlowShutterKinds .kAutoSlowShutter_ColorPriority));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404194), (int)eAutoSlowShutterKinds .kAutoSlowShutter_ColorNightMode));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404180), (int)eAutoSlowShutterKinds .kAutoSlowShutter_Auto));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404181), (int)eAutoSlowShutterKinds .kAutoSlowShutter_KeepLowGain_Off));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404183), (int)eAutoSlowShutterKinds .kAutoSlowShutter_KeepLowGain_2sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404184), (int)eAutoSlowShutterKinds .kAutoSlowShutter_KeepLowGain_To_4sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404186), (int)eAutoSlowShutterKinds .kAutoSlowShutter_KeepLowGain_To_8sec));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404187), (int)eAutoSlowShutterKinds .kAutoSlowShutter_KeepLowGain_To_16sec));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404198), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404197), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404196), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404193), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404192), 18));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404191), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404195), 20));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404190), 21));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404189), 22));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404401), 23));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404194), 24));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404180), 25));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404181), 26));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404183), 27));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404184), 28));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404186), 29));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404187), 30));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1122,14 +1122,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageDayNight
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), (int)eDayNightKinds .kDayNight_Auto));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404207), (int)eDayNightKinds .kDayNight_Night));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404206), (int)eDayNightKinds .kDayNight_Day));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404207), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404206), 7));
             // AutoColor and AutoBw are given the same label ID, so they show the same text.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404208), (int)eDayNightKinds .kDayNight_AutoColor));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404208), (int)eDayNightKinds .kDayNight_AutoBw));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404209), (int)eDayNightKinds .kDayNight_AutoIrled));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404205), (int)eDayNightKinds .kDayNight_OutSide));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404208), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404208), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404209), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404205), 5));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1137,8 +1137,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageDayNightLevel
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106013), (int)eDayNightLevelKinds .kDayNightLevel_High));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106012), (int)eDayNightLevelKinds .kDayNightLevel_Low));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106013), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106012), 0));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1146,10 +1146,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageDwellTime
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404210), (int)eDwellTimeKinds .kDwellTime_Off));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404211), (int)eDwellTimeKinds .kDwellTime_Short));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404212), (int)eDwellTimeKinds .kDwellTime_Middle));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404213), (int)eDwellTimeKinds .kDwellTime_Long));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404210), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404211), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404212), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404213), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1157,9 +1157,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageWhiteBalance
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106027), (int)eWhiteBalanceKinds .kWhiteBalance_Auto));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106028), (int)eWhiteBalanceKinds .kWhiteBalance_Gagein));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106029), (int)eWhiteBalanceKinds .kWhiteBalance_Atw));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106027), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106028), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77106029), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1167,8 +1167,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageHLC
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eImageHLCKinds .kImageHLCOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eImageHLCKinds .kImageHLCOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1176,9 +1176,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageIRLEDLight
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404221), (int)eImageIRLEDLightKinds .kImageIRLEDLightWhite));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404222), (int)eImageIRLEDLightKinds .kImageIRLEDLightOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404223), (int)eImageIRLEDLightKinds .kImageIRLEDLightAuto));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404221), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404222), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77404223), 6));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1186,8 +1186,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //ImageIntensityControl
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eImageIntensityControlKinds .kImageIntensityControlOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eImageIntensityControlKinds .kImageIntensityControlOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1196,8 +1196,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //Vmd
             tmp = new List<LanguageItemInfo>();
             // The enum name eVmdKins is used as declared.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eVmdKins .kVmdOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eVmdKins .kVmdOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1205,8 +1205,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmKinds .kNoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmKinds .kNoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1214,37 +1214,37 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeRetry
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), (int)eNoticeRetry .kNoticeRetryImmediate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), (int)eNoticeRetry .kNoticeRetry1Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), (int)eNoticeRetry .kNoticeRetry2Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), (int)eNoticeRetry .kNoticeRetry3Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), (int)eNoticeRetry .kNoticeRetry4Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), (int)eNoticeRetry .kNoticeRetry5Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), (int)eNoticeRetry .kNoticeRetry10Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), (int)eNoticeRetry .kNoticeRetry20Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), (int)eNoticeRetry .kNoticeRetry30Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), (int)eNoticeRetry .kNoticeRetry1Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), (int)eNoticeRetry .kNoticeRetry2Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), (int)eNoticeRetry .kNoticeRetry3Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), (int)eNoticeRetry .kNoticeRetry4Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), (int)eNoticeRetry .kNoticeRetry5Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), (int)eNoticeRetry .kNoticeRetry12Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), (int)eNoticeRetry .kNoticeRetry24Hour));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), (int)eNoticeRetry .kNoticeRetry2Day));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), (int)eNoticeRetry .kNoticeRetry3Day));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), (int)eNoticeRetry .kNoticeRetry4Day));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), (int)eNoticeRetry .kNoticeRetry5Day));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), (int)eNoticeRetry .kNoticeRetry6Day));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), (int)eNoticeRetry .kNoticeRetry1Week));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), (int)eNoticeRetry .kNoticeRetry2Week));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), (int)eNoticeRetry .kNoticeRetry3Week));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), (int)eNoticeRetry .kNoticeRetry4Week));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), (int)eNoticeRetry .kNoticeRetry8Week));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), (int)eNoticeRetry .kNoticeRetry1Month));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), (int)eNoticeRetry .kNoticeRetry2Month));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), (int)eNoticeRetry .kNoticeRetry3Month));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), (int)eNoticeRetry .kNoticeRetry4Month));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), (int)eNoticeRetry .kNoticeRetry5Month));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), 18));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), 20));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), 21));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), 22));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), 23));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), 24));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), 25));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), 26));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), 27));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), 28));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), 29));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), 30));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1252,8 +1252,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1261,8 +1261,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag1
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1270,8 +1270,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1279,8 +1279,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1288,8 +1288,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm3
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1297,8 +1297,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag3
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1306,8 +1306,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm4
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1315,8 +1315,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag4
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1324,8 +1324,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm5
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1333,8 +1333,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag5
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1342,8 +1342,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm6
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1351,8 +1351,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag6
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1360,8 +1360,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm7
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1369,8 +1369,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag7
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1378,8 +1378,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeAlarm8
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarmEnableKinds .kAlarm_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1387,8 +1387,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NoticeDiag8
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeDiagEnableKinds .kDiag_NoticeAlarmEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1396,8 +1396,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityUserAuth
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eSecurityUserAuthKinds .kUserAuthOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eSecurityUserAuthKinds .kUserAuthOn));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1405,9 +1405,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAuthMethod
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000695), (int)eSecurityAuthMethodKinds .kAuthenticationBasic));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000696), (int)eSecurityAuthMethodKinds .kAuthenticationDigest));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000697), (int)eSecurityAuthMethodKinds .kAuthenticationBasicDigest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000695), (int)eSecAuthMethod.Basic));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000696), (int)eSecAuthMethod.Digest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000697), (int)eSecAuthMethod.DigestOrBasic));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1416,9 +1416,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //SecurityAccess1
             tmp = new List<LanguageItemInfo>();
             // All eighteen access entries share one set of three levels in the same order.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1426,9 +1426,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess2
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1436,9 +1436,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess3
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1446,9 +1446,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess4
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1456,9 +1456,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess5
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1466,9 +1466,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess6
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1476,9 +1476,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess7
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1486,9 +1486,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess8
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1496,9 +1496,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess9
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1506,9 +1506,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess10
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1516,9 +1516,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess11
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1526,9 +1526,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess12
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1536,9 +1536,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess13
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1546,9 +1546,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess14
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1556,9 +1556,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess15
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1566,9 +1566,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess16
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1576,9 +1576,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess17
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1586,9 +1586,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SecurityAccess18
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)eSecurityAccessKinds .kAccessRoot));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)eSecurityAccessKinds .kAccessUser));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)eSecurityAccessKinds .kAccessGuest));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1596,8 +1596,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NetworkFTPAccess
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000685), (int)eNetworkFTPAccessKinds .kNetwork_FTP_Deny));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000686), (int)eNetworkFTPAccessKinds .kNetwork_FTP_Allow));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000685), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000686), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1605,8 +1605,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NetworkEasySetEffect
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000687), (int)eNetworkEasySetEffectKinds .kNetworkEasySetEffect_Immediate));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000688), (int)eNetworkEasySetEffectKinds .kNetworkEasySetEffect_Reboot));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000687), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000688), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1614,9 +1614,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //TimeDisplayFormat
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormatKinds .kTimeDisplayFormatHHMMSS));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormatKinds .kTimeDisplayFormatHHMM));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormatKinds .kTimeDisplayFormatHHMMSSms));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1624,11 +1624,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //DateDisplayFormat
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormatKinds .kDateDisplayFormatDDMMMYYYY));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormatKinds .kDateDisplayFormatMMMDDYYYY));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormatKinds .kDateDisplayFormatDDMMYYYY));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormatKinds .kDateDisplayFormatMMDDYYYY));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormatKinds .kDateDisplayFormatYYYYMMDD));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), 4));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1636,9 +1636,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //SummerTime
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTimeKinds .kSummertimeOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTimeKinds .kSummertimeEastUs));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTimeKinds .kSummertimeWestUs));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1648,8 +1648,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             tmp = new List<LanguageItemInfo>();
             // The NTP enable and disable labels come from a different ID range than the other
             // labels.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111120006), (int)eNTPTimeAdjustmentKinds .kNTPTimeAdjustment_Disable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111120007), (int)eNTPTimeAdjustmentKinds .kNTPTimeAdjustment_Enable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11120006), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11120007), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1657,8 +1657,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NTPServerAddressSetting
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001010), (int)eNTPServerAddressSettingKinds .kNTPServerAddressSetting_Auto));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001011), (int)eNTPServerAddressSettingKinds .kNTPServerAddressSetting_Manual));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001010), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001011), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1666,30 +1666,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //NTPTimeAdjustmentInterval
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001020), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentIntervalManual));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001021), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval5Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001022), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval10Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001023), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval15Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001024), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval20Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001025), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval25Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001026), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval30Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001027), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval35Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001028), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval40Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001029), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval45Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001030), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval50Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001031), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval55Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001032), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval60Min));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001033), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval2H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001034), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval3H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001035), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval4H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001036), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval5H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001037), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval6H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001038), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval7H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001039), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval8H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001040), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval9H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001041), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval10H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001042), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval11H));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001043), (int)eNTPTimeAdjustmentIntervalKinds .kNTPTimeAdjustmentInterval12H));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001020), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001021), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001022), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001023), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001024), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001025), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001026), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001027), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001028), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001029), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001030), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001031), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001032), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001033), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001034), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001035), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001036), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001037), 18));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001038), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001039), 20));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001040), 21));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001041), 22));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001042), 23));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77001043), 24));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1698,80 +1698,80 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //NTPTimeZone
             tmp = new List<LanguageItemInfo>();
             // The time-zone list order follows the enum members as listed, not UTC offset order.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128000), (int)eNTPTimeZoneKinds .kNTPTimeZone_UTC));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128001), (int)eNTPTimeZoneKinds .kNTPTimeZone_Samoa));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128002), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_08));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128003), (int)eNTPTimeZoneKinds .kNTPTimeZone_Pacific));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128004), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_07));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128005), (int)eNTPTimeZoneKinds .kNTPTimeZone_Mountain));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128006), (int)eNTPTimeZoneKinds .kNTPTimeZone_Central));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128007), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_05));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128008), (int)eNTPTimeZoneKinds .kNTPTimeZone_East_05));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128009), (int)eNTPTimeZoneKinds .kNTPTimeZone_AtlanticCanada));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128010), (int)eNTPTimeZoneKinds .kNTPTimeZone_New_Foundland));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128011), (int)eNTPTimeZoneKinds .kNTPTimeZone_East_03));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128012), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_02));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128013), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_01));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128014), (int)eNTPTimeZoneKinds .kNTPTimeZone_East_01));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128015), (int)eNTPTimeZoneKinds .kNTPTimeZone_Accra));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128016), (int)eNTPTimeZoneKinds .kNTPTimeZone_London));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128017), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_Europe));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128018), (int)eNTPTimeZoneKinds .kNTPTimeZone_Centeral_Europe));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128019), (int)eNTPTimeZoneKinds .kNTPTimeZone_East_Europe));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128020), (int)eNTPTimeZoneKinds .kNTPTimeZone_Arabic_3));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128021), (int)eNTPTimeZoneKinds .kNTPTimeZone_Iran));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128022), (int)eNTPTimeZoneKinds .kNTPTimeZone_Arabic_4));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128023), (int)eNTPTimeZoneKinds .kNTPTimeZone_Arabic_5));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128024), (int)eNTPTimeZoneKinds .kNTPTimeZone_India));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128025), (int)eNTPTimeZoneKinds .kNTPTimeZone_Thailand));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128026), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_Australia));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128027), (int)eNTPTimeZoneKinds .kNTPTimeZone_Hong_Kong));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128028), (int)eNTPTimeZoneKinds .kNTPTimeZone_South_korea));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128029), (int)eNTPTimeZoneKinds .kNTPTimeZone_East_Australia));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128030), (int)eNTPTimeZoneKinds .kNTPTimeZone_E_East_Australia));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128031), (int)eNTPTimeZoneKinds .kNTPTimeZone_New_Zealand));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128032), (int)eNTPTimeZoneKinds .kNTPTimeZone_Tonga));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128033), (int)eNTPTimeZoneKinds .kNTPTimeZone_Osorno));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128034), (int)eNTPTimeZoneKinds .kNTPTimeZone_Salvador));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128035), (int)eNTPTimeZoneKinds .kNTPTimeZone_Santiago));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128036), (int)eNTPTimeZoneKinds .kNTPTimeZone_Chihuahua));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128037), (int)eNTPTimeZoneKinds .kNTPTimeZone_Asuncion));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128038), (int)eNTPTimeZoneKinds .kNTPTimeZone_Lapaz));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128039), (int)eNTPTimeZoneKinds .kNTPTimeZone_Manaus));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128040), (int)eNTPTimeZoneKinds .kNTPTimeZone_Brasilia));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128041), (int)eNTPTimeZoneKinds .kNTPTimeZone_Cayenne));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128042), (int)eNTPTimeZoneKinds .kNTPTimeZone_Argentina));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128043), (int)eNTPTimeZoneKinds .kNTPTimeZone_Greenland_Nuuk));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128044), (int)eNTPTimeZoneKinds .kNTPTimeZone_Monte));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128045), (int)eNTPTimeZoneKinds .kNTPTimeZone_Accra_SaoTome));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128046), (int)eNTPTimeZoneKinds .kNTPTimeZone_Belgrade));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128047), (int)eNTPTimeZoneKinds .kNTPTimeZone_Warsaw));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128048), (int)eNTPTimeZoneKinds .kNTPTimeZone_Athens));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128049), (int)eNTPTimeZoneKinds .kNTPTimeZone_Amman));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128050), (int)eNTPTimeZoneKinds .kNTPTimeZone_WorldCities));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128051), (int)eNTPTimeZoneKinds .kNTPTimeZone_Irkutsk));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128052), (int)eNTPTimeZoneKinds .kNTPTimeZone_Adelaide));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128053), (int)eNTPTimeZoneKinds .kNTPTimeZone_Fiji));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128054), (int)eNTPTimeZoneKinds .kNTPTimeZone_Iqaluit));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128055), (int)eNTPTimeZoneKinds .kNTPTimeZone_Monrovia));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128056), (int)eNTPTimeZoneKinds .kNTPTimeZone_Jerusalem));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128057), (int)eNTPTimeZoneKinds .kNTPTimeZone_Africa_Arabica));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128058), (int)eNTPTimeZoneKinds .kNTPTimeZone_Asia_Yakutsk));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128059), (int)eNTPTimeZoneKinds .kNTPTimeZone_Sakhalin));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128060), (int)eNTPTimeZoneKinds .kNTPTimeZone_Magnitogorsk));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128061), (int)eNTPTimeZoneKinds .kNTPTimeZone_Riga));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128062), (int)eNTPTimeZoneKinds .kNTPTimeZone_Guyana));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128063), (int)eNTPTimeZoneKinds .kNTPTimeZone_Helsinki));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128064), (int)eNTPTimeZoneKinds .kNTPTimeZone_Lima));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128065), (int)eNTPTimeZoneKinds .kNTPTimeZone_Ghana));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128066), (int)eNTPTimeZoneKinds .kNTPTimeZone_Libya));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128067), (int)eNTPTimeZoneKinds .kNTPTimeZone_Samoa_Midway_ctre));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128068), (int)eNTPTimeZoneKinds .kNTPTimeZone_Iran_half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128069), (int)eNTPTimeZoneKinds .kNTPTimeZone_India_half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128070), (int)eNTPTimeZoneKinds .kNTPTimeZone_West_Australia_half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128071), (int)eNTPTimeZoneKinds .kNTPTimeZone_Adelaide_half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128072), (int)eNTPTimeZoneKinds .kNTPTimeZone_Newfoundland_half));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(111128073), (int)eNTPTimeZoneKinds .kNTPTimeZone_Chatham));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128000), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128001), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128002), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128003), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128004), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128005), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128006), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128007), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128008), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128009), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128010), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128011), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128012), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128013), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128014), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128015), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128016), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128017), 18));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128018), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128019), 20));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128020), 21));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128021), 22));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128022), 23));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128023), 24));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128024), 25));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128025), 26));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128026), 27));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128027), 28));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128028), 29));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128029), 30));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128030), 31));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128031), 32));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128032), 33));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128033), 34));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128034), 35));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128035), 36));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128036), 37));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128037), 38));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128038), 39));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128039), 40));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128040), 41));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128041), 42));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128042), 43));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128043), 44));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128044), 45));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128045), 46));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128046), 47));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128047), 48));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128048), 49));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128049), 50));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128050), 51));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128051), 52));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128052), 53));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128053), 54));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128054), 55));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128055), 56));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128056), 57));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128057), 58));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128058), 59));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128059), 60));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128060), 61));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128061), 62));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128062), 63));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128063), 64));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128064), 65));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128065), 66));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128066), 67));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128067), 68));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128068), 69));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128069), 70));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128070), 71));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128071), 72));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128072), 73));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(11128073), 74));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1779,9 +1779,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //QualitySceneSelectLarge
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)eQualitySceneSelectLargeKinds .kQualitySceneSelectLargeFpsPriority));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)eQualitySceneSelectLargeKinds .kQualitySceneSelectLargeBalance));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)eQualitySceneSelectLargeKinds .kQualitySceneSelectLargeImageQualityPriority));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), 2));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1789,21 +1789,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //QualitySceneSelectMedium
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumStandardOutdoorOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumStandardOutdoorOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumStandardOutdoorPlusHighlightOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumStandardOutdoorPlusHighlightOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumVehicleMountedOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumVehicleMountedOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumVehicleMountedPlusHighlightOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumVehicleMountedPlusHighlightOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDBanquetOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDBanquetOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDBanquetPlusHighlightOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDBanquetPlusHighlightOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDOutdoorOff));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDOutdoorOn));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403225), (int)eQualitySceneSelectMediumKinds .kQualitySceneSelectMediumINDOutdoorPlusHighlightOff));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403225), 15));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1811,29 +1811,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //QualitySceneSelectSmall
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallBasic));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposure));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposurePlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposurePrioritySpeed));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposurePrioritySpeedPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallVehicleMounted));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallVehicleMountedPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposureVehicleMounted));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallExposureVehicleMountedPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCityStandard));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCityStandardPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCityStandardExposure));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCityStandardExposurePlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrime));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403293), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimePlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeVehicleMounted));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeVehicleMountedPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeMiniature));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeMiniaturePlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeMiniatureVehicleMounted));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallCrimeMiniatureVehicleMountedPlusHighlight));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), (int)eQualitySceneSelectSmallKinds .kQualitySceneSelectSmallParkingLot));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), 1));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), 2));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), 3));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), 4));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), 5));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), 6));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), 7));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), 8));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), 9));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), 10));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), 11));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), 12));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), 13));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), 14));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403293), 22));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), 15));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), 16));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), 17));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), 18));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), 19));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 20));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 21));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1842,8 +1842,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             //InitialData
             tmp = new List<LanguageItemInfo>();
             // The initialisation and restart switches each have only disable and enable options.
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eInitialDataKinds .kInitialDataDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eInitialDataKinds .kInitialDataEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1851,8 +1851,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //InitialHtml
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eInitialHtmlKinds .kInitialHtmlDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eInitialHtmlKinds .kInitialHtmlEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1860,8 +1860,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //InitialAll
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eInitialAllKinds .kInitialAllDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eInitialAllKinds .kInitialAllEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1869,8 +1869,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //InitialReset
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eInitialResetKinds .kInitialResetDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eInitialResetKinds .kInitialResetEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1878,8 +1878,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //InitialRestart
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eInitialRestartKinds .kInitialRestartDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eInitialRestartKinds .kInitialRestartEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1887,8 +1887,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             //BackFocus
             tmp = new List<LanguageItemInfo>();
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eBackFocusKinds .kBackFocusDisable));
-            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eBackFocusKinds .kBackFocusEnable));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            tmp.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
         
             // テーブルの終端
             tmp.Add(new LanguageItemInfo("", -1));
@@ -1916,18 +1916,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // Dictionary.Add throws ArgumentException when a key already exists. None of these
             // keys may be registered in m_DeviceValTable before this method runs, and the method
             // may run only once per table.
-            m_DeviceValTable.Add(0x15, jpegResolutionTable);
-            m_DeviceValTable.Add(0x138, jpegResolutionTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageCaptureMode, jpegResolutionTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiSetDataImageCaptureMode, jpegResolutionTable);
 
             Dictionary<int, object> basicDisplayPlaceTable = new Dictionary<int, object>();
             basicDisplayPlaceTable.Add(0x1, "ceiling");
             basicDisplayPlaceTable.Add(0x2, "wall");
-            m_DeviceValTable.Add(0x1A, basicDisplayPlaceTable);
-            m_DeviceValTable.Add(0x139, basicDisplayPlaceTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageLayout, basicDisplayPlaceTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiSetDataImageLayout, basicDisplayPlaceTable);
 
             Dictionary<int, object> basicUpsidedownTable = new Dictionary<int, object>();
             // This table is registered with no entries, so this key has no device value to map to.
-            m_DeviceValTable.Add(0x1B, basicUpsidedownTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmUpsidedown, basicUpsidedownTable);
         
             // Capture values 18 to 26 are sent as these device strings. They appear in the same
             // order as the frame-type names used in GetImageCaptureModeInfo.
@@ -1942,20 +1942,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             temp.Add(25, "double_f_4");
             temp.Add(26, "4stream");
             // This table is shared by both keys, the same as the tables above.
-            m_DeviceValTable.Add(0x1C, temp);
-            m_DeviceValTable.Add(0x13A, temp);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImagePattern, temp);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiSetDataImagePattern, temp);
 
-            // 0 maps to 4_3, 1 to 16_9 and 2 to 1_1. Both keys share this one instance.
+            // 0 maps to 4_3, 1 to 16_9 and 2 to 1_1.
             Dictionary<int, object> resolution4_3Table = new Dictionary<int, object>();
             resolution4_3Table.Add(0x00, "4_3");
             resolution4_3Table.Add(0x01, "16_9");
             resolution4_3Table.Add(0x02, "1_1");
-            m_DeviceValTable.Add(0x16, resolution4_3Table);
-            m_DeviceValTable.Add(0x17, resolution4_3Table);
-
-            Dictionary<int, object> temperMethodTable = new Dictionary<int, object>();
-            // This table is registered with no entries, so this key has no device value to map to.
-            m_DeviceValTable.Add(0x18, temperMethodTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageRatio, resolution4_3Table);
         }
     
         //--------------------------------------------------------------------------
@@ -1979,8 +1974,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             temp.Add(0x02, "2");
             temp.Add(0x03, "3");
             // Dictionary.Add throws if either key is already present in m_DeviceValTable.
-            m_DeviceValTable.Add(0x113, temp);
-            m_DeviceValTable.Add(0x114, temp);
+            m_DeviceValTable.Add((int)AcDefine.ADDR_ID.SUPER_DYNAMIC1, temp);
+            m_DeviceValTable.Add((int)AcDefine.ADDR_ID.SUPER_DYNAMIC2, temp);
         }
     
         //--------------------------------------------------------------------------
@@ -2255,7 +2250,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             if ( 0 < tmpCgiParm.Count ) {
             
                 cgiVal = new SendCGIText();
-                cgiVal.CGIType = (int) eCgiTypeKinds.CgiTypeSetData;
+                cgiVal.CGIType = (int)eCGIKinds.CamCgiSetData;
                 cgiVal.CGIName = GetCgiName(eCGIKinds .CamCgiSetData);
                 // The parameters are joined in the order they were added: capture-mode parts
                 // first, then Jpeg interval, resolutions, qualities and encoding formats.
@@ -2265,7 +2260,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             
             // The method reaches this point only when every CreateCGIParm call returned 0, so it
             // always reports NoError here.
-            return (int) eErrorKind.NoError;
+            return 0;
         }
     
         //--------------------------------------------------------------------------
@@ -2288,101 +2283,101 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // The Panorama and Outside branches agree on wpanorama, ptz4, ptz1, 4stream, panorama
             // and the layout 2 ptz cases. They differ only for fisheye, double_2_f, double_f_4 and
             // double_1_f, which are the patterns whose image mode GetImageCaptureModeInfo fixes.
-            if (select == (int)eJpegH26236ImageModeKinds.kH26236ImageModePanorama) {
+            if (select == (int)eImageMode.ImageModePanorama) {
                 // Layout 1 and layout 2 accept different pattern sets. wpanorama, double_2_f,
                 // double_f_4 and 4stream are matched only under layout 1; panorama and double_1_f
                 // are matched only under layout 2.
                 if (layout == 1) {
                     switch (imagePattern) {
-                        case (int)eFrameTypeKinds.kFrameType_fisheye:
+                        case (int)eImagePattern.ImagePattern360Fisheye:
                             // Under Panorama, fisheye maps to the "_2" double ceiling mode. This
                             // matches GetImageCaptureModeInfo, which pins DoubleCeilImage_2 to
                             // Panorama.
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage_2;
+                            mode = (int)eImageCaptureMode.CaptureDoubleCeilImage_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_wpanorama:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageCeiling;
+                        case (int)eImagePattern.ImagePattern360Wpanorama:
+                            mode = (int)eImageCaptureMode.Capture360ImageCeiling;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall;
+                        case (int)eImagePattern.ImagePattern360Ptz4:
+                            mode = (int)eImageCaptureMode.Capture360ImageWall;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz1:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaCeiling;
+                        case (int)eImagePattern.ImagePattern360Ptz1:
+                            mode = (int)eImageCaptureMode.Capture360PanoramaCeiling;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_2_f:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeDoublePanoramaWall_2;
+                        case (int)eImagePattern.ImagePattern360Double_2_f:
+                            mode = (int)eImageCaptureMode.CaptureDoublePanoramaWall_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_f_4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeFourImageCeil_2;
+                        case (int)eImagePattern.ImagePattern360Double_f_4:
+                            mode = (int)eImageCaptureMode.CaptureFourImageCeil_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_4stream:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall;
+                        case (int)eImagePattern.ImagePattern360_4stream:
+                            mode = (int)eImageCaptureMode.Capture360PanoramaWall;
                             break;
                     }
                 } else if (layout == 2) {
                     switch (imagePattern) {
-                        case (int)eFrameTypeKinds.kFrameType_fisheye:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage_2;
+                        case (int)eImagePattern.ImagePattern360Fisheye:
+                            mode = (int)eImageCaptureMode.CaptureDoubleCeilImage_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_panorama:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360WPanoramaWall;
+                        case (int)eImagePattern.ImagePattern360Panorama:
+                            mode = (int)eImageCaptureMode.Capture360WPanoramaWall;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4;
+                        case (int)eImagePattern.ImagePattern360Ptz4:
+                            mode = (int)eImageCaptureMode.Capture360PtzCeil4;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz1:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil1;
+                        case (int)eImagePattern.ImagePattern360Ptz1:
+                            mode = (int)eImageCaptureMode.Capture360PtzCeil1;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_1_f:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModePanoramaWallImageCeil_2;
+                        case (int)eImagePattern.ImagePattern360Double_1_f:
+                            mode = (int)eImageCaptureMode.CapturePanoramaWallImageCeil_2;
                             break;
                     }
                 }
-            } else if (select == (int)eJpegH26236ImageModeKinds.kH26236ImageModeOutside) {
+            } else if (select == (int)eImageMode.ImageModeOutside) {
                 if (layout == 1) {
                     switch (imagePattern) {
-                        case (int)eFrameTypeKinds.kFrameType_fisheye:
+                        case (int)eImagePattern.ImagePattern360Fisheye:
                             // Under Outside, fisheye maps to the plain DoubleCeilImage.
                             // GetImageCaptureModeInfo pins that mode to Outside.
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage;
+                            mode = (int)eImageCaptureMode.CaptureDoubleCeilImage;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_wpanorama:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageCeiling;
+                        case (int)eImagePattern.ImagePattern360Wpanorama:
+                            mode = (int)eImageCaptureMode.Capture360ImageCeiling;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall;
+                        case (int)eImagePattern.ImagePattern360Ptz4:
+                            mode = (int)eImageCaptureMode.Capture360ImageWall;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz1:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaCeiling;
+                        case (int)eImagePattern.ImagePattern360Ptz1:
+                            mode = (int)eImageCaptureMode.Capture360PanoramaCeiling;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_2_f:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall_2;
+                        case (int)eImagePattern.ImagePattern360Double_2_f:
+                            mode = (int)eImageCaptureMode.Capture360ImageWall_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_f_4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall_2;
+                        case (int)eImagePattern.ImagePattern360Double_f_4:
+                            mode = (int)eImageCaptureMode.Capture360PanoramaWall_2;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_4stream:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall;
+                        case (int)eImagePattern.ImagePattern360_4stream:
+                            mode = (int)eImageCaptureMode.Capture360PanoramaWall;
                             break;
                     }
                 } else if (layout == 2) {
                     switch (imagePattern) {
-                        case (int)eFrameTypeKinds.kFrameType_fisheye:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage;
+                        case (int)eImagePattern.ImagePattern360Fisheye:
+                            mode = (int)eImageCaptureMode.CaptureDoubleCeilImage;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_panorama:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360WPanoramaWall;
+                        case (int)eImagePattern.ImagePattern360Panorama:
+                            mode = (int)eImageCaptureMode.Capture360WPanoramaWall;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz4:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4;
+                        case (int)eImagePattern.ImagePattern360Ptz4:
+                            mode = (int)eImageCaptureMode.Capture360PtzCeil4;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_ptz1:
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil1;
+                        case (int)eImagePattern.ImagePattern360Ptz1:
+                            mode = (int)eImageCaptureMode.Capture360PtzCeil1;
                             break;
-                        case (int)eFrameTypeKinds.kFrameType_double_1_f:
+                        case (int)eImagePattern.ImagePattern360Double_1_f:
                             // Under Outside, double_1_f maps to 360PtzCeil4_2. Under Panorama, the
                             // same pattern and layout map to PanoramaWallImageCeil_2.
-                            mode = (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4_2;
+                            mode = (int)eImageCaptureMode.Capture360PtzCeil4_2;
                             break;
                     }
                 }
@@ -2417,46 +2412,46 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // null value throws NullReferenceException, and any other boxed type throws
             // InvalidCastException.
             switch ((int)mCaptureMode) {
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage_2:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_fisheye;
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage:
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage_2:
+                    imagePattern = (int)eImagePattern.ImagePattern360Fisheye;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageCeiling:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_wpanorama;
+                case (int)eImageCaptureMode.Capture360ImageCeiling:
+                    imagePattern = (int)eImagePattern.ImagePattern360Wpanorama;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_ptz4;
+                case (int)eImageCaptureMode.Capture360ImageWall:
+                case (int)eImageCaptureMode.Capture360PtzCeil4:
+                    imagePattern = (int)eImagePattern.ImagePattern360Ptz4;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaCeiling:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil1:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_ptz1;
+                case (int)eImageCaptureMode.Capture360PanoramaCeiling:
+                case (int)eImageCaptureMode.Capture360PtzCeil1:
+                    imagePattern = (int)eImagePattern.ImagePattern360Ptz1;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoublePanoramaWall_2:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_double_2_f;
+                case (int)eImageCaptureMode.Capture360ImageWall_2:
+                case (int)eImageCaptureMode.CaptureDoublePanoramaWall_2:
+                    imagePattern = (int)eImagePattern.ImagePattern360Double_2_f;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeFourImageCeil_2:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_double_f_4;
+                case (int)eImageCaptureMode.Capture360PanoramaWall_2:
+                case (int)eImageCaptureMode.CaptureFourImageCeil_2:
+                    imagePattern = (int)eImagePattern.ImagePattern360Double_f_4;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_4stream;
+                case (int)eImageCaptureMode.Capture360PanoramaWall:
+                    imagePattern = (int)eImagePattern.ImagePattern360_4stream;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360WPanoramaWall:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_panorama;
+                case (int)eImageCaptureMode.Capture360WPanoramaWall:
+                    imagePattern = (int)eImagePattern.ImagePattern360Panorama;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModePanoramaWallImageCeil_2:
-                    imagePattern = (int)eFrameTypeKinds.kFrameType_double_1_f;
+                case (int)eImageCaptureMode.Capture360PtzCeil4_2:
+                case (int)eImageCaptureMode.CapturePanoramaWallImageCeil_2:
+                    imagePattern = (int)eImagePattern.ImagePattern360Double_1_f;
                     break;
                     
                 // An unknown capture mode gives a pattern of -1. CreateCgiTextSetData then leaves
@@ -2470,25 +2465,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // panorama, ptz4, ptz1 or double_1_f. GetImageCaptureMode expects the same split, with
             // wpanorama only under layout 1 and panorama only under layout 2.
             switch ((int)mCaptureMode) {
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageCeiling:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaCeiling:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoublePanoramaWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeFourImageCeil_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall:
-                    layout = (int)eImageLayoutPattern.kLayoutPattern1;
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage:
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage_2:
+                case (int)eImageCaptureMode.Capture360ImageCeiling:
+                case (int)eImageCaptureMode.Capture360ImageWall:
+                case (int)eImageCaptureMode.Capture360PanoramaCeiling:
+                case (int)eImageCaptureMode.Capture360ImageWall_2:
+                case (int)eImageCaptureMode.CaptureDoublePanoramaWall_2:
+                case (int)eImageCaptureMode.Capture360PanoramaWall_2:
+                case (int)eImageCaptureMode.CaptureFourImageCeil_2:
+                case (int)eImageCaptureMode.Capture360PanoramaWall:
+                    layout = (int)eLayout.LayoutCeiling;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360WPanoramaWall:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil1:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModePanoramaWallImageCeil_2:
-                    layout = (int)eImageLayoutPattern.kLayoutPattern2;
+                case (int)eImageCaptureMode.Capture360WPanoramaWall:
+                case (int)eImageCaptureMode.Capture360PtzCeil4:
+                case (int)eImageCaptureMode.Capture360PtzCeil1:
+                case (int)eImageCaptureMode.Capture360PtzCeil4_2:
+                case (int)eImageCaptureMode.CapturePanoramaWallImageCeil_2:
+                    layout = (int)eLayout.LayoutWall;
                     break;
                    
                 // An unknown capture mode gives a layout of -1, so no layout parameter is sent.
@@ -2500,25 +2495,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // DoubleCeilImage are pinned to Panorama or Outside because GetImageCaptureMode gives
             // them different results for the same pattern and layout.
             switch ((int)mCaptureMode) {
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360ImageWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PanoramaWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureMode360PtzCeil4_2:
-                    mode = (int)eJpegH26236ImageModeKinds.kH26236ImageModeOutside;
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage:
+                case (int)eImageCaptureMode.Capture360ImageWall_2:
+                case (int)eImageCaptureMode.Capture360PanoramaWall_2:
+                case (int)eImageCaptureMode.Capture360PtzCeil4_2:
+                    mode = (int)eImageMode.ImageModeOutside;
                     break;
 
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoubleCeilImage_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeDoublePanoramaWall_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModeFourImageCeil_2:
-                case (int)eH26236CaptureModeKinds.kH26236CaptureModePanoramaWallImageCeil_2:
-                    mode = (int)eJpegH26236ImageModeKinds.kH26236ImageModePanorama;
+                case (int)eImageCaptureMode.CaptureDoubleCeilImage_2:
+                case (int)eImageCaptureMode.CaptureDoublePanoramaWall_2:
+                case (int)eImageCaptureMode.CaptureFourImageCeil_2:
+                case (int)eImageCaptureMode.CapturePanoramaWallImageCeil_2:
+                    mode = (int)eImageMode.ImageModePanorama;
                     break;
                     
                 // Every other mode keeps the image mode already stored under JpegH264ImageMode.
                 // That value must also be a boxed int, or the cast below throws.
                 default:
                     imageMode = null;
-                    GetItemValue(DeviceProperty .JpegH264ImageMode, ref imageMode);
+                    GetItemValue(DeviceProperty.ImageMode, ref imageMode);
                     mode = (int) imageMode;
                     break;
             }

@@ -150,6 +150,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableCameraDetail();
             CreateDeviceValTableIEEE802_1x();
             CreateDeviceValTableEAP();
+            CreateDeviceValTableImageCaptureMode();
+        }
+
+        /// <summary>
+        /// 撮像モード関連(撮像モード・レイアウト・撮像パターン)の機器値テーブルを作成する(機種別に追加する)
+        /// </summary>
+        protected virtual void CreateDeviceValTableImageCaptureMode()
+        {
         }
     }
 }

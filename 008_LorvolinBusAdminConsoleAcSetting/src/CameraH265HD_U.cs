@@ -15,5 +15,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 表示文言作成
             CreatePropertyStringTable(SharedInstance.Wording);
         }
+
+        /// <summary>
+        /// 表示文言テーブル作成(機種共通の選択項目に、この機種群の撮像モードと画像サイズを設定する)
+        /// </summary>
+        /// <param name="wordCtrl">表示文字列管理クラスオブジェクト</param>
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        {
+            base.CreatePropertyStringTable(wordCtrl);
+            SetFamilyPropertyStringTable(new[] { eImageCaptureMode.Image1_3MegaPixel_30fps },
+                eJpegResolution.JpegResolution1280x720,
+                eJpegResolution.JpegResolution640x360,
+                eJpegResolution.JpegResolution320x180);
+        }
     }
 }

@@ -158,12 +158,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.H264MulticastAddr2] = "239.192.0.21";
             m_PropertyValue[(int)DeviceProperty.H264MulticastPort2] = "37004";
             m_PropertyValue[(int)DeviceProperty.H264MulticastTtl2] = "16";
-            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "";
-            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "";
-            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
+            m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "";
 
             // Streams 3 and 4 get no working defaults. Every enum field is Unknown and every text
             // field is empty, including the ports and addresses, so code reading them must handle
@@ -182,11 +182,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.H264SmartCoding3] = eH264SmartCoding.Unknown;
             m_PropertyValue[(int)DeviceProperty.H264RefreshCycle3] = eH264RefreshCycles.Unknown;
             m_PropertyValue[(int)DeviceProperty.H264DeliveryType3] = eH264DeliveryTypes.Unknown;
-            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "";
-            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "";
-            m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort3] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr3] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort3] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl3] = "";
 
             m_PropertyValue[(int)DeviceProperty.H264Send4] = eH264Send.Unknown;
             m_PropertyValue[(int)DeviceProperty.H264EncodingFormat4] = eH264EncodingFormat.Unknown;
@@ -202,11 +202,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.H264SmartCoding4] = eH264SmartCoding.Unknown;
             m_PropertyValue[(int)DeviceProperty.H264RefreshCycle4] = eH264RefreshCycles.Unknown;
             m_PropertyValue[(int)DeviceProperty.H264DeliveryType4] = eH264DeliveryTypes.Unknown;
-            m_PropertyValue[(int)DeviceProperty.ImageAGC] = "";
-            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "";
-            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "";
-            m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "";
-            m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastAddr4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastPort4] = "";
+            m_PropertyValue[(int)DeviceProperty.H264MulticastTtl4] = "";
 
             // The main sensor's image adjustment block is repeated unchanged for each row of
             // m_PropertyValue_Ch below. Change a default in all four places to keep the sensors
@@ -217,10 +217,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // level, HLC level and sharpness are stored as strings, unlike the enum-typed
             // settings. Keep the string type when changing a default, because these slots hold
             // object values and readers cast them.
-            m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImagePedestalLevel] = "128";
             m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
             m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.ELC;
-            m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "9";
+            m_PropertyValue[(int)DeviceProperty.ImageAGC] = "9";
             m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
             m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
             m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
@@ -228,57 +228,66 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
             m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
             m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Atw1;
-            m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "128";
-            m_PropertyValue[(int)DeviceProperty.NoticePort] = "128";
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "16";
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceRGain] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageWhiteBalanceBGain] = "128";
+            m_PropertyValue[(int)DeviceProperty.ImageChromaGainLevel] = "16";
+            m_PropertyValue[(int)DeviceProperty.ImageApertureLevel] = "128";
             m_PropertyValue[(int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "4";
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensationLevel] = "4";
             m_PropertyValue[(int)DeviceProperty.ImageHLC] = eHLC.Off;
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "16";
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "5";
+            m_PropertyValue[(int)DeviceProperty.ImageHLCLevel] = "16";
+            m_PropertyValue[(int)DeviceProperty.ImageHLCDetectionLevel] = "5";
             // ContrastEnhancement takes an eVmd value, not an enum of its own. Keep that type,
             // since readers of this slot expect it.
             m_PropertyValue[(int)DeviceProperty.Vmd] = eVmd.Off;
             m_PropertyValue[(int)DeviceProperty.NoticeAlarm] = eNoticeRegAlarm.NoticeRegAlarmOff;
             // The alarm notice port is held as text, like the other port numbers.
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "1818";
+            m_PropertyValue[(int)DeviceProperty.NoticePort] = "1818";
             m_PropertyValue[(int)DeviceProperty.NoticeRetry] = eNoticeRetry.NoticeRetry2;
-            m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr1] = "";
             // All eight notice destinations start with empty titles, alarms off and diagnostics
             // Unknown.
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr2] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr3] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr4] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr5] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr6] = "";
+            m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
+            m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
+            m_PropertyValue[(int)DeviceProperty.NoticeAddr7] = "";
             m_PropertyValue[(int)DeviceProperty.NoticeAlarm7] = eNoticeAlarm.NoticeAlarmOff;
             m_PropertyValue[(int)DeviceProperty.NoticeDiag7] = eNoticeDiag.Unknown;
             m_PropertyValue[(int)DeviceProperty.NoticeAddr8] = "";
             m_PropertyValue[(int)DeviceProperty.NoticeAlarm8] = eNoticeAlarm.NoticeAlarmOff;
             m_PropertyValue[(int)DeviceProperty.NoticeDiag8] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm1] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag1] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm2] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag2] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm3] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag3] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm4] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag4] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm5] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag5] = eNoticeDiag.Unknown;
-            m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
-            m_PropertyValue[(int)DeviceProperty.NoticeAlarm6] = eNoticeAlarm.NoticeAlarmOff;
-            m_PropertyValue[(int)DeviceProperty.NoticeDiag6] = eNoticeDiag.Unknown;
             // Authentication is on with Digest by default, so the local account below is the login
             // the console uses against a factory-reset camera.
             m_PropertyValue[(int)DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOn;
             m_PropertyValue[(int)DeviceProperty.SecurityAuthMethod] = eSecAuthMethod.Digest;
-            m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "admin";
-            m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "12345";
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName1] = "admin";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword1] = "12345";
             // Only user slot 1 gets admin privilege. Slots 2 to 18 default to live-view access,
             // and the ID and password of slots 1 to 17 are empty.
-            m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessAdmin;
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessAdmin;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName2] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword2] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName3] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword3] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
+            m_PropertyValue[(int)DeviceProperty.SecurityUserName4] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityPassword4] = "";
+            m_PropertyValue[(int)DeviceProperty.SecurityAccess4] = eSecAccess.SecAccessLive;
             m_PropertyValue[(int)DeviceProperty.SecurityUserName5] = "";
             m_PropertyValue[(int)DeviceProperty.SecurityPassword5] = "";
             m_PropertyValue[(int)DeviceProperty.SecurityAccess5] = eSecAccess.SecAccessLive;
@@ -321,32 +330,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.SecurityUserName18] = "";
             m_PropertyValue[(int)DeviceProperty.SecurityPassword18] = "";
             m_PropertyValue[(int)DeviceProperty.SecurityAccess18] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
-            m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
-            m_PropertyValue[(int)DeviceProperty.SecurityAccess1] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
-            m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
-            m_PropertyValue[(int)DeviceProperty.SecurityAccess2] = eSecAccess.SecAccessLive;
-            m_PropertyValue[(int)DeviceProperty.NTPPort] = "";
-            m_PropertyValue[(int)DeviceProperty.H264Reserve8] = "";
-            m_PropertyValue[(int)DeviceProperty.SecurityAccess3] = eSecAccess.SecAccessLive;
             m_PropertyValue[(int)DeviceProperty.NetworkFTPAccess] = eNetFTPAccess.NetFTPAccessOff;
             m_PropertyValue[(int)DeviceProperty.NetworkEasySetEffect] = eNetEasySetEffect.NetEasySetEffect20Min;
             // TimeZone stays empty while NtpTimeZone below carries an explicit zone, so code
             // needing the camera's zone should read NtpTimeZone.
-            m_PropertyValue[(int)DeviceProperty.H264Reserve9] = "";
+            m_PropertyValue[(int)DeviceProperty.NetworkEasySetPassword] = "";
             m_PropertyValue[(int)DeviceProperty.TimeDisplayFormat] = eTimeDisplayFormat.TimeDisplayFormat24h;
             m_PropertyValue[(int)DeviceProperty.DateDisplayFormat] = eDateDisplayFormat.DateDisplayFormat5;
             // Summer time is off, and its start and end are empty strings rather than dates.
             m_PropertyValue[(int)DeviceProperty.SummerTime] = eSummerTime.SummerTimeOut;
-            m_PropertyValue[(int)DeviceProperty.H264Reserve10] = "";
-            m_PropertyValue[(int)DeviceProperty.H264Reserve11] = "";
+            m_PropertyValue[(int)DeviceProperty.StartDateTime] = "";
+            m_PropertyValue[(int)DeviceProperty.EndDateTime] = "";
             // Time is adjusted and set manually by default, so the NTP server address stays empty.
             // The port of 123 and the hourly poll only matter once NTP is selected.
             m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustment] = eNtpAdjust.Manual;
             m_PropertyValue[(int)DeviceProperty.NTPServerAddressSetting] = eNtpSet.Manual;
-            m_PropertyValue[(int)DeviceProperty.H264Reserve12] = "";
-            m_PropertyValue[(int)DeviceProperty.H264Reserve13] = "123";
+            m_PropertyValue[(int)DeviceProperty.NTPServerAddress] = "";
+            m_PropertyValue[(int)DeviceProperty.NTPPort] = "123";
             m_PropertyValue[(int)DeviceProperty.NTPTimeAdjustmentInterval] = eNtpPollInterval.Hour1;
             // This is the only clock default not left empty or manual. It fixes the zone to
             // GMT+09:00.

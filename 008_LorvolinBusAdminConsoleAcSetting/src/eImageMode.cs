@@ -32,6 +32,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         ///区分数(拡張領域開始値)
         /// </summary>
-        NoOfKinds = 5
+        NoOfKinds = 7,
+        /// <summary>
+        /// パノラマ(360度機種の固定画像モード)
+        /// </summary>
+        ImageModePanorama = 5,
+        /// <summary>
+        /// 外側(360度機種の固定画像モード)
+        /// </summary>
+        ImageModeOutside = 6
     }
 }
