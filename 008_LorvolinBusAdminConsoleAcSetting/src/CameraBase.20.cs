@@ -124,57 +124,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Disable = 2,
         }
 
-        /// <summary>
-        /// チャンネル別デバイスプロパティ(値は m_PropertyValue_Ch の項目番号)
-        /// </summary>
-        public enum DevicePropertyCh
-        {
-            None = -1,
-            Check = 0,
-            Registration_Check,
-            DuplicationCheck,
-            ChNo,
-            OPE_ON_OFF_CH,
-            MonitoringImagePatternCh,
-            Scene1ChangeStateCh,
-            WhiteBalance,
-            WTWhiteBalanceKind,
-            WTAdjWhitePanel_R,
-            WTAdjWhitePanel_G,
-            WTAdjWhitePanel_B,
-            WBSetting,
-            WBMemoryBselect,
-            WBJudge,
-            WBADjAxisAPlus,
-            TintMB,
-            TintGB,
-            SuperDynamic,
-            SlowShutterStatus,
-            SlowShutterSpeedView,
-            SlowShutterSpeedSevereHundred,
-            SlowShutterSpeed,
-            ShutterSpeedView,
-            ShutterMode,
-            SetupManualTempView,
-            SetupManualTemp,
-            NightMode,
-            MasterGain,
-            IrisMode,
-            GainMode,
-            DetailCoreGain,
-            DetailBalance,
-            DefaultTempView,
-            ColorbalanceRed,
-            ColorbalanceBlue,
-            ColorTemperature,
-            AutomaticRecognitionTempView,
-            AutomaticRecognitionTemp,
-            AutomaticLowTempView,
-            AutomaticHighTempView,
-            AFCMode,
-            DEV_END_CH
-        }
-
         /// <summary>チャンネル数</summary>
         private const int CH_COUNT = 3;
         #endregion
@@ -274,9 +223,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 return false;
             }
-            if (m_PropertyValue_Ch == null || m_PropertyValue_Ch.GetLength(1) < (int)DevicePropertyCh.DEV_END_CH)
+            if (m_PropertyValue_Ch == null)
             {
                 m_PropertyValue_Ch = new object[CH_COUNT, (int)DevicePropertyCh.DEV_END_CH];
+            }
+            else if (m_PropertyValue_Ch.GetLength(0) < CH_COUNT || m_PropertyValue_Ch.GetLength(1) < (int)DevicePropertyCh.DEV_END_CH)
+            {
+                // 機種クラスが小さく確保した表は、値を残して広げる
+                object[,] grown = new object[CH_COUNT, (int)DevicePropertyCh.DEV_END_CH];
+                for (int ch = 0; ch < Math.Min(CH_COUNT, m_PropertyValue_Ch.GetLength(0)); ch++)
+                {
+                    for (int item = 0; item < Math.Min((int)DevicePropertyCh.DEV_END_CH, m_PropertyValue_Ch.GetLength(1)); item++)
+                    {
+                        grown[ch, item] = m_PropertyValue_Ch[ch, item];
+                    }
+                }
+                m_PropertyValue_Ch = grown;
             }
             if (m_PropertyBeforeValue_Ch == null)
             {

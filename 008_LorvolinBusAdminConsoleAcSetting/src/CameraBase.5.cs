@@ -1074,7 +1074,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             ImageQuality1 = 0x20D,
             ImageQuality2 = 0x20E,
             UseDIDOForAlarm = 0x20F,
-            ChNum = 0x210,
             DnsMode = 0x211,
             IMAGE_ADAPTIVE_BLACK_STRETCH_UNKNOWN = 0x212,
             IMAGE_AGC_UNKNOWN = 0x213,
@@ -4649,6 +4648,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// 映像モード(eImageMode)
             /// </summary>
             ImageMode = 0x124,
+            /// <summary>
+            /// 映像(センサー)の数(多チャンネル機種)
+            /// </summary>
+            ChNum = 0x125,
 #endregion
             /// <summary>
             /// 最大
