@@ -240,6 +240,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 }
                 m_PropertyValue_Ch = grown;
             }
+            // 選択・登録・重複の各フラグは、機種クラスが値を入れていなければ false
+            for (int ch = 0; ch < CH_COUNT; ch++)
+            {
+                foreach (DevicePropertyCh flag in new DevicePropertyCh[] { DevicePropertyCh.Select, DevicePropertyCh.Registration_Check, DevicePropertyCh.DuplicationCheck })
+                {
+                    if (m_PropertyValue_Ch[ch, (int)flag] == null)
+                    {
+                        m_PropertyValue_Ch[ch, (int)flag] = false;
+                    }
+                }
+            }
             if (m_PropertyBeforeValue_Ch == null)
             {
                 m_PropertyBeforeValue_Ch = new object[CH_COUNT, (int)DevicePropertyCh.DEV_END_CH];

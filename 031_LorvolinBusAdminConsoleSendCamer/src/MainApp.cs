@@ -166,6 +166,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // WaitOne below, once the dictionary is loaded so the duplicate-launch message can be
             // worded; it is closed in the finally after Application.Run returns.
             System.Threading.Mutex mutex = new Mutex(false, "LORVOLIN_SEND_CAMERA_CGI_MAIN");
+            bool ownMutex = false;
             MainApp mainApp = new MainApp();
 
             // Replaces the field default so the option file comes from the per-user
@@ -316,6 +317,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     throw new SendCameraCGIException((int)eRET.ErrRunDuplicated);
                 }
+                ownMutex = true;
                 // Cancel when the main console has not been started
                 if(false == CmnApp.IsAliveMainConsole())
                 {
@@ -506,6 +508,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
             finally
             {
+                // Released before it is closed, so a later start in the same process (tests) finds it free
+                if (ownMutex)
+                {
+                    mutex.ReleaseMutex();
+                }
                 mutex.Close();
             }
         }

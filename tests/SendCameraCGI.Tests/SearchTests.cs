@@ -7,34 +7,59 @@ using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 using Xunit;
 
+// Each test runs the tool's Main, whose state is static: one test at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace SendCameraCGI.Tests
 {
     public class SearchTests
     {
-        private static BootpDevice.BootpDevice Camera(string mac, string ip, int http, string model, int nextPort)
+        private static BootpDevice.BootpDevice Device(string mac, string ip, int http, string model, int nextPort)
         {
             BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Kind = "CAM", Mac = mac, IpAddr = ip, HttpPort = http, Model = model, NextPort = nextPort };
             device.Start();
             return device;
         }
 
+        /// <summary>
+        /// Two stand-ins answer the search (the first passes the request on to the second): the
+        /// single-channel NP502 and the four-channel encoder GXE500. Each device gets a row with its
+        /// model, MAC, IP and HTTP port; the encoder's channels 2 to 4 follow it in rows of their own.
+        /// Then the tool asks whether to get the setting data; the test says No.
+        /// </summary>
         [Fact]
-        public void Search_FillsOneRowPerCameraWithModelMacIpAndPort()
+        public void Search_FillsARowPerDeviceAndPerEncoderChannel_ThenAsksToGetTheSettings()
         {
             ToolHost host = new ToolHost();
-            BootpDevice.BootpDevice second = Camera("00-80-45-00-00-02", "127.0.0.12", 8082, "WV-SFV310", 0);
-            BootpDevice.BootpDevice first = Camera("00-80-45-00-00-01", "127.0.0.11", 8081, "WV-SFV110", second.Port);
+            BootpDevice.BootpDevice second = Device("00-80-45-00-00-02", "127.0.0.12", 8082, "WV-NP502", 0);
+            BootpDevice.BootpDevice first = Device("00-80-45-00-00-01", "127.0.0.11", 8081, "WV-GXE500", second.Port);
             ProtocolBootP.SearchPort = first.Port;
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
                 host.Start();
                 MenuPageIpSetup page = host.OnUi(() => (MenuPageIpSetup)MainApp.MainForm.GetMenuPage(1));
                 MainApp.MainForm.BeginInvoke(new System.Action(() => ((Button)page.Controls.Find("buttonSearch", true)[0]).PerformClick()));
+
+                Form box = null;
+                Assert.True(SpinWait.SpinUntil(() => (box = ToolHost.OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible)) != null, 30000),
+                    "no question after the search: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+                Assert.Equal(CmnForm.GetWord(77403101), ToolHost.MessageText(box));
+
                 DataGridView grid = MainApp.MainForm.dataGridView1;
-                Assert.True(SpinWait.SpinUntil(() => host.OnUi(() => grid.Rows.Count) == 2, 30000), "rows: " + host.OnUi(() => grid.Rows.Count) + " " + string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
                 List<string> rows = host.OnUi(() => grid.Rows.Cast<DataGridViewRow>()
-                    .Select(r => string.Join(" ", new[] { 4, 6, 3, 13 }.Select(c => r.Cells[c].Value))).OrderBy(s => s).ToList());
-                Assert.Equal(new[] { "WV-SFV110 00-80-45-00-00-01 127.0.0.11 8081", "WV-SFV310 00-80-45-00-00-02 127.0.0.12 8082" }, rows);
+                    .Select(r => string.Join(" ", new[] { 4, 5, 6, 3, 13 }.Select(c => r.Cells[c].Value))).ToList());
+                Assert.Equal(new[]
+                {
+                    "WV-NP502  00-80-45-00-00-02 127.0.0.12 8082",
+                    "WV-GXE500  00-80-45-00-00-01 127.0.0.11 8081",
+                    "WV-GXE500 2   ",
+                    "WV-GXE500 3   ",
+                    "WV-GXE500 4   ",
+                }, rows);
+
+                box.Invoke(new System.Action(() => box.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick()));
+                Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(box), 10000), "the question stays open");
+                Thread.Sleep(500);
                 host.Stop();
             }
             first.Stop();

@@ -43,8 +43,17 @@ namespace SendCameraCGI.Tests
             m_Thread.Start();
             if (!SpinWait.SpinUntil(() => MainApp.MainForm != null && MainApp.MainForm.IsHandleCreated && MainApp.MainForm.Visible, 60000))
             {
-                Assert.True(false, "main window not shown: " + string.Join(" | ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
+                Assert.True(false, "main window not shown: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
             }
+            // Xvfb has no window manager, so the window is never activated; the activation (which
+            // finishes the menu pages and closes the splash) is raised here as the desktop would.
+            System.Reflection.MethodInfo onActivated = typeof(Form).GetMethod("OnActivated", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            Assert.True(SpinWait.SpinUntil(() =>
+            {
+                MainApp.MainForm.Invoke(new Action(() => onActivated.Invoke(MainApp.MainForm, new object[] { EventArgs.Empty })));
+                Thread.Sleep(100);
+                return MainApp.SplashForm.IsDisposed;
+            }, 30000), "the splash stays open");
         }
 
         public T OnUi<T>(Func<T> func)
@@ -56,7 +65,23 @@ namespace SendCameraCGI.Tests
         public void Stop()
         {
             MainApp.MainForm.BeginInvoke(new Action(() => MainApp.MainForm.Close()));
-            Assert.True(m_Thread.Join(30000), "Main did not end");
+            Assert.True(m_Thread.Join(30000), "Main did not end: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
+        }
+
+        /// <summary>The open windows (the list is read from the test's thread while the tool's thread changes it)</summary>
+        public static System.Collections.Generic.List<Form> OpenForms()
+        {
+            while (true)
+            {
+                try
+                {
+                    return Application.OpenForms.Cast<Form>().ToList();
+                }
+                catch (InvalidOperationException)
+                {
+                    Thread.Sleep(10);
+                }
+            }
         }
 
         /// <summary>The text of a message box (Mono's MessageBoxForm draws it from a field)</summary>
@@ -74,8 +99,8 @@ namespace SendCameraCGI.Tests
             thread.IsBackground = true;
             thread.Start();
             Form box = null;
-            Assert.True(SpinWait.SpinUntil(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault()) != null, 60000), "no message shown");
-            string text = (string)box.Invoke(new Func<string>(() => MessageText(box)));
+            Assert.True(SpinWait.SpinUntil(() => (box = ToolHost.OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible)) != null, 60000), "no message shown");
+            string text = MessageText(box);
             box.BeginInvoke(new Action(() => box.Close()));
             Assert.True(thread.Join(30000), "Main did not end");
             return text;
