@@ -334,6 +334,33 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         }
 
         /// <summary>
+        /// ナビゲーションメニューの画面ID(値はメニュー番号)
+        /// </summary>
+        public enum PageId
+        {
+            NaviMenuView_01 = 1,                // IP設定
+            NaviMenuView_05 = 5,
+            NaviMenuView_06,
+            NaviMenuView_07,
+            NaviMenuView_08,
+            NaviMenuView_09,
+            NaviMenuView_10,                    // ファームウェアアップデート
+            NaviMenuView_11,
+            NaviMenuView_12,
+            NaviMenuView_13,                    // リワークウィザード
+            NaviMenuView_14,                    // 拡張ソフトウェア
+            NaviMenuView_15,                    // カメラ状態表示
+            NaviMenuView_16,                    // 拡張ソフトインストール
+            NaviMenuView_17,                    // キー発行
+            NaviMenuView_18,                    // キー登録
+            NaviMenuView_19,                    // 拡張ソフト設定
+            NaviMenuView_20,                    // アンインストール
+            AdminInitSettingMenuView,           // 管理者初期設定
+            CameraCollectiveSettingMenuView,    // カメラ共通設定
+            MenuSelectView,                     // デバイス検出(メニュー選択)
+        }
+
+        /// <summary>
         /// エラーコード
         /// </summary>
         public enum AuthResult

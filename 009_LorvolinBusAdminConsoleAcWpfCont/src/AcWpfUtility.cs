@@ -295,6 +295,16 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             return binding;
         }
 
+        /// <summary>
+        /// オプションの言語(WordingCtrl.LanguageType の値)から画面の言語を得る
+        /// </summary>
+        public static System.Windows.Markup.XmlLanguage GetXmlLanguageFromOption(int language)
+        {
+            string[] cultures = { "ja-JP", "en-US", "zh-CN", "fr-FR", "it-IT", "de-DE", "es-ES", "ru-RU", "pt-BR", "zh-TW", "th-TH", "vi-VN", "nl-NL", "fa-IR" };
+            string culture = (language >= 0 && language < cultures.Length) ? cultures[language] : "en-US";
+            return System.Windows.Markup.XmlLanguage.GetLanguage(culture);
+        }
+
         public static double CalculationWidthScalingRatio()
         {
             // The ratio is 1.0 at a 14px base font. Each pixel above 14 adds 0.94/13.08, about

@@ -163,6 +163,14 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
         public const int MULTICH_IDCLASS = 10000;
 
         /// <summary>
+        /// 一覧表示データの項目ID
+        /// </summary>
+        public enum ItemID
+        {
+            COLUMN_INFO = 10114,        // 列情報(List&lt;DataGridCustomColumnData&gt;)
+        }
+
+        /// <summary>
         /// DataGrid セルフォント色
         /// </summary>
         public static readonly DependencyProperty ChangeCellColorProperty = DependencyProperty.Register("ChangeCellColor", typeof(SolidColorBrush), typeof(DataGridCustom), new PropertyMetadata(new SolidColorBrush((Color)ColorConverter.ConvertFromString("#0141C0")), null));

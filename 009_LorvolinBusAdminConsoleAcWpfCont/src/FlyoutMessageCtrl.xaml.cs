@@ -47,6 +47,10 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 new PropertyMetadata(0, new PropertyChangedCallback(ChangedCtrlChkNextDispID)));
 
         public int ChkNextDispPostEventID { get; set; }
+        /// <summary>閉じる時にチェックありなら送るイベントID(情報送信の同意)</summary>
+        public int ChkSendUserInfoEventID { get; set; }
+        /// <summary>閉じる時にチェックなしなら送るイベントID(情報送信の不同意)</summary>
+        public int NoChkSendUserInfoEventID { get; set; }
         #endregion
 
         #region  プロパティ
@@ -99,6 +103,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
             // -1 marks that no event ID has been assigned for the checkbox.
             ChkNextDispPostEventID = -1;
+            ChkSendUserInfoEventID = -1;
+            NoChkSendUserInfoEventID = -1;
         }
 
         /// <summary>
@@ -221,6 +227,36 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         }
 
         #endregion
+
+        /// <summary>
+        /// 幅をスケーリング比率に合わせ直す
+        /// </summary>
+        public void RefreshWidth()
+        {
+            Width = MSGWIDTH * AcWpfUtility.CalculationWidthScalingRatio();
+        }
+
+        /// <summary>
+        /// フォーカス移動先(閉じる、コントロール、次回表示チェックの順)
+        /// </summary>
+        public List<FocusItem> FlyoutMessageTree
+        {
+            get { return new List<FocusItem>() { new FocusItem(btnClose), new FocusItem(btnControl), new FocusItem(chkNextDisp) }; }
+        }
+
+        /// <summary>
+        /// フォーカス移動先の要素
+        /// </summary>
+        public class FocusItem
+        {
+            private readonly UIElement _element;
+            public FocusItem(UIElement element) { _element = element; }
+            public bool IsFocus
+            {
+                get { return _element.IsFocused; }
+                set { if (value) _element.Focus(); }
+            }
+        }
 
         /// <summary>
         /// ワーディング更新

@@ -1,4 +1,5 @@
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Media;
 
 namespace Lorvolin.Bus.AdminConsole.AcWpfControl
@@ -49,6 +50,38 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             {
                 _ctrlBackGroundColor = value;
                 RaisePropertyChanged("CtrlBackGroundColor");
+            }
+        }
+
+        /// <summary>メイン画面の位置と大きさ</summary>
+        private Quad _windowQuad;
+        public Quad WindowQuad
+        {
+            get { return _windowQuad; }
+            set
+            {
+                _windowQuad = value;
+                RaisePropertyChanged("WindowQuad");
+                RefreshWidth();
+            }
+        }
+
+        /// <summary>改善協力(情報送信)メッセージ</summary>
+        public FlyoutMessageCtrl CtrlMessageKaizenKyoryoku
+        {
+            get { return MsgCtrlListEvacuation.FirstOrDefault(c => c.Name == "sendUserInfo"); }
+        }
+        #endregion
+
+        #region メソッド
+        /// <summary>
+        /// 表示中メッセージの幅を更新する
+        /// </summary>
+        public void RefreshWidth()
+        {
+            foreach (FlyoutMessageCtrl ctrl in MessageCtrlList)
+            {
+                ctrl.RefreshWidth();
             }
         }
         #endregion

@@ -220,6 +220,14 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                         }
                     }
 
+                    //情報送信の同意チェック有無によるイベント生成
+                    int sendUserInfoEventID = (MessageCtrlList[i].chkNextDisp.IsChecked == true) ?
+                        MessageCtrlList[i].ChkSendUserInfoEventID : MessageCtrlList[i].NoChkSendUserInfoEventID;
+                    if (sendUserInfoEventID > 0)
+                    {
+                        GenerateAdminConsoleEvent(sendUserInfoEventID);
+                    }
+
                     //表示用メッセージリストから削除
                     MessageCtrlList.RemoveAt(i);
 

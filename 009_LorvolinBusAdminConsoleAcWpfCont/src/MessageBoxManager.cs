@@ -26,6 +26,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         public string CustomMultiBtn2 { get; set; }
         public string CustomMultiBtn3 { get; set; }
 
+        /// <summary>「次回以降表示しない」チェックの表示</summary>
+        public Visibility NextViewVisible { get; set; }
+        /// <summary>「次回以降表示しない」チェックの状態(閉じた後に読む)</summary>
+        public bool NextViewCheck { get; set; }
+
         public MessageBoxManager()
         {
             MsgBoxButton = MessageBoxButton.OK;
@@ -38,6 +43,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             CustomMultiBtn1 = string.Empty;
             CustomMultiBtn2 = string.Empty;
             CustomMultiBtn3 = string.Empty;
+            NextViewVisible = Visibility.Collapsed;
+            NextViewCheck = false;
         }
 
         /// <summary>
@@ -61,6 +68,8 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
             vm.MsgBoxButton = MsgBoxButton;
             vm.MsgBoxImage = MsgBoxImage;
+            vm.NextViewVisible = NextViewVisible;
+            vm.NextViewCheck = NextViewCheck;
 
             // Dark テーマの時はタイトルを黒色にする。Light テーマの時はタイトルは白色にする。
             if (ThemeType == Theme.Dark)
@@ -83,6 +92,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
             // MessageBox を開く
             vm.OpenWindow(OwnerWin);
+            NextViewCheck = vm.NextViewCheck;
 
             // The result is read as soon as OpenWindow returns.
             return vm.DialogResult;

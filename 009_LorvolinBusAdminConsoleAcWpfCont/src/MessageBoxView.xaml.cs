@@ -39,6 +39,10 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             AcWpfUtility.SetBindControl(lblMessageSclArea, WidthProperty, "TextMsgWidth");
             AcWpfUtility.SetBindControl(lblMessageSclArea, TextBlock.FontSizeProperty, "FontSize16px");
 
+            // 次回以降表示しない
+            AcWpfUtility.SetBindControl(chkNextView, VisibilityProperty, "NextViewVisible");
+            AcWpfUtility.SetBindControl(chkNextView, CheckBox.IsCheckedProperty, "NextViewCheck", System.Windows.Data.BindingMode.TwoWay);
+
             // 単一ボタン設定
             AcWpfUtility.SetBindControl(pnlSingleBtn, VisibilityProperty, "VisiblePnlSingleBtn");
             AcWpfUtility.SetBindControl(pnlSingleBtn, FrameworkElement.MarginProperty, "Margin_pnlButton");

@@ -321,6 +321,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         /// <summary>表示するボタン文字列(Multi3)</summary>
         public string CustomMultiBtn3 { get; set; }
 
+        /// <summary>「次回以降表示しない」チェックの表示</summary>
+        public System.Windows.Visibility NextViewVisible { get; set; } = System.Windows.Visibility.Collapsed;
+        /// <summary>「次回以降表示しない」チェックの状態</summary>
+        public bool NextViewCheck { get; set; }
+
         /* [パネル]Margin */
         public Thickness Margin_pnlMessage { get; set; }
         public Thickness Margin_pnlButton { get; set; }

@@ -355,6 +355,42 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 		}
 
 		/// <summary>
+		/// 拡張ソフト確認ダイアログ 次回以降表示しない
+		/// </summary>
+		[XmlElement("KmsDialogViewCheck")]
+		public bool IsKmsDialogViewCheck { get; set; }
+
+		/// <summary>
+		/// ユーザ識別子(利用情報送信用)
+		/// </summary>
+		[XmlElement("UserGUID")]
+		public string UserGUID { get; set; }
+
+		/// <summary>
+		/// 利用開始日(利用情報送信用)
+		/// </summary>
+		[XmlElement("LogStratTime")]
+		public string LogStratTime { get; set; }
+
+		/// <summary>
+		/// ログ書き出し日
+		/// </summary>
+		[XmlElement("LogTime")]
+		public string LogTime { get; set; }
+
+		/// <summary>
+		/// 利用情報送信のお知らせを出すまでの残り回数
+		/// </summary>
+		[XmlElement("UserInfoMessageCount")]
+		public int UserInfoMessageCount { get; set; }
+
+		/// <summary>
+		/// 文言IDを表示する
+		/// </summary>
+		[XmlElement("WordIdDraw")]
+		public bool WordIdDraw { get; set; }
+
+		/// <summary>
 		/// コンストラクタ
 		/// </summary>
 		public OptionDataClass()
@@ -403,6 +439,12 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			ExtAuthUseContent = false;
 			CertificateValid = false;
 			CertificateValidTime = false;
+			IsKmsDialogViewCheck = false;
+			UserGUID = Guid.NewGuid().ToString();
+			LogStratTime = DateTime.Now.ToString("yyyy/MM/dd");
+			LogTime = string.Empty;
+			UserInfoMessageCount = 9;
+			WordIdDraw = false;
 		}
 
 		/// <summary>
@@ -446,6 +488,12 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			this.ExtAuthUseContent = data.ExtAuthUseContent;
 			this.CertificateValid = data.CertificateValid;
 			this.CertificateValidTime = data.CertificateValidTime;
+			this.IsKmsDialogViewCheck = data.IsKmsDialogViewCheck;
+			this.UserGUID = data.UserGUID;
+			this.LogStratTime = data.LogStratTime;
+			this.LogTime = data.LogTime;
+			this.UserInfoMessageCount = data.UserInfoMessageCount;
+			this.WordIdDraw = data.WordIdDraw;
 		}
 
 		/// <summary>
@@ -494,6 +542,12 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			result.ExtAuthUseContent = this.ExtAuthUseContent;
 			result.CertificateValid = this.CertificateValid;
 			result.CertificateValidTime = this.CertificateValidTime;
+			result.IsKmsDialogViewCheck = this.IsKmsDialogViewCheck;
+			result.UserGUID = this.UserGUID;
+			result.LogStratTime = this.LogStratTime;
+			result.LogTime = this.LogTime;
+			result.UserInfoMessageCount = this.UserInfoMessageCount;
+			result.WordIdDraw = this.WordIdDraw;
 
 			return result;
 		}

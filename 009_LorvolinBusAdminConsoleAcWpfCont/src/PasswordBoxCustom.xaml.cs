@@ -63,6 +63,49 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             set { _isEdit = value; }
         }
 
+        #region 外から設定する表示・入力設定
+        /// <summary>スタイル</summary>
+        public Style StyleEx
+        {
+            get { return Style; }
+            set { Style = value; }
+        }
+
+        /// <summary>ヒント文字列</summary>
+        public object HintEx
+        {
+            get { return MaterialDesignThemes.Wpf.HintAssist.GetHint(this); }
+            set { MaterialDesignThemes.Wpf.HintAssist.SetHint(this, value); }
+        }
+
+        /// <summary>ヒントの縮小率</summary>
+        public double HintScaleEx
+        {
+            get { return MaterialDesignThemes.Wpf.HintAssist.GetFloatingScale(this); }
+            set { MaterialDesignThemes.Wpf.HintAssist.SetFloatingScale(this, value); }
+        }
+
+        /// <summary>フォーカス喪失時の処理(追加登録)</summary>
+        public RoutedEventHandler LostFocusEx
+        {
+            set { LostFocus += value; }
+        }
+
+        /// <summary>文字サイズ</summary>
+        public double FontSizeEx
+        {
+            get { return FontSize; }
+            set { FontSize = value; }
+        }
+
+        /// <summary>入力制限</summary>
+        public InputLimitSettings InputLimitEx
+        {
+            get { return InputLimit; }
+            set { InputLimit = value; }
+        }
+        #endregion
+
         /// <summary>
         /// コンストラクタ
         /// </summary>

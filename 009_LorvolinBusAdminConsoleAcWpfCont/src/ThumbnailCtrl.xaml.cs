@@ -103,6 +103,15 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 			get { return (SolidColorBrush)GetValue(TextFontColorProperty); }
 			set { SetValue(TextFontColorProperty, value); }
 		}
+
+		public static readonly DependencyProperty IsIconTypeProperty =
+			DependencyProperty.Register(nameof(IsIconType), typeof(bool), typeof(ThumbnailCtrl),
+				new PropertyMetadata(false, ChangedIsIconType));
+		public bool IsIconType
+		{
+			get { return (bool)GetValue(IsIconTypeProperty); }
+			set { SetValue(IsIconTypeProperty, value); }
+		}
 		#endregion
 
 		#region Event
@@ -173,6 +182,14 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 		#endregion
 
 		#region DependencyPropertyHandler
+		private static void ChangedIsIconType(DependencyObject d, DependencyPropertyChangedEventArgs e)
+		{
+			// アイコン表示(画像なし)のときは拡大ボタンを出さない
+			var contrl = d as ThumbnailCtrl;
+			if (contrl == null) return;
+			contrl.IsDispZoomButton = (bool)e.NewValue ? Visibility.Collapsed : Visibility.Visible;
+		}
+
 		private static void ChangedCtrlTitle(DependencyObject d, DependencyPropertyChangedEventArgs e)
 		{
 			var contrl = d as ThumbnailCtrl;

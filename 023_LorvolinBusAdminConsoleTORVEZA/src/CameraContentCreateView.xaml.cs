@@ -2,8 +2,7 @@ using System.Windows;
 using System.Windows.Controls;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using MahApps.Metro.Controls;
-using Lorvolin.Bus.AdminConsole.DBAccess;
-using Lorvolin.Bus.AdminConsole.IctuxCommon;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

@@ -5,9 +5,6 @@ using System.Collections.ObjectModel;
 using MahApps.Metro.Controls;
 using MahApps.Metro.Controls.Dialogs;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using Lorvolin.Bus.AdminConsole.ViewSubPage.CameraContent;
-using Lorvolin.Bus.AdminConsole.CommonSubPage.CommonDialog.DialogPrompt;
-using Lorvolin.Bus.AdminConsole.ViewSubPage.CameraSetting.CameraContentCreate;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

@@ -7,9 +7,7 @@ using System.Windows.Media.Effects;
 
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using IctAdminTool;
 using Lorvolin.Bus.AdminConsole;
-using AcForms.ConstManager;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Windows;
 
-using Lorvolin.Bus.AdminConsole.TORVEZA.Define;
+using static Lorvolin.Bus.AdminConsole.TORVEZA.Define;
 using AcWpfControl = Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// grids. Header captions are looked up by word id from the shared Wording table each time a
     /// method is called.
     /// </summary>
-    public class DGDataManager
+    public partial class DGDataManager
     {
         /// <summary>
         /// Column type TextHideColMode with an empty header. The value is carried in the row but

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
-    public class DGDataManager
+    public partial class DGDataManager
     {
         /// <summary>
         /// Each value is a wording ID. State and MachineState share one number, as do

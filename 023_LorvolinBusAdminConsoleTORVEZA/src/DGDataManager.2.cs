@@ -4,7 +4,6 @@ using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using System.Windows;
 using System.Windows.Controls;
-using Lorvolin.Bus.AdminConsole.InitialSetting;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

@@ -1,5 +1,4 @@
 using AcForms;
-using AcProtocol;
 using System.Collections.Generic;
 using System.Data;
 

@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// DataRow setting
     /// </summary>
-    public class DGDataManager
+    public partial class DGDataManager
     {
         /// <summary>
         /// Pack DataRow

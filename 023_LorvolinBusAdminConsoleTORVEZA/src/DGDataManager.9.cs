@@ -1,4 +1,4 @@
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// Static lookup from a DeviceProperty value to the label shown for it. It keeps no state, so
     /// it can be called from anywhere without setup.
     /// </summary>
-    public class DGDataManager
+    public partial class DGDataManager
     {
         /// <summary>
         /// The text is fetched from SharedInstance.Wording on every call and is not cached here.

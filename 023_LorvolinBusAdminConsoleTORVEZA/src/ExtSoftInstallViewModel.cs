@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcForms.Common;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

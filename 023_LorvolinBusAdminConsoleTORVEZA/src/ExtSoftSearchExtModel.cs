@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCtrlCommon;
 using System.Security.Cryptography;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

@@ -1,5 +1,3 @@
-using AcSysLib;
-using Common;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using System.Collections;

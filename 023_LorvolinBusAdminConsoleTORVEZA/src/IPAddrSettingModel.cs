@@ -5,12 +5,11 @@ using System.Net;
 using System.Threading;
 using System.Threading.Tasks;
 
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.TORVEZA.SELRABEXCommon;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

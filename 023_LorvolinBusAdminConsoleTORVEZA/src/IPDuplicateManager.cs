@@ -1,6 +1,5 @@
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
-    using AcCommon;
     using System;
     using System.Collections.Generic;
 

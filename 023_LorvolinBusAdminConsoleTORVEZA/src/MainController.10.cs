@@ -1,8 +1,8 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
+using static Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
+using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.GarsaVikSetting.Common;

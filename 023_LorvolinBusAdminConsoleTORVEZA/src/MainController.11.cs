@@ -11,7 +11,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using System.Net.Sockets;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
+using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
 using System.Web;
 using Microsoft.VisualBasic.FileIO;
 

@@ -4,7 +4,7 @@ using System.Windows;
 using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
+using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA {
 	/// <summary>

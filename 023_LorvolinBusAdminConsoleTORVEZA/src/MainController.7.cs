@@ -516,7 +516,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             var viewItemDataList2 = new List<ViewItemData>();
                             ViewItemData viewItemData2 = new ViewItemData();
                             //プロジェクト名
-                            viewItemData2.ItemID = (uint)Define.ItemID.OptionNumberCatch_ProjectName;
+                            viewItemData2.ItemID = (int)Define.ItemID.OptionNumberCatch_ProjectName;
                             viewItemData2.Value = (object)projectName;
                             viewItemDataList2.Add(viewItemData2);
                             viewItemDataList.AddRange(viewItemDataList2);
@@ -591,7 +591,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // configuration1AreaSideListは重複を削除した状態でUIにデータを反映する。
                 var viewItemDataList2 = new List<ViewItemData>();
                 var viewItemData2 = new ViewItemData();
-                viewItemData2.ItemID = (uint)Define.ItemID.OptionNumberCatch_Configuration1AreaSide;
+                viewItemData2.ItemID = (int)Define.ItemID.OptionNumberCatch_Configuration1AreaSide;
                 // Both area-side lists get the same single default entry. Distinct keeps the list
                 // free of duplicates.
                 viewItemData2.Value = configuration1AreaSideList.Distinct().ToList();
@@ -602,14 +602,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // configuration2AreaSideListは重複を削除した状態でUIにデータを反映する。
                 var viewItemDataList3 = new List<ViewItemData>();
                 var viewItemData3 = new ViewItemData();
-                viewItemData3.ItemID = (uint)Define.ItemID.OptionNumberCatch_Configuration2AreaSide;
+                viewItemData3.ItemID = (int)Define.ItemID.OptionNumberCatch_Configuration2AreaSide;
                 viewItemData3.Value = configuration1AreaSideList.Distinct().ToList();
                 //設定のエリア側2を有効にする。
                 viewItemDataList3.Add(viewItemData3);
                 viewItemDataList.AddRange(viewItemDataList3);
                 var viewItemDataList4 = new List<ViewItemData>();
                 var viewItemData4 = new ViewItemData();
-                viewItemData4.ItemID = (uint)Define.ItemID.OptionNumberCatch_Configuration1AreaSideContents;
+                viewItemData4.ItemID = (int)Define.ItemID.OptionNumberCatch_Configuration1AreaSideContents;
                 var configuration1AreaSideContentsList = new List<LprAdviceInfo>();
                 // configuration1AreaSideContentsListは通常１０個設定項目があるため１１個追加する。
                 for (int i = 0; i < 11; i++) { 
@@ -621,7 +621,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 viewItemDataList.AddRange(viewItemDataList4);
                 var viewItemDataList5 = new List<ViewItemData>();
                 var viewItemData5 = new ViewItemData();
-                viewItemData5.ItemID = (uint)Define.ItemID.OptionNumberCatch_Configuration2AreaSideContents;
+                viewItemData5.ItemID = (int)Define.ItemID.OptionNumberCatch_Configuration2AreaSideContents;
                 var configuration1AreaSideContentsList2 = new List<LprAdviceInfo>();
                 // configuration1AreaSideContentsListは通常１０個設定項目があるため１１個追加する。
                 for (int i = 0; i < 11; i++)
@@ -636,13 +636,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 //ナンバーキャッチ検知最大時間は空にする。
                 var viewItemDataList6 = new List<ViewItemData>();
                 var viewItemData6 = new ViewItemData();
-                viewItemData6.ItemID = (uint)Define.ItemID.OptionNumberCatch_MaximumNumberatchDetectionTime;
+                viewItemData6.ItemID = (int)Define.ItemID.OptionNumberCatch_MaximumNumberatchDetectionTime;
                 viewItemData6.Value = "";
                 viewItemDataList6.Add(viewItemData6);
 
                 //設定のエリア位置調整情報を有効にする。
                 var viewItemData7 = new ViewItemData();
-                viewItemData7.ItemID = (uint)Define.ItemID.OptionNumberCatch_AreaPositionAdjustmentInformation;
+                viewItemData7.ItemID = (int)Define.ItemID.OptionNumberCatch_AreaPositionAdjustmentInformation;
                 // The area states are not recalculated in offline mode; they keep whatever values
                 // the view model already had.
                 viewItemData7.Value = new Tuple<bool, bool>(
@@ -700,7 +700,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     //遷移前を取得
                     foreach (ViewItemData viewItemData in setData)
                     {
-                        if (viewItemData.ItemID == (uint)Define.ItemID.OptionNumberCatch_TargetSmartCamera)
+                        if (viewItemData.ItemID == (int)Define.ItemID.OptionNumberCatch_TargetSmartCamera)
                         {
                             beforeTargetModelText = viewItemData.Value.ToString();
                             break;
@@ -716,7 +716,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     foreach (ViewItemData viewItemData in setData2)
                     {
-                        if (viewItemData.ItemID == (uint)Define.ItemID.OptionNumberCatch_TargetSmartCamera)
+                        if (viewItemData.ItemID == (int)Define.ItemID.OptionNumberCatch_TargetSmartCamera)
                         {
                             afterTargetModelText = viewItemData.Value.ToString();
                             break;

@@ -16,15 +16,12 @@ using Lorvolin.Bus.AdminConsole.AcWpfControl;						// DataGrid定義関連
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcProtocol;						// GetDetectHistory定義関連
-using Lorvolin.Bus.AdminConsole.DBAccess;
-using DBDataItemName = Lorvolin.Bus.AdminConsole.DBAccess.ConstDataItemName;
-using Lorvolin.Bus.AdminConsole.ReportGenerator;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 using static Lorvolin.Bus.AdminConsole.AcForms.FormsDefine;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using static Lorvolin.Bus.AdminConsole.AcCommon.UdcInfo;
-using Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
+using static Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
 using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
-using AcCommon;
 
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

@@ -492,7 +492,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case AdminConsoleEventArgs.EventName_WindowClosed:
                             if (args.Result_Bool)
                             {
-                                _mainModel.SetSaveOptionInfo(args.Result_Object);
+                                _mainModel.SetSaveOptionInfo((List<ViewItemData>)args.Result_Object);
                             }
 
                             break;

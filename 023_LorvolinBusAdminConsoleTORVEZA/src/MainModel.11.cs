@@ -10,7 +10,7 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 

@@ -7,7 +7,7 @@ using Lorvolin.Bus.AdminConsole.dbAccess;
 using System.Data;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance;
+using static Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

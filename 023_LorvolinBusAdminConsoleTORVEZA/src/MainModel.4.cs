@@ -167,19 +167,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // Several ItemIDs write the same property, such as VersionUpCheck,
                     // SendAnonData, NicNumber and NicMacAddr. When more than one such entry is in
                     // the list, the one that comes later in the list wins.
-                    case Define.ItemID.OPtionNup_Version:
+                    case (int)Define.ItemID.OPtionNup_Version:
                         OptionData.VersionUpCheck = (bool)data.Value;
                         break;
-                    case Define.ItemID.OPtionNup_Log:
+                    case (int)Define.ItemID.OPtionNup_Log:
                         OptionData.SendAnonData = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionNupDecide_AutoCheckon:
+                    case (int)Define.ItemID.OptionNupDecide_AutoCheckon:
                         OptionData.VersionUpCheck = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionNupDecide_Anonymousdataon:
+                    case (int)Define.ItemID.OptionNupDecide_Anonymousdataon:
                         OptionData.SendAnonData = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_NavigationMenu:
+                    case (int)Define.ItemID.OptionAppearance_NavigationMenu:
                         // The flag is set only on a real difference, so saving an unchanged value
                         // leaves the flag false.
                         if (OptionData.ActionMode != (int)data.Value)
@@ -188,37 +188,37 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         OptionData.ActionMode = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_UseMenu:
+                    case (int)Define.ItemID.OptionAppearance_UseMenu:
                         OptionData.MenuUsedList = (List<MenuUsedOneData>)data.Value;
                         break;
-                    case Define.ItemID.OptionNwi_NicNumber:
+                    case (int)Define.ItemID.OptionNwi_NicNumber:
                         OptionData.NicNumber = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionNwi_NicMacAddr:
+                    case (int)Define.ItemID.OptionNwi_NicMacAddr:
                         OptionData.NicMacAddr = (string)data.Value;
                         break;
-                    case Define.ItemID.OptionResult_FirstDetect:
+                    case (int)Define.ItemID.OptionResult_FirstDetect:
                         OptionData.FirstDetect = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionResult_NoDispFirstView:
+                    case (int)Define.ItemID.OptionResult_NoDispFirstView:
                         OptionData.NoDispFirstView = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionScan_ParallelCnt:
+                    case (int)Define.ItemID.OptionScan_ParallelCnt:
                         OptionData.ParallelCnt = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionScan_DetectTime:
+                    case (int)Define.ItemID.OptionScan_DetectTime:
                         OptionData.DetectTime = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionScan_PingCheck:
+                    case (int)Define.ItemID.OptionScan_PingCheck:
                         OptionData.PingCheck = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionScan_WirelessDetection:
+                    case (int)Define.ItemID.OptionScan_WirelessDetection:
                         OptionData.Wireless = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionScanDecide_NumberOfCameras:
+                    case (int)Define.ItemID.OptionScanDecide_NumberOfCameras:
                         OptionData.NicNumber = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionScanDecide_ParallelCnt:
+                    case (int)Define.ItemID.OptionScanDecide_ParallelCnt:
                         // Either of the two entries below can set OptionChange_SelNic, so the flag
                         // is true when the IP address, the MAC address or both differ.
                         if (OptionData.SelIpAddr != (string)data.Value)
@@ -227,24 +227,24 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         OptionData.SelIpAddr = (string)data.Value;
                         break;
-                    case Define.ItemID.OptionScanDecide_DetectTime:
+                    case (int)Define.ItemID.OptionScanDecide_DetectTime:
                         if (OptionData.NicMacAddr != (string)data.Value)
                         {
                             OptionChange_SelNic = true;
                         }
                         OptionData.NicMacAddr = (string)data.Value;
                         break;
-                    case Define.ItemID.OptionScanDecide_PingCheckon:
+                    case (int)Define.ItemID.OptionScanDecide_PingCheckon:
                         OptionData.FirmUpWithLog = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionCamera980_PowSupply:
+                    case (int)Define.ItemID.OptionCamera980_PowSupply:
                         if (OptionData.CU980VerUp != (int)data.Value)
                         {
                             OptionChange_Cu980AreaVisible = true;
                         }
                         OptionData.CU980VerUp = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionCaptureWork_DirPath:
+                    case (int)Define.ItemID.OptionCaptureWork_DirPath:
                         // The comparison is ordinal and case-sensitive, so a path that differs
                         // only in letter case still counts as a change.
                         if (!OptionData.OutputDirPath.Equals((string)data.Value))
@@ -253,51 +253,51 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         OptionData.OutputDirPath = (string)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_LanguageCombo:
+                    case (int)Define.ItemID.OptionAppearance_LanguageCombo:
                         if (OptionData.Language != (int)data.Value)
                         {
                             OptionChange_Language = true;
                         }
                         OptionData.Language = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_BrowserCombo:
+                    case (int)Define.ItemID.OptionAppearance_BrowserCombo:
                         OptionData.CoopBrowser = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_FontSizeCombo:
+                    case (int)Define.ItemID.OptionAppearance_FontSizeCombo:
                         if (OptionData.FontSizeType != (int)data.Value)
                         {
                             OptionChange_FontSize = true;
                         }
                         OptionData.FontSizeType = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionAppearance_Color:
+                    case (int)Define.ItemID.OptionAppearance_Color:
                         if (OptionData.ThemeColor != (int)data.Value)
                         {
                             OptionChange_ThemeColor = true;
                         }
                         OptionData.ThemeColor = (int)data.Value;
                         break;
-                    case Define.ItemID.OptionCamera_CertificateValid:
+                    case (int)Define.ItemID.OptionCamera_CertificateValid:
                         _optionData.CertificateValid = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionCamera_CertificateValidTime:
+                    case (int)Define.ItemID.OptionCamera_CertificateValidTime:
                         _optionData.CertificateValidTime = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionAdvance_UseContentsEnabled:
+                    case (int)Define.ItemID.OptionAdvance_UseContentsEnabled:
                         _optionData.UseContent = (bool)data.Value;
                         break;
-                    case Define.ItemID.OptionAdvance_ExtAuthUseContentsEnabled:
+                    case (int)Define.ItemID.OptionAdvance_ExtAuthUseContentsEnabled:
                         _optionData.ExtAuthUseContent = (bool)data.Value;
                         break;
                     // These IDs are recognised but deliberately store nothing. They go with the
                     // default case, which ignores any ItemID not listed here.
-                    case Define.ItemID.OPtionNup_VersionDisabled:
+                    case (int)Define.ItemID.OPtionNup_VersionDisabled:
                         break;
-                    case Define.ItemID.OPtionNup_LogDisabled:
+                    case (int)Define.ItemID.OPtionNup_LogDisabled:
                         break;
-                    case Define.ItemID.OptionRotation_RotationDisabled:
+                    case (int)Define.ItemID.OptionRotation_RotationDisabled:
                         break;
-                    case Define.ItemID.OptionCamera_CamSetNextDrawValue:
+                    case (int)Define.ItemID.OptionCamera_CamSetNextDrawValue:
                         _optionData.CamSetNextDraw = (bool)data.Value;
                         break;
 

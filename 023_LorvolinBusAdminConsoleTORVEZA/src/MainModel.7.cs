@@ -10,10 +10,8 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.CGI;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.DeviceSearching;
-using DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA

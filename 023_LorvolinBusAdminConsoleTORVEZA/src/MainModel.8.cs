@@ -8,14 +8,9 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.View;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using Lorvolin.Bus.AdminConsole.AcWpfControl.MessageBoxWindow;
-using Lorvolin.Bus.AdminConsole.IctuxCommon;
 using Lorvolin.Bus.AdminConsole.GarsaVikSetting;
-using AdminConsoleCtrl;
 using Microsoft.Win32;
-using Lorvolin.Bus.AdminConsole.AcWpfControl.Graph;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

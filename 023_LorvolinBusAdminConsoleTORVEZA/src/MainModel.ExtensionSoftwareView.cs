@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcForm;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using System;
 using System.Collections.Generic;

@@ -7,8 +7,6 @@ using System.Globalization;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
-    using AcCommon;
-    using AcProtocol;
     using AcSettingCtrl;
     using AcCommon.SystemAdmin;
 

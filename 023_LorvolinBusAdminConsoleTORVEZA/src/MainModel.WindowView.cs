@@ -5,16 +5,11 @@ using System.Net.Sockets;
 using System.Security.AccessControl;
 using System.Security.Principal;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcForm;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ExtApp;
-using Lorvolin.Bus.AdminConsole.AcProtocol.ExtApp.Install;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using IctuxCommon;
 using System.Windows;
 using static Lorvolin.Bus.AdminConsole.AcCommon.ModelDefinition;
 using static Lorvolin.Bus.AdminConsole.TORVEZA.CertificationSettingComboBoxViewModel;
-using IctuxCommon.Tasks;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA {
     public partial class MainModel {

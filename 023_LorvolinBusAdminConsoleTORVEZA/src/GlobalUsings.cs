@@ -1,0 +1,5 @@
+// SystemAdmin.X の参照先(AcCommon の SystemAdmin 名前空間)
+global using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+// AcForms と AcWpfControl の両方にある名前は AcWpfControl のもの
+global using OptionDataClass = Lorvolin.Bus.AdminConsole.AcWpfControl.OptionDataClass;
+global using ComboItemInfo = Lorvolin.Bus.AdminConsole.AcWpfControl.ComboItemInfo;

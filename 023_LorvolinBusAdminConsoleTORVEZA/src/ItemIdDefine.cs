@@ -1,0 +1,277 @@
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    /// <summary>画面項目ID(サムネイル・プレビュー・ログイン情報)</summary>
+    public enum ParamWord
+    {
+        ThumbnailDataList = 10401,
+        ImagePreviewImg,
+        HttpPort,
+        Https,
+        ImagePreviewNo,
+        ImagePreviewMac,
+        ImagePreviewModel,
+        ImagePreviewIPAdr,
+        ImagePreviewCamTitle,
+        ImagePreviewVersion,
+        SetIntervalSec,
+        TxtPositionInfo,
+        chkUseContent,
+        txtCameraID,
+        txtCameraPassword,
+        txtStorageID,
+        txtStoragePassword,
+        txtOthersID,
+        txtOthersPassword,
+        BtnCloseVisibility,
+    }
+    /// <summary>画面項目ID(MAC・IP割り当て)</summary>
+    public enum MacIpAssignConstant_ForCstV21
+    {
+        Ip_Start = 10501,
+        Ip_Asc,
+        Ip_Port_Http,
+        Ip_Port_Https,
+        Ip_Mask,
+        Ip_Gateway,
+        Mac_Path,
+        Ip_Message,
+        Ip_Title,
+        Ip_Title_Next,
+        Ip_Manager_Itw,
+        Ip_Mager_Duple,
+        Ip_Local_Ip,
+        Ip_OK,
+        Ip_Http_Only,
+        Mac_Theme,
+    }
+    /// <summary>画面項目ID(IPアドレス設定)</summary>
+    public enum IpAddrSetConstant_ForCstV21
+    {
+        Ip_PC_Min = 10531,
+        Ip_PC_Max,
+        Ip_Http_Only,
+        Ip_Option,
+    }
+    /// <summary>画面項目ID(証明書管理)</summary>
+    public enum CertManagementView_ItemID
+    {
+        Setting = 10551,
+        CaFilePath,
+        IEEE8021xOnOff,
+        EAPMethodsList,
+        UserID,
+        UserPassword,
+        UserRePassword,
+    }
+    /// <summary>画面項目ID(拡張ソフト)</summary>
+    public enum Wnd_ExtensionSoftwareView_ItemID
+    {
+        targetAppVersionListTitle = 10571,
+        diskCapacityInfo,
+        SelectAllOffMode,
+        ExtensionSoftwareList,
+        UpdateIcon,
+        UpdateIconTips,
+        helpFileID,
+        diviceData,
+        SerialNo,
+        AuthResult,
+        TableList,
+        TableHeaderList,
+    }
+    /// <summary>画面項目ID(進捗一覧)</summary>
+    public enum Wnd_ProgressDevListWindow_ItemID
+    {
+        DataGridHeaderJPN = 10591,
+    }
+    /// <summary>画面項目ID(CU980・フライアウト)</summary>
+    public enum eFormCategory
+    {
+        CU980IPAddr = 10601,
+        CU980FirmPath,
+        FlyoutMessageCmmon,
+    }
+    /// <summary>画面項目ID(初期設定)</summary>
+    public enum eInitialSetting
+    {
+        IPAddressTitleStr = 10611,
+        IPAddressSendBtnVisibility,
+    }
+    /// <summary>画面項目ID(ANALYZER設定)</summary>
+    public static class ViewParamDefine
+    {
+        public const int KazoolSelKazGetData = 10621;
+        public const int KazoolSelKazReporting = 10622;
+        public const int KazoolSelKazEditData = 10623;
+        public const int KazoolStartDate = 10624;
+        public const int KazoolEndDate = 10625;
+        public const int KazoolIsGetAfterReport = 10626;
+        public const int KazoolEnterCntOutputId = 10627;
+        public const int KazoolIsStayCntOutput = 10628;
+        public const int KazoolOutputTagertId = 10629;
+        public const int KazoolDateTargetData = 10630;
+        public const int KazoolStartHourId = 10631;
+        public const int KazoolEndHourId = 10632;
+        public const int KazoolIsDiffData = 10633;
+        public const int KazoolDateDiffTarget = 10634;
+    }
+    /// <summary>画面項目ID(拡大表示)</summary>
+    public static class ExpandedView
+    {
+        public const int CameraImage = 10641;
+    }
+    /// <summary>ナンバー読取画面の初期タブ</summary>
+    public static class NumberCatchTabInitialize
+    {
+        public const int DeviceSetting = 0;
+    }
+    /// <summary>入力制限ID</summary>
+    public static class AcWpfConstants
+    {
+        public const int COLUMNMODESETTING_MAXLENGTH = 10312;
+    }
+    public static class SctCommon
+    {
+        /// <summary>入力制限ID</summary>
+        public static class SettingItem
+        {
+            public const int PORT = 10368;
+            public const int USERNAME = 10369;
+            public const int PASSWORD = 10370;
+            public const int PORT_HTTP = 10371;
+            public const int PORT_HTTPS = 10372;
+            public const int PORT_SSL = 10373;
+            public const int CAM_USERNAME = 10374;
+            public const int CAM_PASSWORD = 10375;
+            public const int USERNAME_CHK = 10376;
+            public const int PASSWORD_CHK = 10377;
+            public const int USE_CONTEXT = 10378;
+            public const int NO_FIND_TARGET = 10379;
+            public const int NO_FIND_HTTPS_CLEAR = 10380;
+        }
+    }
+    /// <summary>開くサブウィンドウ</summary>
+    public enum SubWindow
+    {
+        NONE = 0,
+        IP_SETTING,
+        DETECT_RESULT,
+        SET_DATA,
+        ADMIN_SET,
+        CAM_SET,
+        CERT_ERR_NG,
+        CERT_ERR_AUTHORITY,
+        RE_REQ,
+    }
+    /// <summary>一覧・ツールバーの列ID</summary>
+    public enum ColIDs
+    {
+        Status = DataGridCustomColumn.ColumnID.HttpUrl,             // HTTPポート列
+        StatusOnlyHttps = DataGridCustomColumn.ColumnID.HttpUrlEx,  // HTTPポート列(HTTPSのみ)
+        ClickNaviChangeTab = 1,
+        ToolBarNew,
+        ToolBarOpen,
+        ToolBarSave,
+        ToolBarOption,
+        ToolBarManual,
+        ButtonIctSearch,
+        ButtonIpSearch,
+        ButtonAdd,
+        ButtonRetry,
+    }
+    /// <summary>メニュー</summary>
+    public enum eMenu
+    {
+        IpSetting = 0,
+        UserSetting,
+        DevSetting,
+        _DevCgiList,
+        CertificateCreate,
+        Download,
+        Upload,
+        FirmUp,
+        Initialize,
+        Initialize_pro,
+        ReworkWizard,
+        Extension,
+        CamSetting,
+        RecSetting,
+        Install,
+        KeyIssue,
+        KeyEntry,
+        EnableSetting,
+        Delete,
+        DeviceState,
+    }
+    /// <summary>カメラ設定のメニュー</summary>
+    public enum MenuKind
+    {
+        Base = 0,
+        SDCard,
+        ImgMode,
+        JPEG,
+        Stream1,
+        Stream2,
+        Stream3,
+        Stream4,
+        ImgQual,
+        AudioInput,
+        AudioOutput,
+        MotionDtct,
+        OwnAlarm,
+        UserAuth,
+        Network,
+        Qos,
+    }
+    /// <summary>設定項目の種類</summary>
+    public enum ItemKind
+    {
+        Select = 0,
+        NumberBox,
+        TimePicker,
+        DateTime,
+        Password,
+        SummerTime,
+        BitrateCombo,
+        MilticastCombo,
+    }
+    public static class InputCtrlType
+    {
+        /// <summary>設定項目の入力種類</summary>
+        public enum ITEM_INPUT_TYPE
+        {
+            COMBO = 0,
+            TEXT,
+            PASSWORD,
+            PRODUCTON,
+            COMBO_NTP,
+        }
+        /// <summary>入力コントロールの種類</summary>
+        public enum INPUTCTRL_TYPE
+        {
+            BITRATECOMBO = 0,
+            COMBO,
+            TEXT_IP_ADDRESS,
+            TEXT,
+            PASSWORD,
+            PRODUCTON,
+            COMBO_NTP,
+        }
+    }
+    /// <summary>設定チャンネル</summary>
+    public enum SettableCh
+    {
+        Common = 0,
+    }
+    public static class ProgressDevListWindowModel
+    {
+        /// <summary>列幅</summary>
+        public enum ColumnSize
+        {
+            Size0_1 = 0,
+            Size0_0,
+            Size1_0,
+            Size9_0,
+        }
+    }
+}
