@@ -2586,7 +2586,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         if (inputItem.BitrateSelId == (int)DevSettingData.BitrateSelectId.FREE_INPUT)
                         {
                             int intType = -1;
-                            if (camData.GetItemInputType(inputItem.ColKind, out intType))
+                            if (camData.GetItemInputType(inputItem.ColKind, ref intType))
                             {
                                 // プルダウンで選択された場合
                                 settableResult = SetValueDevSettingData(camData, inputItem.ColKind,
@@ -2797,12 +2797,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             item.SummerTimeEnd = ctrl.GetSummerTimeValue(false);
             int bitrateSelId = -1;
             string bitrateFreeWord = string.Empty;
-            ctrl.GetBitrateValue(out bitrateSelId, out bitrateFreeWord);
+            ctrl.GetBitrateValue(ref bitrateSelId, ref bitrateFreeWord);
             item.BitrateSelId = bitrateSelId;
             item.BitrateFreeWord = bitrateFreeWord;
             string multicastAddress = string.Empty;
             int multicastType = -1;
-            ctrl.GetMulticastValue(out multicastAddress, out multicastType);
+            ctrl.GetMulticastValue(ref multicastAddress, ref multicastType);
             item.MulticastAddress = multicastAddress;
             item.MulticastType = multicastType;
         }
@@ -3047,7 +3047,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             // A string with no match leaves the out value as set by GetItemStringValue.
             int intVal = 0;
-            _objItemWordCtrl.GetItemStringValue(deviceProperty, strValue, out intVal);
+            _objItemWordCtrl.GetItemStringValue(deviceProperty, strValue, ref intVal);
             return intVal;
         }
         
@@ -3058,7 +3058,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             // Converts a stored choice ID back to its display text for the grid cell.
             string strVal = string.Empty;
-            _objItemWordCtrl.GetItemStringValue(deviceProperty, intValue, out strVal);
+            _objItemWordCtrl.GetItemStringValue(deviceProperty, intValue, ref strVal);
             return strVal;
         }
 

@@ -9,6 +9,138 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const string KEYNUMCOL = "_KeyNum";
         public const string AKIDCOL = "_AkID";
         public const string CRYPTIDCOL = "_CryptID";
+
+        /// <summary>
+        /// 機器一覧ファイルの列(DGGRID_NO から DGGRID_END まで)
+        /// </summary>
+        /// <remarks>
+        /// 値は DevSettingData.DeviceProperty の先頭と同じ番号で、同じ位置の機器設定項目を指す。
+        /// </remarks>
+        public enum DGGridColumn
+        {
+            DGGRID_NO = 0,
+            DGGRID_CHANNEL,
+            DGGRID_ENABLE,
+            DGGRID_NAME,
+            DGGRID_IP,
+            DGGRID_SUBNET,
+            DGGRID_GATE,
+            DGGRID_DNS,
+            DGGRID_URL,
+            DGGRID_PORT,
+            DGGRID_PASSWD,
+            DGGRID_USER1_PASSWD,
+            DGGRID_USER2_PASSWD,
+            DGGRID_USER3_PASSWD,
+            DGGRID_USER4_PASSWD,
+            DGGRID_USER5_PASSWD,
+            DGGRID_USER6_PASSWD,
+            DGGRID_USER7_PASSWD,
+            DGGRID_USER8_PASSWD,
+            DGGRID_USER9_PASSWD,
+            DGGRID_USER10_PASSWD,
+            DGGRID_USER11_PASSWD,
+            DGGRID_USER12_PASSWD,
+            DGGRID_USER13_PASSWD,
+            DGGRID_USER14_PASSWD,
+            DGGRID_USER15_PASSWD,
+            DGGRID_USER16_PASSWD,
+            DGGRID_USER17_PASSWD,
+            DGGRID_USER18_PASSWD,
+            DGGRID_SETPASSWD,
+            DGGRID_USER1_SETPASSWD,
+            DGGRID_USER2_SETPASSWD,
+            DGGRID_USER3_SETPASSWD,
+            DGGRID_USER4_SETPASSWD,
+            DGGRID_USER5_SETPASSWD,
+            DGGRID_USER6_SETPASSWD,
+            DGGRID_USER7_SETPASSWD,
+            DGGRID_USER8_SETPASSWD,
+            DGGRID_USER9_SETPASSWD,
+            DGGRID_USER10_SETPASSWD,
+            DGGRID_USER11_SETPASSWD,
+            DGGRID_USER12_SETPASSWD,
+            DGGRID_USER13_SETPASSWD,
+            DGGRID_USER14_SETPASSWD,
+            DGGRID_USER15_SETPASSWD,
+            DGGRID_USER16_SETPASSWD,
+            DGGRID_USER17_SETPASSWD,
+            DGGRID_USER18_SETPASSWD,
+            DGGRID_BITMODE1,
+            DGGRID_BITMODE2,
+            DGGRID_BITMODE3,
+            DGGRID_BITMODE4,
+            DGGRID_BITSETTING1,
+            DGGRID_BITRATE1,
+            DGGRID_FRAMERATE1,
+            DGGRID_RESOLUTION1,
+            DGGRID_BITSETTING2,
+            DGGRID_BITRATE2,
+            DGGRID_FRAMERATE2,
+            DGGRID_RESOLUTION2,
+            DGGRID_COMMENT,
+            DGGRID_CH_OPTION1,
+            DGGRID_CH_OPTION2,
+            DGGRID_CH_OPTION3,
+            DGGRID_CH_OPTION4,
+            DGGRID_CH_OPTION5,
+            DGGRID_CH_OPTION6,
+            DGGRID_CH_OPTION7,
+            DGGRID_CH_OPTION8,
+            DGGRID_CH_OPTION9,
+            DGGRID_CH_OPTION10,
+            DGGRID_CH_OPTION11,
+            DGGRID_CH_OPTION12,
+            DGGRID_CH_OPTION13,
+            DGGRID_CH_OPTION14,
+            DGGRID_CH_OPTION15,
+            DGGRID_CH_OPTION16,
+            DGGRID_CH_OPTION17,
+            DGGRID_CH_OPTION18,
+            DGGRID_CH_OPTION19,
+            DGGRID_CH_OPTION20,
+            DGGRID_START_DATETIME,
+            DGGRID_END_DATETIME,
+            DGGRID_TMP,
+            DGGRID_ADAPTERINFO,
+            DGGRID_CHCOUNT,
+            DGGRID_DETAILINFO,
+            DGGRID_HWVERSION,
+            DGGRID_MODELID_TOP,
+            DGGRID_MODEL,
+            DGGRID_SWVERSION,
+            DGGRID_MAXCONNECT,
+            DGGRID_EXT_APP,
+            DGGRID_SETTINGTOOL,
+            DGGRID_CPU_INFO,
+            DGGRID_SDCARD_TOTAL,
+            DGGRID_CPU_USAGERATE,
+            DGGRID_GROUP_TITLE1,
+            DGGRID_GROUP_TITLE2,
+            DGGRID_GROUP_TITLE3,
+            DGGRID_GROUP_TITLE4,
+            DGGRID_GROUP_TITLE5,
+            DGGRID_GROUP_TITLE6,
+            DGGRID_GROUP_TITLE7,
+            DGGRID_GROUP_TITLE8,
+            DGGRID_END,
+        }
+
+        /// <summary>
+        /// 検出結果表の列ID
+        /// </summary>
+        public enum ComId
+        {
+            INDEX = DataGridCustomColumn.ColumnID.MachineUniqueID,      // 機器ID
+            ENCRYPT_STATE = DataGridCustomColumn.ColumnID.HttpState,    // 通信の暗号化
+            NICKNAME = DataGridCustomColumn.ColumnID.CamTitleHidden,    // 呼び名
+            MODEL_NAME = DataGridCustomColumn.ColumnID.ModelName,       // 型式
+            VERSION = DataGridCustomColumn.ColumnID.Version,            // バージョン
+            CAM_MODEL_NAME = DataGridCustomColumn.ColumnID.DeviceName,  // 接続カメラの型式
+            CAM_VERSION = DataGridCustomColumn.ColumnID.VersionHidden,  // 接続カメラのバージョン
+            CAMERA_TITLE = DataGridCustomColumn.ColumnID.CamTitle,      // カメラタイトル
+        }
+
         
 
         private List<int> _colIDList;

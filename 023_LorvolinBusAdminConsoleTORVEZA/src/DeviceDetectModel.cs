@@ -44,9 +44,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public System.Collections.Hashtable DetectDeviceList { get; private set; }
 
         /// <summary>
-        /// 機器検出の結果
+        /// 機器検出の結果(ProtocolBootP の戻り値)
         /// </summary>
         public int Result { get; private set; }
+
+        /// <summary>
+        /// 機器検出の結果コード
+        /// </summary>
+        public enum ResultCode
+        {
+            Success = DLL_RETCODE.RESULT_SUCCESS,   // 成功
+        }
 
         /// <summary>
         /// 処理中かどうか

@@ -129,6 +129,23 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // Two-way, so the checked-row count the grid holds and the view model's CheckNum stay
             // in sync in both directions.
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.CheckCountProperty, "CheckNum", BindingMode.TwoWay);
+            // 一覧の列と行、表示中の行、絞り込み
+            this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.ColumnListProperty, "ColumnList", BindingMode.OneWay);
+            this.dgDeviceList.SetBindControl(ItemsControl.ItemsSourceProperty, "DeviceDataTable", BindingMode.OneWay);
+            this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.DrawDeviceDataProperty, "DrawDataTable", BindingMode.OneWayToSource);
+            this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.FilterSettingProperty, "FilterSet", BindingMode.OneWay);
+            this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.FilteringUniqueIdListProperty, "FilteringUniqueIdList", BindingMode.TwoWay);
+            this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.ScrollColumnNameProperty, "ScrollColumnName", BindingMode.OneWay);
+            this.dgDeviceList.SetBindControl(System.Windows.Controls.Primitives.Selector.SelectedIndexProperty, "RowSelectedIndex", BindingMode.TwoWay);
+            // 画面をViewModelへ渡す(ドロップ操作の処理先)
+            this.DataContextChanged += (sender, e) =>
+            {
+                DeviceListViewModel vm = e.NewValue as DeviceListViewModel;
+                if (vm != null)
+                {
+                    vm._view = this;
+                }
+            };
             this.pnl_SelectCount.SetBindControl(FrameworkElement.MarginProperty, "Margin_SelectDeviceCnt", BindingMode.OneWay);
             this.lbl_SelectOrRegist.SetBindControl(TextBlock.TextProperty, "WordModel.SelectOrRegist", BindingMode.OneWay);
             this.lbl_DevCount.SetBindControl(TextBlock.TextProperty, "DevCount", BindingMode.OneWay);

@@ -279,7 +279,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 return;
             }
-            if (Utility.ExtTextBoxValidate(AppMprId, (int)AcCommon.Define.ExtTextBoxValidateType.MprID))
+            if (Utility.ExtTextBoxValidate(AppMprId, (int)Define.ExtTextBoxSize.AppMprIDMaxSize))
             {
                 RemoveError("AppMprId");
             }

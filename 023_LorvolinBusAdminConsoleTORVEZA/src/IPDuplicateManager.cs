@@ -1,5 +1,6 @@
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
+    using AcCommon;
     using System;
     using System.Collections.Generic;
 

@@ -63,22 +63,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         UserPassword,
         UserRePassword,
     }
-    /// <summary>画面項目ID(拡張ソフト)</summary>
-    public enum Wnd_ExtensionSoftwareView_ItemID
-    {
-        targetAppVersionListTitle = 10571,
-        diskCapacityInfo,
-        SelectAllOffMode,
-        ExtensionSoftwareList,
-        UpdateIcon,
-        UpdateIconTips,
-        helpFileID,
-        diviceData,
-        SerialNo,
-        AuthResult,
-        TableList,
-        TableHeaderList,
-    }
     /// <summary>画面項目ID(進捗一覧)</summary>
     public enum Wnd_ProgressDevListWindow_ItemID
     {
@@ -273,5 +257,33 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             Size1_0,
             Size9_0,
         }
+    }
+    /// <summary>画面項目ID(オプション画面)</summary>
+    public static class ViewModelItem
+    {
+        public const int LanguageSetting = 10028;       // 言語
+        public const int BrowserCooperate = 10029;      // 連携ブラウザ
+        public const int FontSizeSetting = 10030;       // 文字サイズ
+        public const int ThemeColorSetting = 10031;     // テーマ
+        public const int SelViewModel = 10032;          // 各ページの画面
+        public const int ColorDesign = 10033;           // 配色
+        public const int GeneralArea = 10034;           // 全般
+    }
+    /// <summary>拡張ソフトの画面(値は Define.MenuID_*)</summary>
+    public enum VIEW_INDEX
+    {
+        ExtSoft_Install = Define.MenuID_ExtInstall,
+        ExtSoft_KeyIssue = Define.MenuID_KeyIssue,
+        ExtSoft_KeyEntry = Define.MenuID_KeyRegism,
+        ExtSoft_UnInstall = Define.MenuID_UnInstall,
+    }
+    /// <summary>入力モード(InputLimitSettings.InputMode のビット：1 英字, 2 数字)</summary>
+    public enum InputMode
+    {
+        IMAlphaNumericSymbol = 3,   // 英数字記号(記号は ValidChars)
+        IMNumeric = 2,              // 数字
+        IMAlphaNumeric = 3,         // 英数字
+        IMEMailAddress = 3,         // メールアドレス
+        IMDecimal = 2,              // 小数
     }
 }

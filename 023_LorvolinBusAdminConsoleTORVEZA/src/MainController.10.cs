@@ -131,7 +131,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         return false;
                     case MessageBoxResult.Yes:
                         // 保存確認
-                        bool saveResult = await StartFileSave();
+                        bool saveResult = await SaveDeviceList();
                         if (!saveResult)
                         {
                             // A failed or cancelled save keeps the current devices, and the caller
@@ -396,7 +396,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // Success gets an information box. Any other result code gets a warning with the
             // matching message.
-            if (cU980FirmModel.FirmUpResult == (int)FirmVerupCU980Model.ResultCode.Success)
+            if (cU980FirmModel.FirmUpResult == (int)FirmVerupCU980Model.CU980ResultID.OK)
             {
                 MsgBoxInformation(messagetitle, messageText, MessageBoxButton.OK);
             }

@@ -30,9 +30,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <returns></returns>
         async private Task<bool> NewDataDeviceList()
         {
-            //機器リスト0F0302_OI0R要求
-            StartSetDataRequest();
-            return true;
+            // 機器リストを空にする(保存の確認あり)。取り消した場合は false
+            return await DeleteAlldeviceData();
         }
 
         /// <summary>

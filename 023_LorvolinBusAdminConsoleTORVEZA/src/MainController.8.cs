@@ -17,7 +17,6 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcProtocol;						// GetDetectHistory定義関連
 using Lorvolin.Bus.AdminConsole.dbAccess;
-using static Lorvolin.Bus.AdminConsole.AcForms.FormsDefine;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using static Lorvolin.Bus.AdminConsole.AcCommon.UdcInfo;
 using static Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;

@@ -289,12 +289,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // データ読込み
                 case (int)ViewCommandManager.CommandButton.OpenData:
-                    StartFileLoad();
+                    LoadDeviceList();
                     break;
 
                 // データ保存
                 case (int)ViewCommandManager.CommandButton.SaveData:
-                    await StartFileSave();
+                    await SaveDeviceList();
                     break;
 
                 // マニュアル表示

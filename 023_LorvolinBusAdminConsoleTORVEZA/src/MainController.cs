@@ -430,6 +430,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             bool forbidClose_ExitApp;
 
+            // 画面IDを持たないイベント(EventID だけの画面コマンド)はコマンド処理へ渡す
+            if (args.RequestFrom == 0)
+            {
+                CommandBindingAdmin(sender, args);
+                return;
+            }
+
             switch (args.RequestFrom)
             {
                 #region MainWindowView
@@ -553,7 +560,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case AdminConsoleEventArgs.EventName_DeviceListSelectItemChanged:
                             _deviceListConfirmVM = new DeviceListConfirmViewModel();
                             _deviceListConfirmVM.AdminConsoleEvent += AdminConsoleEventProcess;
-                            _deviceListConfirmVM.WindowTitle = AcCommon.ProductCaption7;
+                            _deviceListConfirmVM.WindowTitle = _mainModel.GetWord((int)MessageWordID.DeviceListTitle);
                             _deviceListConfirmVM.SetItemData(_mainModel.GetItemData_DeviceListConfirmView());
                             break;
                         case AdminConsoleEventArgs.EventName_AddColumn:

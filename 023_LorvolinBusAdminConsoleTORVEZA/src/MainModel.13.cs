@@ -253,7 +253,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ValueType lineType = 0;
                 // captureRate is passed on as the mode used to scale plate points in DrawMarkLine.
                 // It is also used for the area points.
-                Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl.LoadLprResultFileBaseInfo(_currentLprResultPath, ref captureRate, ref compareAreaSize, ref areaDimension, ref lineType);
+                Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl.LoadLprResultFileBaseInfo(_currentLprResultPath, out captureRate, out compareAreaSize, out areaDimension, out lineType);
                 // The transmittance setting becomes the alpha channel of the background brush.
                 // FromArgb throws for values outside 0–255, and the catch turns that into an empty
                 // result.

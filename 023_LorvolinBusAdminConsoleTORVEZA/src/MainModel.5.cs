@@ -16,7 +16,6 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
-using static Lorvolin.Bus.AdminConsole.TORVEZA.MainWindow;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

@@ -7,6 +7,8 @@ using System.Globalization;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
+    using AcCommon;
+    using AcProtocol;
     using AcSettingCtrl;
     using AcCommon.SystemAdmin;
 

@@ -9,7 +9,6 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using System.Windows;
 using static Lorvolin.Bus.AdminConsole.AcCommon.ModelDefinition;
-using static Lorvolin.Bus.AdminConsole.TORVEZA.CertificationSettingComboBoxViewModel;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA {
     public partial class MainModel {

@@ -163,4 +163,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const string FILE_NAME_RESULT_PAPAM = "Result.csv";             // 結果ファイル
         public const string FILE_NAME_MISSINGDATAINFO = "MissingDataInfo.csv"; // 欠番ファイル
     }
+    /// <summary>CU980 ファームウェア更新の確認(オプション CU980VerUp)</summary>
+    public enum CU980VersionUp
+    {
+        eNoCheck = 0,
+        eCheck = 1,
+    }
 }

@@ -106,4 +106,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const int OK = 0;
         public const int NoData = 1;
     }
+    /// <summary>
+    /// CU980 ファームウェア更新結果のメッセージ分類(値は FirmVerupCU980Model.CU980ResultID)
+    /// </summary>
+    public enum FirmCU980ResultState
+    {
+        SoftAreaInCapacityExcess = FirmVerupCU980Model.CU980ResultID.MemoryWrite,    // 書き込み失敗
+        InSleepMode = FirmVerupCU980Model.CU980ResultID.DeviceTimeOut,              // 応答なし
+        UnConnection = FirmVerupCU980Model.CU980ResultID.DevicePortOpen,             // 未接続
+        RunRecAreaInCapacityExcess = 0x35,
+        CashAreaInCapacityExcess = 0x36,
+    }
 }

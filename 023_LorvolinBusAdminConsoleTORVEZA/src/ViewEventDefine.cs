@@ -94,17 +94,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     }
 
     /// <summary>
-    /// 拡張ソフトインストール画面の項目ID(Define.EventCode.ViewItemList* と同じ値)
-    /// </summary>
-    public enum Wnd_ExtSoftInstallView_ItemID
-    {
-        SelectedExtKind = ViewItemDefine.VIEW_ID.SELECTEXTKINDID,
-        ExtAppInfoList = ViewItemDefine.VIEW_ID.EXTKINDSLECT_ITEM,
-        ExtAppFilePath = 10232,
-        ReinstallMode = 10233,
-    }
-
-    /// <summary>
     /// 共通値
     /// </summary>
     public static class CommonValue
@@ -129,6 +118,45 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             APP_SPECIFIC_SETTING_CAM_SET_RESERVE_AI_VMD_LAUNCH = ViewCommandManager.CommandButton.Ext_App_OpenBrowser,          // AIVMD
             APP_SPECIFIC_SETTING_CAM_SET_RESERVE_CATCH_LAUNCH = ViewCommandManager.CommandButton.OpenNumberCatchConfirm,        // 侵入検知設定
             FREE_TOOL_CONDITIONS_CATCH_RESERVE_REGIST_LAUNCH = ViewCommandManager.CommandButton.NewCapture,                     // 新規撮影
+        }
+
+        /// <summary>
+        /// 文言ID
+        /// </summary>
+        public enum ExtensionSoftwareWord
+        {
+            MODEL_NAME_LABEL = 19150001,
+            MAC_ADDRESS_LABEL,
+            MPRID_LABEL,
+            ROM_LABEL,
+            RAM_LABEL,
+            AI_PRIVACY_GUARD_LABEL,
+            AI_VMD_LABEL,
+            BUTTON_AI_VMD_TOOLTIP,
+            BUTTON_AI_PRIVACY_GUARD_TOOLTIP,
+            NUM_CATCH_LABEL,
+            BUTTON_CATCH_REGIST_TOOLTIP,
+        }
+
+        /// <summary>
+        /// 文言ID
+        /// </summary>
+        public enum CameraSetupWord
+        {
+            SERIAL_NO_LABEL = 19160001,
+            CAMERA_TITLE_LABEL,
+            IP_ADDRESS_LABEL,
+            VERSION_LABEL,
+            BUTTON_CONFIGURATION,
+            BUTTON_CATCH_ZONE_SETUP_TOOLTIP,
+        }
+
+        /// <summary>
+        /// 文言ID
+        /// </summary>
+        public enum SettingFWWord
+        {
+            BUTTON_NEW_CATCH_TEXT = 19170001,
         }
     }
 

@@ -82,7 +82,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const int M_11130040 = 11130040;
         public const int M_11130041 = 11130041;
         public const int M_11130042 = 11130042;
-        public const int Length = None;
     }
     /// <summary>文言ID</summary>
     public enum eWordId
@@ -189,5 +188,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const int POSITION_CONFIRMATION = 19130002;
         public const int NUMBER_RECOGNITION_RESULTS = 19130003;
         public const int NUMBERCATCH_SETTING_TITLE = 19130004;
+    }
+    /// <summary>文言ID(ボタン)</summary>
+    public enum eWord
+    {
+        LBL_CU980_FIRM_DOWNLOAD = 19140001,     // ファームウェアダウンロード
+        LBL_FIRMUP = 19140002,                  // ファームウェア更新
+    }
+    /// <summary>文言ID(メッセージ)</summary>
+    public enum eMessage
+    {
+        MSG_FW_NEW_OVER = 13160006,             // ファームウェアダウンロードを実施して下さい
+        MSG_FIRMUP_CONFIRM = 13160013,          // ファームウェア更新を実施して下さい
     }
 }

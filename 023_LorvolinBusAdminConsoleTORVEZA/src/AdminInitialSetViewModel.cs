@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
+
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    /// <summary>
+    /// 管理者初期設定画面の ViewModel
+    /// </summary>
+    public class AdminInitialSetViewModel : ViewModelBase
+    {
+        public override void SetWord()
+        {
+        }
+
+        public override void SetItemData(List<ViewItemData> itemDataList)
+        {
+        }
+
+        public override List<ViewItemData> GetItemData()
+        {
+            return new List<ViewItemData>();
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    public partial class IPRangeSearchModel
+    {
+    }
+}
