@@ -224,42 +224,42 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             PlateTilt,
             PositionArea,
         }
-        /// <summary>DataRow作成用列ID</summary>
+        /// <summary>DataRow作成用列ID(DataGridCustomColumn.ColumnID と同じ値)</summary>
         public static class PresetDataGridColumnID
         {
-            public const int ID = 0;
-            public const int Check = 1;
-            public const int CheckAll = 2;
-            public const int FillCheck = 3;
-            public const int MainSubCheck = 4;
-            public const int State = 5;
-            public const int FWState = 6;
-            public const int IPAddress = 7;
-            public const int ModelName = 8;
-            public const int MAC = 9;
-            public const int SerialNo = 10;
-            public const int Version = 11;
-            public const int VersionAF = 12;
-            public const int MessageQue = 13;
-            public const int MessageRed = 14;
-            public const int MessagePK = 15;
-            public const int Quantity = 16;
-            public const int CurrentVersion = 17;
-            public const int LatestEdition = 18;
-            public const int ProgressBar = 19;
-            public const int CurrentVersionEx = 20;
-            public const int ApplName = 21;
-            public const int FileName = 22;
-            public const int ModelCode = 23;
-            public const int DevType = 24;
-            public const int MapEAS = 25;
-            public const int SetIcon = 26;
-            public const int DeviceState = 27;
-            public const int Http = 28;
-            public const int LocalHttp = 29;
-            public const int HttpMenuOpen = 30;
-            public const int LocalHttpMenuOpen = 31;
-            public const int ChangePortDone = 32;
+            public const int ID = (int)DataGridCustomColumn.ColumnID.MachineUniqueID;
+            public const int Check = (int)DataGridCustomColumn.ColumnID.CheckCheckBox;
+            public const int CheckAll = (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte;
+            public const int FillCheck = (int)DataGridCustomColumn.ColumnID.DevData_CheckCheckBox;
+            public const int MainSubCheck = (int)DataGridCustomColumn.ColumnID.MarkCheckBox;
+            public const int State = (int)DataGridCustomColumn.ColumnID.State;
+            public const int FWState = (int)DataGridCustomColumn.ColumnID.FWState;
+            public const int IPAddress = (int)DataGridCustomColumn.ColumnID.IPaddrSetTxt;
+            public const int ModelName = (int)DataGridCustomColumn.ColumnID.ModelName;
+            public const int MAC = (int)DataGridCustomColumn.ColumnID.MacAddr;
+            public const int SerialNo = (int)DataGridCustomColumn.ColumnID.SerialNo;
+            public const int Version = (int)DataGridCustomColumn.ColumnID.Version;
+            public const int VersionAF = (int)DataGridCustomColumn.ColumnID.VersionAH;
+            public const int MessageQue = (int)DataGridCustomColumn.ColumnID.Message;
+            public const int MessageRed = (int)DataGridCustomColumn.ColumnID.MessageRed;
+            public const int MessagePK = (int)DataGridCustomColumn.ColumnID.MessageNoColName;
+            public const int Quantity = (int)DataGridCustomColumn.ColumnID.Quantity;
+            public const int CurrentVersion = (int)DataGridCustomColumn.ColumnID.CurrentVersion;
+            public const int LatestEdition = (int)DataGridCustomColumn.ColumnID.LatestEdition;
+            public const int ProgressBar = (int)DataGridCustomColumn.ColumnID.ProgressBar;
+            public const int CurrentVersionEx = (int)DataGridCustomColumn.ColumnID.VersionCutEx;
+            public const int ApplName = (int)DataGridCustomColumn.ColumnID.ExtAppName;
+            public const int FileName = (int)DataGridCustomColumn.ColumnID.FileName;
+            public const int ModelCode = (int)DataGridCustomColumn.ColumnID.DeviceName;
+            public const int DevType = (int)DataGridCustomColumn.ColumnID.DeviceTypeName;
+            public const int MapEAS = (int)DataGridCustomColumn.ColumnID.IntegrateModel;
+            public const int SetIcon = (int)DataGridCustomColumn.ColumnID.Process2;
+            public const int DeviceState = (int)DataGridCustomColumn.ColumnID.DeviceState;
+            public const int Http = (int)DataGridCustomColumn.ColumnID.HttpUrl;
+            public const int LocalHttp = (int)DataGridCustomColumn.ColumnID.HttpUrlEx;
+            public const int HttpMenuOpen = (int)DataGridCustomColumn.ColumnID.HttpUrl_CheckBoxHeader;
+            public const int LocalHttpMenuOpen = (int)DataGridCustomColumn.ColumnID.HttpUrlExCH;
+            public const int ChangePortDone = (int)DataGridCustomColumn.ColumnID.HttpUrlHidden;
         }
         /// <summary>処理列の値</summary>
         public enum DataGridColumnProcess
@@ -276,89 +276,90 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>項目ID</summary>
         public enum ItemID
         {
-            WindowName_SetDataRequest = 1,
-            CommonText_Record_Time,
-            OptionAll_optionAllData,
-            OptionAll_themeData,
-            WindowName_OptionAll,
-            OptionNumberCatch_PixelPositiveRateBest,
-            OptionNumberCatch_PixelPositiveRateBetter,
-            OptionNumberCatch_PlateTiltLimit,
-            OptionNumberCatch_PlateTiltLimitBest,
-            OptionNumberCatch_PlateTiltLimitBetter,
-            OptionNumberCatch_BrightnessDifferenceRatioBest,
-            OptionNumberCatch_BrightnessDifferenceRatioBetter,
-            OptionNumberCatch_DetectionAreaRateBest,
-            OptionNumberCatch_DetectionAreaRateBetter,
-            OptionNumberCatch_NumberOfRecognitionResultsBest,
-            OptionNumberCatch_NumberOfRecognitionResultsBetter,
-            OptionNumberCatch_RecognitionResultAgreementRateBest,
-            OptionNumberCatch_RecognitionResultAgreementRateBetter,
-            OptionNumberCatch_PlateWidthJudgmentConditions,
-            OptionNumberCatch_PlateTiltJudgmentConditions,
-            OptionNumberCatch_LuminanceDifferenceJudgmentCondition,
-            OptionNumberCatch_DetectionAreaRate,
-            OptionNumberCatch_LineTheTedianOfTheDetectionAreaStates,
-            OptionNumberCatch_DataDeDetectedDisplayedStates,
-            OptionNumberCatch_SavedProjectName,
-            OptionNumberCatch_MaximumNumberatchDetectionTime,
-            OptionNumberCatch_DataLossRate,
-            OptionNumberCatch_PlatePositionViewColorAccomplishR,
-            OptionNumberCatch_PlatePositionViewColorAccomplishG,
-            OptionNumberCatch_PlatePositionViewColorAccomplishB,
-            OptionNumberCatch_PlatePositionViewColorUnaccomplishR,
-            OptionNumberCatch_PlatePositionViewColorUnaccomplishG,
-            OptionNumberCatch_PlatePositionViewColorUnaccomplishB,
-            OptionNumberCatch_PlatePositionViewBackgroundR,
-            OptionNumberCatch_PlatePositionViewBackgroundG,
-            OptionNumberCatch_PlatePositionViewBackgroundB,
-            OptionNumberCatch_PlatePositionViewLineThickness,
-            OptionNumberCatch_PlatePositionViewTransmittance,
-            WindowName_FirmUp,
-            Custom_ModifCert,
-            MsgBox_ModifCert_CertificateIllegalKeystore,
-            MsgBox_ModifCert_VerifyImageErr,
-            MsgBox_IP_NoDev,
-            WindowName_IP,
-            OptionNumberCatch_ProjectName,
-            OptionNumberCatch_Configuration1AreaSide,
-            OptionNumberCatch_Configuration2AreaSide,
-            OptionNumberCatch_Configuration1AreaSideContents,
-            OptionNumberCatch_Configuration2AreaSideContents,
-            OptionNumberCatch_AreaPositionAdjustmentInformation,
-            OptionNumberCatch_TargetSmartCamera,
-            OPtionNup_Version,
-            OPtionNup_Log,
-            OptionNupDecide_AutoCheckon,
-            OptionNupDecide_Anonymousdataon,
-            OptionAppearance_NavigationMenu,
-            OptionAppearance_UseMenu,
-            OptionNwi_NicNumber,
-            OptionNwi_NicMacAddr,
-            OptionResult_FirstDetect,
-            OptionResult_NoDispFirstView,
-            OptionScan_ParallelCnt,
-            OptionScan_DetectTime,
-            OptionScan_PingCheck,
-            OptionScan_WirelessDetection,
-            OptionScanDecide_NumberOfCameras,
-            OptionScanDecide_ParallelCnt,
-            OptionScanDecide_DetectTime,
-            OptionScanDecide_PingCheckon,
-            OptionCamera980_PowSupply,
-            OptionCaptureWork_DirPath,
-            OptionAppearance_LanguageCombo,
-            OptionAppearance_BrowserCombo,
-            OptionAppearance_FontSizeCombo,
-            OptionAppearance_Color,
-            OptionCamera_CertificateValid,
-            OptionCamera_CertificateValidTime,
-            OptionAdvance_UseContentsEnabled,
-            OptionAdvance_ExtAuthUseContentsEnabled,
-            OPtionNup_VersionDisabled,
-            OPtionNup_LogDisabled,
-            OptionRotation_RotationDisabled,
-            OptionCamera_CamSetNextDrawValue,
+            // オプション画面の項目は MainModel の GetItemData_First/Oputin* が送る番号と同じ値
+            WindowName_SetDataRequest = 10901,
+            CommonText_Record_Time = 10902,
+            OptionAll_optionAllData = 10903,
+            OptionAll_themeData = 10904,
+            WindowName_OptionAll = 10905,
+            OptionNumberCatch_PixelPositiveRateBest = 10906,
+            OptionNumberCatch_PixelPositiveRateBetter = 10907,
+            OptionNumberCatch_PlateTiltLimit = 10908,
+            OptionNumberCatch_PlateTiltLimitBest = 10909,
+            OptionNumberCatch_PlateTiltLimitBetter = 10910,
+            OptionNumberCatch_BrightnessDifferenceRatioBest = 10911,
+            OptionNumberCatch_BrightnessDifferenceRatioBetter = 10912,
+            OptionNumberCatch_DetectionAreaRateBest = 10913,
+            OptionNumberCatch_DetectionAreaRateBetter = 10914,
+            OptionNumberCatch_NumberOfRecognitionResultsBest = 10915,
+            OptionNumberCatch_NumberOfRecognitionResultsBetter = 10916,
+            OptionNumberCatch_RecognitionResultAgreementRateBest = 10917,
+            OptionNumberCatch_RecognitionResultAgreementRateBetter = 10918,
+            OptionNumberCatch_PlateWidthJudgmentConditions = 10919,
+            OptionNumberCatch_PlateTiltJudgmentConditions = 10920,
+            OptionNumberCatch_LuminanceDifferenceJudgmentCondition = 10921,
+            OptionNumberCatch_DetectionAreaRate = 10922,
+            OptionNumberCatch_LineTheTedianOfTheDetectionAreaStates = 10923,
+            OptionNumberCatch_DataDeDetectedDisplayedStates = 10924,
+            OptionNumberCatch_SavedProjectName = 10925,
+            OptionNumberCatch_MaximumNumberatchDetectionTime = 10926,
+            OptionNumberCatch_DataLossRate = 10927,
+            OptionNumberCatch_PlatePositionViewColorAccomplishR = 10928,
+            OptionNumberCatch_PlatePositionViewColorAccomplishG = 10929,
+            OptionNumberCatch_PlatePositionViewColorAccomplishB = 10930,
+            OptionNumberCatch_PlatePositionViewColorUnaccomplishR = 10931,
+            OptionNumberCatch_PlatePositionViewColorUnaccomplishG = 10932,
+            OptionNumberCatch_PlatePositionViewColorUnaccomplishB = 10933,
+            OptionNumberCatch_PlatePositionViewBackgroundR = 10934,
+            OptionNumberCatch_PlatePositionViewBackgroundG = 10935,
+            OptionNumberCatch_PlatePositionViewBackgroundB = 10936,
+            OptionNumberCatch_PlatePositionViewLineThickness = 10937,
+            OptionNumberCatch_PlatePositionViewTransmittance = 10938,
+            WindowName_FirmUp = 10939,
+            Custom_ModifCert = 10940,
+            MsgBox_ModifCert_CertificateIllegalKeystore = 10941,
+            MsgBox_ModifCert_VerifyImageErr = 10942,
+            MsgBox_IP_NoDev = 10943,
+            WindowName_IP = 10944,
+            OptionNumberCatch_ProjectName = 10945,
+            OptionNumberCatch_Configuration1AreaSide = 10946,
+            OptionNumberCatch_Configuration2AreaSide = 10947,
+            OptionNumberCatch_Configuration1AreaSideContents = 10948,
+            OptionNumberCatch_Configuration2AreaSideContents = 10949,
+            OptionNumberCatch_AreaPositionAdjustmentInformation = 10950,
+            OptionNumberCatch_TargetSmartCamera = 10951,
+            OPtionNup_Version = 10952,
+            OPtionNup_Log = 10953,
+            OptionNupDecide_AutoCheckon = 10954,
+            OptionNupDecide_Anonymousdataon = 10955,
+            OptionAppearance_NavigationMenu = 10017,
+            OptionAppearance_UseMenu = 10016,
+            OptionNwi_NicNumber = 10037,
+            OptionNwi_NicMacAddr = 10019,
+            OptionResult_FirstDetect = 10022,
+            OptionResult_NoDispFirstView = 10023,
+            OptionScan_ParallelCnt = 10033,
+            OptionScan_DetectTime = 10034,
+            OptionScan_PingCheck = 10035,
+            OptionScan_WirelessDetection = 10020,
+            OptionScanDecide_NumberOfCameras = 10956,
+            OptionScanDecide_ParallelCnt = 10957,
+            OptionScanDecide_DetectTime = 10958,
+            OptionScanDecide_PingCheckon = 10040,
+            OptionCamera980_PowSupply = 10152,
+            OptionCaptureWork_DirPath = 10041,
+            OptionAppearance_LanguageCombo = 10028,
+            OptionAppearance_BrowserCombo = 10029,
+            OptionAppearance_FontSizeCombo = 10030,
+            OptionAppearance_Color = 10031,
+            OptionCamera_CertificateValid = 10043,
+            OptionCamera_CertificateValidTime = 10044,
+            OptionAdvance_UseContentsEnabled = 10959,
+            OptionAdvance_ExtAuthUseContentsEnabled = 10960,
+            OPtionNup_VersionDisabled = 10961,
+            OPtionNup_LogDisabled = 10962,
+            OptionRotation_RotationDisabled = 10963,
+            OptionCamera_CamSetNextDrawValue = 10964,
         }
         /// <summary>画面項目ID</summary>
         public static class ApplItemID

@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// 機器一覧確認画面の ViewModel
     /// </summary>
-    public class DeviceListConfirmViewModel : ViewModelBase
+    public class DeviceListConfirmViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public DataTable DeviceDataTable
         {
+            get { return GetItem<DataTable>(ItemID.GridSourceData); }
         }
+        public string FilterString { get; set; } = string.Empty;
+        public List<int> FilterUniqueIdList { get; set; } = new List<int>();
+        public string WindowTitle { get; set; }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

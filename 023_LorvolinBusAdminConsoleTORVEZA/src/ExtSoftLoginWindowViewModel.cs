@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// 拡張ソフト ログイン画面の ViewModel
     /// </summary>
-    public class ExtSoftLoginWindowViewModel : ViewModelBase
+    public class ExtSoftLoginWindowViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public ExtSoftLoginWindowViewModel(int viewWidth, int viewHeight, double pnlBaseWidth, double pnlBaseHeight)
         {
+            SetViewWidth(viewWidth);
+            SetViewHeight(viewHeight);
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

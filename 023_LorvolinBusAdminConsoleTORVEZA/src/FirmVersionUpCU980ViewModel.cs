@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// CU980 ファームウェア更新画面の ViewModel
     /// </summary>
-    public class FirmVersionUpCU980ViewModel : ViewModelBase
+    public class FirmVersionUpCU980ViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public DelegateCommand StartCommand { get; private set; }
+
+        public FirmVersionUpCU980ViewModel()
         {
+            StartCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmDownload.CommandManager.CommandButton.FirmVersionupStart));
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// ファームウェア更新画面の ViewModel
     /// </summary>
-    public class FirmVersionUpViewModel : ViewModelBase
+    public class FirmVersionUpViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public DelegateCommand StartCommand { get; private set; }
+        public DelegateCommand DownloadFolderUpdateCommand { get; private set; }
+        public DelegateCommand FirmwareDownloadCommand { get; private set; }
+
+        /// <summary>ファームウェアの場所</summary>
+        public string FirmSelectFolderPath { get; set; } = string.Empty;
+
+        public FirmVersionUpViewModel()
         {
+            StartCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.Start));
+            DownloadFolderUpdateCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.DownloadFolderUpdate));
+            FirmwareDownloadCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.FirmwareDownload));
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,31 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// IPアドレス範囲指定検出画面の ViewModel
     /// </summary>
-    public class IpAddrRangeSearchViewModel : ViewModelBase
+    public class IpAddrRangeSearchViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public IpAddrRangeSearchViewModel(int viewWidth, int viewHeight, double pnlBaseWidth, double pnlBaseHeight)
         {
+            SetViewWidth(viewWidth);
+            SetViewHeight(viewHeight);
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
+        /// <summary>検出するIPアドレス範囲</summary>
+        public string IpAddrRange
         {
+            get { return GetItem<string>(10247, string.Empty); }
+            set { SetItem(10247, value, "IpAddrRange"); }
         }
 
-        public override List<ViewItemData> GetItemData()
+        /// <summary>検出開始</summary>
+        public DelegateCommand StartCommand { get; private set; }
+
+        protected override void ItemChanged(int itemId)
         {
-            return new List<ViewItemData>();
+            if (StartCommand == null)
+            {
+                StartCommand = CommandOf(ViewCommandManager.CommandButton.IpRangeSearchStart);
+            }
         }
+
     }
 }

@@ -265,9 +265,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const int BrowserCooperate = 10029;      // 連携ブラウザ
         public const int FontSizeSetting = 10030;       // 文字サイズ
         public const int ThemeColorSetting = 10031;     // テーマ
-        public const int SelViewModel = 10032;          // 各ページの画面
-        public const int ColorDesign = 10033;           // 配色
-        public const int GeneralArea = 10034;           // 全般
+        public const int SelViewModel = 10045;          // 各ページの画面
+        public const int ColorDesign = 10046;           // 配色
+        public const int GeneralArea = 10041;           // 保存先(一般)
     }
     /// <summary>拡張ソフトの画面(値は Define.MenuID_*)</summary>
     public enum VIEW_INDEX

@@ -13,6 +13,7 @@ using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.dbAccess;
 
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
+using Lorvolin.Bus.AdminConsole.GarsaVikSetting.Xml;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {

@@ -169,4 +169,24 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         eNoCheck = 0,
         eCheck = 1,
     }
+    /// <summary>通信の符号化(UniPhier 搭載機種の種別)</summary>
+    public static class ProtocolEncoding
+    {
+        /// <summary>DeviceInfoBasic.IsModelUniphierS の値</summary>
+        public enum eAcUSType
+        {
+            NotUS = SystemAdmin.ModelUniphierS.None,    // 非搭載
+            US = SystemAdmin.ModelUniphierS.S,          // Sシリーズ
+            US2 = SystemAdmin.ModelUniphierS.S2,        // Sシリーズ第2世代
+        }
+    }
+    /// <summary>機器の追加検索(t_setdata の SEARCH_OK の値)</summary>
+    public static class IscHttpDeviceExSettingBasic
+    {
+        public enum ResultValue
+        {
+            NG = 0,     // 見つからない
+            OK = 1,     // 見つかった
+        }
+    }
 }

@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// オプション(バージョン情報)の ViewModel
     /// </summary>
-    public class OptionVersionInfoViewModel : ViewModelBase
+    public class OptionVersionInfoViewModel : ItemDataViewModel
     {
-        public override void SetWord()
-        {
-        }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

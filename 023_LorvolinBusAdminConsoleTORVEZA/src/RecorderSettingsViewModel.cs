@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,25 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// レコーダ設定画面の ViewModel
     /// </summary>
-    public class RecorderSettingsViewModel : ViewModelBase
+    public class RecorderSettingsViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public DelegateCommand OfflineEditorCommand { get; private set; }
+        public DelegateCommand ConvertCommand { get; private set; }
+
+        /// <summary>選択肢</summary>
+        public List<ViewItemData> ComboItemData { get; private set; } = new List<ViewItemData>();
+
+        public RecorderSettingsViewModel()
         {
+            OfflineEditorCommand = CommandOf(ViewCommandManager.CommandButton.PropEditor);
+            ConvertCommand = CommandOf(ViewCommandManager.CommandButton.BinaryConvert);
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
+        public void SetComboItemData(List<ViewItemData> comboItemData)
         {
+            ComboItemData = comboItemData;
+            RaisePropertyChanged("ComboItemData");
         }
 
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }

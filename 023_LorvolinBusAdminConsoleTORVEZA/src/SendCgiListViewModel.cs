@@ -1,4 +1,8 @@
 using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -6,19 +10,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>
     /// CGI設定送信画面の ViewModel
     /// </summary>
-    public class SendCgiListViewModel : ViewModelBase
+    public class SendCgiListViewModel : ItemDataViewModel
     {
-        public override void SetWord()
+        public DelegateCommand StartCommand { get; private set; }
+
+        public SendCgiListViewModel()
         {
+            StartCommand = CommandOf(ViewCommandManager.CommandButton.SendDownloaderSetting);
         }
 
-        public override void SetItemData(List<ViewItemData> itemDataList)
-        {
-        }
-
-        public override List<ViewItemData> GetItemData()
-        {
-            return new List<ViewItemData>();
-        }
     }
 }
