@@ -2265,19 +2265,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <return>処理結果[true=変更あり、また、[false]=変更なし]</return>
         public bool CheckChangeItem()
         {
-            bool bAnser = false;
-
-            // The value and flag arrays must hold at least DeviceMAX entries. The scan stops at
-            // the first raised flag.
-            for (int i = 0; i < (int)DeviceProperty.Max; i++)
-            {
-                if (m_ValueChangeFlag[i] == true)
-                {
-                    bAnser = true;
-                    break;
-                }
-            }
-            return bAnser;
+            return StoreAnyFlag();
         }
         /// <summary>
         ///  プロパティの変更状態を取得する。[abstraction src]
@@ -2285,25 +2273,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <return>処理結果[true=変更あり、また、[false]=変更なし]</return>
         public bool GetValueChangeFlag(DeviceProperty type)
         {
-            // Unlike the setters, this also rejects negative keys and returns false for them
-            // instead of indexing the array.
-            if (0 <= (int)type && (int)type < (int)DeviceProperty.Max)
-            {
-                return m_ValueChangeFlag[(int)type];
-            }
-
-            return false;
+            return StoreGetFlag((int)type);
         }
         /// <summary>
         ///  プロパティの変更状態のフラグをクリアする。[abstraction src]
         /// </summary>
         public void ClearValueChangeFlag(DeviceProperty type)
         {
-            // Out-of-range keys are silently ignored.
-            if (0 <= (int)type && (int)type < (int)DeviceProperty.Max)
-            {
-                m_ValueChangeFlag[(int)type] = false;
-            }
+            StoreClearFlag((int)type);
         }
         /// <summary>
         ///  文字列のプロパティの場合に文字列から値を取得する。[abstraction src]

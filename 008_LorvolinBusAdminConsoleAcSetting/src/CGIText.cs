@@ -133,6 +133,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// </summary>
     public class AcSettingCtrl
     {
+        /// <summary>
+        /// 日時設定の選択値: 本体の日時
+        /// </summary>
+        public const int Machine_Time = 0x13;
+
         // CGI種別（ネットワーク設定）
         private const int CgiTypeIPNetworkIPDHCPClient = 6;
         /// <summary>

@@ -135,18 +135,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected void PropertyValueAlloc()
         {
-            if (m_PropertyValue == null)
-            {
-                m_PropertyValue = new object[(int)DeviceProperty.Max];
-            }
-            if (m_ValueChangeFlag == null)
-            {
-                m_ValueChangeFlag = new bool[(int)DeviceProperty.Max];
-            }
-            if (m_PropertyBeforeValue == null)
-            {
-                m_PropertyBeforeValue = new object[(int)DeviceProperty.Max];
-            }
+            StoreAlloc((int)DeviceProperty.Max);
             if (m_PropertyChangeItem == null)
             {
                 m_PropertyChangeItem = new List<DeviceProperty>();
@@ -174,11 +163,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected void PropertyBeforeValueInit()
         {
-            for (int i = 0; i < (int)DeviceProperty.Max; i++)
-            {
-                m_PropertyBeforeValue[i] = m_PropertyValue[i];
-                m_ValueChangeFlag[i] = false;
-            }
+            StoreBeforeInit();
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ using Lorvolin.Bus.AdminConsole.AcFileIO;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    public partial class CameraBase
+    public partial class CameraBase : PropertyStore
     {
         /// <summary>
         /// These fields start as null and are never created in the constructor, so code that reads
@@ -13,9 +13,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected Dictionary<CameraBase.DeviceProperty, List<LanguageItemInfo>> m_PropertyString = null;
         protected Dictionary<CameraBase.DateTimeProperty, List<LanguageItemInfo>> m_DateTimeString = null;
-        protected object[] m_PropertyValue = null;
-        protected bool[] m_ValueChangeFlag = null;
-        protected object[] m_PropertyBeforeValue = null ;
         protected object[] m_PropertySetDataValue = null;
         protected string[] m_SetDataParam = null;
         protected Dictionary<CameraBase.eCGIKinds, string> m_CgiNameTable;
@@ -70,13 +67,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected string m_ResponseData = string.Empty;
         protected string m_ResponseDataPath = string.Empty;
-
-        public bool[] ValueChangeFlag
-        {
-            // The array itself is returned, not a copy, so a caller that writes an element changes
-            // this object's change flags. The property is null until the array is assigned.
-            get { return m_ValueChangeFlag; }
-        }
 
         /// <summary>
         /// cgi送信テーブルを保持するプロパティ

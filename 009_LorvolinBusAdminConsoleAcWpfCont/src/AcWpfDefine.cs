@@ -334,19 +334,19 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         }
 
         /// <summary>
-        /// ナビゲーションメニューの画面ID(値はメニュー番号)
+        /// ナビゲーションメニューの画面ID(値はナビゲーションメニューの番号 NaviMenuDataClass.NavigationMenuID)
         /// </summary>
         public enum PageId
         {
-            NaviMenuView_01 = 1,                // IP設定
-            NaviMenuView_05 = 5,
-            NaviMenuView_06,
-            NaviMenuView_07,
-            NaviMenuView_08,
-            NaviMenuView_09,
+            NaviMenuView_01 = NaviMenuDataClass.NavigationMenuID.IpSetting,     // IP設定
+            NaviMenuView_05 = NaviMenuDataClass.NavigationMenuID.RecSetting,    // 本体設定
+            NaviMenuView_06,                    // CGI送信
+            NaviMenuView_07,                    // 証明書
+            NaviMenuView_08,                    // ダウンロード
+            NaviMenuView_09,                    // アップロード
             NaviMenuView_10,                    // ファームウェアアップデート
-            NaviMenuView_11,
-            NaviMenuView_12,
+            NaviMenuView_11,                    // 本体初期化
+            NaviMenuView_12,                    // 本体初期化(プロ)
             NaviMenuView_13,                    // リワークウィザード
             NaviMenuView_14,                    // 拡張ソフトウェア
             NaviMenuView_15,                    // カメラ状態表示

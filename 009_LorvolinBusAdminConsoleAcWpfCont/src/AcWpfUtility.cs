@@ -134,6 +134,19 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
         public static Boolean OpenSimpleRemoveWindowView(ViewModelBase childVM, int titleWordID, ImageSource winIcon, Window ownerWin, IBaseTheme theme, int width, int height, SizeToContent sizeContent = SizeToContent.Manual, Boolean showTaskbar = false, Boolean visibleButton = true, bool resizeModeFlg = true)
         {
+            return OpenSimpleRemoveWindowView(childVM, titleWordID, null, winIcon, ownerWin, theme, width, height, sizeContent, showTaskbar, visibleButton, resizeModeFlg);
+        }
+
+        /// <summary>
+        /// タイトルを文字列で指定して開く
+        /// </summary>
+        public static Boolean OpenSimpleRemoveWindowView(ViewModelBase childVM, string title, ImageSource winIcon, Window ownerWin, IBaseTheme theme, int width, int height, SizeToContent sizeContent = SizeToContent.Manual, Boolean showTaskbar = false, Boolean visibleButton = true, bool resizeModeFlg = true)
+        {
+            return OpenSimpleRemoveWindowView(childVM, 0, title, winIcon, ownerWin, theme, width, height, sizeContent, showTaskbar, visibleButton, resizeModeFlg);
+        }
+
+        private static Boolean OpenSimpleRemoveWindowView(ViewModelBase childVM, int titleWordID, string title, ImageSource winIcon, Window ownerWin, IBaseTheme theme, int width, int height, SizeToContent sizeContent, Boolean showTaskbar, Boolean visibleButton, bool resizeModeFlg)
+        {
             SimpleRemoveWindowView simpleWindow = new SimpleRemoveWindowView();
             SimpleRemoveWindowViewModel vm = (SimpleRemoveWindowViewModel)simpleWindow.DataContext;
             if (theme == Theme.Dark)
@@ -145,6 +158,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 vm.TitleForeGround = new SolidColorBrush((Color)ColorConverter.ConvertFromString("#FFFFFF"));
             }
             vm.WindowTitleWordID = titleWordID;
+            vm.WindowTitleText = title;
             vm.WindowIcon = winIcon;
             vm.SizeContent = sizeContent;
             vm.ShowTaskbar = showTaskbar;

@@ -138,6 +138,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         }
 
         /// <summary>
+        /// タイトルの文字列(null のときは WindowTitleWordID の文言)
+        /// </summary>
+        public string WindowTitleText { get; set; }
+
+        /// <summary>
         /// ワード設定（OpenWindowから呼ばれる）
         /// </summary>
         public override void SetWord()
@@ -147,6 +152,10 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             if (WindowTitleWordID != 0)
             {
                 WordModel.WindowTitle = AcCommon.SharedInstance.Wording.GetWord(WindowTitleWordID);
+            }
+            if (WindowTitleText != null)
+            {
+                WordModel.WindowTitle = WindowTitleText;
             }
             RaisePropertyChanged("WordModel");
         }

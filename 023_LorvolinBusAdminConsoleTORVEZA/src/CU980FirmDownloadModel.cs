@@ -1,6 +1,9 @@
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
-    public partial class CU980FirmDownloadModel
+    /// <summary>
+    /// 録画装置(CU980)用ファームウェアのダウンロード。ダウンロードの処理はファームウェアのダウンロードと同じ。
+    /// </summary>
+    public partial class CU980FirmDownloadModel : FirmDownloadModel
     {
     }
 }

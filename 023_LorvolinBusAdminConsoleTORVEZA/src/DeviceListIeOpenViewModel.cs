@@ -12,6 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// </summary>
     public class DeviceListIeOpenViewModel : ItemDataViewModel
     {
-
+        /// <summary>開くページの URL</summary>
+        public string Url { get; set; }
     }
 }

@@ -315,5 +315,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
         }
 
+        /// <summary>
+        /// 一覧へのドラッグ操作: ドラッグ中は一覧を薄く表示する
+        /// </summary>
+        public void OperateDrop(AdminConsoleEventArgs args)
+        {
+            bool dragging = args.EventName == AdminConsoleEventArgs.EventName_DragEnter
+                || args.EventName == AdminConsoleEventArgs.EventName_DragOver;
+            dgDeviceList.Opacity = dragging ? 0.5 : 1.0;
+        }
     }
 }

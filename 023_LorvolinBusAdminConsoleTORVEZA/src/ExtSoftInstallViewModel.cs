@@ -827,6 +827,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
+        /// ログイン情報が変わった: ボタンの活性状態を確認し直す
+        /// </summary>
+        public void LoginInfoSettingChanged()
+        {
+            CheckConfirmBtnEnable();
+            CheckStartBtnEnable();
+        }
+
+        /// <summary>
         /// 確定ボタンの活性状態を確認するメソッド
         /// </summary>
         private void CheckConfirmBtnEnable()

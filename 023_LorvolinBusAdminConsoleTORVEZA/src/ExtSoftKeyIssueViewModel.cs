@@ -804,6 +804,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
+        /// ログイン情報が変わった: 次へボタンの活性状態を確認し直す
+        /// </summary>
+        public void LoginInfoSettingChanged()
+        {
+            CheckNextBtnEnable();
+        }
+
+        /// <summary>
         /// Next is enabled only when every field in the active mode reaches at least its maximum
         /// size, which in practice means fully filled, and no field has an error. HasErrors also
         /// counts errors on the hidden mode's fields.

@@ -34,7 +34,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             /// <summary> 拡張ソフトウェアの削除 </summary>
             UnInstall,
             /// <summary> 認証キーの削除 </summary>
-            KeyDelete
+            KeyDelete,
+            /// <summary> インストールファイルの検索(機器の拡張ソフトウェア情報の取得) </summary>
+            FileSearch
         };
 
         private bool _checkPing = false;                                    // Ping死活確認 true:する、false:しない
@@ -75,6 +77,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // Only the path is fixed here; the folder is created later, when the log is saved
             // after all devices finish.
             _logSaveFile = Path.Combine(logFolder, resultFileName);     // ログファイル格納フォルダ＋ファイル名 2022/7/12[Rat-1126]
+        }
+
+        /// <summary>
+        /// インストールファイルの検索: 各機器の拡張ソフトウェア情報を取得し、終わったら終了を通知する
+        /// </summary>
+        public async Task InstallFileSearch()
+        {
+            await ProcessStartAsync();
+            CallbackEndProcess();
         }
 
         /// <summary>
@@ -159,6 +170,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // 鍵削除
                 case MODE.KeyDelete:
                     ThreadExtensionApiKeyUnregist(threadParm);
+                    break;
+
+                // インストールファイルの検索
+                case MODE.FileSearch:
+                    ThreadExtensionApiInfo(threadParm);
                     break;
 
                 default:

@@ -14,6 +14,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// </summary>
     public class ExtensionSoftwareViewModel : ViewModelBase
     {
+        /// <summary>
+        /// 拡張ソフトウェアのメニュー(値はナビメニューの番号)
+        /// </summary>
+        public enum ExtensionSoftwareMenuType
+        {
+            Install = 16,
+            KeyIssue = 17,
+            KeyEntry = 18,
+            Setting = 19,
+            UnInstall = 20,
+        }
+
+        /// <summary>選択中のメニュー</summary>
+        public ExtensionSoftwareMenuType CurrentMenuType { get; set; }
+
         #region 定数
         //ビューの幅高
         private const double VIEWWIDTHBASE = 320;

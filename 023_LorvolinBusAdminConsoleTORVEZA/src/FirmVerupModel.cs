@@ -251,7 +251,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // firmware path, 2 state callback, 3 ping flag, 4 cancel source, 5 DL log flag.
             param = new object[6];
             param[0] = (object)devInfo;
-            param[2] = (DeviceCtrl.DelegateChangedExecuteState)this.CallbackChangedExecuteState;
+            param[2] = new DeviceCtrl.DelegateChangedExecuteState(this.CallbackChangedExecuteState);
             param[3] = (bool)_checkPing;
             param[4] = (CancellationTokenSource)_cancelTokenSrc;
             param[1] = targetFirm;
@@ -273,7 +273,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // Same layout as the update parameters, with an empty path in slot 1 because no file
             // is written during a confirmation.
             param[1] = (string)string.Empty;
-            param[2] = (DeviceCtrl.DelegateChangedExecuteState)this.CallbackChangedExecuteState;
+            param[2] = new DeviceCtrl.DelegateChangedExecuteState(this.CallbackChangedExecuteState);
             param[3] = (bool)_checkPing;
             param[4] = (CancellationTokenSource)_cancelTokenSrc;
             param[5] = (bool)_isDLLog;

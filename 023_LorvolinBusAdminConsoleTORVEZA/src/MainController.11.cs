@@ -53,6 +53,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ExtensionUnInstall = 23,
                 ExtensionKeyUnRegist = 24,
                 KazoolSetting = 25,
+                DevList_Drop = 26,
             }
 
             public enum WordIds : int

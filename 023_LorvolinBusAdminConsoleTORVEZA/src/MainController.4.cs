@@ -37,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // MakeTargetDeviceListForTmp前に必要な情報を一時データに設定しておく
             _mainModel.SetIPSetTargetDataToTmp(targetIDList);
             // ターゲット機器の抽出
-            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(itgnDisconnect:false,itgnOtherCandidate:false,checkCurrent:false);
+            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(false, false, false);
 
             // This check must follow SetIPSetTargetDataToTmp, because MakeTargetDeviceListForTmp
             // builds the list from that temporary data.
@@ -77,7 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // The dialog's filter string and filtered ID list are passed in with filtering on,
                 // so only the rows that were visible in the dialog are applied.
                 _mainModel.ReflectIPSetting(_deviceListSubWindowVM.DeviceDataTable, _deviceListSubWindowVM.FilterString,
-                                            _deviceListSubWindowVM.FilterUniqueIdList, isFilteringOn:true);
+                                            _deviceListSubWindowVM.FilterUniqueIdList, true);
 
                 // StartIPAddrSetting builds its own target list with MakeIPChangeTargetDeviceList,
                 // separate from the list checked above.
@@ -107,7 +107,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // The temporary data built just above by MakeMacIpSetting_DevData is the source for
             // this list, so the two calls must stay in this order.
-            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(itgnDisconnect: false, itgnOtherCandidate: false, checkCurrent: false);
+            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(false, false, false);
             if (targetDevList.Count <= 0)
             {
                 // 対象機器が未選択のため処理は中止されました。
@@ -153,7 +153,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // 画面内容のIP設定を反映
                 _mainModel.ReflectIPSetting(_deviceListConfirmVM.DeviceDataTable, _deviceListConfirmVM.FilterString,
-                                            _deviceListConfirmVM.FilterUniqueIdList, isFilteringOn: true);
+                                            _deviceListConfirmVM.FilterUniqueIdList, true);
 
                 StartIPAddrSetting();
             }
@@ -422,7 +422,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // 作成開始前にデバイス一覧機器数を確認
             List<TargetDeviceInfo> targetDevList =
-                _mainModel.MakeTargetDeviceList(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                _mainModel.MakeTargetDeviceList(true, true, true);
 
             // This check only decides whether the cover dialog is worth opening; StartReporting
             // selects the target devices again after the dialog closes.
@@ -476,7 +476,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             List<TargetDeviceInfo> targetDevList=null;
             if (targetIDList == null)
             {
-                targetDevList = _mainModel.MakeTargetDeviceList(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                targetDevList = _mainModel.MakeTargetDeviceList(true, true, true);
             }
             else
             {
@@ -762,7 +762,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             _mainModel.SendCameraCGIDiffCheck();
 
             // データ更新後、概要画面でデバイス情報を確認できるよう更新
-            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+            List<TargetDeviceInfo> targetDevList = _mainModel.MakeTargetDeviceListForTmp(true, true, true);
 
             List<int> targetIDList = new List<int>();
 
@@ -816,13 +816,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     // 成功ダイアログに切り替え;
                     mkMsgBox.MsgBoxImage = MessageBoxImage.Asterisk;
-                    mkMsgBox.WindowTitle = _mainModel.GetWord(integerID: 11130047);
+                    mkMsgBox.WindowTitle = _mainModel.GetWord(11130047);
                 }
                 else
                 {
                     // 失敗ダイアログに切り替え
                     mkMsgBox.MsgBoxImage = MessageBoxImage.Stop;
-                    mkMsgBox.WindowTitle = _mainModel.GetWord(integerID: 11130050);
+                    mkMsgBox.WindowTitle = _mainModel.GetWord(11130050);
                 }
 
                 mkMsgBox.OpenMessageBox();
@@ -860,7 +860,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             if (targetIDList == null)
             {
-                targetDevList = this._mainModel.MakeTargetDeviceList( itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                targetDevList = this._mainModel.MakeTargetDeviceList( true, true, true);
             }
             else
             {
@@ -959,7 +959,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             List<TargetDeviceInfo> targetDevList = null;
             if (targetIDList == null)
             {
-                targetDevList = _mainModel.MakeTargetDeviceList(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                targetDevList = _mainModel.MakeTargetDeviceList(true, true, true);
             }
             else
             {
@@ -1022,7 +1022,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             List<TargetDeviceInfo> targetDevList = null;
             if (targetIDList == null)
             {
-                targetDevList = _mainModel.MakeTargetDeviceList(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                targetDevList = _mainModel.MakeTargetDeviceList(true, true, true);
             }
             else
             {
@@ -1115,7 +1115,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             List<TargetDeviceInfo> targetDevList = null;
             if (targetIDList == null)
             {
-                targetDevList = this._mainModel.MakeTargetDeviceList(itgnDisconnect: true, itgnOtherCandidate: true, checkCurrent: true);
+                targetDevList = this._mainModel.MakeTargetDeviceList(true, true, true);
             }
             else
             {

@@ -750,7 +750,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // ファイルが見つからない時はロガーに書き出して終了
                 if (!System.IO.File.Exists(executePath))
                 {
-                    SharedInstance.AppLog.Write(LogLevel.ERROR, "", garsavikInfo.IpAddress, AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_FILENAME, "", AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_NOTEXIST, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    SharedInstance.AppLog.Write(LogLevel.ERROR, "", garsavikInfo.IpAddress, AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_FILENAME, "", AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_NOTEXIST, System.Reflection.MethodBase.GetCurrentMethod().Name, "");
                     // 終了
                     throw new Exception();
                 }
@@ -824,7 +824,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // below re-enables them.
                 CamSettingRestHome(false);
 
-                await process.WaitForInputIdleAsync();
+                await Task.Run(() => process.WaitForInputIdle());
             }
             catch
             {

@@ -221,7 +221,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 }
             }
 
-            OpenProgressDevListWindow((uint)WID.WELCOME_REDO_ING_MESSAGE, null, (uint)WID.WELCOME_CANCEL_MESSAGE);
+            OpenProgressDevListWindow((int)WID.WELCOME_REDO_ING_MESSAGE, null, (int)WID.WELCOME_CANCEL_MESSAGE);
 
             //プログレスバーをループさせる
             _progressDevListWinVM.SetTimerProc();
@@ -305,8 +305,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // The progress window and its OK handler are set up before ProcessStart, so state
             // callbacks from the model have a list to update.
-            this.OpenProgressDevListWindow((uint)WID.PROGRESS_TITLE_EXT_SOFT_UPDATE, this._mainModel.GetItemData_ProgressDevListWindowView(targetDevTypeList),
-                                            (uint)WID.PROGRESS_SUBTOTAL, Visibility.Collapsed, 1, 0, 0, 100, null);
+            this.OpenProgressDevListWindow((int)WID.PROGRESS_TITLE_EXT_SOFT_UPDATE, this._mainModel.GetItemData_ProgressDevListWindowView(targetDevTypeList),
+                                            (int)WID.PROGRESS_SUBTOTAL, Visibility.Collapsed, 1, 0, 0, 100, null);
 
             //プログレスバーのOKボタン押下時のイベント追加
             this._progressDevListWinVM.AfterOKCommandEvent += ExtentionUpdate_ProgressOKEvent;
@@ -846,8 +846,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (this._mainModel.OpenNumberCatchManual() == false)
             {
                 //MSG: マニュアル起動失敗
-                string title = this._mainModel.GetWord((uint)WID.NUMBERCATCH_SETTING_MANUAL_START_TITLE);
-                string content = this._mainModel.GetWord((uint)WID.NUMBERCATCH_SETTING_MANUAL_START_NG);
+                string title = this._mainModel.GetWord((int)WID.NUMBERCATCH_SETTING_MANUAL_START_TITLE);
+                string content = this._mainModel.GetWord((int)WID.NUMBERCATCH_SETTING_MANUAL_START_NG);
                 this.MsgBoxWarning(title, content, MessageBoxButton.OK);
                 return;
             }

@@ -667,7 +667,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         #region 自装置処理中のプログレスウィンドウ
 
         // 自装置処理中のプログレスウィンドウを開く
-        private void OpenProgressWindow(int titleWordID, Window owner, string message)
+        private void OpenProgressWindow(int titleWordID, Window owner, string message = "")
         {
             ProgressWindowView window = new ProgressWindowView();
             _progressWindowVM = (ProgressWindowViewModel)window.DataContext;
@@ -718,7 +718,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         #region 機器リスト付きのプログレスウィンドウ
 
         // 機器リスト付きのプログレスウィンドウを開く
-        private void OpenProgressDevListWindow(int titleWordID, List<ViewItemData> itemDataList, int flyoutMsgId, Visibility flyoutButtonDraw, int iconType = 0, int arrowDir = 0, int autoProgMin = 0, int autoProgMax = 100, string dispMsg = null)
+        private void OpenProgressDevListWindow(int titleWordID, List<ViewItemData> itemDataList, int flyoutMsgId, Visibility flyoutButtonDraw = Visibility.Collapsed, int iconType = 0, int arrowDir = 0, int autoProgMin = 0, int autoProgMax = 100, string dispMsg = null)
         {
             ProgressDevListWindowView window = new ProgressDevListWindowView(iconType, arrowDir);
             _progressDevListWinVM = (ProgressDevListWindowViewModel)window.DataContext;

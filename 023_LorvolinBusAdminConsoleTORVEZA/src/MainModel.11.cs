@@ -130,7 +130,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public void ExtKeyIssue_CompletedWork(TargetDeviceInfo devInfo)
         {
             // 通信終了した場合のみ
-            if (SystemAdmin.eProgressDeviceStates.通信終了 != devInfo.DeviceState)
+            if (SystemAdmin.eProgressDeviceStates.Terminated != devInfo.DeviceState)
             {
                 return;
             }
@@ -207,7 +207,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 
                 if ((bool)value)
                 {                    
-                    if (DeviceInfoBasic.IsModelAI(devSetData.ModelNo))
+                    if (DeviceInfoBasic.IsModelAI((SystemAdmin.ModelCamera)devSetData.ModelNo))
                     {
                         ret = (int)SharedInstance.IsExtSoftSettingKind.Setting;
 
@@ -217,7 +217,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // The upgrade check applies only when the device is an AiX model and the
                         // selected app's original kind is exactly "SAEASF"; any other AI model or
                         // kind keeps the Setting result.
-                        if (DeviceInfoBasic.IsModelAiX(devSetData.ModelNo) && extKind == "SAEASF")
+                        if (DeviceInfoBasic.IsModelAiX((SystemAdmin.ModelCamera)devSetData.ModelNo) && extKind == "SAEASF")
                         {
                             double PropertyWSVersion = 0;
                             double.TryParse(devSetData.PropertyValue[(int) DevSettingData.DevSetData.WS_VERSION].ToString(), out PropertyWSVersion);
@@ -285,15 +285,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 return null;
                             }
 
-                            if (DeviceInfoBasic.IsModelNextS(devSetData.ModelNo))
+                            if (DeviceInfoBasic.IsModelNextS((SystemAdmin.ModelCamera)devSetData.ModelNo))
                             {
                                 proConfStartUp.CameraType = "NEXT_S_CAMERA";
                             }
-                            else if (DeviceInfoBasic.IsModelAi360Degree(devSetData.ModelNo))
+                            else if (DeviceInfoBasic.IsModelAi360Degree((SystemAdmin.ModelCamera)devSetData.ModelNo))
                             {
                                 proConfStartUp.CameraType = "AI_360DEGREE_CAMERA";
                             }
-                            else if (DeviceInfoBasic.IsModelAiX(devSetData.ModelNo))
+                            else if (DeviceInfoBasic.IsModelAiX((SystemAdmin.ModelCamera)devSetData.ModelNo))
                             {
                                 proConfStartUp.CameraType = "AI_X_CAMERA";
                             }

@@ -801,7 +801,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
             else
             { //機種名無し
-                modelNo = (int)DevSettingData.ModelNo.dummyNo;
+                modelNo = (int)SystemAdmin.ModelCamera.None;
                 devType = (int)DevSettingData.DevType.Camera;
             }
 

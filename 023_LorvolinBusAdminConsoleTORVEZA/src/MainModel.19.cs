@@ -836,7 +836,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// ウィンドウを閉じたときにログ残し
         /// </summary>
         /// <param name="winName"></param>
-        public void LogWinClose(string winName, string method)
+        public void LogWinClose(string winName, string method = "")
         {
             AppLog.Write(AppLogCtrl.LogLevel.Debug, string.Empty, string.Empty, winName, method, "closed", string.Empty, string.Empty);
         }

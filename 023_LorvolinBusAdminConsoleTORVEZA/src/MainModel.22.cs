@@ -321,13 +321,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // Indexing the name array by the enum value assumes DeviceProperty values run from 0
             // without gaps, because GetNames returns names in value order. Header matching is
-            // exact and case-sensitive. All three columns (IP_ADDR_1, SUBNETMASK_1, MODELNAME)
+            // exact and case-sensitive. All three columns (IpAddress, SubnetMask, ModelNo)
             // must be present.
-            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.IP_ADDR_1]) == -1)
+            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.IpAddress]) == -1)
                 return false;
-            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.SUBNETMASK_1]) == -1)
+            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.SubnetMask]) == -1)
                 return false;
-            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.MODELNAME]) == -1)
+            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.ModelNo]) == -1)
                 return false;
             return true;
         }
@@ -340,9 +340,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private Boolean ExitsFileIDColumn(string[] csvDevProp)
         {
             String[] arrDeviceProp = Enum.GetNames(typeof(DevSettingData.DeviceProperty));
-            // The header must contain the DEVID column name exactly. The same index-by-value rule
+            // The header must contain the ID column name exactly. The same index-by-value rule
             // applies as in IsFileRequiredItem.
-            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.DEVID]) == -1)
+            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.ID]) == -1)
                 return false;
 
             return true;
@@ -356,8 +356,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private Boolean ExitsFileChNoColumn(string[] csvDevProp)
         {
             String[] arrDeviceProp = Enum.GetNames(typeof(DevSettingData.DeviceProperty));
-            // Checks for the DEVSERIAL column name. The same index-by-value rule applies.
-            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.DEVSERIAL]) == -1)
+            // Checks for the ChNo column name. The same index-by-value rule applies.
+            if (Array.IndexOf(csvDevProp, arrDeviceProp[(int)DevSettingData.DeviceProperty.ChNo]) == -1)
                 return false;
 
             return true;

@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <param name="filterStr">絞込検索文字列</param>
         /// <param name="filterIDList">絞込検索結果ID</param>
         /// <param name="isRefIPdata">IPに関する項目を更新するか</param>
-        public void ReflectIPSetting(DataTable dt, string filterStr, List<int> filterIDList, bool isRefIPdata)
+        public void ReflectIPSetting(DataTable dt, string filterStr, List<int> filterIDList, bool isRefIPdata = false)
         {
             foreach (DataRow dr in dt.Rows)
             {
@@ -368,7 +368,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.DNS_SETTING);
                 // DNS starts as an enum default rather than an empty string, because DNS is stored
                 // as a code, not as text.
-                object oDNS = eDNS.UNNecessary;
+                object oDNS = eDNS.Off;
                 devData.GetItemValue(DevSettingData.DeviceProperty.DNS_SETTING, ref oDNS);
                 devData.SetItemBeforeValue(DevSettingData.DeviceProperty.DNS_SETTING, oDNS);
 
@@ -851,7 +851,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // ダイアログタイトル
             itemData = new ViewItemData();
             itemData.ItemID = (int)eInitialSetting.IPAddressTitleStr;
-            itemData.Value = GetWord(WordID.WORDID_13080002);
+            itemData.Value = GetWord((int)WordID.WORDID_13080002);
             dataList.Add(itemData);
 
             // The send button is hidden in this dialog, so it only shows the results.

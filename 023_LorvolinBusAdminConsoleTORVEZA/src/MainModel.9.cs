@@ -285,7 +285,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                         // Devices are matched by IP address, and by whether the
                                         // requested ModelName contains the connected camera's
                                         // model name.
-                                        if ((reqDeviceList[reqDevListLoopCnt].IpAddress.ToString() == deleteList[devListLoopCnt].IpAddress)
+                                        if ((reqDeviceList[reqDevListLoopCnt].IpAddress.ToString() == deleteList[devListLoopCnt].IpAddress.ToString())
                                             && (reqDeviceList[reqDevListLoopCnt].ModelName.ToString().Contains(deleteList[devListLoopCnt].ModelName)))
 										{
                                             _parallelLimitDeviceList.Add(reqDeviceList[reqDevListLoopCnt]);//警告ダイアログ表示用
@@ -501,7 +501,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				// to compare against the catalogue.
 				if (version.Length > 0)
 				{
-					if (dev.ModelType == (int)SystemAdmin.ModelType.RECORDER)
+					if (dev.ModelType == (int)AcCommon.ModelType.RECORDER)
 					{
 						// xxxUX追加のファーム名由来かどうかを判定する
 						if (dev.ModelNo == (int)SystemAdmin.ModelCamera.WV_PH4200 || dev.ModelNo == (int)SystemAdmin.ModelCamera.WV_PH5200)
@@ -592,7 +592,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 					FirmInfoData foundNorLatestFirm = _firmVerData.SearchLatestFirmInfo(work.ModelName, work.Version);
 
 					// ひまわり TFの場合UXサーチ
-					if (info.DevType == (int)SystemAdmin.ModelType.RECORDER)
+					if (info.DevType == (int)AcCommon.ModelType.RECORDER)
 					{
 						if (info.ModelNo == (int)SystemAdmin.ModelCamera.WV_PH4200 ||
 							info.ModelNo == (int)SystemAdmin.ModelCamera.WV_PH5200)

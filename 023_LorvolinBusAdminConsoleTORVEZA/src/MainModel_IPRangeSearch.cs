@@ -525,7 +525,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				devData.SetItemValue(DeviceProperty.MacAddress, deviceMac);
 				devData.SetItemValue(DeviceProperty.PortNumberHttp, detectDevice.HttpPortNo.ToString());
 				devData.SetItemValue(DeviceProperty.DeviceName, detectDevice.CamTitle); //空はSet出来ない
-				devData.SetItemValue(DeviceProperty.CameraProtocolVer, detectDevice.CamVersion.ConvertIPProtocolVer());
+				devData.SetItemValue(DeviceProperty.CameraProtocolVer, Utility.ConvertIPProtocolVer(detectDevice.CamVersion));
 				devData.SetItemValue(DeviceProperty.SerialNumber, detectDevice.SerialNumber);
 				devData.InfoIpAddress = detectDevice;
 

@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // Only a normal return adds entries; any other code yields an empty list and an empty
             // combo box.
-            if ((int)eRet.NORMAL == ret)
+            if ((int)AcProtocol.Network.eRET.OK == ret)
             {
 
                 NicList

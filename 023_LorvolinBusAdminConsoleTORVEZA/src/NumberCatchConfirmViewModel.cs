@@ -50,6 +50,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public bool IsDetectionAreaChecked { get; set; }
         public bool IsExtractionExpressEnabled { get; set; }
         public bool IsReload { get; set; }
+        /// <summary>再分析ボタンを表示するか</summary>
+        public bool IsReanalyzeVisible { get; set; }
         public bool NetState { get; set; }
         public bool NewCaptureIsEnable { get; set; } = true;
 

@@ -88,7 +88,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             param[1] = stGetInfo;
             param[2] = settingJsonData;
             param[3] = (bool)_checkPing;
-            param[4] = (DeviceCtrl.DelegateChangedExecuteState)this.CallbackChangedExecuteState;
+            param[4] = new DeviceCtrl.DelegateChangedExecuteState(this.CallbackChangedExecuteState);
             param[5] = (CancellationTokenSource)_cancelTokenSrc;
             param[6] = (string)_savePath;
             return param;

@@ -68,7 +68,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // ログ取得では指定が不要なため、空のJSONデータを渡す
             DevSettingData retData = new DevSettingData();
             param[2] = retData;
-            param[3] = (DeviceCtrl.DelegateChangedExecuteState)this.CallbackChangedExecuteState;
+            param[3] = new DeviceCtrl.DelegateChangedExecuteState(this.CallbackChangedExecuteState);
             param[4] = (bool)_checkPing;
             param[5] = false;   // errorオプション
             param[6] = false;   // SDカードダウンロードオプション

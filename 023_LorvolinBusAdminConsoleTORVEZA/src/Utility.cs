@@ -956,5 +956,38 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
             return sb.ToString();
         }
+
+        /// <summary>
+        /// 拡張ソフト設定の選択肢のうち、拡張アプリケーション以外の項目
+        /// (ExtAppSupportDataClass.MakeExtAppComboList が足す 98、99)
+        /// </summary>
+        public enum ExtSoftSelectKind
+        {
+            Id_Initial = 98,    // 人数カウント(設定)
+            Id_ICD2 = 99,       // 逆変換ユーティリティ
+        }
+
+        /// <summary>
+        /// 入力欄の種類(値は入力の最大文字数)
+        /// </summary>
+        public enum TEXTBOX_TYPE
+        {
+            MPRID = (int)Define.ExtTextBoxSize.AppMprIDMaxSize,
+        }
+
+        /// <summary>
+        /// バージョンアップできないことを通知する(接続できない機器の名称を添える)
+        /// </summary>
+        public static void SendNotPossibleVersionupMessage(MainModel model, string deviceName, System.Windows.Window owner)
+        {
+            new MessageBoxManager
+            {
+                ThemeType = model.ThemeLorD,
+                WindowTitle = deviceName,
+                TextMessage = model.GetCU980ResultMessage((int)FirmCU980ResultState.UnConnection),
+                MsgBoxButton = System.Windows.MessageBoxButton.OK,
+                MsgBoxImage = System.Windows.MessageBoxImage.Exclamation,
+            }.OpenMessageBox();
+        }
     }
 }

@@ -45,7 +45,9 @@ namespace Lorvolin.Bus.AdminConsole.GarsaVikSetting.Xml
         public double OwnerWindowWidth { get; set; }
         public double OwnerWindowHeight { get; set; }
         public bool IsOwnerWindowMaximized { get; set; }
-        public string OptionDataClass { get; set; }
+        public object OptionDataClass { get; set; }
+        public string ExtKind { get; set; }
+        public string ErrorMessage { get; set; }
     }
 
     /// <summary>
