@@ -133,7 +133,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         public static class eTORVEZAViewIndex
         {
             public const int iImageZoomButonClick = 1027;       // サムネイル：拡大表示
-            public const int iThumbnailView = 1029;             // サムネイル：一覧更新
+            public const int iThumbnailView = 1028;             // サムネイル：選択(一覧の選択に反映)
             public const int iReadJpegImage = 1030;             // サムネイル：jpeg詳細読み込み
             public const int iImgUpdate = 1068;                 // 画像プレビュー：画像更新
             public const int iWarningListEditTransition = 1038; // 結果表示と遷移検索リストの切り替え
