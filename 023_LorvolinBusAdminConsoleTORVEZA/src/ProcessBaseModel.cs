@@ -202,7 +202,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
 
             //UniPhier搭載ＩＰＣＳ（ＤＲＣ型）は確認ができないため初期化
-            if (DeviceInfoBasic.IsModelUniphierS((SystemAdmin.ModelCamera)modelNo) == 0)
+            if (DeviceInfoBasic.IsModelUniphierS((SystemAdmin.ModelCamera)modelNo) == (int)ProtocolEncoding.eAcUSType.US)
             {
                 return true;
             }

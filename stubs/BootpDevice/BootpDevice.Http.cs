@@ -108,6 +108,7 @@ namespace BootpDevice
             Cgis["/cgi-bin/del_kmskey"] = req => SetKmsKey(Get(req.Items, "func"), string.Empty);
             Cgis["/cgi-bin/adam.cgi"] = Adam;
             RegisterLiveCgis();
+            RegisterTorvezaCgis();
         }
 
         private void RunHttp()
@@ -148,7 +149,7 @@ namespace BootpDevice
         {
             string auth = request.Headers["Authorization"] ?? string.Empty;
             string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(UserName + ":" + Password));
-            if (auth != expected)
+            if (null != UserName && auth != expected)
             {
                 return CgiReply.Text("Unauthorized", 401);
             }

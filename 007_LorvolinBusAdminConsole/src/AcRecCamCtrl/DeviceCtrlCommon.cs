@@ -115,11 +115,11 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         /// <summary>
-        /// 成否判定(エラー分類 5000 が成功)
+        /// 成否判定(エラー分類 5000 が成功。Ping の応答あり(200/0)も成功)
         /// </summary>
         public static bool IsSuccess(int nRetCode)
         {
-            return RetClassSuccess == GetDllErrClass(nRetCode);
+            return RetClassSuccess == GetDllErrClass(nRetCode) || MakeDllRetCode(200, 0) == nRetCode;
         }
 
         /// <summary>

@@ -4,6 +4,12 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text;
+using System.Threading;
+using AcFormCtrl;
+using Lorvolin.Bus.AdminConsole.AcCamCtrl;
+using Lorvolin.Bus.AdminConsole.AcFileIO;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
@@ -29,9 +35,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
     }
 
     /// <summary>
-    /// IctConsole(023)が呼ぶ DeviceCtrl のメンバー。
-    /// 機器ごとの処理(Thread* と ThreadExtensionApi*)の通信は後続の作業(023 の各処理を機器のスタンドインで動かす)で書く。
-    /// それまでは対象の機器を「未サポート」として状態を通知する。
+    /// IctConsole(023)が呼ぶ DeviceCtrl のメンバー。機器ごとの処理(Thread*)は呼び出し元の処理モデルが
+    /// 作る object[] の引数を位置で読み、状態通知で機器の状態と結果を返す。通信を書いていない処理は
+    /// 対象の機器を「未サポート」として通知する。
     /// </summary>
     public partial class DeviceCtrl
     {
@@ -199,7 +205,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
         #endregion
 
-        #region 機器ごとの処理(後続の作業で通信を書く)
+        #region 機器ごとの処理
         /// <summary>
         /// 機器ごとの処理の引数から対象機器と状態通知を取り出し、未サポートとして通知する
         /// </summary>
@@ -214,30 +220,362 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             devInfo.Result = MakeDllRetCode((int)eCrbDllResult.GENERAL_ERR, 0);
             foreach (object slot in threadParm)
             {
-                if (slot is DelegateChangedExecuteState)
-                {
-                    ((DelegateChangedExecuteState)slot)(devInfo);
-                }
-                else if (slot is DelegateCallbackChangedExecuteState)
-                {
-                    ((DelegateCallbackChangedExecuteState)slot)(devInfo);
-                }
+                NotifyWorker(slot, devInfo);
             }
         }
 
-        public static void ThreadNormalCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadSetDataCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadCGIListCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadIEEE802CgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
+        /// <summary>
+        /// 状態通知(引数の DelegateChangedExecuteState か DelegateCallbackChangedExecuteState)
+        /// </summary>
+        private static void NotifyWorker(object callback, TargetDeviceInfo devInfo)
+        {
+            if (callback is DelegateChangedExecuteState)
+            {
+                ((DelegateChangedExecuteState)callback)(devInfo);
+            }
+            else if (callback is DelegateCallbackChangedExecuteState)
+            {
+                ((DelegateCallbackChangedExecuteState)callback)(devInfo);
+            }
+        }
+
+        /// <summary>
+        /// 処理の開始: 実行中を通知し、中止要求と Ping(要る場合)を確かめる
+        /// </summary>
+        /// <returns>続けられる場合は成功の値、そうでなければ機器の Result</returns>
+        private static int StartWorker(TargetDeviceInfo devInfo, object callback, bool checkPing, CancellationTokenSource cancelTokenSrc)
+        {
+            devInfo.DeviceState = eProgressDeviceStates.Run;
+            NotifyWorker(callback, devInfo);
+            if (cancelTokenSrc != null && cancelTokenSrc.IsCancellationRequested)
+            {
+                return MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, 0);
+            }
+            if (checkPing && (int)DLL_RETCODE.RESULT_SUCCESS != new ProtocolIcmp().Ping(devInfo.IpAddress, 3000))
+            {
+                return MakeDllRetCode(18006, 18004);    // Ping の応答なし(PingControl と同じ)
+            }
+            return MakeDllRetCode(RetClassSuccess, RetClassSuccess);
+        }
+
+        /// <summary>
+        /// 処理の終了: 結果と状態(成功・失敗)を通知する
+        /// </summary>
+        private static void EndWorker(TargetDeviceInfo devInfo, object callback, int nRet)
+        {
+            devInfo.Result = nRet;
+            devInfo.DeviceState = IsSuccess(nRet) ? eProgressDeviceStates.Success : eProgressDeviceStates.Error;
+            NotifyWorker(callback, devInfo);
+        }
+
+        /// <summary>
+        /// 機器情報を読み、機種名・バージョン・シリアル番号を devInfo と info に入れる
+        /// </summary>
+        private static int GetInfoToDevice(TargetDeviceInfo devInfo, StGetInfo info)
+        {
+            StGetInfo read;
+            int nRet = GetInfo((eSaDeviceKinds)devInfo.DevType, devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, string.Empty, out read);
+            if (IsSuccess(nRet))
+            {
+                info.name = devInfo.ModelName = read.name;
+                info.ver = devInfo.Version = read.ver;
+                info.serial = devInfo.SerialNo = read.serial;
+                info.mac = read.mac;
+                info.cgi = read.cgi;
+            }
+            return nRet;
+        }
+
+        /// <summary>
+        /// 機器の setdata(「KEY,"値"」の行)を読む
+        /// </summary>
+        private static int GetSetdataText(ProtocolHttp http, out string setdata)
+        {
+            int nStatus = -1;
+            setdata = string.Empty;
+            int nRet = http.HttpGet("/cgi-bin/setdata", ref nStatus, ref setdata);
+            return http.IsSuccess(nRet) ? MakeDllRetCode(RetClassSuccess, RetClassSuccess) : MakeDllRetCode(AcMessage.TypeDataCommunication, nRet);
+        }
+
+        /// <summary>
+        /// 機器ごとのファイル名(機種名_IPアドレス)
+        /// </summary>
+        private static string DeviceFileName(TargetDeviceInfo devInfo)
+        {
+            return string.Format("{0}_{1}", devInfo.ModelName, ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes()));
+        }
+
+        /// <summary>
+        /// 設定値の取得: 0 機器情報 1 StGetInfo 2 DevSettingData 3 Ping 確認 4 状態通知 5 中止 6 保存先。
+        /// 機器情報と setdata を読み、setdata を SetDataBefore に、保存先と名前を SaveFilePath・SetDataFileName に入れる。
+        /// 値への変換は状態通知(DeviceAfterEnd)を受けた呼び出し元がする。
+        /// </summary>
+        public static void ThreadSetDataCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            if (IsSuccess(nRet))
+            {
+                nRet = GetInfoToDevice(devInfo, (StGetInfo)threadParm[1]);
+            }
+            string setdata = string.Empty;
+            if (IsSuccess(nRet))
+            {
+                nRet = GetSetdataText(CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password), out setdata);
+            }
+            devInfo.Result = nRet;
+            if (!IsSuccess(nRet))
+            {
+                EndWorker(devInfo, threadParm[4], nRet);
+                return;
+            }
+            devData.SetDataBefore = setdata;
+            devData.SaveFilePath = (string)threadParm[6];
+            devData.SetDataFileName = DeviceFileName(devInfo);
+            devInfo.DeviceState = eProgressDeviceStates.DeviceAfterEnd;
+            NotifyWorker(threadParm[4], devInfo);
+        }
+
+        /// <summary>
+        /// 設定の送信: 0 機器情報 1 StGetInfo 2 DevSettingData(CgiSendTable) 3 Ping 確認 4 状態通知 5 中止 6 保存先
+        /// 9 SetdataConversion。送信前後の setdata を SetDataBefore・SetDataAfter に入れ、送った項目のうち送信後の
+        /// setdata と合わない項目を DiffErrorDeviceProperty に入れる。
+        /// </summary>
+        public static void ThreadNormalCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            SetdataConversion convert = threadParm.Length > 9 ? threadParm[9] as SetdataConversion : null;
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+            string setdata;
+            if (IsSuccess(nRet) && IsSuccess(GetSetdataText(http, out setdata)))
+            {
+                devData.SetDataBefore = setdata;
+            }
+            if (IsSuccess(nRet))
+            {
+                int httpMethod = devData.CgiSendTable.Count > 0 ? devData.CgiSendTable[0].CGIhttpMethod : 0;
+                nRet = new AcSettingCtrl.AcSettingCtrl().ExecCGIs(httpMethod, http, devData.CgiSendTable);
+            }
+            if (IsSuccess(nRet) && IsSuccess(GetSetdataText(http, out setdata)))
+            {
+                devData.SetDataAfter = setdata;
+                if (convert != null)
+                {
+                    DevSettingData after = devData.Clone();
+                    after.SetDataBefore = setdata;
+                    convert.SetdataConversionProc(ref after);
+                    foreach (DevSettingData.DeviceProperty type in devData.GetChangeItems())
+                    {
+                        object sent = null, read = null;
+                        devData.GetItemValue(type, ref sent);
+                        after.GetItemValue(type, ref read);
+                        if (!Equals(sent, read) && !devData.DiffErrorDeviceProperty.Contains(type))
+                        {
+                            devData.DiffErrorDeviceProperty.Add(type);
+                        }
+                    }
+                }
+            }
+            EndWorker(devInfo, threadParm[4], nRet);
+        }
+
+        /// <summary>
+        /// CGI 一覧の送信: 0 機器情報 1 StGetInfo 2 DevSettingData(CgiSendTable) 3 Ping 確認 4 状態通知 5 中止
+        /// 6 保存先 7 HTTP メソッド(0:GET 1:POST) 8 応答を保存するか(1:保存)。
+        /// 応答は保存先の「機種名_IPアドレス.txt」に CGI ごとに書く。
+        /// </summary>
+        public static void ThreadCGIListCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            if (IsSuccess(nRet) && string.IsNullOrEmpty(devInfo.ModelName))
+            {
+                nRet = GetInfoToDevice(devInfo, (StGetInfo)threadParm[1]);
+            }
+            ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+            StringBuilder responses = new StringBuilder();
+            for (int i = 0; IsSuccess(nRet) && i < devData.CgiSendTable.Count; i++)
+            {
+                SendCGIText cgi = devData.CgiSendTable[i];
+                string path = cgi.CGIName.StartsWith("/") ? cgi.CGIName : "/cgi-bin/" + cgi.CGIName;
+                int nStatus = -1;
+                string response = string.Empty;
+                int nHttp = (1 == (int)threadParm[7])
+                    ? http.HttpPost(path, "application/x-www-form-urlencoded", cgi.CGIParm ?? string.Empty, ref nStatus, ref response)
+                    : http.HttpGet(string.IsNullOrEmpty(cgi.CGIParm) ? path : path + "?" + cgi.CGIParm, ref nStatus, ref response);
+                responses.AppendFormat("{0}?{1}\r\n{2}\r\n", path, cgi.CGIParm, response);
+                if (!http.IsSuccess(nHttp))
+                {
+                    nRet = MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+                }
+            }
+            if (1 == (int)threadParm[8] && 0 < responses.Length)
+            {
+                string folder = (string)threadParm[6];
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, DeviceFileName(devInfo) + ".txt"), responses.ToString());
+            }
+            EndWorker(devInfo, threadParm[4], nRet);
+        }
+
+        /// <summary>
+        /// IEEE802.1X 設定の送信(CgiSendTable): 設定の送信と同じ
+        /// </summary>
+        public static void ThreadIEEE802CgiSend(object[] threadParm) { ThreadNormalCgiSend(threadParm); }
+
+        /// <summary>
+        /// ファイルの取得: 0 機器情報 1 保存先 2 DevSettingData 3 状態通知 4 Ping 確認 5 ログ 6 設定ファイル
+        /// 7 スナップショット 8 シーンファイル 9 中止。保存先の「機種名_IPアドレス_vバージョン」フォルダに
+        /// 「機種名_IPアドレス」の .tgz(ログ)・.dat(設定)・.jpg(スナップショット)・_scene.dat(シーン)を保存する。
+        /// </summary>
+        public static void ThreadLogDownloadSub(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            object callback = threadParm[3];
+            int nRet = StartWorker(devInfo, callback, (bool)threadParm[4], threadParm[9] as CancellationTokenSource);
+            StGetInfo info = new StGetInfo();
+            if (IsSuccess(nRet))
+            {
+                nRet = GetInfoToDevice(devInfo, info);
+            }
+            if (!IsSuccess(nRet))
+            {
+                EndWorker(devInfo, callback, nRet);
+                return;
+            }
+            string name = DeviceFileName(devInfo);
+            string folder = Path.Combine((string)threadParm[1], string.Format("{0}_v{1}", name, devInfo.Version));
+            Directory.CreateDirectory(folder);
+            devInfo.CameraLogPath = folder;
+            CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, devInfo.ModelNo, devInfo.Version) as CamCtrl ?? new CamCtrl();
+            if ((bool)threadParm[5])
+            {
+                nRet = camCtrl.DownloadLog(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.TelnetPort, devInfo.UserName, devInfo.Password, folder, devInfo.ModelName, ref info, devInfo.Https);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[6])
+            {
+                string fileName = name;
+                nRet = camCtrl.DownloadProperty(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.UserName, devInfo.Password, folder, devInfo.ModelName, ref fileName, ref info);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[7])
+            {
+                nRet = camCtrl.GetSnapshotCameraImage(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, folder, ref info, devInfo.Https);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[8])
+            {
+                WebResult result = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password)
+                    .HttpGet("/cgi-bin/data_download?kind=scenefile", StdProtocolCommon.ResponseTypes.ByteArray);
+                nRet = (int)DLL_RETCODE.RESULT_SUCCESS == result.StatusCode
+                    ? new FileCtrl().Save(result.ResponseByteArray ?? new byte[0], Path.Combine(folder, name + "_scene.dat"))
+                    : MakeDllRetCode(5007, result.StatusCode);
+                nRet = FileCtrl.IsSuccess(nRet) ? MakeDllRetCode(RetClassSuccess, RetClassSuccess) : nRet;
+            }
+            EndWorker(devInfo, callback, nRet);
+        }
+
+        /// <summary>
+        /// ファイルのアップロード: 0 機器情報 1 Ping 確認 2 ファイル(フォルダの種類はフォルダ) 3 ファイルの種類
+        /// (AcConst.DepProcUploadCtgrClass) 4 DevSettingData 5 状態通知。設定ファイルは設定のアップロード
+        /// (data_upload の setupdata)で、ほかはファイルごとに data_upload(kind は種類の番号)で送る。
+        /// </summary>
+        public static void ThreadUploadFileSub(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            string path = (string)threadParm[2];
+            int category = (int)threadParm[3];
+            object callback = threadParm[5];
+            int nRet = StartWorker(devInfo, callback, (bool)threadParm[1], null);
+            if (IsSuccess(nRet) && category <= 1)   // 設定ファイル、設定ファイル(拡張)
+            {
+                StGetInfo info = new StGetInfo();
+                CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, devInfo.ModelNo, devInfo.Version) as CamCtrl ?? new CamCtrl();
+                nRet = camCtrl.UploadProperty(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.UserName, devInfo.Password, path, devInfo.ModelName, ref info);
+            }
+            else if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                foreach (string file in Directory.Exists(path) ? Directory.GetFiles(path) : new string[] { path })
+                {
+                    List<HttpContent> contents = new List<HttpContent>();
+                    contents.Add(new HttpContent(ProtocolHttp.ContentType.File, "upload_file", file, ProtocolHttp.EncryptType.None));
+                    contents.Add(new HttpContent(ProtocolHttp.ContentType.String, "kind", category, ProtocolHttp.EncryptType.None));
+                    int nStatus;
+                    string response;
+                    int nHttp = http.HttpPost("/cgi-bin/data_upload", contents.AsReadOnly(), out nStatus, out response);
+                    if (!http.IsSuccess(nHttp))
+                    {
+                        nRet = MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+                        break;
+                    }
+                }
+            }
+            EndWorker(devInfo, callback, nRet);
+        }
+
+        /// <summary>
+        /// 管理者の初期設定ができるかの確認: 0 機器情報 1 状態通知 2 中止 3 DevSettingData。
+        /// 機器の userauth(T: 管理者が未登録、F: 登録済み)を読み、UserAuthState を成功(1)・失敗(2)にする。
+        /// 読めない機器は UserAuthState を Another にして失敗を通知する。
+        /// </summary>
+        public static void ThreadResolveUserAuthConfiguration(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[3];
+            int nRet = StartWorker(devInfo, threadParm[1], false, threadParm[2] as CancellationTokenSource);
+            int nStatus = -1;
+            string response = string.Empty;
+            if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                int nHttp = http.HttpGet("/cgi-bin/get_userauth", ref nStatus, ref response);
+                nRet = http.IsSuccess(nHttp) ? nRet : MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+            }
+            if (!IsSuccess(nRet))
+            {
+                devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Another;
+                EndWorker(devInfo, threadParm[1], nRet);
+                return;
+            }
+            string value;
+            devData.UserAuthState = AnalyzeKeyValue(response).TryGetValue("userauth", out value) && "T" == value
+                ? (int)DevSettingData.ConstUserAuthState.Success : (int)DevSettingData.ConstUserAuthState.Fail;
+        }
+
+        /// <summary>
+        /// 管理者の初期設定: 0 機器情報 1 状態通知 2 中止 3 DevSettingData(UserAuth_User・UserAuth_Password)。
+        /// 管理者を登録し、成功した機器は以後そのアカウントで接続する。
+        /// </summary>
+        public static void ThreadUserAuthConfiguration(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[3];
+            int nRet = StartWorker(devInfo, threadParm[1], false, threadParm[2] as CancellationTokenSource);
+            if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                int nStatus = -1;
+                string response = string.Empty;
+                int nHttp = http.HttpPost("/cgi-bin/set_userauth", "application/x-www-form-urlencoded",
+                    string.Format("user={0}&pass={1}", WebUtility.UrlEncode(devData.UserAuth_User), WebUtility.UrlEncode(devData.UserAuth_Password)), ref nStatus, ref response);
+                nRet = http.IsSuccess(nHttp) ? nRet : MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+            }
+            if (IsSuccess(nRet))
+            {
+                devInfo.UserName = devData.UserAuth_User;
+                devInfo.Password = devData.UserAuth_Password;
+            }
+            EndWorker(devInfo, threadParm[1], nRet);
+        }
+
         public static void ThreadEIExecCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadLogDownloadSub(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadLprResultGet(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadUpdateFirmSub(object threadParm) { NotifyUnsupported((object[])threadParm); }
         public static void ThreadConfirmUpdatedFirm(object threadParm) { NotifyUnsupported((object[])threadParm); }
         public static void ThreadFirmwareFolderSub(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadUserAuthConfiguration(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadResolveUserAuthConfiguration(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadUploadFileSub(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadKazoolDataGet(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadExtensionApiInfo(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadExtensionApiInstall(object[] threadParm) { NotifyUnsupported(threadParm); }

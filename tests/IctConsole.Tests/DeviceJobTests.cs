@@ -1,0 +1,161 @@
+using System.Collections.Generic;
+using System.IO;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.TORVEZA;
+using Xunit;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
+
+namespace IctConsole.Tests
+{
+    /// <summary>
+    /// The batch jobs over the device list: each job model (ProcessBaseModel) hands its object[] to a 007
+    /// DeviceCtrl worker, which talks to the device stand-in and reports each device's state back.
+    /// </summary>
+    public class DeviceJobTests
+    {
+        [Fact]
+        public void SetDataRequestThenSend_AChangedSettingReachesTheDevice()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.Settings["brightness"] = "5";
+                TargetDeviceInfo dev = cam.Target(1);
+                DevSettingData data = new DevSettingData();
+                Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData> { { 1, data } };
+                // the tables the tool's database gives: setdata item <-> setting, and the CGI that sets it
+                CgiParamInfo title = new CgiParamInfo { CgiParamName = "cam_title", DeviceProperty = (int)DeviceProperty.CAM_TITLE, CgiParamKinds = 3 };
+                Dictionary<int, List<CgiParamInfo>> table = new Dictionary<int, List<CgiParamInfo>> { { 1, new List<CgiParamInfo> { title } } };
+                SetdataConversion convert = new SetdataConversion { CgiParamNameGetTable = table };
+                CgiCreate create = new CgiCreate { CgiParamNameSetTable = table };
+                create.CgiKindTable[3] = "set_basic";
+
+                SetDataRequestModel request = new SetDataRequestModel();
+                request.InitializeSetDataRequestModel(false, dic, StandIn.NewFolder());
+                List<eProgressDeviceStates> states = StandIn.Run(request, dev);
+
+                Assert.Equal(eProgressDeviceStates.DeviceAfterEnd, states[states.Count - 1]);
+                Assert.Contains("brightness,\"5\"", data.SetDataBefore);
+                Assert.Equal("WV-S1131_127.0.0.1", data.SetDataFileName);
+                // MainModel.SetDataConvert on DeviceAfterEnd, then the camera setting screen changes the title
+                Assert.True(convert.Clone().SetdataConversionProc(ref data));
+                object value = null;
+                data.GetItemValue(DeviceProperty.CAM_TITLE, ref value);
+                Assert.Equal("Entrance", value);
+                data.SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby");
+                create.CgiCreateProc_Maintenance(ref data);
+
+                SendCameraCGIModel send = new SendCameraCGIModel();
+                send.InitializeSendCameraCGIModel(false, dic, StandIn.NewFolder());
+                send.SetdataConvert = convert;
+                send.CgiCreate = create;
+                states = StandIn.Run(send, dev);
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.Equal("Lobby", cam.Device.Settings["cam_title"]);
+                Assert.Contains("cam_title,\"Lobby\"", data.SetDataAfter);
+                Assert.Empty(data.DiffErrorDeviceProperty);
+            }
+        }
+
+        [Fact]
+        public void SendCgiList_PostsEachCgiAndKeepsTheAnswers()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                DevSettingData data = new DevSettingData();
+                // MainModel.ReadSetCGIList: one "CGI?parameters" line per CGI
+                data.CgiSendTable = new List<SendCGIText> { new SendCGIText("set_basic", "cam_title=Hall"), new SendCGIText("get_nothing", "x=1") };
+                string folder = StandIn.NewFolder();
+                SendCGIListModel model = new SendCGIListModel();
+                model.InitializeSendCGIListModel(false, new Dictionary<int, DevSettingData> { { 1, data } }, folder, 1, 1);
+                TargetDeviceInfo dev = cam.Target(1);
+
+                List<eProgressDeviceStates> states = StandIn.Run(model, dev);
+
+                Assert.Equal("Hall", cam.Device.Settings["cam_title"]);
+                Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);    // the second CGI is unknown
+                Assert.Equal(404, DeviceCtrl.GetDllErrDetail(dev.Result));
+                string answers = File.ReadAllText(Path.Combine(folder, "WV-S1131_127.0.0.1.txt"));
+                Assert.Contains("/cgi-bin/set_basic?cam_title=Hall\r\nOK", answers);
+                Assert.Contains("Not Found", answers);
+            }
+        }
+
+        [Fact]
+        public void LogDownload_SavesLogSettingsSnapshotAndSceneFilesAndTheResultLog()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                string folder = StandIn.NewFolder();
+                string logFolder = StandIn.NewFolder();
+                LogDownloadModel model = new LogDownloadModel();
+                model.InitializeLogDownload(folder, true, true, true, true, true, logFolder, "127.0.0.1", new Dictionary<int, DevSettingData>());
+
+                List<eProgressDeviceStates> states = StandIn.Run(model, cam.Target(1));
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                string device = Path.Combine(folder, "WV-S1131_127.0.0.1_v2.10");
+                Assert.Contains("GET /cgi-bin/getinfo 200", File.ReadAllText(Path.Combine(device, "WV-S1131_127.0.0.1.tgz")));
+                Assert.Contains("cam_title,\"Entrance\"", File.ReadAllText(Path.Combine(device, "WV-S1131_127.0.0.1.dat")));
+                Assert.True(new FileInfo(Path.Combine(device, "WV-S1131_127.0.0.1.jpg")).Length > 0);
+                Assert.True(File.Exists(Path.Combine(device, "WV-S1131_127.0.0.1_scene.dat")));
+                Assert.Single(Directory.GetFiles(logFolder, "*.log"));
+            }
+        }
+
+        [Fact]
+        public void FileUpload_SettingsFileIsAppliedOtherKindsAreKept()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                string file = Path.Combine(StandIn.NewFolder(), "setup.dat");
+                File.WriteAllText(file, "cam_title,\"Gate\"\r\n");
+                FileUploadModel model = new FileUploadModel();
+                model.InitializeFileUploadModel(false, new Dictionary<int, DevSettingData>(), file, (int)Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile);
+
+                List<eProgressDeviceStates> states = StandIn.Run(model, cam.Target(1));
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.Equal("Gate", cam.Device.Settings["cam_title"]);
+
+                model.InitializeFileUploadModel(false, new Dictionary<int, DevSettingData>(), file, (int)Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.Doc);
+                StandIn.Run(model, cam.Target(1));
+                Assert.Equal("cam_title,\"Gate\"\r\n", System.Text.Encoding.UTF8.GetString(cam.Device.Files["setup.dat"]));
+            }
+        }
+
+        [Fact]
+        public void AdminInitialSetting_RegistersTheAdministratorOnceOnly()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.UserName = null;     // a new camera: no user registered yet
+                TargetDeviceInfo dev = cam.Target(1);
+                DevSettingData data = new DevSettingData();
+                // MainModel.SetAdminUserToData
+                data.UserAuth_User = "admin2";
+                data.UserAuth_Password = "Passw0rd";
+                data.UserAuthState = (int)DevSettingData.UserAuthStatus.UNACQUIRED;
+                UserAuthConfigModel model = new UserAuthConfigModel();
+                model.InitializeUserAuthConfigModel(false, new Dictionary<int, DevSettingData> { { 1, data } });
+
+                List<eProgressDeviceStates> states = StandIn.Run(model, dev);
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.Equal((int)DevSettingData.ConstUserAuthState.Success, data.UserAuthState);
+                Assert.Equal("admin2", cam.Device.UserName);
+                Assert.Equal("Passw0rd", cam.Device.Password);
+
+                // a camera that has its administrator already is refused
+                data.UserAuthState = (int)DevSettingData.UserAuthStatus.UNACQUIRED;
+                states = StandIn.Run(model, dev);
+
+                Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);
+                Assert.Equal((int)DevSettingData.ConstUserAuthState.Fail, data.UserAuthState);
+                Assert.Equal(DeviceCtrl.MakeDllRetCode(200, 28031), dev.Result);
+            }
+        }
+    }
+}
