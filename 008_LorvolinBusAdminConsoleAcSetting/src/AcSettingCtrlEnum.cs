@@ -46,6 +46,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264QualityNormal = 1,
 		H264QualityLow = 0,
 		Unknown = -1,
+		H264NormalQuality = H264QualityNormal,
 	}
 
 	/// <summary>
@@ -135,6 +136,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264TransmissionFrameRate = 1,
 		H264TransmissionBitRate = 0,
 		Unknown = -1,
+		H264TransmissionVBR = H264TransmissionFrameRate,
 	}
 
 	/// <summary>

@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// カメラごと表示文字列情報作成
         /// </summary>
         /// <param name="wordCtrl">WordingCtrlクラス</param>
-        public override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
         {
             // A null wordCtrl is rejected before m_PropertyString is replaced, so the tables from
             // an earlier call stay in place when this throws.

@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         public override void PropertyValueInit()
         {
             base.PropertyValueInit();
-            m_PropertyValue[(int)DeviceProperty.ModelName] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
     }
 }

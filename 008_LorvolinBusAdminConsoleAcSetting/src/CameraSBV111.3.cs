@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// <summary>

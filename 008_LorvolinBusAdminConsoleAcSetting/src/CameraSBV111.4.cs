@@ -1,15 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lorvolin.Bus.AdminConsole.CameraManage;
-using Lorvolin.Dfc.Bus.NetworkControl;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
 	/// <summary>
 	/// WV-SBV111専用CameraBaseクラスです。
 	/// </summary>
-	public class CameraSBV111 : CameraSFV611L
+	public partial class CameraSBV111 : CameraSFV611L
 	{
         /// <summary>
         /// カメラのタイトルを格納する変数

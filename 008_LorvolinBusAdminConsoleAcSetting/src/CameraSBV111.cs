@@ -6,10 +6,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// Reuses the CameraSFV611L checks and overrides only the defaults, the title and the dispatch
 	/// of checks for this model.
 	/// </summary>
-	public class CameraSBV111 : CameraSFV611L
+	public partial class CameraSBV111 : CameraSFV611L
 	{
 		//=====================================================================================
-		private static string CAMERA_TITLE = "WV-SBV111";
 
 		//=====================================================================================
 		public CameraSBV111()

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// MasterBus用表示テキスト定義テーブル
     /// </summary>
-    public class CameraSBV131 : CameraSFV631L
+    public partial class CameraSBV131 : CameraSFV631L
     {
 
         #region プロパティ

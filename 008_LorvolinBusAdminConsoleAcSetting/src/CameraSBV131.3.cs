@@ -1,6 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.SB;
-using Lorvolin.Bus.AdminConsole.AcDocument.Service;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using System.Collections.Generic;
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl

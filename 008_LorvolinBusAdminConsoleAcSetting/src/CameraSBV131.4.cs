@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.CameraBase;
 using System.Runtime.InteropServices;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl

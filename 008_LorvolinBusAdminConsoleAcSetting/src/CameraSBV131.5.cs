@@ -54,7 +54,7 @@ public partial class CameraSBV131 : CameraSFV631L
         // 10 to 14, streams 3 and 4 as 0 to 5 and 10 to 13. Upward targets are the top of each
         // upper group (14, 14, 13, 13). Downward targets are 6 or 7 for streams 1 and 2 and 5 for
         // streams 3 and 4.
-        h2641Resolution = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution];
+        h2641Resolution = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution1];
         h2642Resolution = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution2];
         h2643Resolution = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution3];
         h2644Resolution = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution4];
@@ -775,7 +775,7 @@ public partial class CameraSBV131 : CameraSFV631L
              }
          }
 
-         else if (priority == (int)DeviceProperty.H264Resolution)
+         else if (priority == (int)DeviceProperty.H264Resolution1)
          {
              // Choosing an H.264 stream moves all three JPEG streams as well as the other three
              // H.264 streams. The cases mirror JPEG 1: 0 to 5, 6, 7 and default.

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.AcSetting;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl

@@ -20,7 +20,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// 言語に依存する項目群の文字列テーブルを作成します
         /// </remarks>
         /// <param name="wordCtrl">文字列管理クラスインスタンス</param>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             //引数チェック
             if (null == wordCtrl)

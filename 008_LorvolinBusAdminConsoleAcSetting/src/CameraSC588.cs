@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// スタティック文言テーブルを作成します。文言IDは本メソッド内にて決定されます。
 		/// </summary>
 		/// <param name="wordCtrl">文言管理情報</param>
-		public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+		protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
 		{
 			#region チェック
 			if (null == wordCtrl)

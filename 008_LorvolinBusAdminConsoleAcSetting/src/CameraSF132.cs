@@ -18,7 +18,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
 
         // デバイス固有情報項目リストの生成
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             if (null == wordCtrl)
             {

@@ -2,8 +2,6 @@ using System;
 using	System.Collections.Generic;
 using	System.Runtime.InteropServices;
 using	Lorvolin.Bus.AdminConsole.AcCommon;
-using	Lorvolin.Bus.AdminConsole.AcSettingCtrl.Define;
-using Lorvolin.Bus.AdminConsole.AcCommon.Define;
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
 	/// <summary>
@@ -17,7 +15,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		{}
 		#endregion
 
-		public	override	void	CreatePropertyStringTable( WordingCtrl wordCtrl )
+		protected	override	void	CreatePropertyStringTable( WordingCtrl wordCtrl )
 		{
 			// Each list below needs a word source, so a null one is rejected before any list is
 			// built.
@@ -1457,7 +1455,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// entries that differ for this model.
 			base.PropertyValueInit();
 			// The model name stored here identifies the camera type among the shared values.
-			m_PropertyValue[(int)DeviceProperty.BasicCameraModel]						= "WV-SF135";						/*  カメラ名  */
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle]						= "WV-SF135";						/*  カメラ名  */
 			m_PropertyValue[(int)DeviceProperty.BasicCameraDisplay]						= 1;								/*  カメラ名称表示  */
 			// The value 7 is not among the place values 0 to 3 in the BasicDisplayPlace word list,
 			// so no place word matches it.
@@ -1473,7 +1471,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// An empty string leaves the stream-1 H.264 resolution with no selection.
 			m_PropertyValue[(int)DeviceProperty.H264Resolution1]						= "";								/*  H264配信1解像度  */
 			// Super Dynamic starts as Unknown, not as on or off.
-			m_PropertyValue[(int)DeviceProperty.ImageSuperDynamic]						= eSuperDynamic.Unknown;			/*  Super Dynamic  */
+			m_PropertyValue[(int)DeviceProperty.ImageSD_WDR]						= eSuperDynamic.Unknown;			/*  Super Dynamic  */
 			// User authentication starts switched off.
 			m_PropertyValue[(int)DeviceProperty.SecurityUserAuth]						= eSecAuth.SecAuthOff;				/*  ユーザ認証  */
 		}

@@ -32,7 +32,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// -1. Every key may be added only once, because Dictionary.Add throws ArgumentException on
         /// a duplicate key. A new block must use a key not registered elsewhere in this method.
         /// </summary>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Checked before the table is replaced, so a null argument throws and leaves the
             // previous table in place.

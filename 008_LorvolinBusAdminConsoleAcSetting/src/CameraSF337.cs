@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Builds the option list for each property, one map entry per property. Each list ends
         /// with a "" / -1 terminator entry, except the two noted below.
         /// </summary>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Rejected before the map is replaced, so a null argument leaves the previous table in
             // place.

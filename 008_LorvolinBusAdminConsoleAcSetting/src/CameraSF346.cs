@@ -25,7 +25,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
       	/// language change replaces every list instead of adding to it. Each key is added once; a
       	/// second Add for the same DeviceProperty would throw ArgumentException.
       	/// </summary>
-      	public override void CreatePropertyStringTable(WordingCtrl wordCtrl) {
+      	protected override void CreatePropertyStringTable(WordingCtrl wordCtrl) {
             // The word table is needed for almost every entry, so a missing one is rejected before
             // the dictionary is replaced. The previous table then stays in place.
             if (null == wordCtrl) {

@@ -23,7 +23,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base values are set first, so that only the camera name is replaced for this
             // model and every other value stays as inherited.
             base.PropertyValueInit();
-            m_PropertyValue[(int)eCameraVersionInfo.cameraname] = "WV-SF448";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF448";
         }
     }
 }

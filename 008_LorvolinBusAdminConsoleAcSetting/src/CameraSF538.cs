@@ -23,7 +23,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// 機種別の文言リスト作成
 		/// </summary>
 		/// <param name="wordCtrl">文言管理クラスのインスタンス</param>
-		public override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
+		protected override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
 		{
 			// 引数のnullチェック
 			if (null == wordCtrl) 

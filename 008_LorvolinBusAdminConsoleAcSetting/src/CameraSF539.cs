@@ -24,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         /// <param name="wordCtrl">ワーディングコントロールクラス</param>
         // ==============================================================================
-        public override void CreatePropertyStringTable(AcCommon.WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(AcCommon.WordingCtrl wordCtrl)
         {
             // The null check runs before m_PropertyString is replaced, so a null wordCtrl throws
             // and leaves any table built by an earlier call untouched.

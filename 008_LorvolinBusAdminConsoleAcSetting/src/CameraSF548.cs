@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// Base values are set first so that only the family name below replaces the inherited
 			// entry.
 			base.PropertyValueInit();
-			m_PropertyValue[(int)eVariable.CAMERA_FAMILY] = "WV-SF548";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF548";
 		}
 
 		/// <summary>
@@ -35,7 +35,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			Dictionary<int, object> dit = new Dictionary<int, object>();
 			dit.Add(0, "off");
 			dit.Add(1, "auto1");
-			m_DeviceValTable.Add((int)SettingDefine.eDEVICEVAL.BLACK_WHITE, dit);
+			m_DeviceValTable.Add((int)eCamParamKinds.CamCgiBlackWhite, dit);
 		}
 	}
 }

@@ -19,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		{
 			// Keeps every inherited setting and only replaces the family name afterward.
 			base.PropertyValueInit();
-			m_PropertyValue[(int)eVariable.CAMERA_FAMILY] = "WV-SF549";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF549";
 		}
 	}
 }

@@ -20,7 +20,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Runs after the base init so this model's title replaces the CameraId value set by
             // CameraSFV110.
-            m_PropertyValue[(int)(UnitProperty.CameraId)] = CAMERA_TITLE;
+            m_PropertyValue[(int)(DeviceProperty.BasicCameraTitle)] = CAMERA_TITLE;
         }
 
         private static string CAMERA_TITLE = "WV-SFN110";

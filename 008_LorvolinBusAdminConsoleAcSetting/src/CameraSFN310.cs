@@ -4,7 +4,6 @@ using System.Web;
 using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using CameraBase = AcProtocol.CameraSFN310;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

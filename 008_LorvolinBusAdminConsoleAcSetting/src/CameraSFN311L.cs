@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.InterDatabase;
-using Lorvolin.Bus.AdminConsole.InterDatabase.AC;
-using Lorvolin.Bus.AdminConsole.InterDatabase.ST;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

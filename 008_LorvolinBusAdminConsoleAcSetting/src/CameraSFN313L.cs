@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // model name.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)EPropertyValueArray.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
     }
 }

@@ -27,7 +27,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // the next line.
             base.PropertyValueInit();
             // Only the camera-name slot differs from the inherited defaults.
-            m_PropertyValue[(int)PROPERTY_INDEX.CameraName] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
         #endregion æoÀ╝éóé¤éìé╚õÛÉ¼Å]╔ÃÉö┐Å·ö§Ä┬Ä×╔ÈÊ┼ô«Ä~é▀┬÷▄ÔéÈéτ
 

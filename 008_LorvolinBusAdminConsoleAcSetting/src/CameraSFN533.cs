@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.DBInfo;
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
     /// <summary>

@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Written after the base defaults so this model name replaces the one set by the
             // WV-SFR611L class.
-            m_PropertyValue[(int)ConstData.enumModelName.ModelName] = "WV-SFN611L";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SFN611L";
         }
 
 

@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base call writes the CameraSFN531 name, so this class must overwrite it
             // afterwards.
             base.PropertyValueInit();
-            m_PropertyValue[(int)PROPERTY_INDEX.CameraName] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
         #endregion æoÀ╝éóé¤éìé╚õÛÉ¼Å]╔ÃÉö┐Å·ö§Ä┬Ä×╔ÈÊ┼ô«Ä~é▀┬÷▄ÔéÈéτ
 

@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Written after the base defaults so this model name replaces the one the base class
             // sets.
-            m_PropertyValue[(int)ConstData.enumModelName.ModelName] = "WV-SFR611L";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SFR611L";
         }
 
 

@@ -45,13 +45,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             //カメラ名
-            m_PropertyValue[(int)CameraBase.DeviceProperty.CameraName] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // 切替機能
-            m_PropertyValue[(int)CameraBase.DeviceProperty.QualitySceneSelect] = CameraBase.eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.QualitySceneSelect] = eBlackWhite.BlackWhiteAuto1;
             // 赤外線ランプ
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageIRLEDLight] = CameraBase.eIrLed.Unknown;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
             // 赤外線照射強度
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageIntensityControl] = CameraBase.eIntensityControl.Unknown;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
         }
 
 

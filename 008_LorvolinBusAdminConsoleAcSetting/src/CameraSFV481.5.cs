@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.AcCommonCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

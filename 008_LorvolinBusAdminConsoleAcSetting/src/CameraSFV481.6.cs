@@ -1,6 +1,3 @@
-using CommonClassLibrary.Debug;
-using Lorvolin.Bus.AdminConsole.Protocol;
-using Lorvolin.Bus.AdminConsole.LibCommon;
 using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// 系统控制クラス（依存カメラ：WV-SFV481)
     /// </summary>
-    public class CameraSFV481 : CameraSW396
+    public partial class CameraSFV481 : CameraSW396
     {
         /// <summary>
         /// カメラの装置名。

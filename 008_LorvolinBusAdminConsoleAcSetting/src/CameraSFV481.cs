@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using CameraBase;
-using Lorvolin.Bus.AdminConsole.CameraSetting;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Strings;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl 
 {

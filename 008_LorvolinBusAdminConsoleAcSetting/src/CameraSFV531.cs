@@ -34,7 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //機種名
-            m_PropertyValue[(int)DeviceProperty.ModelNameStr] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>
         /// プロパティ文字列テーブル作成
         /// </summary>
-        public override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
         {
             // The check comes before the table is replaced, so a null argument throws and leaves
             // the previous m_PropertyString as it was.

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// Set to 1 once an image capture mode or image ratio parameter has been queued in the current
     /// build. CreateCgiTextH264_1 reads it to avoid queuing a second ratio change.
     /// </summary>
-    public class CameraSFV611L : CameraSW396 {
+    public partial class CameraSFV611L : CameraSW396 {
         protected int ImageRatioCGISendFlag;
         //==================================================================================================
         //  Check functions
@@ -219,7 +219,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         }
 
         // セットデータのＣＧＩ文字列を生成
-        public virtual int CreateCgiTextSetData() {
+        protected virtual int CreateCgiTextSetData() {
             bool modified = true;
             object item1 = null;
             string data = null;

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.AcData;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -11,8 +10,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected Dictionary<CameraBase.DeviceProperty, List<int>> m_JpegResolutionChange_13M_4_3;
         // 13M 16：9
         protected Dictionary<CameraBase.DeviceProperty, List<int>> m_JpegResolutionChange_13M_16_9;
-        // 通知画像の解像度指定
-        protected int ImageRatioCGISendFlag;
         #endregion
 
         #region コンストラクタ

@@ -20,7 +20,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// インスタンス化されたカメラコントロールが動作可能な状態で呼び出してください。
 		/// public で保持する場合は null チェック必須です。
 		/// </summary>
-		public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+		protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
 		{
 			// A null wording source is rejected before m_PropertyString is replaced, so a failed
 			// call leaves the previous table untouched.

@@ -392,7 +392,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// CGI文字列[カメラパラメータ一括設定要求]生成
         /// </summary>
         /// <returns>エラー番号</returns>
-        public virtual int CreateCgiTextSetData()
+        protected virtual int CreateCgiTextSetData()
         {
             // flag is always true. Each comparison with it tests only whether the item has
             // changed.

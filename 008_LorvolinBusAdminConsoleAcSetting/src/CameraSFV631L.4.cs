@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcFile;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using System.Runtime.InteropServices;
@@ -13,10 +12,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// </summary>
     public partial class CameraSFV631L : CameraSW396
     {
-        /// <summary>
-        /// CGI生成ステータス
-        /// </summary>
-        protected int ImageRatioCGISendFlag;
 
         #region ＣＧＩ送信文字列生成
         /// <summary>

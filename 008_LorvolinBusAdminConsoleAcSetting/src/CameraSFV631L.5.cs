@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.Log;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl

@@ -103,7 +103,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// the edited stream is reverted to its previous value and flagged with 1 in errlist. Each
         /// key is added only once.
         /// </summary>
-        protected void JpegResolutionChange(DeviceProperty type, ref Dictionary<DeviceProperty, int> errlist)
+        protected override void JpegResolutionChange(DeviceProperty type, ref Dictionary<DeviceProperty, int> errlist)
         {
             // Edits to any other property are ignored.
             if ((type != DeviceProperty.JpegResolution) && (type != DeviceProperty.Jpeg2Resolution) && (type != DeviceProperty.Jpeg3Resolution))
@@ -513,7 +513,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Virtual, so derived models can supply their own tables. It must run before
         /// JpegResolutionChange, which indexes these dictionaries directly.
         /// </summary>
-        protected virtual void CreateJpegResolutionChangeTbl()
+        protected override void CreateJpegResolutionChangeTbl()
         {
             this.m_JpegResolutionChange_2M_4_3 = new Dictionary<DeviceProperty, List<int>>();
             this.m_JpegResolutionChange_2M_16_9 = new Dictionary<DeviceProperty, List<int>>();

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 using System.Windows.Forms;
 
-using Lorvolin.Bus.AdminConsole.AcLibrary;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcFileIO;

@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AdminConsole.AcBaseCtrl;
 using System;
 using System.Collections.Generic;
 

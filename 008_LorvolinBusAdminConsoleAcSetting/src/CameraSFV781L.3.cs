@@ -6,7 +6,7 @@ using System.Windows.Forms;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-	public class CameraSFV781L : CameraSW396
+	public partial class CameraSFV781L : CameraSW396
 	{
         protected override void ResolutionEffectTblInit()
         {

@@ -3,7 +3,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     using System.Collections.Generic;
 
     // This class represents the SFV781L camera device.
-    public class CameraSFV781L : CameraSW396
+    public partial class CameraSFV781L : CameraSW396
     {
         #region Base Method
         // Create a list of parameters that are excluded from checks when sending settings.

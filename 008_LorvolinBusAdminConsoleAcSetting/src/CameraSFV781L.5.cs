@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcDocument.Config;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -643,8 +642,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             bool rtn = true;
 
             // 映像伝送モードの値を取得
-            eImageCaptureMode currentValue = (eImageCaptureMode)this.m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
-            eImageCaptureMode beforeValue = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode currentValue = (eImageCaptureMode)this.m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            eImageCaptureMode beforeValue = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // 不明値はここまで
             if (currentValue == eImageCaptureMode.Unknown)
@@ -653,7 +652,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
 
             // その他はキャプチャモードの設定不可
-            if (currentValue >= eImageCaptureMode.Other)
+            if (currentValue >= eImageCaptureMode.ImageCaptureModeNum)
             {
                 return false;
             }

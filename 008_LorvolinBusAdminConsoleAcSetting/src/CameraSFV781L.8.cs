@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

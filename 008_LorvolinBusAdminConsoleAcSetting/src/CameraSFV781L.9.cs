@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int checkValueH = 0;
 
             // read setting
-            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // Reads the second stream's current resolution into the three locals before anything
             // is changed.
@@ -402,7 +402,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int checkValueH = 0;
 
             // read setting
-            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // Reads the third stream's current resolution into the locals before any change.
             H264Resolution3Read(ref checkValueL, ref checkValueM, ref checkValueH);

@@ -19,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		public override void PropertyValueInit()
 		{
 			base.PropertyValueInit();
-			m_PropertyValue[(int)eVariable.CAMERA_FAMILY] = "WV-SP102";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SP102";
 			// Both sync and time-zone adjustment intervals are capped at 7, replacing the
 			// inherited maxima; this must follow the base call or be overwritten.
 			m_PropertyValue[(int)SettingDefine.eVariable.AUTO_TIME_SYNC_INTERVAL_MAX] = 7;

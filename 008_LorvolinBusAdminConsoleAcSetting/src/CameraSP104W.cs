@@ -17,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// Base values come first so that only the model name differs from the VP104W setup.
 			base.PropertyValueInit();
 			// 型名表記
-			m_PropertyValue[(int)DeviceProperty.ModelNo] = "BB-SP104W";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "BB-SP104W";
 		}
 		#endregion
 	}

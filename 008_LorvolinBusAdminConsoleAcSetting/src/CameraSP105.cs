@@ -16,7 +16,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         /// <summary>LANGUAGE共通文字列格納テーブル作成.</summary>
         /// <param name="wordCtrl">文言表示制御</param>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // The check comes before m_PropertyString is replaced, so a null wordCtrl throws
             // ArgumentNullException and the previous table stays in place.

@@ -33,7 +33,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         /// <param name="wordCtrl">ワードコントロールへの参照</param>
         //=====================================================================================
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // A null word control is rejected before anything is built, so m_PropertyString is
             // never left half filled because of a missing argument.

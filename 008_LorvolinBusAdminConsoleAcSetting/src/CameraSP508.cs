@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// プロパティ文字列表を生成
         /// </summary>
         /// <param name="wordCtrl">ワーディングコントロール</param>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Checked before the table is replaced, so a null argument leaves the previous table
             // untouched.

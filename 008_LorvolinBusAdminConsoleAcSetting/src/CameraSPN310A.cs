@@ -38,7 +38,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // This overrides only the product name slot. Every other slot keeps the value the base
             // class filled in, so this call must stay after the base call.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicProductname] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>

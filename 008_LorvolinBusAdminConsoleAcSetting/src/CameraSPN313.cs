@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // and light-control flag.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)EPropertyValueArray.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // Only this model sets the flag to 1; every other setting stays as the base left it.
             LightControlModeElcFlag = 1;
         }

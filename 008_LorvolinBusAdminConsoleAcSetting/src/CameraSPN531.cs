@@ -23,7 +23,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base call must come first, otherwise its defaults would overwrite this model's
             // title.
             base.PropertyValueInit();
-            m_PropertyValue[(int)ePropertyName.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
     }

@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Ixdalix.Bus.AdminConsole.CameraSetting.Command;
-using Lorvolin.Bus.AdminConsole.AcDocument.dsAccessLog;
-using Lorvolin.Bus.AdminConsole.AcDocument.dsApplicationLog;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

@@ -1,6 +1,5 @@
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    using CameraBase;
     using System;
     using System.Collections.Generic;
     using System.Runtime.InteropServices;

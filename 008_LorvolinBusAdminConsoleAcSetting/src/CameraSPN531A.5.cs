@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// SP-N531A クラス
     /// </summary>
-    public class CameraSPN531A : CameraSPN531
+    public partial class CameraSPN531A : CameraSPN531
     {
         #region ResolutionCheck
         /// <summary>

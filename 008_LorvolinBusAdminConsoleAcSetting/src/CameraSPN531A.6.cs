@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using AcProtocol;
-using Lorvolin.BIS.Common;
-using SystemDef = Lorvolin.Bus.AdminConsole.DefFile.SystemDefinition;
-using Lorvolin.BIS.Document;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

@@ -1,8 +1,7 @@
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using eImageCaptureMode = Lorvolin.Bus.AdminConsole.CameraBase.eImageCaptureMode;
-using eDeviceProperty = Lorvolin.Bus.AdminConsole.CameraBase.DeviceProperty;
-using Lorvolin.Bus.AdminConsole.CameraBase;
+using eImageCaptureMode = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.eImageCaptureMode;
+using eDeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.DeviceProperty;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// <summary>
 	/// CameraSPN531Aクラス
 	/// </summary>
-	public class CameraSPN531A : CameraSPN531
+	public partial class CameraSPN531A : CameraSPN531
 	{
 		/// <summary>
 		/// このカメラのタイトル

@@ -5,9 +5,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// 2 to 5 and the day/night settings. It also sets its own dependency checks that run when a
     /// setting changes.
     /// </summary>
-    public class CameraSPN531A : CameraSPN531
+    public partial class CameraSPN531A : CameraSPN531
     {
-        static private string CAMERA_TITLE = "SPN531A";
         /// <summary>
         /// These lists and m_RefreshCycleBefore are declared here but not filled in this file. Any
         /// code that reads them must handle null.

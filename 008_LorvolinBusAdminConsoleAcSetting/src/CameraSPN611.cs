@@ -31,7 +31,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Written after the base defaults so this model name replaces the one the base class
             // sets.
-            m_PropertyValue[(int)ConstData.enumModelName.ModelName] = "WV-SPN611";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SPN611";
         }
 
 

@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using System;
 using System.Collections.Generic;

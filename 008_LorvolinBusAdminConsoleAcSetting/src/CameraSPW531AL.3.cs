@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// CameraSPW531L第二代机型队列机种
     /// </summary>
-    public class CameraSPW531AL : CameraSPW531L
+    public partial class CameraSPW531AL : CameraSPW531L
     {
         /// <summary>
         /// These four lists start out null and are filled only by the two overridden init methods

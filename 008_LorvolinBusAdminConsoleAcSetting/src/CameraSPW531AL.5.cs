@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
 	#region CameraSPW531AL のコメント
 	// WV-SPW531Lの画質調整プロパティチェック
 	#endregion
-	public class CameraSPW531AL : CameraSPW531L
+	public partial class CameraSPW531AL : CameraSPW531L
 	{
 		#region ImageAdjustPropertyCheck
 		/// <summary>

@@ -1,5 +1,3 @@
-using AcCommon;
-using CameraBase;
 using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -9,15 +7,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// resolutions, H.264 frame rates and image settings consistent with the image capture mode in
     /// m_PropertyValue[28].
     /// </summary>
-    public class CameraSPW531AL : CameraSPW531L
+    public partial class CameraSPW531AL : CameraSPW531L
     {
         /// <summary>
         /// These are the allowed H.264 frame rates for the 30/60 fps capture modes (list 1) and the
         /// 25/50 fps capture modes (list 2). They are searched with SearchItemProperty, so they
         /// must be filled in before any auto-change runs.
         /// </summary>
-        protected List<int> m_H264FramerateList1;
-        protected List<int> m_H264FramerateList2;
 
         /// <summary>
         /// This method resolves conflicts after one of the three JPEG resolutions changes. The

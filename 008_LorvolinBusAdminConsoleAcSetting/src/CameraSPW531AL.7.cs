@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.AcCameraCtrlRequirements;
-using Lorvolin.Bus.AdminConsole.AcCameraCtrlFunc;
-using Lorvolin.Bus.AdminConsole.AcSpecification;
-using Lorvolin.Bus.AdminConsole.AcDefinition;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using AcOperationLogManager;
-using Lorvolin.Bus.AdminConsole.AcAttrumScheduleItem;
-using Lorvolin.Bus.AdminConsole.AcLanguageResources;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

@@ -4,17 +4,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// Settings model for the SPW-531AL. It inherits everything from CameraSPW531L and changes only
     /// the title, the stream and picture defaults, and which checks run when one item changes.
     /// </summary>
-    public class CameraSPW531AL : CameraSPW531L
+    public partial class CameraSPW531AL : CameraSPW531L
     {
         /// <summary>
         /// Interval and frame-rate lists kept as two alternatives per kind. Which one applies is
         /// decided outside the code shown here.
         /// </summary>
-        protected System.Collections.Generic.List<int> m_JpegIntervalList1;//画像送信間隔
-        protected System.Collections.Generic.List<int> m_JpegIntervalList2;//画像送信間隔
 
-        protected System.Collections.Generic.List<int> m_H264FramerateList1;//フレームレート
-        protected System.Collections.Generic.List<int> m_H264FramerateList2;//フレームレート
 
         /// <summary>
         /// Holds earlier refresh-cycle values as boxed value types, so entries of different enum or
@@ -22,10 +18,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected System.ValueType[] m_RefreshCycleBefore;
 
-        /// <summary>
-        /// タイトル初期値
-        /// </summary>
-        static string CAMERA_TITLE = "SPW-531AL";
         /// <summary>
         /// コンストラクタ
         /// </summary>

@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Both assignments follow the base call so they replace the values it sets.
-            m_PropertyValue[(int)ePropertyName.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // This model defaults to automatic black-and-white mode instead of the inherited
             // value.
             m_PropertyValue[(int)ePropertyName.BlackWhite] = eBlackWhite.BlackWhiteAuto1;

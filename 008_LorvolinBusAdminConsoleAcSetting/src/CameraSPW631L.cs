@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base call comes first so the title written below is not overwritten by the
             // inherited default.
             base.PropertyValueInit();
-            m_PropertyValue[(int)ePropertyName.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
     }
 }

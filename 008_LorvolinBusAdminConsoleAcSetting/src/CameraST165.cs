@@ -1,7 +1,6 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.W2000;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

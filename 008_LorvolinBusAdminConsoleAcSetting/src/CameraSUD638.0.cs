@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     //割り込みリストの取得
                     //Acquisition of interrupt list
                     eImageCaptureMode mode;
-                    mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+                    mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
                     jpeg1resol = (int)m_PropertyValue[(int)DeviceProperty.JpegResolution];
                     jpeg2resol = (int)m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution];
                     jpeg3resol = (int)m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution];
@@ -361,7 +361,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int framerate1;
             eImageCaptureMode captureMode;
 
-            captureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            captureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
             framerate1 = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate1];
             if (captureMode == eImageCaptureMode.Image2MegaPixel_60fps)
             {

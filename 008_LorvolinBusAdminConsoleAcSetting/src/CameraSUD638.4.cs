@@ -1,5 +1,3 @@
-using AcCommon;
-using Lorvolin.Bus.AdminConsole.Common;
 using System;
 using System.Collections.Generic;
 using System.Web;

@@ -112,12 +112,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 0 means every step succeeded. errState is never written here.
             return 0;
         }
-
-        /// <summary>
-        /// The static title is read once from the spec DLL when the type is first used, so the
-        /// constructor and PropertyValueInit both get the same value.
-        /// </summary>
-        private static string CAMERA_TITLE = AcSpecHandle.m_AcSpecDll.CameraTitle("SUD638");
     }
 
 }

@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Base defaults must be filled first; the lines below only overwrite selected entries,
             // leaving all other settings as the parent model defines them.
             base.PropertyValueInit();
-            m_PropertyValue[(int)CameraCondEnum.cModelName] = "WV-SW115";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW115";
             m_PropertyValue[(int)CameraCondEnum.cWebAppVersion] = "";
             m_PropertyValue[(int)CameraCondEnum.cPartsVersion] = "";
         }

@@ -1,12 +1,6 @@
 using System.Collections.Generic;
 
-using CameraBase;
-using CameraCtrl;
 
-using Utils = PwmLibrary.Utilities;
-using PwmLibrary;
-using PwmLibrary.ACFileIO;
-using PwmLibrary.PwmProtocol;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

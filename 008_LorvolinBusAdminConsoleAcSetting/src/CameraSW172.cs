@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// プロパティ文字列テーブルを作成します。
         /// </summary>
         /// <param name="wordCtrl">文言表示の管理クラス</param>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // The null check comes first so that a missing wording source fails here with the
             // parameter name, not on the first label lookup further down.

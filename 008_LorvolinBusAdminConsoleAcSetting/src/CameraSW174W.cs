@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             // Inherits every parent setting, then overrides only the model name entry.
             base.PropertyValueInit();
-            m_PropertyValue[(int)CameraCondEnum.cModelName] = "WV-SW174W";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW174W";
         }
     }
 }

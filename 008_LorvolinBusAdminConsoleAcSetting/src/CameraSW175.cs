@@ -31,7 +31,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <remarks>
         /// 言語テーブルから文字列を抜き出し、設定値用のstringテーブルを作成する
         /// </remarks>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // The word table is read for every label below, so a null argument is rejected before
             // m_PropertyString is replaced; the previous table then stays in place.

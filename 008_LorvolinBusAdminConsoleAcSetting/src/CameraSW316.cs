@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //機種名
-            m_PropertyValue[(int)CnstProperty.en_PRODUCT_NAME] = "WV-SW316";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW316";
 
         }
     }

@@ -21,10 +21,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //機種名
-            m_PropertyValue[(int)CnstProperty.en_PRODUCT_NAME] = "WV-SW316L";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW316L";
 
             //白黒モード初期値  自動２
-            m_PropertyValue[(int)CnstProperty.en_BLACKWHITE]    = CnstProperty.eBlackWhite.BlackWhiteAuto2;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight]    = eBlackWhite.BlackWhiteAuto2;
         }
     }
 }

@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
         }
 
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // The null check comes before m_PropertyString is replaced. A null argument therefore
             // throws and leaves the previous table in place.

@@ -14,7 +14,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// プロパティ毎に接続されているキーをプロパティ一覧テーブルに登録する
         /// PropertyStringTableにプロパティ名を追加した場合キー情報も追加を行うこと
         /// </summary>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Fails fast on a null wording control, since every choice below calls
             // wordCtrl.GetWord and a null would otherwise surface as a NullReferenceException

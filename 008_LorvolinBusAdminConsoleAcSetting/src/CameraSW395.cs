@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcShareData;
 
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -33,7 +32,7 @@ public class CameraSW395 : CameraSW396
     /// カメラ初期化情報
     /// </summary>
     /// <param name="wordCtrl">[i]ワードコントロール</param>
-    public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+    protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
     {
         // Every list below calls wordCtrl.GetWord, so the method rejects null up front instead of
         // failing partway through the table.

@@ -17,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// 言語リソース文字列情報保持テーブル作成処理
         /// </summary>
         /// <param name="wordCtrl">言語リソースデータベース操作オブジェクトを指定します。</param>
-        public virtual void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected virtual void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Rebuilds the whole choice table for this camera model from the given wording source.
             // Each setting key maps to a list of pairs, each pairing a text with the int device

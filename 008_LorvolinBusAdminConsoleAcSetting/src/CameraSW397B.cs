@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // ## 設定保管用 ##
-            m_PropertyValue[(int)CameraBase.DeviceProperty.Title] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         

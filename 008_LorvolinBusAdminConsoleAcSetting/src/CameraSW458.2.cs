@@ -13,7 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// CameraSW458クラス
     /// </summary>
-    public class CameraSW458 : CameraSW396
+    public partial class CameraSW458 : CameraSW396
     {
         #region メソッド
 
@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         /// <param name="wordCtrl">文言制御クラス</param>
         /// <exception cref="System.ArgumentNullException">wordCtrlがnullの場合</exception>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             if (wordCtrl == null)
             {
@@ -1106,7 +1106,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // If any step fails, the error is logged here and then rethrown, so callers still
                 // see the exception. m_PropertyString stays assigned but holds only the lists
                 // added before the failure.
-                LogUtil.OutPutErrLog("CreatePropertyStringTable", ex);
+                ErrLog(ex);
                 // A bare throw keeps the original stack trace. Throwing ex again would reset it to
                 // this line.
                 throw;

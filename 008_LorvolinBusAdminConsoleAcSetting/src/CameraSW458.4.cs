@@ -4,7 +4,6 @@ using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.Properties;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {

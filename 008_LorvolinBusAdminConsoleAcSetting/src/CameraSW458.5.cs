@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// SW458のクラス（SW396継承） 
     /// </summary>
-    public class CameraSW458 : CameraSW396
+    public partial class CameraSW458 : CameraSW396
     {
         /// <summary>
         /// CGIパラメータ変更要求（かんたん画質調整用）の作成

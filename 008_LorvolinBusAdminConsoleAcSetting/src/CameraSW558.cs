@@ -24,9 +24,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override void CreateDeviceValTableBlackWhite()
         {
             Dictionary<int, object> tBlackWhite = new Dictionary<int, object>();
-            tBlackWhite.Add((int)eBlackWhiteValConst.None, "off");
-            tBlackWhite.Add((int)eBlackWhiteValConst.B, "auto1");
-            m_DeviceValTable.Add((int)eCommandID.ImageAdjustBlackWhite, tBlackWhite);
+            tBlackWhite.Add((int)eBlackWhite.BlackWhiteOff, "off");
+            tBlackWhite.Add((int)eBlackWhite.BlackWhiteAuto, "auto1");
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiBlackWhite, tBlackWhite);
         }
 	}
 }

@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// 共通設定情報文言テーブル作成
         /// </summary>
         /// <param name="wordCtrl">WordingCtrlオブジェクト</param>
-        public override void CreatePropertyStringTable(
+        protected override void CreatePropertyStringTable(
             WordingCtrl wordCtrl)
         {
             // Checked first so that no table is half built when the argument is missing. A null

@@ -17,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// the parent.
 			base.PropertyValueInit();
 			// 型名表記
-			m_PropertyValue[(int)DeviceProperty.ModelNo] = "BL-VT164W";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "BL-VT164W";
 		}
 		#endregion
 

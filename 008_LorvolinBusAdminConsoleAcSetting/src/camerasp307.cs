@@ -20,7 +20,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Runs after the base initialization so this model number overwrites the one the base
             // class sets.
-            m_PropertyValue[(int)EnumPTZCameraProperty.PCPRO_INFO_SYSTEM_MODELNO] = "WV-SP307";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SP307";
         }
 
     }
