@@ -41,8 +41,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eH264Quality
 	{
-		NoOfKinds = 3,
+		NoOfKinds = 13,
 		H264QualityFine = 2,
+		Quality0 = 3,
+		Quality1 = 4,
+		Quality2 = 5,
+		Quality3 = 6,
+		Quality4 = 7,
+		Quality5 = 8,
+		Quality6 = 9,
+		Quality7 = 10,
+		Quality8 = 11,
+		Quality9 = 12,
 		H264QualityNormal = 1,
 		H264QualityLow = 0,
 		Unknown = -1,
@@ -130,8 +140,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eH264TransmissionPriority
 	{
-		NoOfKinds = 4,
+		NoOfKinds = 5,
 		H264TransmissionAVBR = 3,
+		DataSizeIFrame = 4,
 		H264TransmissionBestEffort = 2,
 		H264TransmissionFrameRate = 1,
 		H264TransmissionBitRate = 0,
@@ -743,9 +754,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// The prefixes Scene_, Advanced_ and H264Demo_ match eQualitySceneSelectLarge codes 0, 1
 		/// and 2. Scene_ covers 0-6, Advanced_ covers 7-25 and H264Demo_ covers 26-29.
 		/// </summary>
-		NoOfKinds = 30,
+		NoOfKinds = 34,
 		Unknown = -1,
 		H264Demo_LightCorrectionDemo = 29,
+		H264Demo1 = 30,
+		H264Demo2 = 31,
+		H264Demo3 = 32,
+		H264Demo4 = 33,
 		H264Demo_OutdoorDemo = 28,
 		H264Demo_IndoorDemo_60Hz = 27,
 		H264Demo_IndoorDemo_50Hz = 26,
@@ -824,9 +839,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eQualitySceneSelectSmall
 	{
-		NoOfKinds = 22,
+		NoOfKinds = 25,
 		Unknown = -1,
 		Hyphen = 21,
+		IInaFhdW2012 = 22,
+		IiHdW2012 = 23,
+		RetailHdW2012 = 24,
+		QualitySelectSmall23 = 22,
 		ReduceFlicker60Hz = 20,
 		ReduceFlicker50Hz = 19,
 		SeeInBlackWhiteDark = 18,

@@ -52,5 +52,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_CgiParam = cgiParam;
             m_CgiValue = cgiValue;
         }
+
+        /// <summary>
+        /// コンストラクタ(数値または文字列)
+        /// </summary>
+        public CameraCgiInfo(int cgiKind, int cgiParam, object cgiValue)
+        {
+            m_CgiKind = cgiKind;
+            m_CgiParam = cgiParam;
+            m_CgiValue = cgiValue;
+        }
     }
 }

@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// 
     /// 説明                        : WJ-GXE100カメラの管理を行う。
     /// </summary>
-    public class CameraGXE100 : CameraSW396
+    public partial class CameraGXE100 : CameraSW396
     {
         #region コンストラクタ
         /// <summary>
@@ -75,7 +75,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『日本語』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_ja), (int)eLanguageSelect.Japanese));
             //『Français』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_fr), (int)eLanguageSelect.French));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_fr), (int)eLanguageSelect.Italian));
             //『Deutsch』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_de), (int)eLanguageSelect.German));
             //『Italiano』
@@ -83,11 +83,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『Español』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_es), (int)eLanguageSelect.Spanish));
             //『Português』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_pt), (int)eLanguageSelect.Portuguese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_pt), (int)eLanguageSelect.Chinese));
             //『繁體中文』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_tw), (int)eLanguageSelect.TraditionalChinese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_tw), (int)eLanguageSelect.Russian));
             //『简体中文』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_cn), (int)eLanguageSelect.SimplifiedChinese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_cn), (int)eLanguageSelect.Auto));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：基本設定 -> 「Language」
@@ -144,9 +144,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「JPEG quality」
             lstitm = new List<LanguageItemInfo>();
             //『High』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_H), (int)eJpegQualitySelect.QualityHigh));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_H), (int)eJpegQualitySelect.JpegQualitySelect1));
             //『Standard』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_S), (int)eJpegQualitySelect.QualityStandard));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_S), (int)eJpegQualitySelect.JpegQualitySelect2));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「JPEG quality」
@@ -159,9 +159,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『1280x960』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1280x960), (int)eJpegResolution.JpegResolution1280x960));
             //『1920x1440』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1440), (int)eJpegResolution.JpegResolution1920x1440));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1440), (int)eJpegResolution.JpegResolution400x300));
             //『3264x2448』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_3264x2448), (int)eJpegResolution.JpegResolution3264x2448));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_3264x2448), (int)eJpegResolution.JpegResolution640x480));
             //『1920x1080』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1080), (int)eJpegResolution.JpegResolution1920x1080));
             //終端
@@ -304,9 +304,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Send」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.H264SendOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.H264SendOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Send」
@@ -315,9 +315,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Unicast Internet mode」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.H264InternetModeOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.H264InternetModeOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Unicast Internet mode」
@@ -343,13 +343,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Transmission priority」
             lstitm = new List<LanguageItemInfo>();
             //『Image quality』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.ImgQuality));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.H264TransmissionBitRate));
             //『Frame rate』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.FrameRate));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
             //『Camera priority 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.CameraPriority1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             //『Camera priority 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.CameraPriority2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.H264TransmissionAVBR));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Transmission priority」
@@ -394,13 +394,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Control time for burst image storage」
             lstitm = new List<LanguageItemInfo>();
             //『1 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Control_1sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Time1h));
             //『2 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Control_2sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Time6h));
             //『3 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Control_3sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Time24h));
             //『5 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Control_5sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Time1week));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Control time for burst image storage」
@@ -465,11 +465,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Quiality」
             lstitm = new List<LanguageItemInfo>();
             //『Up1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.Up1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.H264QualityLow));
             //『Up2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.Up2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.H264QualityNormal));
             //『Up3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.Up3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.H264QualityFine));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Quiality」
@@ -514,9 +514,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Send」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.H264SendOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.H264SendOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Send」
@@ -525,9 +525,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Unicast Internet mode」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.H264InternetModeOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.H264InternetModeOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Unicast Internet mode」
@@ -547,13 +547,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Transmission priority」
             lstitm = new List<LanguageItemInfo>();
             //『Image quality』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.ImgQuality));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.H264TransmissionBitRate));
             //『Frame rate』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.FrameRate));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
             //『Camera priority 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.CameraPriority1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             //『Camera priority 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.CameraPriority2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.H264TransmissionAVBR));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Transmission priority」
@@ -598,13 +598,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Control time for burst image storage」
             lstitm = new List<LanguageItemInfo>();
             //『1 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Control_1sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Time1h));
             //『2 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Control_2sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Time6h));
             //『3 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Control_3sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Time24h));
             //『5 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Control_5sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Time1week));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Control time for burst image storage」
@@ -669,11 +669,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Quiality」
             lstitm = new List<LanguageItemInfo>();
             //『Up1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.Up1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.H264QualityLow));
             //『Up2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.Up2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.H264QualityNormal));
             //『Up3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.Up3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.H264QualityFine));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Quiality」
@@ -719,65 +719,65 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「Mode selection」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Normal), (int)eQualitySceneSelect.Normal));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Normal), (int)eQualitySceneSelect.Scene_InStore_50Hz));
             //『Indoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), (int)eQualitySceneSelect.Indoor1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), (int)eQualitySceneSelect.Scene_InStore_60Hz));
             //『Indoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), (int)eQualitySceneSelect.Indoor2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), (int)eQualitySceneSelect.Scene_StoreEntrance));
             //『Indoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), (int)eQualitySceneSelect.Indoor3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), (int)eQualitySceneSelect.Scene_Warehouse_50Hz));
             //『Indoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), (int)eQualitySceneSelect.Indoor4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), (int)eQualitySceneSelect.Scene_Warehouse_60Hz));
             //『Indoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), (int)eQualitySceneSelect.Indoor5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), (int)eQualitySceneSelect.Scene_OutdoorParking));
             //『Outdoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), (int)eQualitySceneSelect.Outdoor1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), (int)eQualitySceneSelect.Scene_TrafficSurveillance));
             //『Outdoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), (int)eQualitySceneSelect.Outdoor2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), (int)eQualitySceneSelect.Advanced_Brightness_Bright));
             //『Outdoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), (int)eQualitySceneSelect.Outdoor3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), (int)eQualitySceneSelect.Advanced_Brightness_LessBright));
             //『Outdoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), (int)eQualitySceneSelect.Outdoor4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter));
             //『Outdoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), (int)eQualitySceneSelect.Outdoor5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), (int)eQualitySceneSelect.Advanced_Color_Dark));
             //『Advanced 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), (int)eQualitySceneSelect.Advanced1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), (int)eQualitySceneSelect.Advanced_Color_Faint));
             //『Advanced 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), (int)eQualitySceneSelect.Advanced2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), (int)eQualitySceneSelect.Advanced_Color_ImageRed));
             //『Advanced 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), (int)eQualitySceneSelect.Advanced3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), (int)eQualitySceneSelect.Advanced_Color_ImageGreen));
             //『Advanced 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), (int)eQualitySceneSelect.Advanced4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp));
             //『Advanced 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), (int)eQualitySceneSelect.Advanced5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft));
             //『Advanced 6』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), (int)eQualitySceneSelect.Advanced6));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), (int)eQualitySceneSelect.Advanced_Contrast_Up));
             //『Advanced 7』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), (int)eQualitySceneSelect.Advanced7));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly));
             //『Advanced 8』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), (int)eQualitySceneSelect.Advanced8));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), (int)eQualitySceneSelect.Advanced_Contrast_Backlight));
             //『Advanced 9』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), (int)eQualitySceneSelect.Advanced9));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), (int)eQualitySceneSelect.Advanced_Contrast_Increase));
             //『Advanced 10』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), (int)eQualitySceneSelect.Advanced10));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), (int)eQualitySceneSelect.Advanced_Noise_Dark));
             //『Advanced 11』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), (int)eQualitySceneSelect.Advanced11));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), (int)eQualitySceneSelect.Advanced_Noise_Bright));
             //『Advanced 12』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), (int)eQualitySceneSelect.Advanced12));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark));
             //『Advanced 13』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), (int)eQualitySceneSelect.Advanced13));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark));
             //『Advanced 14』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), (int)eQualitySceneSelect.Advanced14));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz));
             //『Advanced 15』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), (int)eQualitySceneSelect.Advanced15));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz));
             //『Advanced 16』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced16), (int)eQualitySceneSelect.Advanced16));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced16), (int)eQualitySceneSelect.H264Demo_IndoorDemo_50Hz));
             //『Advanced 17』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced17), (int)eQualitySceneSelect.Advanced17));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced17), (int)eQualitySceneSelect.H264Demo_IndoorDemo_60Hz));
             //『Advanced 18』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced18), (int)eQualitySceneSelect.Advanced18));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced18), (int)eQualitySceneSelect.H264Demo_OutdoorDemo));
             //『Advanced 19』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced19), (int)eQualitySceneSelect.Advanced19));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced19), (int)eQualitySceneSelect.H264Demo_LightCorrectionDemo));
             //『H.264 Demo 1』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo1), (int)eQualitySceneSelect.H264Demo1));
             //『H.264 Demo 2』
@@ -861,9 +861,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「Send alert」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「Send alert」
@@ -872,67 +872,67 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「Retry count」
             lstitm = new List<LanguageItemInfo>();
             //『0』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_0Time), (int)eNoticeRetry.Retry_0Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_0Time), (int)eNoticeRetry.NoticeRetry0));
             //『1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_1Time), (int)eNoticeRetry.Retry_1Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_1Time), (int)eNoticeRetry.NoticeRetry1));
             //『2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_2Time), (int)eNoticeRetry.Retry_2Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_2Time), (int)eNoticeRetry.NoticeRetry2));
             //『3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_3Time), (int)eNoticeRetry.Retry_3Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_3Time), (int)eNoticeRetry.NoticeRetry3));
             //『4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_4Time), (int)eNoticeRetry.Retry_4Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_4Time), (int)eNoticeRetry.NoticeRetry4));
             //『5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_5Time), (int)eNoticeRetry.Retry_5Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_5Time), (int)eNoticeRetry.NoticeRetry5));
             //『6』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_6Time), (int)eNoticeRetry.Retry_6Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_6Time), (int)eNoticeRetry.NoticeRetry6));
             //『7』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_7Time), (int)eNoticeRetry.Retry_7Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_7Time), (int)eNoticeRetry.NoticeRetry7));
             //『8』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_8Time), (int)eNoticeRetry.Retry_8Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_8Time), (int)eNoticeRetry.NoticeRetry8));
             //『9』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_9Time), (int)eNoticeRetry.Retry_9Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_9Time), (int)eNoticeRetry.NoticeRetry9));
             //『10』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_10Time), (int)eNoticeRetry.Retry_10Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_10Time), (int)eNoticeRetry.NoticeRetry10));
             //『11』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_11Time), (int)eNoticeRetry.Retry_11Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_11Time), (int)eNoticeRetry.NoticeRetry11));
             //『12』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_12Time), (int)eNoticeRetry.Retry_12Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_12Time), (int)eNoticeRetry.NoticeRetry12));
             //『13』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_13Time), (int)eNoticeRetry.Retry_13Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_13Time), (int)eNoticeRetry.NoticeRetry13));
             //『14』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_14Time), (int)eNoticeRetry.Retry_14Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_14Time), (int)eNoticeRetry.NoticeRetry14));
             //『15』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_15Time), (int)eNoticeRetry.Retry_15Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_15Time), (int)eNoticeRetry.NoticeRetry15));
             //『16』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_16Time), (int)eNoticeRetry.Retry_16Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_16Time), (int)eNoticeRetry.NoticeRetry16));
             //『17』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_17Time), (int)eNoticeRetry.Retry_17Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_17Time), (int)eNoticeRetry.NoticeRetry17));
             //『18』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_18Time), (int)eNoticeRetry.Retry_18Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_18Time), (int)eNoticeRetry.NoticeRetry18));
             //『19』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_19Time), (int)eNoticeRetry.Retry_19Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_19Time), (int)eNoticeRetry.NoticeRetry19));
             //『20』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_20Time), (int)eNoticeRetry.Retry_20Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_20Time), (int)eNoticeRetry.NoticeRetry20));
             //『21』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_21Time), (int)eNoticeRetry.Retry_21Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_21Time), (int)eNoticeRetry.NoticeRetry21));
             //『22』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_22Time), (int)eNoticeRetry.Retry_22Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_22Time), (int)eNoticeRetry.NoticeRetry22));
             //『23』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_23Time), (int)eNoticeRetry.Retry_23Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_23Time), (int)eNoticeRetry.NoticeRetry23));
             //『24』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_24Time), (int)eNoticeRetry.Retry_24Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_24Time), (int)eNoticeRetry.NoticeRetry24));
             //『25』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_25Time), (int)eNoticeRetry.Retry_25Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_25Time), (int)eNoticeRetry.NoticeRetry25));
             //『26』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_26Time), (int)eNoticeRetry.Retry_26Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_26Time), (int)eNoticeRetry.NoticeRetry26));
             //『27』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_27Time), (int)eNoticeRetry.Retry_27Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_27Time), (int)eNoticeRetry.NoticeRetry27));
             //『28』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_28Time), (int)eNoticeRetry.Retry_28Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_28Time), (int)eNoticeRetry.NoticeRetry28));
             //『29』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_29Time), (int)eNoticeRetry.Retry_29Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_29Time), (int)eNoticeRetry.NoticeRetry29));
             //『30』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_30Time), (int)eNoticeRetry.Retry_30Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_30Time), (int)eNoticeRetry.NoticeRetry30));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「Retry count」
@@ -941,9 +941,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec motion detection area alarm output」
@@ -952,9 +952,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec motion detection area log output」
@@ -963,9 +963,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec2 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec2 motion detection area alarm output」
@@ -974,9 +974,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec2 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec2 motion detection area log output」
@@ -985,9 +985,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec3 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec3 motion detection area alarm output」
@@ -996,9 +996,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec3 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec3 motion detection area log output」
@@ -1007,9 +1007,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec4 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec4 motion detection area alarm output」
@@ -1018,9 +1018,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec4 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec4 motion detection area log output」
@@ -1029,9 +1029,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec5 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec5 motion detection area alarm output」
@@ -1040,9 +1040,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec5 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec5 motion detection area log output」
@@ -1051,9 +1051,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec6 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec6 motion detection area alarm output」
@@ -1062,9 +1062,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec6 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec6 motion detection area log output」
@@ -1073,9 +1073,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec7 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec7 motion detection area alarm output」
@@ -1084,9 +1084,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec7 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec7 motion detection area log output」
@@ -1095,9 +1095,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec8 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec8 motion detection area alarm output」
@@ -1106,9 +1106,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec8 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec8 motion detection area log output」
@@ -1384,9 +1384,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Date display format」
             lstitm = new List<LanguageItemInfo>();
             //『24h』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_24h), (int)eTimeDisplayFormat.DispFormat24h));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_24h), (int)eTimeDisplayFormat.TimeDisplayFormatOff));
             //『12h』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_12h), (int)eTimeDisplayFormat.DispFormat12h));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_12h), (int)eTimeDisplayFormat.TimeDisplayFormat24h));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Date display format」
@@ -1395,15 +1395,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Time display format」
             lstitm = new List<LanguageItemInfo>();
             //『YYYY/MM/DD』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYYMMDD), (int)eDateDisplayFormat.DispFormatYYYYMMDD));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYYMMDD), (int)eDateDisplayFormat.DateDisplayFormat1));
             //『YYYY.MM.DD』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYY_MM_DD), (int)eDateDisplayFormat.DispFormatYYYY_MM_DD));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYY_MM_DD), (int)eDateDisplayFormat.DateDisplayFormat2));
             //『MM/DD/YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_MMDDYYYY), (int)eDateDisplayFormat.DispFormatMMDDYYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_MMDDYYYY), (int)eDateDisplayFormat.DateDisplayFormat3));
             //『DD/MM/YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DDMMYYYY), (int)eDateDisplayFormat.DispFormatDDMMYYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DDMMYYYY), (int)eDateDisplayFormat.DateDisplayFormat4));
             //『DD.MM.YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DD_MM_YYYY), (int)eDateDisplayFormat.DispFormatDD_MM_YYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DD_MM_YYYY), (int)eDateDisplayFormat.DateDisplayFormat5));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Time display format」
@@ -1412,11 +1412,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Daylight saving time」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispOff), (int)eSummerTime.DispOff));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispOff), (int)eSummerTime.SummerTimeOut));
             //『Time acquired from PC』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispPC), (int)eSummerTime.DispPC));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispPC), (int)eSummerTime.SummerTimeIn));
             //『Time acquired from NTP』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispNTP), (int)eSummerTime.DispNTP));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispNTP), (int)eSummerTime.SummerTimeAuto));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Daylight saving time」
@@ -2121,7 +2121,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             /***基本設定***/
             // 型番
-            m_PropertyValue[(int)DeviceProperty.BasicProductType] = @"WJ-GXE100";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = @"WJ-GXE100";
             /***マルチストリーム設定***/
             // JPEG Resolution
             m_PropertyValue[(int)DeviceProperty.JpegResolution] = (int)eJpegResolution.JpegResolution640x480;
@@ -2139,13 +2139,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             /***イメージ画質設定***/
             // SuperDynamic
-            m_PropertyValue[(int)DeviceProperty.ImageSuperDynamic] = eSuperDynamic.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.Unknown;
             // BW
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhite] = eBlackWhite.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.Unknown;
             // BW setting point change time
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteLevel] = eBlackWhiteLevel.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;
             // BW transition time
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteTime] = eBlackWhiteTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Unknown;
             // White balance
             m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Unknown;
         }
@@ -2218,7 +2218,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // an empty one, and only the scene value and its change flag are recorded.
             cgiList = new List<CameraCgiInfo>();
             // Scene 1 maps to Normal.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Normal);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_InStore_50Hz);
 
             return true;
         }
@@ -2236,7 +2236,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Scene 2 maps to Indoor1. From here the scene number runs one ahead of the Indoor
             // number.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_InStore_60Hz);
 
             return true;
         }
@@ -2253,7 +2253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 3 maps to Indoor2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_StoreEntrance);
 
             return true;
         }
@@ -2270,7 +2270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 4 maps to Indoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_Warehouse_50Hz);
 
             return true;
         }
@@ -2287,7 +2287,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 5 maps to Indoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_Warehouse_60Hz);
 
             return true;
         }
@@ -2304,7 +2304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 6 maps to Indoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_OutdoorParking);
 
             return true;
         }
@@ -2321,7 +2321,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 7 maps to Outdoor1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_TrafficSurveillance);
 
             return true;
         }
@@ -2338,7 +2338,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 1 continues the outdoor series and maps to Outdoor2, not to Advanced1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_Bright);
 
             return true;
         }
@@ -2355,7 +2355,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 2 maps to Outdoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_LessBright);
 
             return true;
         }
@@ -2372,7 +2372,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 3 maps to Outdoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter);
 
             return true;
         }
@@ -2389,7 +2389,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 4 maps to Outdoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Dark);
 
             return true;
         }
@@ -2407,7 +2407,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 5 is the first to map to an Advanced value, Advanced1. From here on the
             // target is always the method number minus 4, for example Advanced 19 → Advanced15.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Faint);
 
             return true;
         }
@@ -2424,7 +2424,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 6 maps to Advanced2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_ImageRed);
 
             return true;
         }
@@ -2441,7 +2441,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 7 maps to Advanced3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_ImageGreen);
 
             return true;
         }
@@ -2458,7 +2458,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 8 maps to Advanced4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp);
 
             return true;
         }
@@ -2475,7 +2475,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 9 maps to Advanced5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft);
 
             return true;
         }
@@ -2492,7 +2492,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 10 maps to Advanced6.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced6);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Up);
 
             return true;
         }
@@ -2509,7 +2509,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 11 maps to Advanced7.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced7);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly);
 
             return true;
         }
@@ -2526,7 +2526,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 12 maps to Advanced8.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced8);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Backlight);
 
             return true;
         }
@@ -2543,7 +2543,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 13 maps to Advanced9.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced9);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Increase);
 
             return true;
         }
@@ -2560,7 +2560,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 14 maps to Advanced10.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced10);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Noise_Dark);
 
             return true;
         }
@@ -2577,7 +2577,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 15 maps to Advanced11.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced11);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Noise_Bright);
 
             return true;
         }
@@ -2594,7 +2594,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 16 maps to Advanced12.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced12);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark);
 
             return true;
         }
@@ -2611,7 +2611,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 17 maps to Advanced13.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced13);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark);
 
             return true;
         }
@@ -2628,7 +2628,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 18 maps to Advanced14.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced14);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz);
 
             return true;
         }
@@ -2646,7 +2646,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 19 maps to Advanced15. Advanced16 to Advanced19 are never set by any of
             // these methods.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced15);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz);
 
             return true;
         }
@@ -3049,7 +3049,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         || (int)val == (int)eJpegResolution.JpegResolution640x480
                         || (int)val == (int)eJpegResolution.JpegResolutionD1
                         || (int)val == (int)eJpegResolution.JpegResolution1280x960
-                        || (int)val == (int)eJpegResolution.JpegResolution1920x1440)
+                        || (int)val == (int)eJpegResolution.JpegResolution400x300)
                     {
                         // 4:3 sizes, including D1, 1280x960 and 1920x1440, use the 4:3 parameter.
                         errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmJpegResolution4_3, (int)val, ref sendCGI);

@@ -19,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             List<DeviceProperty> dataNotSetList = new List<DeviceProperty>();
            //[007.01-001] Start
             // カメラ名称.Ch1_
-            dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh1);
+            dataNotSetList.Add(DeviceProperty.BasicCameraTitle);
             // カメラ名称.Ch2_
             dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh2);
             // カメラ名称.Ch3_
@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh4);
 
             // カメラID.Ch1_
-            dataNotSetList.Add(DeviceProperty.BasicCameraIDCh1);
+            dataNotSetList.Add(DeviceProperty.BasicCameraID);
             // カメラID.Ch2_
             dataNotSetList.Add(DeviceProperty.BasicCameraIDCh2);
             // カメラID.Ch3_
@@ -37,13 +37,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             dataNotSetList.Add(DeviceProperty.BasicCameraIDCh4);
 
             // ユニキャスト 画像ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1UnicastImagePort1);
+            dataNotSetList.Add(DeviceProperty.H264UnicastImagePort1);
             // ユニキャスト 音声ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
+            dataNotSetList.Add(DeviceProperty.H264UnicastAudioPort1);
             // IPアドレス.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1MulticastAddr1);
+            dataNotSetList.Add(DeviceProperty.H264MulticastAddr1);
             // ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1MulticastPort1);
+            dataNotSetList.Add(DeviceProperty.H264MulticastPort1);
             // 第１動画ストリーム
             dataNotSetList.Add(DeviceProperty.H264UnicastAudioPort1);
             // 第２動画ストリーム

@@ -30,11 +30,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			base.PropertyValueInit();
 
 			//カメラのタイトルを設定する
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.CameraTitle] = CAMERA_TITLE;							//タイトル
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;							//タイトル
 
 			// Settings are stored at s_iOfs plus the property's enum index, so every entry here
 			// lands in the same slot the checks read.
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageCaptureMode] = 0;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.JpegH264ImageCaptureMode] = 0;
 
 			//JPEG1送信サイズ
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.JpegResolution] = 5;
@@ -46,7 +46,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//H264解像度
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Resolution1] = 5;
 			//H264転送優先度
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Transmission1] = eH264TransmissionPriority.H264TransmissionVBR;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264TransmissionPriority1] = eH264TransmissionPriority.H264TransmissionVBR;
 			//H264最大ビットレート
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate6144kbps;
 			//H264最小ビットレート
@@ -59,7 +59,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//H264解像度
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Resolution2] = 3;
 			//H264転送優先度
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Transmission2] = eH264TransmissionPriority.H264TransmissionVBR;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionVBR;
 			//H264最大ビットレート
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate3072kbps;
 			//H264最小ビットレート
@@ -72,7 +72,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//H264解像度
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Resolution3] = eH264Resolution.H264Resolution320x240;
 			//H264転送優先度
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Transmission3] = eH264TransmissionPriority.H264TransmissionVBR;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionVBR;
 			//H264最大ビットレート
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1536kbps;
 			//H264最小ビットレート
@@ -85,7 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//H264解像度
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Resolution4] = eH264Resolution.H264Resolution160x120;
 			//H264転送優先度
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Transmission4] = eH264TransmissionPriority.H264TransmissionVBR;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionVBR;
 			//H264最大ビットレート
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate1024kbps;
 			//H264最小ビットレート
@@ -96,35 +96,35 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.H264RefreshCycle4] = "";
 
 			//スーパーダイナミックモード
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.SuperDynamic] = eSuperDynamic.SuperDynamicOff;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOff;
 			//フェス優先モード
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.FaceControl] = eFaceControl.Unknown;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageFaceSD] = eFaceControl.Unknown;
 			//ダーク補正ゲイン
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.DarkRevise] = eDarkRevise.DarkReviseOn;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageAdaptiveBlackStretch] = eDarkRevise.DarkReviseOn;
 			//逆光補正
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.BLC] = eBLC.BLCOff;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageBackLightCompensation] = eBLC.BLCOff;
 			//フォグ補正
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.FogCompensation] = eFogCompensation.FogOn;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageFogCompensation] = eFogCompensation.FogOn;
 			//光量制御モード
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.LightControlMode] = eLightControlMode.ELC;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageLightControlMode] = eLightControlMode.ELC;
 			//ゲイン
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.Gain] = eGain.GainMiddle;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageAGC] = eGain.GainMiddle;
 			//低照度スローシャッター
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.SlowShutter] = eSlowShutter.SlowShutterOff;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageAutoSlowShutter] = eSlowShutter.SlowShutterOff;
 			//白黒モード
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteOff;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteOff;
 			//白黒切換レベル
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.BlackWhiteLevel] = eBlackWhiteLevel.Unknown;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;
 			//白黒切換時間
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.BlackWhiteTime] = eBlackWhiteTime.Unknown;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Unknown;
 			//LEDプロテクション機能
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.IrLed] = eIrLed.Unknown;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
 			//感度調整値
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.IntensityControl] = eIntensityControl.Unknown;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
 			//光量制御ピーク周期
 			m_PropertyValue[s_iOfs + (int)DeviceProperty.ControlCycle] = "16";
 			//簡易HLC
-			m_PropertyValue[s_iOfs + (int)DeviceProperty.HLC] = eHLC.On;
+			m_PropertyValue[s_iOfs + (int)DeviceProperty.ImageHLC] = eHLC.On;
 
 			// This flag matches the ELC light control mode set above, so both need to change
 			// together.
@@ -147,7 +147,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			switch(type)
 			{
 				#region JPEG1～4画像送信設定
-				case DeviceProperty.ImageCaptureMode:		//カメラJPEG/H.264モード
+				case DeviceProperty.JpegH264ImageCaptureMode:		//カメラJPEG/H.264モード
 					ImageCaptureModePropertyCheck(ref errlist);
 					// Changing the capture mode runs its own check first, then re-runs the image
 					// speed check, because the mode decides which stream limits apply. Only the
@@ -189,7 +189,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					H264Resolution1PropertyCheck(ref errlist);
 					bRet = JpegUpdateImgSpeedPropertyCheck(ref errlist);
 					break;
-				case DeviceProperty.H264Transmission1:		//カメラ H.264(1)転送優先度
+				case DeviceProperty.H264TransmissionPriority1:		//カメラ H.264(1)転送優先度
 				// Priority and maximum bitrate share one path: either change can make the other,
 				// or the minimum, invalid. The minimum is checked last so that it is compared
 				// against the maximum as it now stands.
@@ -241,7 +241,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					H264Resolution2PropertyCheck(ref errlist);
 					bRet = JpegUpdateImgSpeedPropertyCheck(ref errlist);
 					break;
-				case DeviceProperty.H264Transmission2:		//カメラ H.264(2)転送優先度
+				case DeviceProperty.H264TransmissionPriority2:		//カメラ H.264(2)転送優先度
 				case DeviceProperty.H264Bandwidth2:			//H.264レートコントロールモード（最大ビットレート）
 					H264Transmission2PropertyCheck(ref errlist);
 					H264Bandwidth2PropertyCheck(ref errlist);
@@ -260,7 +260,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					H264Resolution3PropertyCheck(ref errlist);
 					bRet = JpegUpdateImgSpeedPropertyCheck(ref errlist);
 					break;
-				case DeviceProperty.H264Transmission3:		//カメラ H.264(3)転送優先度
+				case DeviceProperty.H264TransmissionPriority3:		//カメラ H.264(3)転送優先度
 				case DeviceProperty.H264Bandwidth3:			//H.264レートコントロールモード（最大ビットレート）
 					H264Transmission3PropertyCheck(ref errlist);
 					H264Bandwidth3PropertyCheck(ref errlist);
@@ -279,7 +279,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					H264Resolution4PropertyCheck(ref errlist);
 					bRet = JpegUpdateImgSpeedPropertyCheck(ref errlist);
 					break;
-				case DeviceProperty.H264Transmission4:		//カメラ H.264(4)転送優先度
+				case DeviceProperty.H264TransmissionPriority4:		//カメラ H.264(4)転送優先度
 				case DeviceProperty.H264Bandwidth4:			//H.264レートコントロールモード（最大ビットレート）
 					H264Transmission4PropertyCheck(ref errlist);
 					H264Bandwidth4PropertyCheck(ref errlist);

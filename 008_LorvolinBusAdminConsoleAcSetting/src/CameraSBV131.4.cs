@@ -59,7 +59,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<DeviceProperty> proplist = new List<DeviceProperty>();
 
             // カメラ名称
-            proplist.Add(DeviceProperty.BasicCameraTitleCh1);
+            proplist.Add(DeviceProperty.BasicCameraTitle);
             // Camera title and camera ID are listed for all four channels, so that every channel
             // is treated the same way.
             proplist.Add(DeviceProperty.BasicCameraTitleCh2);
@@ -67,18 +67,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             proplist.Add(DeviceProperty.BasicCameraTitleCh4);
 
             // カメラＩＤ
-            proplist.Add(DeviceProperty.BasicCameraIDCh1);
+            proplist.Add(DeviceProperty.BasicCameraID);
             proplist.Add(DeviceProperty.BasicCameraIDCh2);
             proplist.Add(DeviceProperty.BasicCameraIDCh3);
             proplist.Add(DeviceProperty.BasicCameraIDCh4);
 
             // H.264ポート番号1を設定できるようにする
-            proplist.Add(DeviceProperty.H264Ch1UnicastImagePort1);
+            proplist.Add(DeviceProperty.H264UnicastImagePort1);
             // The channel 1 image port, audio port, multicast address and multicast port are
             // listed as a group. The goal is to let H.264 port set 1 be configured.
-            proplist.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            proplist.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            proplist.Add(DeviceProperty.H264Ch1MulticastPort1);
+            proplist.Add(DeviceProperty.H264UnicastAudioPort1);
+            proplist.Add(DeviceProperty.H264MulticastAddr1);
+            proplist.Add(DeviceProperty.H264MulticastPort1);
 
             // 音声ポート対策
             proplist.Add(DeviceProperty.H264UnicastAudioPort1);
@@ -804,8 +804,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Both the current and the previous value are read, because resolutions are changed
             // only when the mode actually changes. Reapplying the same mode keeps whatever
             // resolutions the user chose.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
-            eImageCaptureMode modeBefore = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            eImageCaptureMode modeBefore = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // Unknown means the mode has not been read or set, so the check passes and no
             // resolution is touched.

@@ -28,8 +28,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // entries that differ for this model. Any entry not listed keeps the base value.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)DeviceProperty.CameraTitle]                         = CAMERA_TITLE;
-            m_PropertyValue[(int)DeviceProperty.ImageCaptureMode]                    = 1;    // 画像撮像モード
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle]                         = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode]                    = 1;    // 画像撮像モード
             m_PropertyValue[(int)DeviceProperty.Ic化カメラプラグイン]                = ePlugIn.PlugInOn;   // IVE使用可否：ON
             // Resolution entries 1 to 2 and H.264 entries 1 to 2 are plain numbers. They must be
             // valid indexes for the resolution tables the checks use, and they must stay
@@ -45,45 +45,45 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The maximum bitrate for each stream is set at or above its minimum: 8192 over 512,
             // 3072 over 512, 1536 over 128, and 1024 over 128 kbps. The bandwidth checks compare
             // these pairs, so the defaults must keep this order.
-            m_PropertyValue[(int)DeviceProperty.H264BandWidth1]                      = eH264BitRate.H264Rate8192kbps;      // H.264#1最大ビットレート：8192kbps
-            m_PropertyValue[(int)DeviceProperty.H264BandWidthMin1]                   = eH264BitRate.H264Rate512kbps;       // H.264#1最小ビットレート：512kbps
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth1]                      = eH264BitRate.H264Rate8192kbps;      // H.264#1最大ビットレート：8192kbps
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin1]                   = eH264BitRate.H264Rate512kbps;       // H.264#1最小ビットレート：512kbps
             m_PropertyValue[(int)DeviceProperty.H264Quality1]                        = eH264Quality.H264NormalQuality;      // H.264#1画質
             m_PropertyValue[(int)DeviceProperty.H264CodingGroup1]                    = "";   // H.264#1符号化グループ
             m_PropertyValue[(int)DeviceProperty.H264Resolution2]                     = 12;   // H.264#2解像度
             m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2]           = eH264TransmissionPriority.H264TransmissionVBR;       // H.264#2送信優先度：可変ビットレート
-            m_PropertyValue[(int)DeviceProperty.H264BandWidth2]                      = eH264BitRate.H264Rate3072kbps;      // H.264#2最大ビットレート：3072kbps
-            m_PropertyValue[(int)DeviceProperty.H264BandWidthMin2]                   = eH264BitRate.H264Rate512kbps;       // H.264#2最小ビットレート：512kbps
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth2]                      = eH264BitRate.H264Rate3072kbps;      // H.264#2最大ビットレート：3072kbps
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2]                   = eH264BitRate.H264Rate512kbps;       // H.264#2最小ビットレート：512kbps
             m_PropertyValue[(int)DeviceProperty.H264Quality2]                        = eH264Quality.H264NormalQuality;      // H.264#2画質
             m_PropertyValue[(int)DeviceProperty.H264CodingGroup2]                    = "";   // H.264#2符号化グループ
             m_PropertyValue[(int)DeviceProperty.H264Resolution3]                     = eH264Resolution.H264Resolution320x180;       // H.264#3解像度：320x180
             m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3]           = eH264TransmissionPriority.H264TransmissionVBR;       // H.264#3送信優先度：可変ビットレート
-            m_PropertyValue[(int)DeviceProperty.H264BandWidth3]                      = eH264BitRate.H264Rate1536kbps;      // H.264#3最大ビットレート：1536kbps
-            m_PropertyValue[(int)DeviceProperty.H264BandWidthMin3]                   = eH264BitRate.H264Rate128kbps;      // H.264#3最小ビットレート：128kbps
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth3]                      = eH264BitRate.H264Rate1536kbps;      // H.264#3最大ビットレート：1536kbps
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3]                   = eH264BitRate.H264Rate128kbps;      // H.264#3最小ビットレート：128kbps
             m_PropertyValue[(int)DeviceProperty.H264Quality3]                        = eH264Quality.H264NormalQuality;      // H.264#3画質
             m_PropertyValue[(int)DeviceProperty.H264CodingGroup3]                    = "";   // H.264#3符号化グループ
             m_PropertyValue[(int)DeviceProperty.H264Resolution4]                     = eH264Resolution.H264Resolution160x90;        // H.264#4解像度：160x90
             m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4]           = eH264TransmissionPriority.H264TransmissionVBR;       // H.264#4送信優先度：可変ビットレート
-            m_PropertyValue[(int)DeviceProperty.H264BandWidth4]                      = eH264BitRate.H264Rate1024kbps;      // H.264#4最大ビットレート：1024kbps
-            m_PropertyValue[(int)DeviceProperty.H264BandWidthMin4]                   = eH264BitRate.H264Rate128kbps;      // H.264#4最小ビットレート：128kbps
+            m_PropertyValue[(int)DeviceProperty.H264Bandwidth4]                      = eH264BitRate.H264Rate1024kbps;      // H.264#4最大ビットレート：1024kbps
+            m_PropertyValue[(int)DeviceProperty.H264BandwidthMin4]                   = eH264BitRate.H264Rate128kbps;      // H.264#4最小ビットレート：128kbps
             m_PropertyValue[(int)DeviceProperty.H264Quality4]                        = eH264Quality.H264NormalQuality;      // H.264#4画質
             m_PropertyValue[(int)DeviceProperty.H264CodingGroup4]                    = "";   // H.264#4符号化グループ
-            m_PropertyValue[(int)DeviceProperty.SuperDynamic]                        = eSuperDynamic.SuperDynamicOff;       // 超ダイナミックモード：OFF
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR]                        = eSuperDynamic.SuperDynamicOff;       // 超ダイナミックモード：OFF
             // Unknown is used for features this model leaves unset, so the base value is not
             // carried over for these entries.
-            m_PropertyValue[(int)DeviceProperty.FaceControl]                         = eFaceControl.Unknown;         // 顔検知制御
-            m_PropertyValue[(int)DeviceProperty.DarkRevise]                          = eDarkRevise.DarkReviseOn;      // 暗部補正：ON
-            m_PropertyValue[(int)DeviceProperty.BLC]                                 = eBLC.BLCOff;       // BLC補正：OFF
-            m_PropertyValue[(int)DeviceProperty.FogCompensation]                     = eFogCompensation.FogOn;       // ヘイズ補正:ON
+            m_PropertyValue[(int)DeviceProperty.ImageFaceSD]                         = eFaceControl.Unknown;         // 顔検知制御
+            m_PropertyValue[(int)DeviceProperty.ImageAdaptiveBlackStretch]                          = eDarkRevise.DarkReviseOn;      // 暗部補正：ON
+            m_PropertyValue[(int)DeviceProperty.ImageBackLightCompensation]                                 = eBLC.BLCOff;       // BLC補正：OFF
+            m_PropertyValue[(int)DeviceProperty.ImageFogCompensation]                     = eFogCompensation.FogOn;       // ヘイズ補正:ON
             // The ELC light control mode is set in two places, here and in LightControlModeElcFlag
             // below, and the two must be changed together.
             m_PropertyValue[(int)DeviceProperty.ControlModeELC]                      = eLightControlMode.ELC;         // 光量制御モード：ELC
-            m_PropertyValue[(int)DeviceProperty.Gain]                                = eGain.GainMiddle;       // 感度アップ
-            m_PropertyValue[(int)DeviceProperty.BlackWhite]                          = eBlackWhite.BlackWhiteOff;       // 白黒
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteLevel]                     = eBlackWhiteLevel.Unknown;       // 白黒レベル
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteTime]                      = eBlackWhiteTime.Unknown;       // 白黒時間
-            m_PropertyValue[(int)DeviceProperty.SlowShutter]                         = eSlowShutter.SlowShutterOff;       // スロシャ
-            m_PropertyValue[(int)DeviceProperty.IrLed]                               = eIrLed.Unknown;       // IR LED
-            m_PropertyValue[(int)DeviceProperty.IntensityControl]                    = eIntensityControl.Unknown;       // 輝度レベル制御
+            m_PropertyValue[(int)DeviceProperty.ImageAGC]                                = eGain.GainMiddle;       // 感度アップ
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight]                          = eBlackWhite.BlackWhiteOff;       // 白黒
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel]                     = eBlackWhiteLevel.Unknown;       // 白黒レベル
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime]                      = eBlackWhiteTime.Unknown;       // 白黒時間
+            m_PropertyValue[(int)DeviceProperty.ImageAutoSlowShutter]                         = eSlowShutter.SlowShutterOff;       // スロシャ
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight]                               = eIrLed.Unknown;       // IR LED
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl]                    = eIntensityControl.Unknown;       // 輝度レベル制御
             // The application ID is stored as a string, not a number.
             m_PropertyValue[(int)DeviceProperty.AppID]                               = "16";       // アプリケーションＩＤ
             m_PropertyValue[(int)DeviceProperty.AutoHLC]                             = eHLC.On;       // 白とび補正
@@ -110,7 +110,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 switch (type)
                 {
                     //モードJpeg
-                    case DeviceProperty.ImageCaptureMode:
+                    case DeviceProperty.JpegH264ImageCaptureMode:
                         ImageCaptureModePropertyCheck(ref errlist);
                         // The capture mode check runs first so that any error it records is
                         // already in errlist before the update speed check reads the same
@@ -151,13 +151,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Bandwidth1PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin1PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidth1:
+                    case DeviceProperty.H264Bandwidth1:
                         // A maximum bitrate change skips the minimum bitrate check. A minimum
                         // bitrate change skips the maximum bitrate check, as in the next case.
                         H264Transmission1PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264Bandwidth1PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidthMin1:
+                    case DeviceProperty.H264BandwidthMin1:
                         H264Transmission1PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin1PropertyCheck(ref errlist);
                         break;
@@ -198,11 +198,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Bandwidth2PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin2PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidth2:
+                    case DeviceProperty.H264Bandwidth2:
                         H264Transmission2PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264Bandwidth2PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidthMin2:
+                    case DeviceProperty.H264BandwidthMin2:
                         H264Transmission2PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin2PropertyCheck(ref errlist);
                         break;
@@ -220,11 +220,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Bandwidth3PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin3PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidth3:
+                    case DeviceProperty.H264Bandwidth3:
                         H264Transmission3PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264Bandwidth3PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidthMin3:
+                    case DeviceProperty.H264BandwidthMin3:
                         H264Transmission3PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin3PropertyCheck(ref errlist);
                         break;
@@ -242,11 +242,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Bandwidth4PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin4PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidth4:
+                    case DeviceProperty.H264Bandwidth4:
                         H264Transmission4PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264Bandwidth4PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264BandWidthMin4:
+                    case DeviceProperty.H264BandwidthMin4:
                         H264Transmission4PropertyCheck(ref errlist);
                         bJpesSpeedChkFlg = H264BandwidthMin4PropertyCheck(ref errlist);
                         break;

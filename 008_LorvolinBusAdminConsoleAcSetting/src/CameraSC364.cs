@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         public override void PropertyValueInit()
         {
             base.PropertyValueInit();
-            m_PropertyValue[(int)DeviceProperty.BasicCameraTitleCh1] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
         //***************************************************************************
         /// <summary>
@@ -63,20 +63,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<DeviceProperty> kind = new List<DeviceProperty>();
 
             //基本設定
-            kind.Add(DeviceProperty.BasicCameraTitleCh1);
+            kind.Add(DeviceProperty.BasicCameraTitle);
             kind.Add(DeviceProperty.BasicCameraTitleCh2);
             kind.Add(DeviceProperty.BasicCameraTitleCh3);
             kind.Add(DeviceProperty.BasicCameraTitleCh4);
-            kind.Add(DeviceProperty.BasicCameraIDCh1);
+            kind.Add(DeviceProperty.BasicCameraID);
             kind.Add(DeviceProperty.BasicCameraIDCh2);
             kind.Add(DeviceProperty.BasicCameraIDCh3);
             kind.Add(DeviceProperty.BasicCameraIDCh4);
 
             //ネットワーク1設定
-            kind.Add(DeviceProperty.H264Ch1UnicastImagePort1);
-            kind.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            kind.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            kind.Add(DeviceProperty.H264Ch1MulticastPort1);
+            kind.Add(DeviceProperty.H264UnicastImagePort1);
+            kind.Add(DeviceProperty.H264UnicastAudioPort1);
+            kind.Add(DeviceProperty.H264MulticastAddr1);
+            kind.Add(DeviceProperty.H264MulticastPort1);
 
             //画質設定
             kind.Add(DeviceProperty.JpegH264ImageCaptureMode);

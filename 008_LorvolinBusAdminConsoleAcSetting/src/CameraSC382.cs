@@ -37,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 設定値を初期化する
-            this.m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // base.PropertyValueInit runs first, so these assignments replace the SC384 defaults.
             // Running them before the base call would let the base overwrite them.
             this.m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution640x480;

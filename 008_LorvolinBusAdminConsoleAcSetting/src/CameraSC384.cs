@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <remarks>
     /// WV-SC384 ver 1.00仕様カメラの設定ルールを管理します<br />
     /// </remarks>
-    public class CameraSC384 : CameraSW396
+    public partial class CameraSC384 : CameraSW396
     {
         /// <summary>
         /// 項目対応文字列テーブル作成
@@ -91,8 +91,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.JpegUpdateImgSpeed, langInfo);
             //画像設定（JPEG画像転送品質）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_1), (int)eJpegQualitySelect.Auto));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_2), (int)eJpegQualitySelect.Fix));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_1), (int)eJpegQualitySelect.JpegQualitySelect1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_2), (int)eJpegQualitySelect.JpegQualitySelect2));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.JpegQualitySelect, langInfo);
             //画像設定（JPEG 1撮像サイズ）
@@ -110,60 +110,60 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.JpegResolution, langInfo);
             //画像設定（JPEG 1撮影レベル）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality1, langInfo);
             //画像設定（JPEG 2撮影レベル）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality2, langInfo);
             //画像設定（JPEG 1撮影サイズ 連写JPEG用 ）
             m_PropertyString.Add(DeviceProperty.Jpeg2Resolution, m_PropertyString[DeviceProperty.JpegResolution]);
             //画像設定（JPEG 1撮影レベル 連写JPEG用）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality1, langInfo);
             //画像設定（JPEG 2撮影レベル 連写JPEG用）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality2, langInfo);
             //画像設定（JPEG 3撮影サイズ 連写JPEG用 ）
@@ -173,42 +173,42 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.Jpeg3Resolution, langInfo);
             //画像設定（JPEG 3撮影レベル 連写JPEG用）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality1, langInfo);
             //画像設定（JPEG 3撮影レベル 連写JPEG用）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegQuality1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_161), (int)eJpegQuality.JpegTopQuality));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_162), (int)eJpegQuality.JpegQuality2));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_163), (int)eJpegQuality.JpegQuality3));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_164), (int)eJpegQuality.JpegQuality4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_165), (int)eJpegQuality.JpegQuality4));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_166), (int)eJpegQuality.JpegQuality6));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_167), (int)eJpegQuality.JpegQuality7));
             langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_168), (int)eJpegQuality.JpegQuality8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegQuality10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_169), (int)eJpegQuality.JpegQuality8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_JPEG_QUALITY_LV_170), (int)eJpegQuality.JpegLowQuality));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality2, langInfo);
             //画像設定（H.264配信設定）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_OFF), (int)eH264Send.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_ON), (int)eH264Send.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_OFF), (int)eH264Send.H264SendOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_ON), (int)eH264Send.H264SendOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Send1, langInfo);
             //画像設定（H.264配信先設定）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_OFF), (int)eH264InternetMode.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_ON), (int)eH264InternetMode.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_OFF), (int)eH264InternetMode.H264InternetModeOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_ON), (int)eH264InternetMode.H264InternetModeOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264InternetMode1, langInfo);
             //画像設定（H.264 1撮像サイズ）
@@ -223,9 +223,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Resolution1, langInfo);
             //画像設定（H.264 1伝送量配分タイプ）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_1), (int)eH264TransmissionPriority.Motion));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_2), (int)eH264TransmissionPriority.FrameRate));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_3), (int)eH264TransmissionPriority.Auto));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_1), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_2), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_3), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264TransmissionPriority1, langInfo);
             //画像設定（H.264 1フレームレート）
@@ -250,10 +250,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst1, langInfo);
             //画像設定（H.264 1最大画像送信間隔）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_1), (int)eH264ControlTime.ControlTime1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_2), (int)eH264ControlTime.ControlTime5));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_3), (int)eH264ControlTime.ControlTime10));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_4), (int)eH264ControlTime.ControlTime15));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_1), (int)eH264ControlTime.Time1h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_2), (int)eH264ControlTime.Time6h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_3), (int)eH264ControlTime.Time24h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_4), (int)eH264ControlTime.Time1week));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264ControlTime1, langInfo);
             //画像設定（H.264 1帯域制限）
@@ -282,9 +282,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264BandwidthMin1, langInfo);
             //画像設定（H.264 1最大転送レート閾値選択）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_1), (int)eH264Quality.Quality1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_2), (int)eH264Quality.Quality2));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_3), (int)eH264Quality.Quality3));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_1), (int)eH264Quality.H264QualityLow));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_2), (int)eH264Quality.H264QualityNormal));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_3), (int)eH264Quality.H264QualityFine));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Quality1, langInfo);
             //画像設定（H.264 1Iピクチャ間隔）
@@ -308,14 +308,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264DeliveryType1, langInfo);
             //画像設定（H.264配信設定）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_OFF), (int)eH264Send.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_ON), (int)eH264Send.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_OFF), (int)eH264Send.H264SendOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_SEND_1_ON), (int)eH264Send.H264SendOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Send2, langInfo);
             //画像設定（H.264配信先設定）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_OFF), (int)eH264InternetMode.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_ON), (int)eH264InternetMode.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_OFF), (int)eH264InternetMode.H264InternetModeOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_DISPLAY_ON), (int)eH264InternetMode.H264InternetModeOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264InternetMode2, langInfo);
             //画像設定（H.264 2撮像サイズ）
@@ -330,9 +330,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Resolution2, langInfo);
             //画像設定（H.264 2伝送量配分タイプ）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_1), (int)eH264TransmissionPriority.Motion));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_2), (int)eH264TransmissionPriority.FrameRate));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_3), (int)eH264TransmissionPriority.Auto));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_1), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_2), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_TRANSMISSION_PRIORITY_3), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264TransmissionPriority2, langInfo);
             //画像設定（H.264 2フレームレート）
@@ -357,10 +357,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst2, langInfo);
             //画像設定（H.264 2最大画像送信間隔）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_1), (int)eH264ControlTime.ControlTime1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_2), (int)eH264ControlTime.ControlTime5));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_3), (int)eH264ControlTime.ControlTime10));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_4), (int)eH264ControlTime.ControlTime15));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_1), (int)eH264ControlTime.Time1h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_2), (int)eH264ControlTime.Time6h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_3), (int)eH264ControlTime.Time24h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_CONTROL_TIME_4), (int)eH264ControlTime.Time1week));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264ControlTime2, langInfo);
             //画像設定（H.264 2帯域制限）
@@ -389,9 +389,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264BandwidthMin2, langInfo);
             //画像設定（H.264 2最大転送レート閾値選択）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_1), (int)eH264Quality.Quality1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_2), (int)eH264Quality.Quality2));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_3), (int)eH264Quality.Quality3));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_1), (int)eH264Quality.H264QualityLow));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_2), (int)eH264Quality.H264QualityNormal));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_H264_QUALITY_3), (int)eH264Quality.H264QualityFine));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Quality2, langInfo);
             //画像設定（H.264 2Iピクチャ間隔）
@@ -415,33 +415,33 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264DeliveryType2, langInfo);
             //画像設定（映像状態設定）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_0), (int)eQualitySceneSelect.SceneSelect0));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_1), (int)eQualitySceneSelect.SceneSelect1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_2), (int)eQualitySceneSelect.SceneSelect2));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_3), (int)eQualitySceneSelect.SceneSelect3));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_4), (int)eQualitySceneSelect.SceneSelect4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_5), (int)eQualitySceneSelect.SceneSelect5));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_6), (int)eQualitySceneSelect.SceneSelect6));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_7), (int)eQualitySceneSelect.SceneSelect7));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_0), (int)eQualitySceneSelect.Scene_InStore_50Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_1), (int)eQualitySceneSelect.Scene_InStore_60Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_2), (int)eQualitySceneSelect.Scene_StoreEntrance));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_3), (int)eQualitySceneSelect.Scene_Warehouse_50Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_4), (int)eQualitySceneSelect.Scene_Warehouse_60Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_5), (int)eQualitySceneSelect.Scene_OutdoorParking));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_6), (int)eQualitySceneSelect.Scene_TrafficSurveillance));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_7), (int)eQualitySceneSelect.Advanced_Brightness_Bright));
             // The scene list skips 8, 10 to 12 and 14. The scene methods below record indexes 15
             // and 21 to 23, which are in this list, but also 14 and 16, which are not.
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_9), (int)eQualitySceneSelect.SceneSelect9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_13), (int)eQualitySceneSelect.SceneSelect13));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_15), (int)eQualitySceneSelect.SceneSelect15));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_16), (int)eQualitySceneSelect.SceneSelect16));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_17), (int)eQualitySceneSelect.SceneSelect17));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_18), (int)eQualitySceneSelect.SceneSelect18));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_19), (int)eQualitySceneSelect.SceneSelect19));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_20), (int)eQualitySceneSelect.SceneSelect20));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_21), (int)eQualitySceneSelect.SceneSelect21));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_22), (int)eQualitySceneSelect.SceneSelect22));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_23), (int)eQualitySceneSelect.SceneSelect23));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_24), (int)eQualitySceneSelect.SceneSelect24));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_25), (int)eQualitySceneSelect.SceneSelect25));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_26), (int)eQualitySceneSelect.SceneSelect26));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_27), (int)eQualitySceneSelect.SceneSelect27));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_28), (int)eQualitySceneSelect.SceneSelect28));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_29), (int)eQualitySceneSelect.SceneSelect29));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_9), (int)eQualitySceneSelect.Advanced_Brightness_LessBright));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_13), (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_15), (int)eQualitySceneSelect.Advanced_Color_Dark));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_16), (int)eQualitySceneSelect.Advanced_Color_Faint));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_17), (int)eQualitySceneSelect.Advanced_Color_ImageRed));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_18), (int)eQualitySceneSelect.Advanced_Color_ImageGreen));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_19), (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_20), (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_21), (int)eQualitySceneSelect.Advanced_Contrast_Up));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_22), (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_23), (int)eQualitySceneSelect.Advanced_Contrast_Backlight));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_24), (int)eQualitySceneSelect.Advanced_Contrast_Increase));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_25), (int)eQualitySceneSelect.Advanced_Noise_Dark));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_26), (int)eQualitySceneSelect.Advanced_Noise_Bright));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_27), (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_28), (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_29), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelect, langInfo);
             //画像設定（映像状態設定＿SD／W.D.R）
@@ -471,129 +471,129 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.ImageWhiteBalance, langInfo);
             //警報設定（警報通知）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_COMMON_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm, langInfo);
             //警報設定（通知再送）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_0), (int)eNoticeRetry.Noticeretry0times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_1), (int)eNoticeRetry.Noticeretry1times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_2), (int)eNoticeRetry.Noticeretry2times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_3), (int)eNoticeRetry.Noticeretry3times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_4), (int)eNoticeRetry.Noticeretry4times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_5), (int)eNoticeRetry.Noticeretry5times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_6), (int)eNoticeRetry.Noticeretry6times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_7), (int)eNoticeRetry.Noticeretry7times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_8), (int)eNoticeRetry.Noticeretry8times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_9), (int)eNoticeRetry.Noticeretry9times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_10), (int)eNoticeRetry.Noticeretry10times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_11), (int)eNoticeRetry.Noticeretry11times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_12), (int)eNoticeRetry.Noticeretry12times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_13), (int)eNoticeRetry.Noticeretry13times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_14), (int)eNoticeRetry.Noticeretry14times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_15), (int)eNoticeRetry.Noticeretry15times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_16), (int)eNoticeRetry.Noticeretry16times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_17), (int)eNoticeRetry.Noticeretry17times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_18), (int)eNoticeRetry.Noticeretry18times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_19), (int)eNoticeRetry.Noticeretry19times));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_20), (int)eNoticeRetry.Noticeretry20times));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_0), (int)eNoticeRetry.NoticeRetry0));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_1), (int)eNoticeRetry.NoticeRetry1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_2), (int)eNoticeRetry.NoticeRetry2));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_3), (int)eNoticeRetry.NoticeRetry3));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_4), (int)eNoticeRetry.NoticeRetry4));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_5), (int)eNoticeRetry.NoticeRetry5));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_6), (int)eNoticeRetry.NoticeRetry6));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_7), (int)eNoticeRetry.NoticeRetry7));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_8), (int)eNoticeRetry.NoticeRetry8));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_9), (int)eNoticeRetry.NoticeRetry9));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_10), (int)eNoticeRetry.NoticeRetry10));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_11), (int)eNoticeRetry.NoticeRetry11));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_12), (int)eNoticeRetry.NoticeRetry12));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_13), (int)eNoticeRetry.NoticeRetry13));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_14), (int)eNoticeRetry.NoticeRetry14));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_15), (int)eNoticeRetry.NoticeRetry15));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_16), (int)eNoticeRetry.NoticeRetry16));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_17), (int)eNoticeRetry.NoticeRetry17));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_18), (int)eNoticeRetry.NoticeRetry18));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_19), (int)eNoticeRetry.NoticeRetry19));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_RETRY_20), (int)eNoticeRetry.NoticeRetry20));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeRetry, langInfo);
             //警報設定（警報通知1）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm1, langInfo);
             //警報設定（動作検知通知1）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag1, langInfo);
             //警報設定（警報通知2）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm2, langInfo);
             //警報設定（動作検知通知2）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag2, langInfo);
             //警報設定（警報通知3）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm3, langInfo);
             //警報設定（動作検知通知3）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag3, langInfo);
             //警報設定（警報通知4）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm4, langInfo);
             //警報設定（動作検知通知4）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag4, langInfo);
             //警報設定（警報通知5）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm5, langInfo);
             //警報設定（動作検知通知5）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag5, langInfo);
             //警報設定（警報通知6）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm6, langInfo);
             //警報設定（動作検知通知6）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag6, langInfo);
             //警報設定（警報通知7）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm7, langInfo);
             //警報設定（動作検知通知7）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag7, langInfo);
             //警報設定（警報通知8）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_ALARM_1_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeAlarm8, langInfo);
             //警報設定（動作検知通知8）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.Off));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.On));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_OFF), (int)eNoticeDiag.NoticeDiagOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_NOTICE_DIAG_1_ON), (int)eNoticeDiag.NoticeDiagOn));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.NoticeDiag8, langInfo);
             //セキュリティ設定（管理者のカメラ操作の制限）
@@ -725,25 +725,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.NetworkEasySetEffect, langInfo);
             //簡易アドレス（時刻表示形式）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_1), (int)eTimeDisplayFormat.Format_24H));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_2), (int)eTimeDisplayFormat.Format_12H));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_3), (int)eTimeDisplayFormat.None));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_1), (int)eTimeDisplayFormat.TimeDisplayFormatOff));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_2), (int)eTimeDisplayFormat.TimeDisplayFormat24h));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_TIME_DISPLAY_FORMAT_3), (int)eTimeDisplayFormat.TimeDisplayFormat12h));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.TimeDisplayFormat, langInfo);
             //簡易アドレス（年月日表示形式）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_1), (int)eDateDisplayFormat.YMD_Slash));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_2), (int)eDateDisplayFormat.MDY_Slash));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_3), (int)eDateDisplayFormat.YMD_Doc));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_4), (int)eDateDisplayFormat.MDY_Doc));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_5), (int)eDateDisplayFormat.None));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_1), (int)eDateDisplayFormat.DateDisplayFormat1));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_2), (int)eDateDisplayFormat.DateDisplayFormat2));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_3), (int)eDateDisplayFormat.DateDisplayFormat3));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_4), (int)eDateDisplayFormat.DateDisplayFormat4));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_DATE_DISPLAY_FORMAT_5), (int)eDateDisplayFormat.DateDisplayFormat5));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.DateDisplayFormat, langInfo);
             //簡易アドレス（サマータイム）
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_1), (int)eSummerTime.NotUse));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_2), (int)eSummerTime.Manual));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_3), (int)eSummerTime.Selection));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_1), (int)eSummerTime.SummerTimeOut));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_2), (int)eSummerTime.SummerTimeIn));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_SUMMER_TIME_3), (int)eSummerTime.SummerTimeAuto));
             langInfo.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.SummerTime, langInfo);
             //日時手動設定（時刻合わせ）
@@ -870,37 +870,37 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             langInfo = new List<LanguageItemInfo>();
             // The large, medium and small scene lists have no trailing blank entry, unlike every
             // other list here. Code that expects -1 as the last item does not find it in these.
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_0), (int)eQualitySceneSelectLarge.Large0));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_1), (int)eQualitySceneSelectLarge.Large1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_2), (int)eQualitySceneSelectLarge.Large2));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_0), (int)eQualitySceneSelectLarge.Scene));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_1), (int)eQualitySceneSelectLarge.Advanced));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_LARGE_2), (int)eQualitySceneSelectLarge.H264Demo));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectLarge, langInfo);
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_0), (int)eQualitySceneSelectMedium.Medium0));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_1), (int)eQualitySceneSelectMedium.Medium1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_2), (int)eQualitySceneSelectMedium.Medium2));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_3), (int)eQualitySceneSelectMedium.Medium3));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_4), (int)eQualitySceneSelectMedium.Medium4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_5), (int)eQualitySceneSelectMedium.Medium5));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_6), (int)eQualitySceneSelectMedium.Medium6));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_7), (int)eQualitySceneSelectMedium.Medium7));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_8), (int)eQualitySceneSelectMedium.Medium8));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_9), (int)eQualitySceneSelectMedium.Medium9));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_B), (int)eQualitySceneSelectMedium.MediumB));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_D), (int)eQualitySceneSelectMedium.MediumD));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_E), (int)eQualitySceneSelectMedium.MediumE));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_0), (int)eQualitySceneSelectMedium.InStore));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_1), (int)eQualitySceneSelectMedium.StoreEntrance));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_2), (int)eQualitySceneSelectMedium.Warehouse));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_3), (int)eQualitySceneSelectMedium.OutdoorParking));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_4), (int)eQualitySceneSelectMedium.TrafficSurveillance));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_5), (int)eQualitySceneSelectMedium.Brightness));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_6), (int)eQualitySceneSelectMedium.Color));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_7), (int)eQualitySceneSelectMedium.ContourCorrection));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_8), (int)eQualitySceneSelectMedium.Contrast));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_9), (int)eQualitySceneSelectMedium.Noise));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_B), (int)eQualitySceneSelectMedium.DayNight));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_D), (int)eQualitySceneSelectMedium.Flicker));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_MEDIUM_E), (int)eQualitySceneSelectMedium.IndoorDemo));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectMedium, langInfo);
             langInfo = new List<LanguageItemInfo>();
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_0), (int)eQualitySceneSelectSmall.Small0));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_1), (int)eQualitySceneSelectSmall.Small1));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_2), (int)eQualitySceneSelectSmall.Small2));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_3), (int)eQualitySceneSelectSmall.Small3));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_4), (int)eQualitySceneSelectSmall.Small4));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_5), (int)eQualitySceneSelectSmall.Small5));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_6), (int)eQualitySceneSelectSmall.Small6));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_F), (int)eQualitySceneSelectSmall.SmallF));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_10), (int)eQualitySceneSelectSmall.Small10));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_11), (int)eQualitySceneSelectSmall.Small11));
-            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_12), (int)eQualitySceneSelectSmall.Small12));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_0), (int)eQualitySceneSelectSmall.Frequency50Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_1), (int)eQualitySceneSelectSmall.Frequency60Hz));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_2), (int)eQualitySceneSelectSmall.ImageBright));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_3), (int)eQualitySceneSelectSmall.ImageLessBright));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_4), (int)eQualitySceneSelectSmall.ImageAutoSlowShutter));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_5), (int)eQualitySceneSelectSmall.ColorDark));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_6), (int)eQualitySceneSelectSmall.ColorFaint));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_F), (int)eQualitySceneSelectSmall.ColorImageRed));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_10), (int)eQualitySceneSelectSmall.ColorImageGreen));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_11), (int)eQualitySceneSelectSmall.ContourSharp));
+            langInfo.Add(new LanguageItemInfo(wordCtrl.GetWord(WORD_QUALITY_SCENE_SELECT_SMALL_12), (int)eQualitySceneSelectSmall.ContourSoft));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectSmall, langInfo);
             //初期化（運用データ保存）
             langInfo = new List<LanguageItemInfo>();
@@ -935,14 +935,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // The model string set by the base class is overwritten with this model's name. The
             // base call must therefore come first, or it would overwrite this value again.
-            m_PropertyValue[DeviceData.ID_Model] = "WV-SC384";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SC384";
             //モノクロ／カラー(CGI用)
-            m_PropertyValue[DeviceData.ID_BlackWhite] = eBlackWhite.BlackWhiteOff;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteOff;
             // Level and dwell time start as Unknown. This model's lists for those items give no
             // real choices: the level shares the colour/mono list, and the dwell list is blank
             // only.
-            m_PropertyValue[DeviceData.ID_DayNightLevel] = eBlackWhiteLevel.Unknown;
-            m_PropertyValue[DeviceData.ID_DayNightDwell] = eBlackWhiteTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Unknown;
         }
         /// <summary>
         /// 解像度プロパティ制御用テーブル設定
@@ -1040,7 +1040,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             table.Add(5, "1280");
             // m_DeviceValTable.Add throws on a duplicate key. If the base class already added
             // JpegResolution before calling this, the call fails.
-            m_DeviceValTable.Add(ConvDeviceProperty.JpegResolution, table);
+            m_DeviceValTable.Add(21, table);
             //値からテキストのテーブル作成
             //画像設定（JPEG 1撮影サイズ 連写JPEG用）
             tempTable = new Dictionary<int, object>();
@@ -1049,7 +1049,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempTable.Add(9, "320");
             tempTable.Add(10, "640");
             tempTable.Add(11, "1280");
-            m_DeviceValTable.Add(ConvDeviceProperty.Jpeg2Resolution, tempTable);
+            m_DeviceValTable.Add(22, tempTable);
         }
         /// <summary>
         /// H.264 画像配信画素数の制御テーブル作成（差分番）
@@ -1068,8 +1068,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             table.Add(5, "1280");
             // Both H.264 streams are given the same dictionary instance. A change to one table
             // changes the other.
-            m_DeviceValTable.Add(ConvDeviceProperty.H264Resolution1, table);		//画像設定（H.264 1撮像サイズ）
-            m_DeviceValTable.Add(ConvDeviceProperty.H264Resolution2, table);		//画像設定（H.264 2撮像サイズ）
+            m_DeviceValTable.Add(52, table);		//画像設定（H.264 1撮像サイズ）
+            m_DeviceValTable.Add(74, table);		//画像設定（H.264 2撮像サイズ）
             //値からテキストのテーブル作成
             //画像設定（H.264 1撮像サイズ 連写JPEG用）
             tempTable = new Dictionary<int, object>();
@@ -1078,8 +1078,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempTable.Add(11, "1280");
             // The two plug-in tables also share one instance, keyed 9 to 11 like the JPEG plug-in
             // table.
-            m_DeviceValTable.Add(ConvDeviceProperty.H264Resolution1PlugIn, tempTable);	//画像設定（H.264 1撮像サイズ 連写JPEG用）
-            m_DeviceValTable.Add(ConvDeviceProperty.H264Resolution2PlugIn, tempTable);	//画像設定（H.264 2撮像サイズ 連写JPEG用）
+            m_DeviceValTable.Add(53, tempTable);	//画像設定（H.264 1撮像サイズ 連写JPEG用）
+            m_DeviceValTable.Add(75, tempTable);	//画像設定（H.264 2撮像サイズ 連写JPEG用）
         }
         /// <summary>
         /// モノクロ切替の制御テーブル作成
@@ -1093,7 +1093,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // モノクロ設定テーブル作成
             table.Add(0, "off");		//OFF
             table.Add(1, "auto1");	//auto1
-            m_DeviceValTable.Add(ConvDeviceProperty.BlackWhite, table);		//画像表示（Day&Night）
+            m_DeviceValTable.Add(187, table);		//画像表示（Day&Night）
         }
         /// <summary>
         /// シーン切替え時のカメラ設定CGI内容取得 (SC384)
@@ -1104,7 +1104,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced8(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced8(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1136,7 +1136,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The scene index written back is six above the method's number: Advanced8 gives 14, 9
             // gives 15, 10 gives 16, 15 gives 21, 16 gives 22, and 17 gives 23. The scene select
             // list built above has an entry for 15 and for 21 to 23. It has no entry for 14 or 16.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect14);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 14);
             // This override always reports that data exists.
             return true;
         }
@@ -1149,7 +1149,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced9(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced9(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1169,7 +1169,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_EASYIMAGEADJUST, CONV_CGI_SCENE_SELECT, 1));	//シーン切替え
 
             cgiList = tempList;
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect15);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Dark);
             return true;
         }
         /// <summary>
@@ -1181,7 +1181,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced10(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced10(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1200,7 +1200,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_IMAGE_SET, CONV_CGI_IMAGE_VBR_CONTORAL, 0));	//画像設定（最大転送レート閾値選択）
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_EASYIMAGEADJUST, CONV_CGI_SCENE_SELECT, 1));	//シーン切替え
             cgiList = tempList;
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect16);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Faint);
             return true;
         }
         /// <summary>
@@ -1212,7 +1212,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced15(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced15(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1232,7 +1232,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_IMAGE_SET, CONV_CGI_IMAGE_MAX_BITRATE, "11"));	//画像設定（最大転送レート変更）
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_EASYIMAGEADJUST, CONV_CGI_SCENE_SELECT, 1));	//シーン切替え
             cgiList = tempList;
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect21);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Up);
             return true;
         }
         /// <summary>
@@ -1244,7 +1244,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced16(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced16(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1263,7 +1263,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_IMAGE_SET, CONV_CGI_IMAGE_BW3, 0));	//明暗補正
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_EASYIMAGEADJUST, CONV_CGI_SCENE_SELECT, 1));	//シーン切替え
             cgiList = tempList;
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect22);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly);
             return true;
         }
         /// <summary>
@@ -1275,7 +1275,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="version">カメラファームバージョン</param>
         /// <param name="cgiList">送信対象のシーン切替え設定用CGI情報</param>
         /// <returns>対象データ有無</returns>
-        protected override bool CreateEasyImageAdjustCgiInfoAdvanced17(string version, ref List<CameraBase.CameraCgiInfo> cgiList)
+        protected override bool CreateEasyImageAdjustCgiInfoAdvanced17(string version, ref List<CameraCgiInfo> cgiList)
         {
             //ローカル変数
             List<CameraCgiInfo> tempList = new List<CameraCgiInfo>();
@@ -1294,7 +1294,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_IMAGE_SET, CONV_CGI_IMAGE_BW3, 1));	//明暗補正
             tempList.Add(new CameraCgiInfo(CONV_CGIKINDS_EASYIMAGEADJUST, CONV_CGI_SCENE_SELECT, 1));	//シーン切替え
             cgiList = tempList;
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.SceneSelect23);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Backlight);
             return true;
         }
         /// <summary>
@@ -1335,7 +1335,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         // CreateCGIParm writes the parameter text into tempString. It returns 0 on
                         // success.
-                        int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointLT, ref tempString);
+                        int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 0, ref tempString);
                         // A non-zero result is returned at once. Parameters already gathered in
                         // the list are dropped and no command is queued.
                         if (0 != res)
@@ -1350,7 +1350,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         // At most one of the two groups can match, so the list gets at most one
                         // entry from this branch.
-                        int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointCT, ref tempString);
+                        int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 1, ref tempString);
                         if (0 != res)
                         {
                             return res;
@@ -1373,7 +1373,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         if ((eH264Resolution)data == eH264Resolution.H264Resolution320x240 || (eH264Resolution)data == eH264Resolution.H264Resolution640x480
                             || (eH264Resolution)data == eH264Resolution.H264Resolution800x600 || (eH264Resolution)data == eH264Resolution.H264Resolution1280x960)
                         {
-                            int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointLT, ref tempString);
+                            int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 0, ref tempString);
                             if (0 != res)
                             {
                                 return res;
@@ -1384,7 +1384,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         if (((eH264Resolution)data == eH264Resolution.H264Resolution320x180) || ((eH264Resolution)data == eH264Resolution.H264Resolution640x360)
                              || ((eH264Resolution)data == eH264Resolution.H264Resolution1280x720) || ((eH264Resolution)data == eH264Resolution.H264Resolution1920x1080))
                         {
-                            int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointCT, ref tempString);
+                            int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 1, ref tempString);
                             if (0 != res)
                             {
                                 return res;
@@ -1408,7 +1408,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             if ((eH264Resolution)data == eH264Resolution.H264Resolution320x240 || (eH264Resolution)data == eH264Resolution.H264Resolution640x480
                                 || (eH264Resolution)data == eH264Resolution.H264Resolution800x600 || (eH264Resolution)data == eH264Resolution.H264Resolution1280x960)
                             {
-                                int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointLT, ref tempString);
+                                int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 0, ref tempString);
                                 if (0 != res)
                                 {
                                     return res;
@@ -1419,7 +1419,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             if (((eH264Resolution)data == eH264Resolution.H264Resolution320x180) || ((eH264Resolution)data == eH264Resolution.H264Resolution640x360)
                                  || ((eH264Resolution)data == eH264Resolution.H264Resolution1280x720) || ((eH264Resolution)data == eH264Resolution.H264Resolution1920x1080))
                             {
-                                int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, (int)eOriginalFixedPoint.OringinalPointCT, ref tempString);
+                                int res = CreateCGIParm(eCamParamKinds.CamParmImageRatio, 1, ref tempString);
                                 if (0 != res)
                                 {
                                     return res;
@@ -1436,7 +1436,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 SendCGIText cgi = new SendCGIText();
                 // The CGI type and name both select the image mode command. The combined parameter
                 // list becomes its argument.
-                cgi.CGIType = CGI_USE_IMG_MODE;
+                cgi.CGIType = (int)eCGIKinds.CamCgiImgMode;
                 cgi.CGIName = GetCgiName(eCGIKinds.CamCgiImgMode);
                 // CombainCGIParms joins the gathered parameters. With the branches above, the list
                 // holds at most one entry.
@@ -1446,7 +1446,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 CgiSendTable.Add(cgi);
             }
             // The normal result is returned whether or not a command was added.
-            return CreateCgiResult.CreateCgiResultNormal;
+            return 0;
         }
     }
 }

@@ -24,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Slot 15 of m_PropertyValue must hold this model's title, so it is overwritten after
             // the base has filled the defaults; calling the base afterwards would restore the base
             // title.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         #region //-------- CGIテキスト作成処理 -------------------------
@@ -156,7 +156,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
         /// <summary>
-        /// Used both for CameraTitle and for property slot 15, so the two always match.
+        /// Used both for CameraTitle and for the camera-title property, so the two always match.
         /// </summary>
         private static string CAMERA_TITLE = "SC384B";
 

@@ -510,10 +510,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // That result alone sets IsSave.
                     case CameraBase.DeviceProperty.H264Binary:
                     case CameraBase.DeviceProperty.H264PacketSizeMax:
-                    case CameraBase.DeviceProperty.H264Ch1UnicastImagePort1:
-                    case CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1:
-                    case CameraBase.DeviceProperty.H264Ch1MulticastAddr1:
-                    case CameraBase.DeviceProperty.H264Ch1MulticastPort1:
+                    case CameraBase.DeviceProperty.H264UnicastImagePort1:
+                    case CameraBase.DeviceProperty.H264UnicastAudioPort1:
+                    case CameraBase.DeviceProperty.H264MulticastAddr1:
+                    case CameraBase.DeviceProperty.H264MulticastPort1:
                         IsSave = NotSupportPropertyCheck(type, ref errlist);
                         break;
 
@@ -1712,10 +1712,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(CameraBase.DeviceProperty.H264PacketSize, _Work);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Binary, _Work);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264PacketSizeMax, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1UnicastImagePort1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1MulticastAddr1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1MulticastPort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264UnicastImagePort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264UnicastAudioPort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264MulticastAddr1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264MulticastPort1, _Work);
 
             // 映像補正使用（手動）
             _Work = new List<LanguageItemInfo>();
@@ -2497,18 +2497,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Properties in this list are never written to the camera. The per-channel titles and
             // IDs, the unicast and multicast ports, and the combined capture mode are all in it.
             List<CameraBase.DeviceProperty> list = new List<CameraBase.DeviceProperty>();
-            list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh1);
+            list.Add(CameraBase.DeviceProperty.BasicCameraTitle);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh2);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh3);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh4);
-            list.Add(CameraBase.DeviceProperty.BasicCameraIDCh1);
+            list.Add(CameraBase.DeviceProperty.BasicCameraID);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh2);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh3);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh4);
-            list.Add(CameraBase.DeviceProperty.H264Ch1UnicastImagePort1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1MulticastAddr1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1MulticastPort1);
+            list.Add(CameraBase.DeviceProperty.H264UnicastImagePort1);
+            list.Add(CameraBase.DeviceProperty.H264UnicastAudioPort1);
+            list.Add(CameraBase.DeviceProperty.H264MulticastAddr1);
+            list.Add(CameraBase.DeviceProperty.H264MulticastPort1);
             list.Add(CameraBase.DeviceProperty.JpegH264ImageCaptureMode);
             SetDataNotSetList = list;
         }

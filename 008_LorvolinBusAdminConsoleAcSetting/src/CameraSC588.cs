@@ -1921,7 +1921,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// The base defaults are applied first, and only these two slots are then overridden
 			// for this model.
 			base.PropertyValueInit();
-			m_PropertyValue[(int)DeviceProperty.CameraModel] = "WV-SC588"; //カメラモデル
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SC588"; //カメラモデル
 			m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = 0; //JPEG・H.264のプラグインのON/OFF
 		}
 		/// <summary>

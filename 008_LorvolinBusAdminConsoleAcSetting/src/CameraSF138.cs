@@ -906,7 +906,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case DeviceProperty.JpegQualitySelect2:
                         break;
-                    case DeviceProperty.JpegResolution2:
+                    case DeviceProperty.Jpeg2Resolution:
                         break;
                     case DeviceProperty.JpegQuality3:
                         break;
@@ -926,7 +926,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Resolution1:
                         retValue = H264Resolution1PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264Transmission1:
+                    case DeviceProperty.H264TransmissionPriority1:
                         retValue = H264Transmission1PropertyCheck(ref errlist);
                         break;
                     case DeviceProperty.H264Framerate1:
@@ -961,7 +961,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Resolution2:
                         retValue = H264Resolution2PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264Transmission2:
+                    case DeviceProperty.H264TransmissionPriority2:
                         retValue = H264Transmission2PropertyCheck(ref errlist);
                         break;
                     case DeviceProperty.H264Framerate2:
@@ -992,7 +992,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //m_PropertyValueにはすでに値が設定されている
-            m_PropertyValue[(int)DeviceProperty.BasicCameraModelName] = "WV-SF138";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF138";
 
             // 「SD再生画質調整」 ビットレート値
             m_PropertyValue[42] = "33004";

@@ -164,7 +164,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // them. Calling base last would undo these overrides.
             base.PropertyValueInit();
             // This model string replaces the one set by the base class.
-            m_PropertyValue[(int)DeviceProperty.Model] = "WV-SF342";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF342";
             m_PropertyValue[(int)DeviceProperty.FrameRate] = 1;
             m_PropertyValue[(int)DeviceProperty.H264ImageUpperBitRate] = 7;
             m_PropertyValue[(int)DeviceProperty.IFrameInsertEnabled] = 0;

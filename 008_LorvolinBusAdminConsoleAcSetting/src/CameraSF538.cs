@@ -1256,7 +1256,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 						break;
 
 					// 画質シーン(固定色域)
-					case DeviceProperty.ImageCaptureMode:
+					case DeviceProperty.JpegH264ImageCaptureMode:
 						break;
 
 					// H.264画像サイズ(携帯電話/スマートフォンで表示)
@@ -1423,7 +1423,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			base.PropertyValueInit();
 
 			// モデル名
-			m_PropertyValue[(int)DeviceProperty.ModelName] = "WV-SF538";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF538";
 
 			// This runs after base.PropertyValueInit so that these model-specific values overwrite
 			// the inherited defaults. Calling the base afterwards would undo them.

@@ -29,8 +29,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Runs after the base initialisation so this model's title replaces the value the base
-            // class wrote into slot 15.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            // class wrote into the camera-title slot.
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
         #endregion
     }

@@ -33,12 +33,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 初期化実施
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitleCh1] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // base.PropertyValueInit runs first so these model defaults win over the base ones.
             // The channel IDs rise by 10 per channel: channel n gets 33004 + 10*(n-1), so channel
             // 3 is 33024. They are stored as strings. The enum is cast to an int index, so the
             // array needs a slot for each property.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraIDCh1] = "33004";
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraID] = "33004";
             m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraIDCh2] = "33014";
             m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraIDCh3] = "33024";
             m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraIDCh4] = "33034";
@@ -68,7 +68,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     ////////////////////////////////////////
                     // JPEG
                     ////////////////////////////////////////
-                    case CameraBase.DeviceProperty.ImageCaptureMode:
+                    case CameraBase.DeviceProperty.JpegH264ImageCaptureMode:
                         // 画像サイズまたは、4:3画像領域または、品質プリセット
                         // イメージキャプチャーモード
                         ImageCaptureModePropertyCheck(ref errlist);
@@ -2270,27 +2270,27 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraBase.DeviceProperty> lst = new List<CameraBase.DeviceProperty>();
             // 初期化を使用しない場合は通信対象外にするため、使用の有無にかかわらずリストに追加
             // CHごとのカメラタイトル
-            lst.Add(CameraBase.DeviceProperty.BasicCameraTitleCh1);
+            lst.Add(CameraBase.DeviceProperty.BasicCameraTitle);
             // Channels 2 to 4 are listed, although PropertyValueInit here sets only the channel 1
             // title.
             lst.Add(CameraBase.DeviceProperty.BasicCameraTitleCh2);
             lst.Add(CameraBase.DeviceProperty.BasicCameraTitleCh3);
             lst.Add(CameraBase.DeviceProperty.BasicCameraTitleCh4);
             // CHごとのカメラID
-            lst.Add(CameraBase.DeviceProperty.BasicCameraIDCh1);
+            lst.Add(CameraBase.DeviceProperty.BasicCameraID);
             // These are the same four IDs PropertyValueInit fills, so their defaults exist locally
             // while the properties stay in this not-set list.
             lst.Add(CameraBase.DeviceProperty.BasicCameraIDCh2);
             lst.Add(CameraBase.DeviceProperty.BasicCameraIDCh3);
             lst.Add(CameraBase.DeviceProperty.BasicCameraIDCh4);
             // CHごとのユニキャストイメージポート番号1
-            lst.Add(CameraBase.DeviceProperty.H264Ch1UnicastImagePort1);
+            lst.Add(CameraBase.DeviceProperty.H264UnicastImagePort1);
             // CHごとのユニキャスト音声ポート番号1
-            lst.Add(CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1);
+            lst.Add(CameraBase.DeviceProperty.H264UnicastAudioPort1);
             // CHごとのマルチキャストIPアドレス
-            lst.Add(CameraBase.DeviceProperty.H264Ch1MulticastAddr1);
+            lst.Add(CameraBase.DeviceProperty.H264MulticastAddr1);
             // CHごとのマルチキャストポート番号1
-            lst.Add(CameraBase.DeviceProperty.H264Ch1MulticastPort1);
+            lst.Add(CameraBase.DeviceProperty.H264MulticastPort1);
             // Assigned once, after every entry is in place.
             SetDataNotSetList = lst;
         }

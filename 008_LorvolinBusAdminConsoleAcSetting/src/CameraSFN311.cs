@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 	/// <summary>
 	/// カメラSFN311クラスです。
 	/// </summary>
-	public class CameraSFN311 : CameraSFR311 {
+	public partial class CameraSFN311 : CameraSFR311 {
 		//*************************************************************************
 		// Constant
 		//*************************************************************************
@@ -48,9 +48,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 			// The base initialisation runs first so that the title written next is not overwritten
 			// by the base value.
 			base.PropertyValueInit();
-			// Slot 15 of the property-value array holds the camera title; writing CAMERA_TITLE
+			// The BasicCameraTitle slot holds the camera title; writing CAMERA_TITLE
 			// here keeps it in step with CameraTitle set in the constructor.
-			this.m_PropertyValue[15] = CAMERA_TITLE;
+			this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 		}
 		#endregion
 

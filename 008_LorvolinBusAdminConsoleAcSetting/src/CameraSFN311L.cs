@@ -22,9 +22,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
              base.PropertyValueInit();
 
-            // Runs after the base defaults so that slot 15 holds this model's title instead of the
+            // Runs after the base defaults so that the camera-title slot holds this model's title instead of the
             // one set by CameraSPW311L; calling base afterwards would overwrite it.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         //////////////////////////////////////////////////////////////////////////

@@ -31,7 +31,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			//基本クラスの初期化を呼び出す
 			base.PropertyValueInit();
 			//機種名
-			this.m_PropertyValue[15] = CAMERA_TITLE;
+			this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 		}
 		#endregion
 

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// カメラ情報クラス(WV-SFN480系)
     /// </summary>
-    public class CameraSFN480 : CameraSFV481
+    public partial class CameraSFN480 : CameraSFV481
     {
         //--------------------------------------------------------------------------------
         //	定数
@@ -42,12 +42,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // 取込設定・画質                   // この項目は重複のため、値を保持しない
-            m_PropertyValue[(int)DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteOff;   // 白黒
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteOff;   // 白黒
             // The day/night switch level and dwell time start as Unknown. They are also in the
             // no-check and not-set lists, so no value read back from the camera is expected to
             // replace them.
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteLevel] = eBlackWhiteLevel.Unknown;// 白黒切替明るさ
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteTime] = eBlackWhiteTime.Unknown;  // 白黒切替吸着
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;// 白黒切替明るさ
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Unknown;  // 白黒切替吸着
         }
 
         //--------------------------------------------------------------------------------
@@ -1722,24 +1722,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<DeviceProperty> notSetList = new List<DeviceProperty>();
 
             // 基本設定・カメラ・カメラ名称
-            notSetList.Add(DeviceProperty.BasicCameraTitleCh1);
+            notSetList.Add(DeviceProperty.BasicCameraTitle);
             // Every channel from 1 to 4 is listed. A channel left out would be expected to reply.
             notSetList.Add(DeviceProperty.BasicCameraTitleCh2);
             notSetList.Add(DeviceProperty.BasicCameraTitleCh3);
             notSetList.Add(DeviceProperty.BasicCameraTitleCh4);
             // 基本設定・カメラ・カメラＩＤ
-            notSetList.Add(DeviceProperty.BasicCameraIDCh1);
+            notSetList.Add(DeviceProperty.BasicCameraID);
             notSetList.Add(DeviceProperty.BasicCameraIDCh2);
             notSetList.Add(DeviceProperty.BasicCameraIDCh3);
             notSetList.Add(DeviceProperty.BasicCameraIDCh4);
 
             // 取込設定・JPEG/H.264・Unicastポート番号
-            notSetList.Add(DeviceProperty.H264Ch1UnicastImagePort1);
-            notSetList.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
+            notSetList.Add(DeviceProperty.H264UnicastImagePort1);
+            notSetList.Add(DeviceProperty.H264UnicastAudioPort1);
             // 取込設定・JPEG/H.264・Multicastアドレス
-            notSetList.Add(DeviceProperty.H264Ch1MulticastAddr1);
+            notSetList.Add(DeviceProperty.H264MulticastAddr1);
             // 取込設定・JPEG/H.264・Multicastポート番号
-            notSetList.Add(DeviceProperty.H264Ch1MulticastPort1);
+            notSetList.Add(DeviceProperty.H264MulticastPort1);
 
             // 取込設定・JPEG/H.264・JPEG解像度、フレームレート（3）
             notSetList.Add(DeviceProperty.Jpeg3Resolution);

@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// the title, the black-and-white defaults, the option lists, the black-and-white device value
     /// table and the two advanced easy-image-adjust command lists.
     /// </summary>
-    public class CameraSFN532 : CameraSFN533
+    public partial class CameraSFN532 : CameraSFN533
     {
     #region Constructor
         /// <summary>
@@ -33,16 +33,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // The same constant the constructor uses, so the title property and CameraTitle always
             // agree.
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // Black-and-white starts off. Its level and time are left Unknown rather than given a
             // number, because this model's table offers only off and auto1.
-            m_PropertyValue[(int)DeviceProperty.BlackWhite]  = eBlackWhite.BlackWhiteOff;
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteLevel] = eBlackWhiteLevel.Unknown;
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteTime]  = eBlackWhiteTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight]  = eBlackWhite.BlackWhiteOff;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime]  = eBlackWhiteTime.Unknown;
             // IR LED and intensity control start Unknown. Their option lists further down hold
             // only the "not supported" entry.
-            m_PropertyValue[(int)DeviceProperty.IrLed] = eIrLed.Unknown;
-            m_PropertyValue[(int)DeviceProperty.IntensityControl] = eIntensityControl.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
            }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //JpegQualitySelect 1215
             LanguageItemInfo[] jpegQualitySelectItems ={ 
                                        new LanguageItemInfo("", -1),                                       //Not Support
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.UseQuality1 ),      //QUALITY1SETTING
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.UseQuality2 ) };    //QUALITY2SETTING
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.JpegQualitySelect1 ),      //QUALITY1SETTING
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.JpegQualitySelect2 ) };    //QUALITY2SETTING
             // Only two quality presets can be chosen here. JpegQuality1 and JpegQuality2 below
             // hold the settings behind them.
             lastLanguageItemInfoList = new List<LanguageItemInfo>(jpegQualitySelectItems);
@@ -197,19 +197,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //JpegResolution 1668
             LanguageItemInfo[] jpegResolutionItems ={ 
                                        new LanguageItemInfo("", -1),                                       //Not Support
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000490), (int)eJpegResolution.VGA ),                 //640x480
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)eJpegResolution.QVGA),                 //320x240
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000491), (int)eJpegResolution.SVGA ),                //800x600
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)eJpegResolution.QQVGA),                //160x120
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000482), (int)eJpegResolution.QXGA),                 //2048x1536
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)eJpegResolution.SXGA),                 //1280x1024
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000492), (int)eJpegResolution.XGA),                  //1024x768
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000484), (int)eJpegResolution.Mode720P),             //1280x720
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000493), (int)eJpegResolution.Mode720pV2),           //1600x900
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)eJpegResolution.Mode1080p),            //1920x1080
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)eJpegResolution.Mode525  ),            //524x486
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)eJpegResolution.Mode625  ),            //524x576
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000488), (int)eJpegResolution.Mode940 ) };           //931x864
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000490), (int)eJpegResolution.JpegResolution320x240 ),                 //640x480
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)eJpegResolution.JpegResolution640x480),                 //320x240
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000491), (int)eJpegResolution.JpegResolution400x300 ),                //800x600
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)eJpegResolution.JpegResolution640x480),                //160x120
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000482), (int)eJpegResolution.JpegResolution800x600),                 //2048x1536
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)eJpegResolution.JpegResolution1280x960),                 //1280x1024
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000492), (int)eJpegResolution.JpegResolution640x360),                  //1024x768
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000484), (int)eJpegResolution.JpegResolution1280x720),             //1280x720
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000493), (int)eJpegResolution.JpegResolution1920x1080),           //1600x900
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)eJpegResolution.JpegResolutionD1),            //1920x1080
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)eJpegResolution.JpegResolution320x320  ),            //524x486
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)eJpegResolution.JpegResolutionD1  ),            //524x576
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000488), (int)eJpegResolution.JpegResolution320x320 ) };           //931x864
             // JPEG stream 1 offers 13 resolutions. Streams 2 and 3 drop VGA-family modes XGA and
             // 720P and the 940 mode.
             lastLanguageItemInfoList = new List<LanguageItemInfo>(jpegResolutionItems);
@@ -218,16 +218,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //JpegQuality1 6349
             LanguageItemInfo[] jpegQuality123Items ={ 
                                        new LanguageItemInfo("", -1),                                       //Not Support
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality1 ),               //QUALITY1
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality2),                //QUALITY2
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality3),                //QUALITY3
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality4),                //QUALITY4
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality5),                //QUALITY5
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality6),                //QUALITY6
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality7),                //QUALITY7
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality8),                //QUALITY8
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality9),                //QUALITY9
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality10) };             //QUALITY10
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality ),               //QUALITY1
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality),                //QUALITY2
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2),                //QUALITY3
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3),                //QUALITY4
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4),                //QUALITY5
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality),                //QUALITY6
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6),                //QUALITY7
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7),                //QUALITY8
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8),                //QUALITY9
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality) };             //QUALITY10
             // Built for JpegQuality1 and reused unchanged for JpegQuality2 on the next Add. Both
             // properties share one list instance.
             lastLanguageItemInfoList = new List<LanguageItemInfo>(jpegQuality123Items);
@@ -1059,36 +1059,36 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //QualitySceneSelect 23
             LanguageItemInfo[] qualitySceneSelectItems ={ 
                                        new LanguageItemInfo("", -1),                                       //Not Support
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403249), (int)eQualitySceneSelect.NoDevice ),        //NoDevice
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403250), (int)eQualitySceneSelect.IbHdW2016Xx),      //IbHdW2016Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403251), (int)eQualitySceneSelect.IbHdW2016Wx),      //IbHdW2016Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403252), (int)eQualitySceneSelect.IbHdW2014),        //IbHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403253), (int)eQualitySceneSelect.IbFhdW2014Xx),     //IbFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403254), (int)eQualitySceneSelect.IbFhdW2014Wx),     //IbFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403255), (int)eQualitySceneSelect.IbFhdW2014),       //IbFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403256), (int)eQualitySceneSelect.IpsHdW2014),       //IpsHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403257), (int)eQualitySceneSelect.IpsFhdW2014Xx),    //IpsFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403258), (int)eQualitySceneSelect.IpsFhdW2014Wx),    //IpsFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403259), (int)eQualitySceneSelect.IpsFhdW2014),      //IpsFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403260), (int)eQualitySceneSelect.IbHdW2012),        //IbHdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403261), (int)eQualitySceneSelect.IbFhdW2012),       //IbFhdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403262), (int)eQualitySceneSelect.IpsHdW2012),       //IpsHdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403263), (int)eQualitySceneSelect.IpsFhdW2012),      //IpsFhdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403264), (int)eQualitySceneSelect.InaHdW2016Xx),     //InaHdW2016Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403265), (int)eQualitySceneSelect.InaHdW2016Wx),     //InaHdW2016Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403266), (int)eQualitySceneSelect.InaHdW2014),       //InaHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403267), (int)eQualitySceneSelect.InaFhdW2014Xx),    //InaFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403268), (int)eQualitySceneSelect.InaFhdW2014Wx),    //InaFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403280), (int)eQualitySceneSelect.InaFhdW2014),      //InaFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403269), (int)eQualitySceneSelect.InaHdW2012),       //InaHdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403270), (int)eQualitySceneSelect.InaFhdW2012),      //InaFhdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403271), (int)eQualitySceneSelect.IrHdW2012),        //IrHdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403277), (int)eQualitySceneSelect.RetailHdW2016Xx),  //RetailW2016HdXx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403278), (int)eQualitySceneSelect.RetailHdW2016Wx),  //RetailW2016HdWx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403279), (int)eQualitySceneSelect.RetailHdW2014),    //RetailW2014Hd
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403272), (int)eQualitySceneSelect.RetailHdW2012),    //RetailW2012Hd
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403273), (int)eQualitySceneSelect.RetailFhdW2014Xx), //RetailW2014FhdXx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403274), (int)eQualitySceneSelect.RetailFhdW2014Wx) }; //RetailW2014FhdWx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403249), (int)eQualitySceneSelect.Scene_InStore_50Hz ),        //NoDevice
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403250), (int)eQualitySceneSelect.Scene_InStore_60Hz),      //IbHdW2016Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403251), (int)eQualitySceneSelect.Scene_StoreEntrance),      //IbHdW2016Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403252), (int)eQualitySceneSelect.Scene_Warehouse_50Hz),        //IbHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403253), (int)eQualitySceneSelect.Scene_Warehouse_60Hz),     //IbFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403254), (int)eQualitySceneSelect.Scene_OutdoorParking),     //IbFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403255), (int)eQualitySceneSelect.Scene_TrafficSurveillance),       //IbFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403256), (int)eQualitySceneSelect.Advanced_Brightness_Bright),       //IpsHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403257), (int)eQualitySceneSelect.Advanced_Brightness_LessBright),    //IpsFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403258), (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter),    //IpsFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403259), (int)eQualitySceneSelect.Advanced_Color_Dark),      //IpsFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403260), (int)eQualitySceneSelect.Advanced_Color_Faint),        //IbHdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403261), (int)eQualitySceneSelect.Advanced_Color_ImageRed),       //IbFhdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403262), (int)eQualitySceneSelect.Advanced_Color_ImageGreen),       //IpsHdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403263), (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp),      //IpsFhdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403264), (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft),     //InaHdW2016Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403265), (int)eQualitySceneSelect.Advanced_Contrast_Up),     //InaHdW2016Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403266), (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly),       //InaHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403267), (int)eQualitySceneSelect.Advanced_Contrast_Backlight),    //InaFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403268), (int)eQualitySceneSelect.Advanced_Contrast_Increase),    //InaFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403280), (int)eQualitySceneSelect.Advanced_Noise_Dark),      //InaFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403269), (int)eQualitySceneSelect.Advanced_Noise_Bright),       //InaHdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403270), (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark),      //InaFhdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403271), (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark),        //IrHdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403277), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz),  //RetailW2016HdXx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403278), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz),  //RetailW2016HdWx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403279), (int)eQualitySceneSelect.H264Demo_IndoorDemo_50Hz),    //RetailW2014Hd
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403272), (int)eQualitySceneSelect.H264Demo_IndoorDemo_60Hz),    //RetailW2012Hd
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403273), (int)eQualitySceneSelect.H264Demo_OutdoorDemo), //RetailW2014FhdXx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403274), (int)eQualitySceneSelect.H264Demo_LightCorrectionDemo) }; //RetailW2014FhdWx
             // 31 entries: "not supported" followed by 30 scene presets. Word ids are out of order
             // in places, so the labels are tied to the enum member on the same line, not to the id
             // sequence.
@@ -1455,9 +1455,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //TimeDisplayFormat
             LanguageItemInfo[] timeDisplayFormatItems ={ 
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.DisplayOff),      //"OFF"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.DisplayTime12 ), //"12H"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.DisplayTime24 ),  //"24H"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.TimeDisplayFormatOff),      //"OFF"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.TimeDisplayFormat24h ), //"12H"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.TimeDisplayFormat12h ),  //"24H"
                                        new LanguageItemInfo("", -1) };                                     //Not Support
             // Time format has OFF, 12-hour and 24-hour, with -1 last.
             lastLanguageItemInfoList = new List<LanguageItemInfo>(timeDisplayFormatItems);
@@ -1465,11 +1465,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //DateDisplayFormat
             LanguageItemInfo[] dateDisplayFormatItems ={ 
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.FormatOFF),      //"FormatOFF"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.FormatMDY),      //"FormatMDY"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.FormatDMY),      //"FormatDMY"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.FormatYMD),      //"FormatYMD"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.FormatWMD),      //"FormatWMD"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.DateDisplayFormat1),      //"FormatOFF"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.DateDisplayFormat2),      //"FormatMDY"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.DateDisplayFormat3),      //"FormatDMY"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.DateDisplayFormat4),      //"FormatYMD"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.DateDisplayFormat5),      //"FormatWMD"
                                        new LanguageItemInfo("", -1) };                                     //Not Support
             lastLanguageItemInfoList = new List<LanguageItemInfo>(dateDisplayFormatItems);
             m_PropertyString.Add(DeviceProperty.DateDisplayFormat, lastLanguageItemInfoList);
@@ -1477,9 +1477,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //SummerTime
             LanguageItemInfo[] summerTimeItems ={ 
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.Off),              //"Off"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.Europe),           //"EuropeType"
-                                       new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.USAType),          //"USAType"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.SummerTimeOut),              //"Off"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.SummerTimeIn),           //"EuropeType"
+                                       new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.SummerTimeAuto),          //"USAType"
                                        new LanguageItemInfo("", -1) };                                     //Not Support
             lastLanguageItemInfoList = new List<LanguageItemInfo>(summerTimeItems);
             m_PropertyString.Add(DeviceProperty.SummerTime, lastLanguageItemInfoList);
@@ -1617,30 +1617,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //QualitySceneSelectLarge
             LanguageItemInfo[] qualitySceneSelectLargeItems ={
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)eQualitySceneSelectLarge.NoDevice),  //NoDevice
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)eQualitySceneSelectLarge.W2012Hd),     //W2012Hd
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)eQualitySceneSelectLarge.W2012Fhd),    //W2012Fhd
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)eQualitySceneSelectLarge.Scene),  //NoDevice
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)eQualitySceneSelectLarge.Advanced),     //W2012Hd
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)eQualitySceneSelectLarge.H264Demo),    //W2012Fhd
                                        new LanguageItemInfo("", -1) };                                     //Not Support                
             lastLanguageItemInfoList = new List<LanguageItemInfo>(qualitySceneSelectLargeItems);
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectLarge, lastLanguageItemInfoList);
 
             //QualitySceneSelectMedium
             LanguageItemInfo[] qualitySceneSelectMediumItems ={
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)eQualitySceneSelectMedium.NoDevice),  //NoDevice
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)eQualitySceneSelectMedium.HhW2016Xx),   //HhW2016Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)eQualitySceneSelectMedium.HhW2016Wx),   //HhW2016Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)eQualitySceneSelectMedium.HhW2014),     //HhW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)eQualitySceneSelectMedium.HfhW2014Xx),  //HfhW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)eQualitySceneSelectMedium.HfhW2014Wx),  //HfhW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)eQualitySceneSelectMedium.HfhW2014),    //HfhW2014    
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)eQualitySceneSelectMedium.HiHdW2014),   //HiHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)eQualitySceneSelectMedium.HiFhdW2014Xx),//HiFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)eQualitySceneSelectMedium.H1FhdW2014Wx),//H1FhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)eQualitySceneSelectMedium.HiFhdW2014),   //HiFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)eQualitySceneSelectMedium.HhW2012),     //HhW2012  
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)eQualitySceneSelectMedium.HfhW2012),    //HfhW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)eQualitySceneSelectMedium.HiHdW2012),   //HiHdW2012    
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403223), (int)eQualitySceneSelectMedium.HiFhdW2012),  //HiFhdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)eQualitySceneSelectMedium.InStore),  //NoDevice
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)eQualitySceneSelectMedium.StoreEntrance),   //HhW2016Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)eQualitySceneSelectMedium.Warehouse),   //HhW2016Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)eQualitySceneSelectMedium.OutdoorParking),     //HhW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)eQualitySceneSelectMedium.TrafficSurveillance),  //HfhW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)eQualitySceneSelectMedium.Brightness),  //HfhW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)eQualitySceneSelectMedium.Color),    //HfhW2014    
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)eQualitySceneSelectMedium.ContourCorrection),   //HiHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)eQualitySceneSelectMedium.Contrast),//HiFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)eQualitySceneSelectMedium.Noise),//H1FhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)eQualitySceneSelectMedium.DayNight),   //HiFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)eQualitySceneSelectMedium.Flicker),     //HhW2012  
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)eQualitySceneSelectMedium.IndoorDemo),    //HfhW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)eQualitySceneSelectMedium.OutdoorDemo),   //HiHdW2012    
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403223), (int)eQualitySceneSelectMedium.LightCorrectionDemo),  //HiFhdW2012
                                        new LanguageItemInfo("", -1) };                                     //Not Support                              
             lastLanguageItemInfoList = new List<LanguageItemInfo>(qualitySceneSelectMediumItems);
             // 16 entries: NoDevice, 14 presets and -1.
@@ -1648,28 +1648,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //QualitySceneSelectSmall
             LanguageItemInfo[] qualitySceneSelectSmallItems ={
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)eQualitySceneSelectSmall.NoDevice),    //NoDevice
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)eQualitySceneSelectSmall.IhHdW2016Xx),  //IhHdW2016Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)eQualitySceneSelectSmall.IhHdW2016Wx),  //IhHdW2016Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)eQualitySceneSelectSmall.IhHdW2014),    //IhHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)eQualitySceneSelectSmall.IhFhdW2014Xx), //IhFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)eQualitySceneSelectSmall.IhFhdW2014Wx), //IhFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)eQualitySceneSelectSmall.IhFhdW2014),   //IhFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)eQualitySceneSelectSmall.IphHdW2014),   //IphHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)eQualitySceneSelectSmall.IphFhdW2014Xx),//IphFhdW2014Xx 
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)eQualitySceneSelectSmall.IphFhdW2014Wx),//IphFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)eQualitySceneSelectSmall.IphFhdW2014),   //IphFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)eQualitySceneSelectSmall.IhHdW2012),     //IhHdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)eQualitySceneSelectSmall.IhFhdW2012),    //IhFhdW2012  
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)eQualitySceneSelectSmall.IphHdW2012),    //IphHdW2012  
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)eQualitySceneSelectSmall.IphFhdW2012),   //IphFhdW2012
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)eQualitySceneSelectSmall.IInaHdW2016Xx),//IInaHdW2016Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)eQualitySceneSelectSmall.IInaHdW2016Wx),//IInaHdW2016Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)eQualitySceneSelectSmall.IInaHdW2014),   //IInaHdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403285), (int)eQualitySceneSelectSmall.IInaFhdW2014Xx), //IInaFhdW2014Xx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403286), (int)eQualitySceneSelectSmall.IInaFhdW2014Wx), //IInaFhdW2014Wx
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403287), (int)eQualitySceneSelectSmall.IInaFhdW2014),   //IInaFhdW2014
-                                       new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)eQualitySceneSelectSmall.IInaHdW2012),    //IInaHdw2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)eQualitySceneSelectSmall.Frequency50Hz),    //NoDevice
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)eQualitySceneSelectSmall.Frequency60Hz),  //IhHdW2016Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)eQualitySceneSelectSmall.ImageBright),  //IhHdW2016Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)eQualitySceneSelectSmall.ImageLessBright),    //IhHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)eQualitySceneSelectSmall.ImageAutoSlowShutter), //IhFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)eQualitySceneSelectSmall.ColorDark), //IhFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)eQualitySceneSelectSmall.ColorFaint),   //IhFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)eQualitySceneSelectSmall.ColorImageRed),   //IphHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)eQualitySceneSelectSmall.ColorImageGreen),//IphFhdW2014Xx 
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)eQualitySceneSelectSmall.ContourSharp),//IphFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)eQualitySceneSelectSmall.ContourSoft),   //IphFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)eQualitySceneSelectSmall.ContrastUp),     //IhHdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)eQualitySceneSelectSmall.WhiteFly),    //IhFhdW2012  
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)eQualitySceneSelectSmall.Backlight),    //IphHdW2012  
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)eQualitySceneSelectSmall.ContrastIncrease),   //IphFhdW2012
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)eQualitySceneSelectSmall.ReduceNoiseDark),//IInaHdW2016Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)eQualitySceneSelectSmall.ReduceNoiseBright),//IInaHdW2016Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)eQualitySceneSelectSmall.SeeInColorDark),   //IInaHdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403285), (int)eQualitySceneSelectSmall.SeeInBlackWhiteDark), //IInaFhdW2014Xx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403286), (int)eQualitySceneSelectSmall.ReduceFlicker50Hz), //IInaFhdW2014Wx
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403287), (int)eQualitySceneSelectSmall.ReduceFlicker60Hz),   //IInaFhdW2014
+                                       new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)eQualitySceneSelectSmall.Hyphen),    //IInaHdw2012
                                        new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)eQualitySceneSelectSmall.IInaFhdW2012),   //IInaFhdw2012
                                        new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)eQualitySceneSelectSmall.IiHdW2012),      //IiHdW2012
                                        new LanguageItemInfo(wordCtrl.GetWord(77403248), (int)eQualitySceneSelectSmall.RetailHdW2012),  //RetailHdW2012

@@ -22,9 +22,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         public override void PropertyValueInit()
         {
             base.PropertyValueInit();
-            // Runs after the base fill so that index 15, the model-name slot shown on the form,
+            // Runs after the base fill so that the model-name slot shown on the form,
             // holds this model's name rather than the base model's value.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
         #endregion
 

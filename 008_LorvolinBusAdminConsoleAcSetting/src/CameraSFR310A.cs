@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Runs after the base defaults so that this model's title takes the channel 1 title
             // slot.
-            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitleCh1] = CAMERA_TITLE;
+            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
     }
@@ -63,14 +63,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // CameraSFR310A and CameraSFV310A chain assigns. Reversing the order would let the
             // base values win.
             base.PropertyValueInit();
-            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitleCh1] = CAMERA_TITLE;
+            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // These four stream 1 defaults are also in SetDataNotSetList, so they stay as local
             // values and are never sent to the camera.
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastImagePort1] = "33004";
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastAudioPort1] = "33014";
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1MulticastAddr1] = "33024";
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1MulticastPort1] = "33034";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "33004";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastAudioPort1] = "33014";
+            this.m_PropertyValue[(int)DeviceProperty.H264MulticastAddr1] = "33024";
+            this.m_PropertyValue[(int)DeviceProperty.H264MulticastPort1] = "33034";
         }
         /// <summary>
         /// プロパティ値エラーチェック
@@ -90,7 +90,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 switch (type)
                 {
-                    case DeviceProperty.BasicImageCaptureMode:
+                    case DeviceProperty.JpegH264ImageCaptureMode:
                         // The capture mode check can still add entries to errlist, but only the
                         // JPEG update speed result becomes the return value.
                         ImageCaptureModePropertyCheck(ref errlist);
@@ -140,22 +140,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Ch1StreamNum:
                     case DeviceProperty.H264Ch1TransmissionType1:
                     case DeviceProperty.H264Ch1Bandwidth1:
-                    case DeviceProperty.H264Ch1FrameRate1:
+                    case DeviceProperty.H264Framerate1:
                     case DeviceProperty.H264Ch1FramerateExceedMaxFramerate1:
                     case DeviceProperty.H264Ch1TransmissionType2:
                     case DeviceProperty.H264Ch1Resolution2:
                     case DeviceProperty.H264Ch1ResolutionExceedMaxFrame2:
-                    case DeviceProperty.H264Ch1FrameRate2:
+                    case DeviceProperty.H264Framerate2:
                     case DeviceProperty.H264Ch1FramerateExceedMaxFramerate2:
                         break;
 
-                    case DeviceProperty.H264Ch1ImageResolution1:
+                    case DeviceProperty.H264Resolution1:
                         H264Resolution1PropertyCheck(ref errlist);
                         retFlg = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
 
                     case DeviceProperty.H264Ch1Bandwidth1WithoutMask:
-                    case DeviceProperty.H264Ch1BandwidthMin1:
+                    case DeviceProperty.H264BandwidthMin1:
                         // Transmission, bandwidth and minimum bandwidth checks all run, in this
                         // order, so each can add its own errors to errlist. Only the minimum
                         // bandwidth result is returned.
@@ -189,45 +189,45 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         retFlg = H264BandwidthMin1PropertyCheck(ref errlist);
                         break;
 
-                    case DeviceProperty.H264Ch1SmartCoding1:
-                    case DeviceProperty.H264Ch1SmartCoding2:
-                    case DeviceProperty.H264Ch1SmartCoding3:
-                    case DeviceProperty.H264Ch1SmartCoding4:
+                    case DeviceProperty.H264SmartCoding1:
+                    case DeviceProperty.H264SmartCoding2:
+                    case DeviceProperty.H264SmartCoding3:
+                    case DeviceProperty.H264SmartCoding4:
                         // Smart coding and refresh cycle checks take the property type, so one
                         // method covers all four streams.
                         retFlg = H264SmartCodingPropertyCheck(type, ref errlist);
                         break;
 
-                    case DeviceProperty.H264Ch1RefreshCycleInterval1:
-                    case DeviceProperty.H264Ch1RefreshCycleInterval2:
-                    case DeviceProperty.H264Ch1RefreshCycleInterval3:
-                    case DeviceProperty.H264Ch1RefreshCycleInterval4:
+                    case DeviceProperty.H264RefreshCycle1:
+                    case DeviceProperty.H264RefreshCycle2:
+                    case DeviceProperty.H264RefreshCycle3:
+                    case DeviceProperty.H264RefreshCycle4:
                         retFlg = H264RefreshCyclePropertyCheck(type, ref errlist);
                         break;
 
                     // Port, address, TTL and extended data entries for streams 1 to 4 run no check
                     // here.
-                    case DeviceProperty.H264Ch1UnicastImagePort1:
-                    case DeviceProperty.H264Ch1UnicastAudioPort1:
-                    case DeviceProperty.H264Ch1MulticastAddr1:
-                    case DeviceProperty.H264Ch1MulticastPort1:
-                    case DeviceProperty.H264Ch1MulticastTTL1:
+                    case DeviceProperty.H264UnicastImagePort1:
+                    case DeviceProperty.H264UnicastAudioPort1:
+                    case DeviceProperty.H264MulticastAddr1:
+                    case DeviceProperty.H264MulticastPort1:
+                    case DeviceProperty.H264MulticastTtl1:
                     case DeviceProperty.H264Ch1ExtendedData1:
-                    case DeviceProperty.H264Ch1UnicastImagePort2:
-                    case DeviceProperty.H264Ch1UnicastAudioPort2:
-                    case DeviceProperty.H264Ch1MulticastAddr2:
-                    case DeviceProperty.H264Ch1MulticastPort2:
-                    case DeviceProperty.H264Ch1MulticastTTL2:
+                    case DeviceProperty.H264UnicastImagePort2:
+                    case DeviceProperty.H264UnicastAudioPort2:
+                    case DeviceProperty.H264MulticastAddr2:
+                    case DeviceProperty.H264MulticastPort2:
+                    case DeviceProperty.H264MulticastTtl2:
                     case DeviceProperty.H264Ch1ExtendedData2:
                         break;
 
-                    case DeviceProperty.H264Ch1ImageResolution2:
+                    case DeviceProperty.H264Resolution2:
                         H264Resolution2PropertyCheck(ref errlist);
                         retFlg = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
 
                     case DeviceProperty.H264Ch1Bandwidth2WithoutMask:
-                    case DeviceProperty.H264Ch1BandwidthMin2:
+                    case DeviceProperty.H264BandwidthMin2:
                         H264Transmission2PropertyCheck(ref errlist);
                         H264Bandwidth2PropertyCheck(ref errlist);
                         retFlg = H264BandwidthMin2PropertyCheck(ref errlist);
@@ -248,11 +248,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         retFlg = H264BandwidthMin2PropertyCheck(ref errlist);
                         break;
 
-                    case DeviceProperty.H264Ch1UnicastImagePort3:
-                    case DeviceProperty.H264Ch1UnicastAudioPort3:
-                    case DeviceProperty.H264Ch1MulticastAddr3:
-                    case DeviceProperty.H264Ch1MulticastPort3:
-                    case DeviceProperty.H264Ch1MulticastTTL3:
+                    case DeviceProperty.H264UnicastImagePort3:
+                    case DeviceProperty.H264UnicastAudioPort3:
+                    case DeviceProperty.H264MulticastAddr3:
+                    case DeviceProperty.H264MulticastPort3:
+                    case DeviceProperty.H264MulticastTtl3:
                     case DeviceProperty.H264Ch1ExtendedData3:
                         break;
 
@@ -265,13 +265,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
 
 
-                    case DeviceProperty.H264Ch1ImageResolution3:
+                    case DeviceProperty.H264Resolution3:
                         H264Resolution3PropertyCheck(ref errlist);
                         retFlg = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
 
                     case DeviceProperty.H264Ch1Bandwidth3WithoutMask:
-                    case DeviceProperty.H264Ch1BandwidthMin3:
+                    case DeviceProperty.H264BandwidthMin3:
                         H264Transmission3PropertyCheck(ref errlist);
                         // Streams 3 and 4 use the Vga variant of the bandwidth check when
                         // bandwidth or minimum bandwidth changes. Their nominal bitrate cases use
@@ -297,21 +297,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Ch1GovLengthUnspec3:
                         break;
 
-                    case DeviceProperty.H264Ch1UnicastImagePort4:
-                    case DeviceProperty.H264Ch1UnicastAudioPort4:
-                    case DeviceProperty.H264Ch1MulticastAddr4:
-                    case DeviceProperty.H264Ch1MulticastPort4:
-                    case DeviceProperty.H264Ch1MulticastTTL4:
+                    case DeviceProperty.H264UnicastImagePort4:
+                    case DeviceProperty.H264UnicastAudioPort4:
+                    case DeviceProperty.H264MulticastAddr4:
+                    case DeviceProperty.H264MulticastPort4:
+                    case DeviceProperty.H264MulticastTtl4:
                     case DeviceProperty.H264Ch1ExtendedData4:
                         break;
 
-                    case DeviceProperty.H264Ch1ImageResolution4:
+                    case DeviceProperty.H264Resolution4:
                         H264Resolution4PropertyCheck(ref errlist);
                         retFlg = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
 
                     case DeviceProperty.H264Ch1Bandwidth4WithoutMask:
-                    case DeviceProperty.H264Ch1BandwidthMin4:
+                    case DeviceProperty.H264BandwidthMin4:
                         H264Transmission4PropertyCheck(ref errlist);
                         H264Bandwidth4PropertyVgaCheck(ref errlist);
                         retFlg = H264BandwidthMin4PropertyCheck(ref errlist);
@@ -372,18 +372,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // sent to the camera. This list also replaces the base list rather than extending it.
             List<DeviceProperty> tmpList = new List<DeviceProperty>();
 
-            tmpList.Add(DeviceProperty.BasicCameraTitleCh1);
+            tmpList.Add(DeviceProperty.BasicCameraTitle);
             tmpList.Add(DeviceProperty.BasicCameraTitleCh2);
             tmpList.Add(DeviceProperty.BasicCameraTitleCh3);
             tmpList.Add(DeviceProperty.BasicCameraTitleCh4);
-            tmpList.Add(DeviceProperty.BasicCameraIDCh1);
+            tmpList.Add(DeviceProperty.BasicCameraID);
             tmpList.Add(DeviceProperty.BasicCameraIDCh2);
             tmpList.Add(DeviceProperty.BasicCameraIDCh3);
             tmpList.Add(DeviceProperty.BasicCameraIDCh4);
-            tmpList.Add(DeviceProperty.H264Ch1UnicastImagePort1);
-            tmpList.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            tmpList.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            tmpList.Add(DeviceProperty.H264Ch1MulticastPort1);
+            tmpList.Add(DeviceProperty.H264UnicastImagePort1);
+            tmpList.Add(DeviceProperty.H264UnicastAudioPort1);
+            tmpList.Add(DeviceProperty.H264MulticastAddr1);
+            tmpList.Add(DeviceProperty.H264MulticastPort1);
             this.SetDataNotSetList = tmpList;
         }
     }

@@ -26,8 +26,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Runs after the base setup so this title overwrites the one the inherited model wrote
-            // into slot 15 of the property list.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            // into the camera-title slot of the property list.
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// 全方位カメラを表すクラス
     /// </summary>
-    public class CameraSFV130 : CameraSBV131
+    public partial class CameraSFV130 : CameraSBV131
     {
         /// <summary>
         /// カメラ名(WV-SFV130)
@@ -54,22 +54,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             this.m_PropertyValue[(int)DeviceProperty.H264Quality1] = eH264Quality.H264QualityNormal;
             // Each of the four streams uses its own unicast image port, ten apart: 33004, 33014,
             // 33024 and 33034. These are stored as strings, not numbers.
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastImagePort1] = "33004";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort1] = "33004";
             
             this.m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2] = eH264TransmissionPriority.H264TransmissionFrameRate;
             this.m_PropertyValue[(int)DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate1536kbps;
             this.m_PropertyValue[(int)DeviceProperty.H264Quality2] = eH264Quality.H264QualityNormal;
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastImagePort2] = "33014";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort2] = "33014";
             
             this.m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3] = eH264TransmissionPriority.H264TransmissionFrameRate;
             this.m_PropertyValue[(int)DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1024kbps;
             this.m_PropertyValue[(int)DeviceProperty.H264Quality3] = eH264Quality.H264QualityNormal;
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastImagePort3] = "33024";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "33024";
             
             this.m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionFrameRate;
             this.m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate512kbps;
             this.m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.H264QualityNormal;
-            this.m_PropertyValue[(int)DeviceProperty.H264Ch1UnicastImagePort4] = "33034";
+            this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "33034";
             
             // The image defaults below replace the base class values for this model only.
             this.m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
@@ -881,9 +881,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // サマータイム
             lang = new List<LanguageItemInfo>();
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000975), (int)eSummerTime.NotUsing));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000976), (int)eSummerTime.Europe));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000977), (int)eSummerTime.Us));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000975), (int)eSummerTime.SummerTimeOut));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000976), (int)eSummerTime.SummerTimeIn));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000977), (int)eSummerTime.SummerTimeAuto));
             lang.Add(new LanguageItemInfo("", -1));
             this.m_PropertyString.Add(DeviceProperty.SummerTime, lang);
 
@@ -934,81 +934,81 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lang = new List<LanguageItemInfo>();
             // The order of the zones in this list is the display order. The enum values set what
             // is sent, so reordering lines changes only the display.
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128000), (int)eNtpTimeZone.Hawaii));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128001), (int)eNtpTimeZone.Alaska));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128002), (int)eNtpTimeZone.Pacific));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128003), (int)eNtpTimeZone.Arizona));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128004), (int)eNtpTimeZone.MountainTime));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128005), (int)eNtpTimeZone.CentralAmerica));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128006), (int)eNtpTimeZone.CentralTime));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128007), (int)eNtpTimeZone.EasternTime));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128008), (int)eNtpTimeZone.EasternTimeIndiana));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128009), (int)eNtpTimeZone.Atlantic));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128010), (int)eNtpTimeZone.Newfoundland));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128011), (int)eNtpTimeZone.Greenland));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128012), (int)eNtpTimeZone.Azores));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128013), (int)eNtpTimeZone.MidAtlantic));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128014), (int)eNtpTimeZone.Brasilia));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128015), (int)eNtpTimeZone.Amazon));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128016), (int)eNtpTimeZone.Bolivia));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128017), (int)eNtpTimeZone.Venezuela));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128018), (int)eNtpTimeZone.Santiago));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128019), (int)eNtpTimeZone.Greenwich));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128020), (int)eNtpTimeZone.CentralEurope));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128021), (int)eNtpTimeZone.EasternEurope));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128022), (int)eNtpTimeZone.Egypt));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128023), (int)eNtpTimeZone.SouthAfrica));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128024), (int)eNtpTimeZone.Israel));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128025), (int)eNtpTimeZone.Jordan));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128026), (int)eNtpTimeZone.Russia));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128027), (int)eNtpTimeZone.Iran));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128028), (int)eNtpTimeZone.AbuDhabi));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128029), (int)eNtpTimeZone.Kabul));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128030), (int)eNtpTimeZone.Pakistan));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128031), (int)eNtpTimeZone.NewDeli));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128032), (int)eNtpTimeZone.Bangladesh));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128033), (int)eNtpTimeZone.Christmas));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128034), (int)eNtpTimeZone.Thailand));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128035), (int)eNtpTimeZone.Singapore));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128036), (int)eNtpTimeZone.Taiwan));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128037), (int)eNtpTimeZone.Tokyo));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128038), (int)eNtpTimeZone.Adelaide));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128039), (int)eNtpTimeZone.Guam));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128040), (int)eNtpTimeZone.Brisbane));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128041), (int)eNtpTimeZone.NewCaledonia));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128042), (int)eNtpTimeZone.Sydney));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128043), (int)eNtpTimeZone.SolomonIs));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128044), (int)eNtpTimeZone.Fiji));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128045), (int)eNtpTimeZone.Auckland));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128046), (int)eNtpTimeZone.Tonga));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128047), (int)eNtpTimeZone.Azerb));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128048), (int)eNtpTimeZone.Nepal));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128049), (int)eNtpTimeZone.Sri));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128050), (int)eNtpTimeZone.Myanmar));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128051), (int)eNtpTimeZone.TashkentIs));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128052), (int)eNtpTimeZone.Kabol));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128053), (int)eNtpTimeZone.Moscow));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128054), (int)eNtpTimeZone.Iraq));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128055), (int)eNtpTimeZone.Sudan));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128056), (int)eNtpTimeZone.Nigeria));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128057), (int)eNtpTimeZone.Rome));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128058), (int)eNtpTimeZone.Buenos));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128059), (int)eNtpTimeZone.Kamchatka));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128060), (int)eNtpTimeZone.Ulaanbaatar));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128061), (int)eNtpTimeZone.Jakarta));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128062), (int)eNtpTimeZone.Kathmandu));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128063), (int)eNtpTimeZone.Nakuloalofa));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128064), (int)eNtpTimeZone.Papeete));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128065), (int)eNtpTimeZone.Mexico));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128066), (int)eNtpTimeZone.Midway));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128067), (int)eNtpTimeZone.Moscow1));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128068), (int)eNtpTimeZone.Moscow2));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128069), (int)eNtpTimeZone.Moscow3));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128070), (int)eNtpTimeZone.Moscow4));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128071), (int)eNtpTimeZone.Moscow5));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128072), (int)eNtpTimeZone.Moscow6));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128073), (int)eNtpTimeZone.Moscow7));
-            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128074), (int)eNtpTimeZone.Caracas));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128000), (int)eNtpTimeZone.GmtMinus1200_Eniwetok_Kwajalein));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128001), (int)eNtpTimeZone.GmtMinus1100_Midway_Samoa));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128002), (int)eNtpTimeZone.GmtMinus1000_Hawaii));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128003), (int)eNtpTimeZone.GmtMinus0900_Alaska));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128004), (int)eNtpTimeZone.GmtMinus0800_Pacific_US_Canada_Tijuana));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128005), (int)eNtpTimeZone.GmtMinus0700_Arizona));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128006), (int)eNtpTimeZone.GmtMinus0700_Mountain_US_Canada));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128007), (int)eNtpTimeZone.GmtMinus0600_Saskatchewan));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128008), (int)eNtpTimeZone.GmtMinus0600_Mexico_City));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128009), (int)eNtpTimeZone.GmtMinus0600_Central_America));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128010), (int)eNtpTimeZone.GmtMinus0600_Central_Time_US_Canada));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128011), (int)eNtpTimeZone.GmtMinus0500_Indiana));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128012), (int)eNtpTimeZone.GmtMinus0500_Bogota_Lima_Quito));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128013), (int)eNtpTimeZone.GmtMinus0500_Eastern_US_Canada));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128014), (int)eNtpTimeZone.GmtMinus0400_Caracas_Lapaz));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128015), (int)eNtpTimeZone.GmtMinus0400_Santiago));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128016), (int)eNtpTimeZone.GmtMinus0400_Atlantic_Canada));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128017), (int)eNtpTimeZone.GmtMinus0330_Newfoundland));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128018), (int)eNtpTimeZone.GmtMinus0300_Greenland));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128019), (int)eNtpTimeZone.GmtMinus0300_Buenos_Aires_Georgetown));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128020), (int)eNtpTimeZone.GmtMinus0300_Brasilia));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128021), (int)eNtpTimeZone.GmtMinus0200_Mid_Atlantic));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128022), (int)eNtpTimeZone.GmtMinus0100_Azores));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128023), (int)eNtpTimeZone.GmtMinus0100_Cape_Verde));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128024), (int)eNtpTimeZone.GmtStandard_Casablanca_Monrovia));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128025), (int)eNtpTimeZone.GmtStandard_Greenwich_Dublin_Edinburgh_Lisbon_London));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128026), (int)eNtpTimeZone.GmtPlus0100_Amsterdam_Berlin_Bern_Rome_Stockholm_Vienna));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128027), (int)eNtpTimeZone.GmtPlus0100_Sarajevo_Skopje_Sofija_Vilnius_Warsaw_Zagreb));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128028), (int)eNtpTimeZone.GmtPlus0100_Brussels_Copenhagen_Madrid_Paris));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128029), (int)eNtpTimeZone.GmtPlus0100_Belgrade_Bratislava_Budapest_Ljubljana_Prague));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128030), (int)eNtpTimeZone.GmtPlus0100_West_Central_Africa));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128031), (int)eNtpTimeZone.GmtPlus0200_Athens_Istanbul_Minsk));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128032), (int)eNtpTimeZone.GmtPlus0200_Jerusalem));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128033), (int)eNtpTimeZone.GmtPlus0200_Cairo));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128034), (int)eNtpTimeZone.GmtPlus0200_Harare_Pretoria));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128035), (int)eNtpTimeZone.GmtPlus0200_Bucharest));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128036), (int)eNtpTimeZone.GmtPlus0200_Helsinki_Riga_Tallinn));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128037), (int)eNtpTimeZone.GmtPlus0300_Kuwait_Riyadh));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128038), (int)eNtpTimeZone.GmtPlus0300_Nairobi));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128039), (int)eNtpTimeZone.GmtPlus0300_Baghdad));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128040), (int)eNtpTimeZone.GmtPlus0300_Moscow_St_Petersburg_Volgograd));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128041), (int)eNtpTimeZone.GmtPlus0330_Tehran));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128042), (int)eNtpTimeZone.GmtPlus0400_Abu_Dhabi_Muscat));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128043), (int)eNtpTimeZone.GmtPlus0400_Baku_Tbilisi_Yerevan));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128044), (int)eNtpTimeZone.GmtPlus0430_Kabul));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128045), (int)eNtpTimeZone.GmtPlus0500_Islamabad_Karachi_Tashkent));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128046), (int)eNtpTimeZone.GmtPlus0500_Ekaterinburg));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128047), (int)eNtpTimeZone.GmtPlus0530_Calcutta_Chennai_Mumbai_New_Delhi));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128048), (int)eNtpTimeZone.GmtPlus0545_Kathmandu));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128049), (int)eNtpTimeZone.GmtPlus0600_Astana_Dhaka));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128050), (int)eNtpTimeZone.GmtPlus0600_Almaty_Novosibirsk));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128051), (int)eNtpTimeZone.GmtPlus0600_Sri_Jayawardenepura));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128052), (int)eNtpTimeZone.GmtPlus0630_Rangoon));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128053), (int)eNtpTimeZone.GmtPlus0700_Krasnoyarsk));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128054), (int)eNtpTimeZone.GmtPlus0700_Bangkok_Hanoi_Jakarta));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128055), (int)eNtpTimeZone.GmtPlus0800_Irkutsk_Ulaan_Bataar));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128056), (int)eNtpTimeZone.GmtPlus0800_Kuala_Lumpur_Singapore));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128057), (int)eNtpTimeZone.GmtPlus0800_Perth));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128058), (int)eNtpTimeZone.GmtPlus0800_Taipei));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128059), (int)eNtpTimeZone.GmtPlus0800_Beijing_Chongqing_Hong_Kong_Sar_Urumqi));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128060), (int)eNtpTimeZone.GmtPlus0900_Seoul));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128061), (int)eNtpTimeZone.GmtPlus0900_Yakutsk));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128062), (int)eNtpTimeZone.GmtPlus0900_Tokyo));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128063), (int)eNtpTimeZone.GmtPlus0930_Adelaide));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128064), (int)eNtpTimeZone.GmtPlus0930_Darwin));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128065), (int)eNtpTimeZone.GmtPlus1000_Vladivostok));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128066), (int)eNtpTimeZone.GmtPlus1000_Canberra_Melbourne_Sydney));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128067), (int)eNtpTimeZone.GmtPlus1000_Guam_Port_Moresby));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128068), (int)eNtpTimeZone.GmtPlus1000_Brisbane));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128069), (int)eNtpTimeZone.GmtPlus1000_Hobart));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128070), (int)eNtpTimeZone.GmtPlus1100_Magadan_Solomon_New_Caledonia));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128071), (int)eNtpTimeZone.GmtPlus1200_Auckland_Wellington));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128072), (int)eNtpTimeZone.GmtPlus1200_Fiji_Kamchatka_Marshall));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128073), (int)eNtpTimeZone.GmtPlus1300_Nukualofa));
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_11128074), (int)eNtpTimeZone.Unknown));
             lang.Add(new LanguageItemInfo("", -1));
             this.m_PropertyString.Add(DeviceProperty.NTPTimeZone, lang);
 
@@ -1048,18 +1048,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // four image properties that have no options here.
             List<DeviceProperty> dataNotSet = new List<DeviceProperty>();
 
-            dataNotSet.Add(DeviceProperty.BasicCameraTitleCh1);
+            dataNotSet.Add(DeviceProperty.BasicCameraTitle);
             dataNotSet.Add(DeviceProperty.BasicCameraTitleCh2);
             dataNotSet.Add(DeviceProperty.BasicCameraTitleCh3);
             dataNotSet.Add(DeviceProperty.BasicCameraTitleCh4);
-            dataNotSet.Add(DeviceProperty.BasicCameraIDCh1);
+            dataNotSet.Add(DeviceProperty.BasicCameraID);
             dataNotSet.Add(DeviceProperty.BasicCameraIDCh2);
             dataNotSet.Add(DeviceProperty.BasicCameraIDCh3);
             dataNotSet.Add(DeviceProperty.BasicCameraIDCh4);
-            dataNotSet.Add(DeviceProperty.H264Ch1UnicastImagePort1);
-            dataNotSet.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            dataNotSet.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            dataNotSet.Add(DeviceProperty.H264Ch1MulticastPort1);
+            dataNotSet.Add(DeviceProperty.H264UnicastImagePort1);
+            dataNotSet.Add(DeviceProperty.H264UnicastAudioPort1);
+            dataNotSet.Add(DeviceProperty.H264MulticastAddr1);
+            dataNotSet.Add(DeviceProperty.H264MulticastPort1);
             dataNotSet.Add(DeviceProperty.ImageDayNightLevel);
             dataNotSet.Add(DeviceProperty.ImageDwellTime);
             dataNotSet.Add(DeviceProperty.ImageIRLEDLight);

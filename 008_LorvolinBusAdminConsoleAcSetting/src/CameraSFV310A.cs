@@ -59,7 +59,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base defaults are applied first and the assignments below overwrite only the
             // entries they name. Calling base.PropertyValueInit() after these lines would put the
             // base values back.
-            this.m_PropertyValue[(int)DeviceProperty.NetworkCameraTitle]                   = CAMERA_TITLE;   //ﾈｯﾄﾜｰｸ/ｶﾒﾗﾀｲﾄﾙ
+            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle]                   = CAMERA_TITLE;   //ﾈｯﾄﾜｰｸ/ｶﾒﾗﾀｲﾄﾙ
             this.m_PropertyValue[(int)DeviceProperty.H264InternetMode1]                    = eH264InternetMode.H264InternetModeOn;                   //ｲﾝﾀｰﾈｯﾄﾓｰﾄﾞ
             this.m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority1]            = eH264TransmissionPriority.H264TransmissionVBR;          //伝送優先設定
             // Stream 1 defaults to a 14336 kbps ceiling and a 512 kbps floor. This pair must stay

@@ -28,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Rewritten after the base call because the base fills this slot with its own model
             // name.
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // Streams 1 to 4 all default to internet mode on with VBR priority and normal VBR
             // quality; only the VBR bit rate limits step down by stream.
@@ -61,10 +61,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Day/night defaults: super dynamic off, automatic black-and-white switching at the
             // High level with the Time10 switching time.
-            m_PropertyValue[(int)DeviceProperty.SuperDynamic] = eSuperDynamic.SuperDynamicOff;            //超ﾀﾞｲﾅﾐｯｸ
-            m_PropertyValue[(int)DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteAuto1;            //白黒ﾓｰﾄﾞ切替
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteLevel] = eBlackWhiteLevel.High;            //白黒ﾓｰﾄﾞ切替ﾚﾍﾞﾙ
-            m_PropertyValue[(int)DeviceProperty.BlackWhiteTime] = eBlackWhiteTime.Time10;            //白黒ﾓｰﾄﾞ切替時間
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOff;            //超ﾀﾞｲﾅﾐｯｸ
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;            //白黒ﾓｰﾄﾞ切替
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;            //白黒ﾓｰﾄﾞ切替ﾚﾍﾞﾙ
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;            //白黒ﾓｰﾄﾞ切替時間
         }
 
         /// <summary>アイテムのプロパティチェック</summary>
@@ -107,7 +107,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     break;
                 // A resolution change re-checks its own resolution rule before the refresh speed
                 // that depends on it, and the same order holds for JPEG 2 and 3.
-                case DeviceProperty.Jpeg1Resolution:            //JPEG 1 解像度
+                case DeviceProperty.JpegResolution:            //JPEG 1 解像度
                     JpegResolutionPropertyCheck(ref errlist);
                     ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
@@ -143,7 +143,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // Rate control and fixed quality decide which bit rate limit applies, so rate
                 // control is checked first, then the fixed maximum, and the VBR limit result is
                 // returned.
-                case DeviceProperty.H264Transmission1:          //H.264 1 ﾚｰﾄコントロール
+                case DeviceProperty.H264TransmissionPriority1:          //H.264 1 ﾚｰﾄコントロール
                 case DeviceProperty.H264Quality1:               //H.264 1 固定画質
                     H264Transmission1PropertyCheck(ref errlist);        //H.264 1 ﾚｰﾄｺﾝﾄﾛｰﾙ
                     H264Bandwidth1PropertyCheck(ref errlist);           //H.264 1 最大ﾋﾞｯﾄﾚｰﾄ（固定）
@@ -151,7 +151,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     break;
                 // Only stream 1 has a frame rate check; streams 2 to 4 return false for a frame
                 // rate change.
-                case DeviceProperty.H264FrameRate1:             //H.264 1 ﾌﾚｰﾑ/秒
+                case DeviceProperty.H264Framerate1:             //H.264 1 ﾌﾚｰﾑ/秒
                     ret = H264Framerate1PropertyCheck(ref errlist);
                     break;
                 case DeviceProperty.H264Gov1:                   //H.264 1 GOV長
@@ -203,13 +203,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     H264Resolution2PropertyCheck(ref errlist);
                     ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission2:          //H.264 2 ﾚｰﾄコントロール
+                case DeviceProperty.H264TransmissionPriority2:          //H.264 2 ﾚｰﾄコントロール
                 case DeviceProperty.H264Quality2:               //H.264 2 固定画質
                     H264Transmission2PropertyCheck(ref errlist);        //H.264 2 ﾚｰﾄｺﾝﾄﾛｰﾙ
                     H264Bandwidth2PropertyCheck(ref errlist);           //H.264 2 最大ﾋﾞｯﾄﾚｰﾄ（固定）
                     ret = H264BandwidthMin2PropertyCheck(ref errlist);  //H.264 2 最大ﾋﾞｯﾄﾚｰﾄ上限値（VBR）
                     break;
-                case DeviceProperty.H264FrameRate2:             //H.264 2 ﾌﾚｰﾑ/秒
+                case DeviceProperty.H264Framerate2:             //H.264 2 ﾌﾚｰﾑ/秒
                     break;
                 case DeviceProperty.H264Gov2:                   //H.264 2 GOV長
                     break;
@@ -234,13 +234,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     H264Resolution3PropertyCheck(ref errlist);
                     ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission3:          //H.264 3 ﾚｰﾄコントロール
+                case DeviceProperty.H264TransmissionPriority3:          //H.264 3 ﾚｰﾄコントロール
                 case DeviceProperty.H264Quality3:               //H.264 3 固定画質
                     H264Transmission3PropertyCheck(ref errlist);        //H.264 3 ﾚｰﾄｺﾝﾄﾛｰﾙ
                     H264Bandwidth3PropertyCheck(ref errlist);           //H.264 3 最大ﾋﾞｯﾄﾚｰﾄ（固定）
                     ret = H264BandwidthMin3PropertyCheck(ref errlist);  //H.264 3 最大ﾋﾞｯﾄﾚｰﾄ上限値（VBR）
                     break;
-                case DeviceProperty.H264FrameRate3:             //H.264 3 ﾌﾚｰﾑ/秒
+                case DeviceProperty.H264Framerate3:             //H.264 3 ﾌﾚｰﾑ/秒
                     break;
                 case DeviceProperty.H264Gov3:                   //H.264 3 GOV長
                     break;
@@ -265,13 +265,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     H264Resolution4PropertyCheck(ref errlist);
                     ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission4:          //H.264 4 ﾚｰﾄコントロール
+                case DeviceProperty.H264TransmissionPriority4:          //H.264 4 ﾚｰﾄコントロール
                 case DeviceProperty.H264Quality4:               //H.264 4 固定画質
                     H264Transmission4PropertyCheck(ref errlist);        //H.264 4 ﾚｰﾄｺﾝﾄﾛｰﾙ
                     H264Bandwidth4PropertyCheck(ref errlist);           //H.264 4 最大ﾋﾞｯﾄﾚｰﾄ（固定）
                     ret = H264BandwidthMin4PropertyCheck(ref errlist);  //H.264 4 最大ﾋﾞｯﾄﾚｰﾄ上限値（VBR）
                     break;
-                case DeviceProperty.H264FrameRate4:             //H.264 4 ﾌﾚｰﾑ/秒
+                case DeviceProperty.H264Framerate4:             //H.264 4 ﾌﾚｰﾑ/秒
                     break;
                 case DeviceProperty.H264Gov4:                   //H.264 4 GOV長
                     break;

@@ -94,18 +94,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             List<DeviceProperty> dps = new List<DeviceProperty>();                                              // 反映確認不要項目
             // Titles, IDs and ch1 H.264 ports/addresses appear only in this list and not in the
             // no-check list above. The two lists are not mirror images at the top.
-            dps.Add(DeviceProperty.BasicCameraTitleCh1);                                                        // カメラタイトル ch1
+            dps.Add(DeviceProperty.BasicCameraTitle);                                                        // カメラタイトル ch1
             dps.Add(DeviceProperty.BasicCameraTitleCh2);                                                        // カメラタイトル ch2
             dps.Add(DeviceProperty.BasicCameraTitleCh3);                                                        // カメラタイトル ch3
             dps.Add(DeviceProperty.BasicCameraTitleCh4);                                                        // カメラタイトル ch4
-            dps.Add(DeviceProperty.BasicCameraIDCh1);                                                           // カメラID ch1
+            dps.Add(DeviceProperty.BasicCameraID);                                                           // カメラID ch1
             dps.Add(DeviceProperty.BasicCameraIDCh2);                                                           // カメラID ch2
             dps.Add(DeviceProperty.BasicCameraIDCh3);                                                           // カメラID ch3
             dps.Add(DeviceProperty.BasicCameraIDCh4);                                                           // カメラID ch4
-            dps.Add(DeviceProperty.H264Ch1UnicastImagePort1);                                                   // H264ユニキャストポート(映像)ch1
-            dps.Add(DeviceProperty.H264Ch1UnicastAudioPort1);                                                   // H264ユニキャストポート(音声)ch1
-            dps.Add(DeviceProperty.H264Ch1MulticastAddr1);                                                      // H264マルチキャストアドレス ch1
-            dps.Add(DeviceProperty.H264Ch1MulticastPort1);                                                      // H264マルチキャストポート ch1
+            dps.Add(DeviceProperty.H264UnicastImagePort1);                                                   // H264ユニキャストポート(映像)ch1
+            dps.Add(DeviceProperty.H264UnicastAudioPort1);                                                   // H264ユニキャストポート(音声)ch1
+            dps.Add(DeviceProperty.H264MulticastAddr1);                                                      // H264マルチキャストアドレス ch1
+            dps.Add(DeviceProperty.H264MulticastPort1);                                                      // H264マルチキャストポート ch1
             // From here down the entries follow the same order as the no-check list, item for
             // item, so the two can be compared line by line.
             dps.Add(DeviceProperty.Jpeg3Resolution);                                                            // Jpeg3解像度

@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The capture mode is read from the shared property array, so it must already hold its
             // final value before this runs.
-            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             jpeg_quality = (int)space[(int)DeviceProperty.JpegQuality1];
             jpeg2_quality = (int)space[(int)DeviceProperty.Jpeg2Quality1];
@@ -290,7 +290,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             object[] space = m_PropertyValue;
 
-            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // The (int) unboxing assumes this slot holds a boxed int. Any other type would throw
             // InvalidCastException.
@@ -323,7 +323,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             object[] space = m_PropertyValue;
 
-            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             VectorEnter = (int)space[(int)DeviceProperty.H264VectorEnter2];
 
@@ -355,7 +355,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             eImageCaptureMode imagecapturemode;
 
             object[] space = m_PropertyValue;
-            imagecapturemode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            imagecapturemode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
             H264Framerate1 = (int)space[(int)DeviceProperty.H264Framerate1];
             switch (imagecapturemode)
             {
@@ -450,7 +450,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             eImageCaptureMode imageCaptureMode;
 
             object[] space = m_PropertyValue;
-            imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
             H264Framerate2 = (int)space[(int)DeviceProperty.H264Framerate2];
             // This switch has no default, so any mode not listed leaves H264Framerate2 unchanged.
             switch (imageCaptureMode)
@@ -570,7 +570,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 targetType = eH264Type.H264_2;
                 RefreshCycleID = DeviceProperty.H264RefreshCycle2;
             }
-            imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.ImageCaptureMode];
+            imageCaptureMode = (eImageCaptureMode)space[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // The smart-coding values 1, 2 and 3 are each allowed in a different set of capture
             // modes. Value 0 and any other value pass through unchanged.

@@ -54,7 +54,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // the model's own values.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)DeviceProperty.CameraTitleText] = CAMERA_TITLE;	//カメラ名称
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;	//カメラ名称
             // The capture mode sets the fisheye image size. The 2992x2992 JPEG1 and H.264 stream 1
             // resolutions below go with this mode.
             m_PropertyValue[(int)DeviceProperty.ImageCgiResolution] = eImageCaptureMode.Ceiling9mFisheye;	// 解像度(image_ratio.cgi)
@@ -62,13 +62,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Unknown marks a JPEG setting this model does not use, so it is left out of the
             // values this model sets.
             m_PropertyValue[(int)DeviceProperty.JpegQualitySelect] = eJpegQualitySelect.Unknown;					// JPEG画質選択
-            m_PropertyValue[(int)DeviceProperty.Jpeg1Resolution] = eJpegResolution.JpegResolution2992x2992;		// JPEG1解像度
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution2992x2992;		// JPEG1解像度
             m_PropertyValue[(int)DeviceProperty.Jpeg1Priority] = eJpegQuality.Unknown;					// JPEG1画質優先度
             m_PropertyValue[(int)DeviceProperty.Jpeg1MaxBitrate] = eJpegQuality.Unknown;					// JPEG1最大ビットレート
             m_PropertyValue[(int)DeviceProperty.Jpeg1MaxBitrateCustom] = eJpegQuality.Unknown;				// JPEG1最大ビットレートカスタム設定
             m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegQuality.Unknown;					// JPEG2解像度
             m_PropertyValue[(int)DeviceProperty.Jpeg2Priority] = eJpegQuality.Unknown;					// JPEG2画質優先度
-            m_PropertyValue[(int)DeviceProperty.H264Resolution] = eH264Resolution.H264Resolution2992x2992;		// H.264配信1解像度
+            m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution2992x2992;		// H.264配信1解像度
             m_PropertyValue[(int)DeviceProperty.H264SendMode] = eH264TransmissionPriority.H264TransmissionVBR;		// H.264配信1送信優先度
             m_PropertyValue[(int)DeviceProperty.H264FramePriorityRate] = eH264FrameRate.H264Rate15fps;		// H.264配信1フレームレート優先時フレームレートバンド値
             m_PropertyValue[(int)DeviceProperty.H264BandPriorityFramerate] = eH264BitRate.H264Rate16384kbps; // H.264配信1帯域優先時フレームレートバンド値
@@ -155,7 +155,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     break;
 
                 //(32)JPEG配信1解像度
-                case DeviceProperty.Jpeg1Resolution:
+                case DeviceProperty.JpegResolution:
                     JpegResolutionPropertyCheck(ref errlist);
                     retFlag = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
@@ -207,7 +207,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     break;
 
                 //(46)H.264配信1解像度
-                case DeviceProperty.H264Resolution:
+                case DeviceProperty.H264Resolution1:
                     H264Resolution1PropertyCheck(ref errlist);
                     retFlag = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                     break;
@@ -414,11 +414,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 //プロパティ(132)H.264配信2 RtspIpAddress4
                 case DeviceProperty.CameraFunction2:
                 case DeviceProperty.Jpeg2Send:
-                case DeviceProperty.H264Send_1:
-                case DeviceProperty.H264Send_2:
+                case DeviceProperty.H264Send1:
+                case DeviceProperty.H264Send2:
                 case DeviceProperty.Jpeg2ResolutionPhysics:
                 case DeviceProperty.H264Resolution_1:
-                case DeviceProperty.H264Resolution_2:
+                case DeviceProperty.H264Resolution2:
                 case DeviceProperty.Jpeg2MaxBitrateSetting:
                 case DeviceProperty.H264FramePriorityRateCustom:
                 case DeviceProperty.H265SendFramePriorityRateCustom:

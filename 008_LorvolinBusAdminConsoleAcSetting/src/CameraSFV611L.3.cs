@@ -58,7 +58,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
                 case DeviceProperty.H264Resolution1:                //H.264 Resolution1
                     ret = H264Resolution1PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission1:              //H.264 Transmission1
+                case DeviceProperty.H264TransmissionPriority1:              //H.264 Transmission1
                     ret = H264Transmission1PropertyCheck(ref errlist);
                     break;
                 case DeviceProperty.H264Framerate1:                 //H.264 Frame rate1
@@ -78,7 +78,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
                 case DeviceProperty.H264Resolution2:                //H.264 Resolution2
                     ret = H264Resolution2PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission2:              //H.264 Transmission2
+                case DeviceProperty.H264TransmissionPriority2:              //H.264 Transmission2
                     ret = H264Transmission2PropertyCheck(ref errlist);
                     break;
                 case DeviceProperty.H264Bandwidth2:                 //H.264 Bandwidth2

@@ -489,20 +489,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // them.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ModelName] = "WV-SFV631L";                  // モデル名
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SFV631L";                  // モデル名
             m_PropertyValue[(int)CameraBase.DeviceProperty.ImageRatio16_9] = (int)eImageRatio16_9.ImageRatio16_9_7;    // 画像キャプチャーモード(16:9)
             // These three entries store the enum value itself. The other entries store an int
             // cast.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.PlugIn] = ePlugIn.PlugInOn;    // プラグイン
+            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;    // プラグイン
             m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution] = (int)eJpegResolution.JpegResolution1920x1080;    // ＪＰＥＧ解像度(1)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution2] = (int)eJpegResolution.JpegResolution640x360;    // ＪＰＥＧ解像度(2)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution3] = (int)eJpegResolution.JpegResolution320x180;    // ＪＰＥＧ解像度(3)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution] = (int)eH264Resolution.H264Resolution1920x1080;  // H264解像度(1)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.Jpeg2Resolution] = (int)eJpegResolution.JpegResolution640x360;    // ＪＰＥＧ解像度(2)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.Jpeg3Resolution] = (int)eJpegResolution.JpegResolution320x180;    // ＪＰＥＧ解像度(3)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution1] = (int)eH264Resolution.H264Resolution1920x1080;  // H264解像度(1)
             // The stream 2 default is a 16:9 size. If it is flagged as changed, it produces
             // aspect-ratio value 1 in CreateCgiTextH264_2.
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution2] = (int)eH264Resolution.H264Resolution640x360;  // H264解像度(2)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.SuperDynamic] = eSuperDynamic.SuperDynamicOn;    // スーパーダイナミック
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteAuto2;    // 白黒選択
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;    // スーパーダイナミック
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;    // 白黒選択
         }
         #endregion
 

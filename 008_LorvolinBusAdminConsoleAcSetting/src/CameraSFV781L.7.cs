@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int playMode = (int)objList[(int)DeviceProperty.VideoMode4];
             int bandmin = (int)objList[(int)DeviceProperty.H264BandwidthMin4];
             eH264TransmissionPriority priority = (eH264TransmissionPriority)objList[(int)DeviceProperty.H264TransmissionPriority4];
-            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.ImageCaptureMode];
+            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.JpegH264ImageCaptureMode];
             int bandwidth = (int)objList[(int)DeviceProperty.H264Bandwidth4];
             switch (imgmode)
             {
@@ -223,7 +223,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int playMode = (int)objList[(int)DeviceProperty.VideoMode2];
             int bandmin = (int)objList[(int)DeviceProperty.H264BandwidthMin2];
             eH264TransmissionPriority priority = (eH264TransmissionPriority)objList[(int)DeviceProperty.H264TransmissionPriority2];
-            eImageCaptureMode capturemode = (eImageCaptureMode)objList[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)objList[(int)DeviceProperty.JpegH264ImageCaptureMode];
             int bandwidth = (int)objList[(int)DeviceProperty.H264Bandwidth2];
             // Jpeg only
             if (capturemode == eImageCaptureMode.Image8MegaPixel_30fps)
@@ -450,7 +450,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int playMode = (int)objList[(int)DeviceProperty.VideoMode3];
             int bandmin = (int)objList[(int)DeviceProperty.H264BandwidthMin3];
             eH264TransmissionPriority priority = (eH264TransmissionPriority)objList[(int)DeviceProperty.H264TransmissionPriority3];
-            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.ImageCaptureMode];
+            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.JpegH264ImageCaptureMode];
             int bandwidth = (int)objList[(int)DeviceProperty.H264Bandwidth3];
             // Jpeg only
             switch (imgmode)
@@ -674,7 +674,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int playMode = (int)objList[(int)DeviceProperty.VideoMode4];
             int bandmin = (int)objList[(int)DeviceProperty.H264BandwidthMin4];
             eH264TransmissionPriority priority = (eH264TransmissionPriority)objList[(int)DeviceProperty.H264TransmissionPriority4];
-            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.ImageCaptureMode];
+            imgmode = (eImageCaptureMode)objList[(int)DeviceProperty.JpegH264ImageCaptureMode];
             int bandwidth = (int)objList[(int)DeviceProperty.H264Bandwidth4];
             // Jpeg only
             switch (imgmode)
@@ -895,7 +895,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int num = -1;
             int value = 0;
             int value1 = 0;
-            capMode = (eImageCaptureMode)objList[(int)DeviceProperty.ImageCaptureMode];
+            capMode = (eImageCaptureMode)objList[(int)DeviceProperty.JpegH264ImageCaptureMode];
             int sCoding = (int)objList[(int)type];
             // Channel 1 has no JPEG-only restriction, so every capture mode continues to the
             // parameter check.

@@ -42,21 +42,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // the entries this model differs in. Calling the base afterwards would undo them.
             base.PropertyValueInit();
             //カメラタイトル
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             //初期値
-            m_PropertyValue[(int)DeviceProperty.ImageCaptureMode] = eImageCaptureMode.Image8MegaPixel_15fps;
-            m_PropertyValue[(int)DeviceProperty.Plugin] = ePlugIn.PlugInOn;
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = eImageCaptureMode.Image8MegaPixel_15fps;
+            m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;
             m_PropertyValue[(int)DeviceProperty.JpegInterval] = eJpegInterval.JpegInterval5fps;
             // Entries set to Unknown are cleared to that value rather than left with the base
             // class default.
             m_PropertyValue[(int)DeviceProperty.EncodingMode1] = eJpegQualitySelect.Unknown;
-            m_PropertyValue[(int)DeviceProperty.JpegResolution1] = eJpegResolution.JpegResolution3840x2160;
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution3840x2160;
             m_PropertyValue[(int)DeviceProperty.JpegQuality1] = eJpegQuality.JpegNormalQuality;
             // MaximumBitRate1 is assigned a JPEG quality enum value. The slot is typed as an
             // object, so any enum is stored without complaint.
             m_PropertyValue[(int)DeviceProperty.MaximumBitRate1] = eJpegQuality.Unknown;
-            m_PropertyValue[(int)DeviceProperty.JpegResolution2] = eJpegResolution.JpegResolution640x360;
+            m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = eJpegResolution.JpegResolution640x360;
             m_PropertyValue[(int)DeviceProperty.JpegQuality2] = eJpegQuality.JpegNormalQuality;
             m_PropertyValue[(int)DeviceProperty.MaximumBitRate2] = eJpegQuality.Unknown;
             m_PropertyValue[(int)DeviceProperty.MaximumBitRate3] = eJpegQuality.Unknown;
@@ -66,7 +66,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // same as JPEG resolution 2.
             m_PropertyValue[(int)DeviceProperty.H264Resolution1] = eH264Resolution.H264Resolution3840x2160;
 
-            m_PropertyValue[(int)DeviceProperty.H264FrameRate1] = eH264FrameRate.H264Rate15fps;
+            m_PropertyValue[(int)DeviceProperty.H264Framerate1] = eH264FrameRate.H264Rate15fps;
 
             // The stream 1 default gives a maximum of 8192 kbps and a minimum of 3072 kbps, so the
             // minimum stays below the maximum from the start.
@@ -79,11 +79,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.H264SmartCoding2] = eH264SmartCoding.Off;
 
             m_PropertyValue[(int)DeviceProperty.FaceDetection] = eFaceControl.Unknown;
-            m_PropertyValue[(int)DeviceProperty.LightControlMode] = eLightControlMode.OutdoorScene;
+            m_PropertyValue[(int)DeviceProperty.ImageLightControlMode] = eLightControlMode.OutdoorScene;
             m_PropertyValue[(int)DeviceProperty.AgcUpperLimit] = eGain.GainMiddle;
-            m_PropertyValue[(int)DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteAuto2;
-            m_PropertyValue[(int)DeviceProperty.IR_LED] = eIrLed.IrLedAutoH;
-            m_PropertyValue[(int)DeviceProperty.IntensityControl] = eIntensityControl.On;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.IrLedAutoH;
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.On;
 
             // The organisation ID is kept as a string, not a number.
             m_PropertyValue[(int)DeviceProperty.OrganizationID] = "16";
@@ -114,7 +114,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     //--------------------------
                     //基本項目
                     //--------------------------
-                    case DeviceProperty.ImageCaptureMode:  //撮像モード
+                    case DeviceProperty.JpegH264ImageCaptureMode:  //撮像モード
                         // The capture mode check runs before the image speed check. That way the
                         // speed check sees any values or errors the mode check has just left.
                         ImageCaptureModePropertyCheck(ref errlist);
@@ -126,11 +126,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.JpegInterval:  //JPEG周期
                         imgrefresh = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.Plugin:  //プラグイン
+                    case DeviceProperty.JpegH264PlugIn:  //プラグイン
 
                         break;
                     case DeviceProperty.EncodingMode1://符号化モード1
-                    case DeviceProperty.JpegResolution1: //JPEG解像度1
+                    case DeviceProperty.JpegResolution: //JPEG解像度1
                         // Encoding mode 1 and JPEG resolution 1 share the same two checks. A
                         // change to either one rechecks the resolution first and then the image
                         // speed.
@@ -149,7 +149,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         imgrefresh = JpegQualityPropertyCheck(ref errlist);
 
                         break;
-                    case DeviceProperty.JpegResolution2: //JPEG解像度2
+                    case DeviceProperty.Jpeg2Resolution: //JPEG解像度2
 
                         // Resolution 2 has its own resolution check, followed by the shared image
                         // speed check.
@@ -200,7 +200,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     //--------------------------
                     //ビデオメニュー->色/明るさ
                     //--------------------------
-                    case DeviceProperty.WhiteBalance:
+                    case DeviceProperty.ImageWhiteBalance:
                     case DeviceProperty.ATW_LampDetection:
                     case DeviceProperty.WBSensitivity:
                     case DeviceProperty.ATW_WindowSize:
@@ -231,7 +231,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     //ビデオメニュー->領域/設定
                     //--------------------------
                     case DeviceProperty.PrivacyZoneControl:
-                    case DeviceProperty.LightControlMode:
+                    case DeviceProperty.ImageLightControlMode:
                     case DeviceProperty.ManualGain:
                     case DeviceProperty.AgcUpperLimit:
                     case DeviceProperty.EIControl2:
@@ -262,7 +262,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // check's result is returned.
                         imgrefresh = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264FrameRate1:  //H.264フレームレート1
+                    case DeviceProperty.H264Framerate1:  //H.264フレームレート1
                         //レイアウトチェックなしでも実施
                         imgrefresh = H264Framerate1PropertyCheck(ref errlist);
                         break;
@@ -309,7 +309,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Resolution2PropertyCheck(ref errlist);
                         imgrefresh = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264FrameRate2:  //H.264フレームレート2
+                    case DeviceProperty.H264Framerate2:  //H.264フレームレート2
                         //レイアウトチェックなしでも実施
                         imgrefresh = H264Framerate2PropertyCheck(ref errlist);
                         break;
@@ -349,7 +349,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Resolution3PropertyCheck(ref errlist);
                         imgrefresh = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264FrameRate3:  //H.264フレームレート3
+                    case DeviceProperty.H264Framerate3:  //H.264フレームレート3
                         //レイアウトチェックなしでも実施
                         imgrefresh = H264Framerate3PropertyCheck(ref errlist);
                         break;
@@ -389,7 +389,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         H264Resolution4PropertyCheck(ref errlist);
                         imgrefresh = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264FrameRate4:  //H.264フレームレート4
+                    case DeviceProperty.H264Framerate4:  //H.264フレームレート4
                         //レイアウトチェックなしでも実施
                         imgrefresh = H264Framerate4PropertyCheck(ref errlist);
                         break;

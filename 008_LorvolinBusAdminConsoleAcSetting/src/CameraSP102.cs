@@ -22,8 +22,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SP102";
 			// Both sync and time-zone adjustment intervals are capped at 7, replacing the
 			// inherited maxima; this must follow the base call or be overwritten.
-			m_PropertyValue[(int)SettingDefine.eVariable.AUTO_TIME_SYNC_INTERVAL_MAX] = 7;
-			m_PropertyValue[(int)SettingDefine.eVariable.AUTO_TZONE_ADJUST_INTERVAL_MAX] = 7;
+			m_PropertyValue[(int)DeviceProperty.AutoTimeSyncIntervalMax] = 7;
+			m_PropertyValue[(int)DeviceProperty.AutoTimeZoneAdjustIntervalMax] = 7;
 		}
 
 	}

@@ -1406,7 +1406,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //基本メニュー
             // カメラ名
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraName] = "WV-SP105";
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SP105";
 
             // プラグイン
             m_PropertyValue[(int)CameraBase.DeviceProperty.JpegH264PlugIn] = 1;
@@ -1428,7 +1428,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264UnicastAudioPort2] = "";
 
             /* スーパーダイナミック 属性設定*/
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD] = eSuperDynamic.Unknown;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.Unknown;
 
             //ユーザー認証
             m_PropertyValue[(int)CameraBase.DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOff;

@@ -1272,7 +1272,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
 
                     // H264 Unicast/Multicast Port
-                    case CameraBase.DeviceProperty.H264UnicastPort1:
+                    case CameraBase.DeviceProperty.H264UnicastImagePort1:
                     case CameraBase.DeviceProperty.H264MulticastPort1:
                         // These ports are cleared to empty strings in PropertyValueInit, and any
                         // value set for them is routed to the not-supported check.
@@ -1355,10 +1355,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 機種
-            m_PropertyValue[((int)CameraBase.DeviceProperty.CameraModel)] = "WV-SP508";
+            m_PropertyValue[((int)CameraBase.DeviceProperty.BasicCameraTitle)] = "WV-SP508";
 
             // H264 Unicast Port V4のポート番号
-            m_PropertyValue[((int)CameraBase.DeviceProperty.H264UnicastPort1)] = "";
+            m_PropertyValue[((int)CameraBase.DeviceProperty.H264UnicastImagePort1)] = "";
 
             // H264 SP用 Multicast Port V4のポート番号
             m_PropertyValue[((int)CameraBase.DeviceProperty.H264MulticastPort1)] = "";
@@ -1416,9 +1416,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Only these two color states have a camera string, so other eBlackWhite values find
             // no mapping in this table.
-            workChange.Add((int)CameraBase.eBlackWhite.BlackWhiteOff, "off");
+            workChange.Add((int)eBlackWhite.BlackWhiteOff, "off");
             // The Auto2 enum member maps to the camera string "auto1".
-            workChange.Add((int)CameraBase.eBlackWhite.BlackWhiteAuto2, "auto1");
+            workChange.Add((int)eBlackWhite.BlackWhiteAuto2, "auto1");
 
             // Dictionary.Add throws if this kind is already in m_DeviceValTable, so this may run
             // only once per table.

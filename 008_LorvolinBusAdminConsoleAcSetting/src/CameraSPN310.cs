@@ -28,9 +28,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base runs first, so the two assignments below overwrite whatever the base set
             // up.
             base.PropertyValueInit();
-            // Slot 15 is overwritten after the base has filled the array. Calling the base
+            // The camera-title slot is overwritten after the base has filled the array. Calling the base
             // afterwards would undo this.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // This is set after base.PropertyValueInit, so the base cannot reset it.
             LightControlModeElcFlag = 1;
         }

@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // The title goes into a fixed slot by number, so it will not follow if the property
             // numbering changes.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // Set after the base initialization so the value assigned in this class is the one
             // kept.
             LightControlModeElcFlag = 1;

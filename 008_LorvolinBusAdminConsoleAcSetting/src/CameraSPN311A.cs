@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // inherited one.
             base.PropertyValueInit();
             // DeviceData
-            m_PropertyValue[(int)DeviceProperty.DeviceDataTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>コンボボックス向け言語切替データテーブル作成</summary>

@@ -36,7 +36,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             base.PropertyValueInit();
 
             // 本体名称
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // 01-0360,0361,0362,0363(「照明制御モード」プロパティ)
             LightControlModeElcFlag = 1;

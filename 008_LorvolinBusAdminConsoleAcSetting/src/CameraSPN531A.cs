@@ -38,7 +38,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The title slot is set again after the base init, so the table reports this model and
             // not the base model.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.CAMERA_TITLE] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             //h264Internet2
             m_PropertyValue[(int)CameraBase.DeviceProperty.CAMERA_H264_INTERNET_2] = eH264InternetMode.H264InternetModeOn;

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// CameraSPN533
     /// 데이터 집합 클래스 (SPN533用)
     /// </summary>
-    public class CameraSPN533: CameraSPN533L
+    public partial class CameraSPN533: CameraSPN533L
     {
         /// <summary>
         /// The title comes from the static CAMERA_TITLE field, which is initialized before this
@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Keeps the stored title property in step with the CameraTitle set in the constructor,
             // so both start from the same model name.
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // The IR LED lighting state starts as Unknown rather than a concrete on or off, so no
             // lighting state is assumed before a real value is set.
             m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;

@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Camera型式
-            m_PropertyValue[(int)DeviceProperty.BasicCameraModelNo] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>
@@ -56,20 +56,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //「SetData除外設定リスト」を作成する
 
             List<DeviceProperty> wk = new List<DeviceProperty>();
-            wk.Add(DeviceProperty.BasicCameraTitleCh1);
+            wk.Add(DeviceProperty.BasicCameraTitle);
             wk.Add(DeviceProperty.BasicCameraTitleCh2);
             wk.Add(DeviceProperty.BasicCameraTitleCh3);
             wk.Add(DeviceProperty.BasicCameraTitleCh4);
 
-            wk.Add(DeviceProperty.BasicCameraIDCh1);
+            wk.Add(DeviceProperty.BasicCameraID);
             wk.Add(DeviceProperty.BasicCameraIDCh2);
             wk.Add(DeviceProperty.BasicCameraIDCh3);
             wk.Add(DeviceProperty.BasicCameraIDCh4);
 
-            wk.Add(DeviceProperty.H264Ch1UnicastImagePort1);
-            wk.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            wk.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            wk.Add(DeviceProperty.H264Ch1MulticastPort1);
+            wk.Add(DeviceProperty.H264UnicastImagePort1);
+            wk.Add(DeviceProperty.H264UnicastAudioPort1);
+            wk.Add(DeviceProperty.H264MulticastAddr1);
+            wk.Add(DeviceProperty.H264MulticastPort1);
 
             wk.Add(DeviceProperty.Jpeg3Resolution);
             wk.Add(DeviceProperty.JpegQualitySelect);

@@ -14,8 +14,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Runs after the base fills the defaults, so this model name replaces the base value
-            // in slot 15.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            // in the camera-title slot.
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         /// <summary>

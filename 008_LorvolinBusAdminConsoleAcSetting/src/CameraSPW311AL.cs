@@ -38,7 +38,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // This line runs after the base initialisation so that this model's title overrides
             // the title the base class set.
-            m_PropertyValue[(int)DeviceProperty.CabinetTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // H264①設定のデフォルト値変更
             m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOn;
@@ -117,7 +117,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case DeviceProperty.Jpeg1BroadcastMode:
                         break;
-                    case DeviceProperty.JpegResolution1:
+                    case DeviceProperty.JpegResolution:
                         JpegResolutionPropertyCheck(ref errlist);
                         flg = JpegUpdateImgSpeedPropertyCheck(ref errlist);// 【アラームシーケンス】アクティブ関連排他項目
                         break;
@@ -125,7 +125,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case DeviceProperty.Jpeg2BroadcastMode:
                         break;
-                    case DeviceProperty.JpegResolution2:
+                    case DeviceProperty.Jpeg2Resolution:
                         Jpeg2ResolutionPropertyCheck(ref errlist);
                         flg = JpegUpdateImgSpeedPropertyCheck(ref errlist);// 【アラームシーケンス】アクティブ関連排他項目
                         break;
@@ -133,7 +133,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case DeviceProperty.Jpeg3BroadcastMode:
                         break;
-                    case DeviceProperty.JpegResolution3:
+                    case DeviceProperty.Jpeg3Resolution:
                         Jpeg3ResolutionPropertyCheck(ref errlist);
                         flg = JpegUpdateImgSpeedPropertyCheck(ref errlist);// 【アラームシーケンス】アクティブ関連排他項目
                         break;

@@ -41,7 +41,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // 商品タイトル
             m_PropertyValue[(int)(
-                DeviceProperty.DisplayCommodityName)] = CAMERA_TITLE;
+                DeviceProperty.BasicCameraTitle)] = CAMERA_TITLE;
             // 赤外線プロジェクタ
             m_PropertyValue[(int)(DeviceProperty.ImageIRLEDLight)] = eIrLed.IrLedAutoH;
             // 光量

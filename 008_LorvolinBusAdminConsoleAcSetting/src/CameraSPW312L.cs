@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// WV-SPW312L操作クラスです。
     /// </summary>
-    public class CameraSPW312L : CameraSPW311AL
+    public partial class CameraSPW312L : CameraSPW311AL
     {
         #region Constructor
 
@@ -34,7 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The base defaults are applied first so that only the title is overridden for this
             // model.
             base.PropertyValueInit();
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         #endregion
@@ -143,8 +143,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.Color));		// カラー
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.Monochrome));	// 白黒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.JpegQualitySelect1));		// カラー
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.JpegQualitySelect2));	// 白黒
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.JpegQualitySelect, info);
 
@@ -168,31 +168,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.JpegQuality1, info);
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.JpegQuality2, info);
 
@@ -213,31 +213,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality1, info);
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality2, info);
 
@@ -256,31 +256,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality1, info);
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Level1));		// quality-level1
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Level2));		// quality-level2
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Level3));		// quality-level3
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Level4));		// quality-level4
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Level5));		// quality-level5
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Level6));		// quality-level6
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Level7));		// quality-level7
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Level8));		// quality-level8
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Level9));		// quality-level9
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Level10));		// quality-level10
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));		// quality-level1
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));		// quality-level2
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));		// quality-level3
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));		// quality-level4
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));		// quality-level5
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));		// quality-level6
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));		// quality-level7
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));		// quality-level8
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));		// quality-level9
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));		// quality-level10
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality2, info);
 
@@ -340,14 +340,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.JpegCh4Quality, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264Send1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264InternetMode1, info);
 
@@ -398,10 +398,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.None));		// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time1s));		// 1秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time2s));		// 2秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time3s));		// 3秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.Time1h));		// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time6h));		// 1秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time24h));		// 2秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time1week));		// 3秒
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264ControlTime1, info);
 
@@ -474,10 +474,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Quality1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.SmartCodingSettingOff));		// オフ
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.StorageSaving1));		// 最大1.5倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.StorageSaving2));		// 最大3倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.StorageSaving3));		// 最大4倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off));		// オフ
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low));		// 最大1.5倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid));		// 最大3倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High));		// 最大4倍
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264SmartCoding1, info);
 
@@ -504,14 +504,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264DeliveryType1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264Send2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264InternetMode2, info);
 
@@ -560,10 +560,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.None));		// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time1s));		// 1秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time2s));		// 2秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time3s));		// 3秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.Time1h));		// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time6h));		// 1秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time24h));		// 2秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time1week));		// 3秒
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264ControlTime2, info);
 
@@ -635,10 +635,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Quality2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.SmartCodingSettingOff));		// オフ
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.StorageSaving1));		// 最大1.5倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.StorageSaving2));		// 最大3倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.StorageSaving3));		// 最大4倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off));		// オフ
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low));		// 最大1.5倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid));		// 最大3倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High));		// 最大4倍
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264SmartCoding2, info);
 
@@ -665,14 +665,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264DeliveryType2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264Send3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264InternetMode3, info);
 
@@ -720,10 +720,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.None));		// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time1s));		// 1秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time2s));		// 2秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time3s));		// 3秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.Time1h));		// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time6h));		// 1秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time24h));		// 2秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time1week));		// 3秒
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264ControlTime3, info);
 
@@ -795,10 +795,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Quality3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.SmartCodingSettingOff));		// オフ
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.StorageSaving1));		// 最大1.5倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.StorageSaving2));		// 最大3倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.StorageSaving3));		// 最大4倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off));		// オフ
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low));		// 最大1.5倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid));		// 最大3倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High));		// 最大4倍
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264SmartCoding3, info);
 
@@ -825,14 +825,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264DeliveryType3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264Send4, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Validity));					// On-生成・送信
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.Invalid));				// Off-生成・送信しない
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff));					// On-生成・送信
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn));				// Off-生成・送信しない
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264InternetMode4, info);
 
@@ -880,10 +880,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Burst4, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.None));		// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time1s));		// 1秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time2s));		// 2秒
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time3s));		// 3秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)eH264ControlTime.Time1h));		// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)eH264ControlTime.Time6h));		// 1秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)eH264ControlTime.Time24h));		// 2秒
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)eH264ControlTime.Time1week));		// 3秒
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264ControlTime4, info);
 
@@ -955,10 +955,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.H264Quality4, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.SmartCodingSettingOff));		// オフ
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.StorageSaving1));		// 最大1.5倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.StorageSaving2));		// 最大3倍
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.StorageSaving3));		// 最大4倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off));		// オフ
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low));		// 最大1.5倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid));		// 最大3倍
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High));		// 最大4倍
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.H264SmartCoding4, info);
 
@@ -1158,8 +1158,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm, info);
 
@@ -1199,98 +1199,98 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.NoticeRetry, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag1, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag2, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag3, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm4, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag4, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm5, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag5, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm6, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag6, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm7, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag7, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeAlarm8, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Invalid));	// なし
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.Keyin));			// キー入力
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff));	// なし
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn));			// キー入力
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.NoticeDiag8, info);
 
@@ -1441,25 +1441,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.TimeFormat24S));	// （24時間制）秒表示
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.TimeFormat24L));	// （24時間制）秒非表示
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.TimeFormat12));	// （12時間制）秒非表示
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.TimeDisplayFormatOff));	// （24時間制）秒表示
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.TimeDisplayFormat24h));	// （24時間制）秒非表示
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.TimeDisplayFormat12h));	// （12時間制）秒非表示
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.TimeDisplayFormat, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.DateFormatMD));	// YY-MM-DD
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.DateFormatUS));	// US MM-DD-YY
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.DateFormatEU));	// EU DD-MM-YY
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.DateFormatEU_MMM));	// EU DD-MMM-YY
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.DateFormatEU_DD_MM_YY_a));	// EU DD-MM-YY
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.DateDisplayFormat1));	// YY-MM-DD
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.DateDisplayFormat2));	// US MM-DD-YY
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.DateDisplayFormat3));	// EU DD-MM-YY
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.DateDisplayFormat4));	// EU DD-MMM-YY
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.DateDisplayFormat5));	// EU DD-MM-YY
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.DateDisplayFormat, info);
 
             info = new List<LanguageItemInfo>();
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.Validity));				// 有効
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.ConsiderWeeksAndTimes));	// 週時刻を考慮
-            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.Invalid));			// 無効
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.SummerTimeOut));				// 有効
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.SummerTimeIn));	// 週時刻を考慮
+            info.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.SummerTimeAuto));			// 無効
             info.Add(new LanguageItemInfo("", -1));						// エンドコード
             m_PropertyString.Add(DeviceProperty.SummerTime, info);
 
@@ -1762,7 +1762,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Device strings for the two capture modes handled by this model.
             item33_val.Add((int)eImageCaptureMode.Image1_3MegaPixel_30fps, "1.3m");
             item33_val.Add((int)eImageCaptureMode.Image2MegaPixel_30fps, "2m");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageCaptureMode, item33_val);
+            m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode, item33_val);
 
             Dictionary<int, object> item41_val = new Dictionary<int, object>();
             // Only the 1.3MP mode has a main frame rate entry. A 2MP key is not present in this

@@ -10,9 +10,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         public override void PropertyValueInit()
         {
-            // Base settings load first; only slot 15 then changes, to this model's title.
+            // Base settings load first; only the camera-title slot then changes, to this model's title.
             base.PropertyValueInit();
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
     }
 }

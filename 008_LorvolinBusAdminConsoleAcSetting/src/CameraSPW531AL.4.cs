@@ -31,8 +31,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Object[] property_object = this.m_PropertyValue;
             // These casts assume every slot holds a boxed enum or int. A null or a boxed value of
             // another type throws here, before any check runs.
-            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.ImageCaptureMode)];
-            ImageCaptureModeBeforeValue = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
+            ImageCaptureModeBeforeValue = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             Jpeg2IntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate2)];//CameraBase.DeviceProperty.Jpeg2Interval
             JpegH264IntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate1)];//CameraBase.DeviceProperty.JpegH264Interval
             Jpeg3IntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate3)];//CameraBase.DeviceProperty.Jpeg3Interval
@@ -426,8 +426,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int ImageSizeValue;
 
             Object[] property_object = this.m_PropertyValue;
-            ImageCaptureModeValue = (int)property_object[(int)(DeviceProperty.ImageCaptureMode)];
-            ImageCaptureModeBeforeValue = (int)this.m_PropertyBeforeValue[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (int)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
+            ImageCaptureModeBeforeValue = (int)this.m_PropertyBeforeValue[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             ImageSizeValue = (int)property_object[(int)(DeviceProperty.JpegUpdateImgSpeed)];
 
             // Unlike the capture-mode check, this switch casts the mode to int, so no range guard
@@ -516,7 +516,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int JpegH264IntervalValue;
 
             Object[] property_object = this.m_PropertyValue;
-            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             JpegH264IntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate1)];//CameraBase.DeviceProperty.JpegH264Interval
 
             // These per-item checks restore the value held before the edit, not a default, and
@@ -599,7 +599,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int JpegSendIntervalValue;
 
             Object[] property_object = this.m_PropertyValue;
-            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             JpegSendIntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate2)];//CameraBase.DeviceProperty.Jpeg2Interval
 
             // eImageCaptureMode.Image2MegaPixel_30fps or eImageCaptureMode.Image3MegaPixel_30fps or eImageCaptureMode.Image2MegaPixel_60fpsの場合
@@ -654,7 +654,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int JpegSendIntervalValue;
 
             Object[] property_object = this.m_PropertyValue;
-            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             JpegSendIntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate3)];//CameraBase.DeviceProperty.Jpeg3Interval
 
             // eImageCaptureMode.Image2MegaPixel_30fps or eImageCaptureMode.Image3MegaPixel_30fps or eImageCaptureMode.Image2MegaPixel_60fpsの場合
@@ -707,7 +707,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int JpegSendIntervalValue;
 
             Object[] property_object = this.m_PropertyValue;
-            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.ImageCaptureMode)];
+            ImageCaptureModeValue = (eImageCaptureMode)property_object[(int)(DeviceProperty.JpegH264ImageCaptureMode)];
             JpegSendIntervalValue = (int)property_object[(int)(DeviceProperty.H264Framerate4)];
 
             // eImageCaptureMode.Image2MegaPixel_30fps or eImageCaptureMode.Image3MegaPixel_30fps or eImageCaptureMode.Image2MegaPixel_60fpsの場合

@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// correction. The sections run in a fixed order and later ones depend on what earlier
 			// ones forced. SD_WDR is settled first, so the FaceSD, dark revise, light control, fog
 			// and HLC checks all see the resulting SD_WDR state.
-			eImageCaptureMode gImageCaptureMode = (eImageCaptureMode)PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+			eImageCaptureMode gImageCaptureMode = (eImageCaptureMode)PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			eSuperDynamic gSuperDynamic = (eSuperDynamic)PropertyValue[(int)DeviceProperty.ImageSD_WDR];
 			eFaceControl gFaceControl = (eFaceControl)PropertyValue[(int)DeviceProperty.ImageFaceSD];
 			eHLC gImageHLC = (eHLC)PropertyValue[(int)DeviceProperty.ImageHLC];

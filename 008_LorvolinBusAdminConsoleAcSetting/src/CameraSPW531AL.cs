@@ -42,56 +42,56 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // カメラ名
-            m_PropertyValue[(int)CameraBase.DeviceProperty.CAMERA_TITLE] = CAMERA_TITLE;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // H.264画像1　インターネットモード
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_INTERNET_MODE_1] = eH264InternetMode.H264InternetModeOn;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOn;
             // H.264画像1　送信優先モード
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_1] = eH264TransmissionPriority.H264TransmissionVBR;
             // H.264画像1　最大ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_1] = eH264BitRate.H264Rate14336kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Bandwidth1] = eH264BitRate.H264Rate14336kbps;
             // H.264画像1　最小ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_1] = eH264BitRate.H264Rate512kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264BandwidthMin1] = eH264BitRate.H264Rate512kbps;
             // H.264画像1　画質調整
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_QUALITY_1] = eH264Quality.H264NormalQuality;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Quality1] = eH264Quality.H264NormalQuality;
 
             // H.264画像2　インターネットモード
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_INTERNET_MODE_2] = eH264InternetMode.H264InternetModeOn;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264InternetMode2] = eH264InternetMode.H264InternetModeOn;
             // H.264画像2　送信優先モード
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_2] = eH264TransmissionPriority.H264TransmissionVBR;
             // H.264画像2　最大ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_2] = eH264BitRate.H264Rate1536kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Bandwidth2] = eH264BitRate.H264Rate1536kbps;
             // H.264画像2　最小ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_2] = eH264BitRate.H264Rate512kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264BandwidthMin2] = eH264BitRate.H264Rate512kbps;
             // H.264画像2　画質調整
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_QUALITY_2] = eH264Quality.H264NormalQuality;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Quality2] = eH264Quality.H264NormalQuality;
 
             // H.264画像3　インターネットモード
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_INTERNET_MODE_3] = eH264InternetMode.H264InternetModeOn;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264InternetMode3] = eH264InternetMode.H264InternetModeOn;
             // H.264画像3　送信優先モード
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_3] = eH264TransmissionPriority.H264TransmissionVBR;
             // H.264画像3　最大ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_3] = eH264BitRate.H264Rate1024kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Bandwidth3] = eH264BitRate.H264Rate1024kbps;
             // H.264画像3　最小ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_3] = eH264BitRate.H264Rate128kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264BandwidthMin3] = eH264BitRate.H264Rate128kbps;
             // H.264画像3　画質調整
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_QUALITY_3] = eH264Quality.H264NormalQuality;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Quality3] = eH264Quality.H264NormalQuality;
 
             // H.264画像4　インターネットモード
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_INTERNET_MODE_4] = eH264InternetMode.H264InternetModeOn;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264InternetMode4] = eH264InternetMode.H264InternetModeOn;
             // H.264画像4　送信優先モード
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_4] = eH264TransmissionPriority.H264TransmissionVBR;
             // H.264画像4　最大ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_4] = eH264BitRate.H264Rate512kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate512kbps;
             // H.264画像4　最小ビットレート
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_4] = eH264BitRate.H264Rate128kbps;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264BandwidthMin4] = eH264BitRate.H264Rate128kbps;
             // H.264画像4　画質調整
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264_QUALITY_4] = eH264Quality.H264NormalQuality;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Quality4] = eH264Quality.H264NormalQuality;
 
             //画像調整-スーパーダイナミック
-            m_PropertyValue[(int)CameraBase.DeviceProperty.SUPERDYNAMIC] = eSuperDynamic.SuperDynamicOff;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOff;
             //画像調整-ブラック＆ホワイト
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BLACKWHITE] = eBlackWhite.BlackWhiteAuto2;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;
             //画像調整-ブラック＆ホワイトしきい値
             m_PropertyValue[(int)CameraBase.DeviceProperty.BLACKWHITE_THRESHOLD] = eBlackWhiteLevel.High;
             //画像調整-ブラック＆ホワイト切換抑制時間
@@ -125,7 +125,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {
                     // A change of capture mode can change what the JPEG update speed may be, so
                     // the speed is re-checked after the mode check has run.
-                    case CameraBase.DeviceProperty.IMAGECAPTURE_MODE:        // 画像取得方式
+                    case CameraBase.DeviceProperty.JpegH264ImageCaptureMode:        // 画像取得方式
                         ImageCaptureModePropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
@@ -197,7 +197,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     // The resolution check runs first, so the update-speed check sees the
                     // resolution as that check left it.
-                    case CameraBase.DeviceProperty.JPEG_RESOLUTION_1:               // JPEG画像1　解像度
+                    case CameraBase.DeviceProperty.JpegResolution:               // JPEG画像1　解像度
                         JpegResolutionPropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
@@ -213,7 +213,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case CameraBase.DeviceProperty.JPEG_INTERVAL_TIME_1:            // JPEG画像1　送信間隔
                         break;
-                    case CameraBase.DeviceProperty.JPEG_RESOLUTION_2:               // JPEG画像2　解像度
+                    case CameraBase.DeviceProperty.Jpeg2Resolution:               // JPEG画像2　解像度
                         // Stream 2 uses its own resolution check but the same shared speed check.
                         Jpeg2ResolutionPropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
@@ -227,7 +227,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case CameraBase.DeviceProperty.JPEG_INTERVAL_TIME_2:            // JPEG画像2　送信間隔
                         break;
-                    case CameraBase.DeviceProperty.JPEG_RESOLUTION_3:               // JPEG画像3　解像度
+                    case CameraBase.DeviceProperty.Jpeg3Resolution:               // JPEG画像3　解像度
                         // Stream 3 follows the same order: its resolution check first, then the
                         // shared speed check.
                         Jpeg3ResolutionPropertyCheck(ref errlist);
@@ -262,10 +262,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
                     // Turning an H.264 stream on or off can affect the JPEG update speed, so only
                     // that check runs.
-                    case CameraBase.DeviceProperty.H264_TRANSMISSION_1:             // H.264画像1　配信
+                    case CameraBase.DeviceProperty.H264TransmissionPriority1:             // H.264画像1　配信
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_RESOLUTION_1:               // H.264画像1　解像度
+                    case CameraBase.DeviceProperty.H264Resolution1:               // H.264画像1　解像度
                         // The H.264 resolution is checked before the JPEG speed check, which runs
                         // last and supplies the return value.
                         H264Resolution1PropertyCheck(ref errlist);
@@ -275,7 +275,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // A change of priority mode or quality affects both bit-rate limits.
                     // Transmission is checked first, then the maximum, then the minimum. The
                     // minimum check supplies the return value.
-                    case CameraBase.DeviceProperty.H264_QUALITY_1:                  // H.264画像1　画質調整
+                    case CameraBase.DeviceProperty.H264Quality1:                  // H.264画像1　画質調整
                         H264Transmission1PropertyCheck(ref errlist);
                         H264Bandwidth1PropertyCheck(ref errlist);
                         ret = H264BandwidthMin1PropertyCheck(ref errlist);
@@ -287,30 +287,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // The quantize step has no cross-check in this model.
                     case CameraBase.DeviceProperty.H264_QUANTIZE_STEP_1:            // H.264画像1　量子化ステップ幅
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_1:                // H.264画像1　最大ﾋﾞｯﾄﾚｰﾄ
+                    case CameraBase.DeviceProperty.H264Bandwidth1:                // H.264画像1　最大ﾋﾞｯﾄﾚｰﾄ
                         // Transmission is re-checked before the maximum bit rate, because the
                         // allowed maximum can depend on the priority mode.
                         H264Transmission1PropertyCheck(ref errlist);
                         ret = H264Bandwidth1PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_1:            // H.264画像1　最小ビットレート
+                    case CameraBase.DeviceProperty.H264BandwidthMin1:            // H.264画像1　最小ビットレート
                         // The minimum bit rate is checked the same way, with transmission first
                         // and then the minimum itself. The maximum is not re-checked here.
                         H264Transmission1PropertyCheck(ref errlist);
                         ret = H264BandwidthMin1PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_SMARTCODING_1:              // スマートコーディング 1
-                    case CameraBase.DeviceProperty.H264_SMARTCODING_2:              // スマートコーディング 2
-                    case CameraBase.DeviceProperty.H264_SMARTCODING_3:              // スマートコーディング 3
-                    case CameraBase.DeviceProperty.H264_SMARTCODING_4:              // スマートコーディング 4
+                    case CameraBase.DeviceProperty.H264SmartCoding1:              // スマートコーディング 1
+                    case CameraBase.DeviceProperty.H264SmartCoding2:              // スマートコーディング 2
+                    case CameraBase.DeviceProperty.H264SmartCoding3:              // スマートコーディング 3
+                    case CameraBase.DeviceProperty.H264SmartCoding4:              // スマートコーディング 4
                         // One method serves all four streams. The item type is passed so it can
                         // tell which stream changed.
                         ret = H264SmartCodingPropertyCheck(type, ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_REFRESH_CYCLE_1:            // H.264画像1 リフレッシュサイクル
-                    case CameraBase.DeviceProperty.H264_REFRESH_CYCLE_2:            // H.264画像2 リフレッシュサイクル
-                    case CameraBase.DeviceProperty.H264_REFRESH_CYCLE_3:            // H.264画像3 リフレッシュサイクル
-                    case CameraBase.DeviceProperty.H264_REFRESH_CYCLE_4:            // H.264画像4 リフレッシュサイクル
+                    case CameraBase.DeviceProperty.H264RefreshCycle1:            // H.264画像1 リフレッシュサイクル
+                    case CameraBase.DeviceProperty.H264RefreshCycle2:            // H.264画像2 リフレッシュサイクル
+                    case CameraBase.DeviceProperty.H264RefreshCycle3:            // H.264画像3 リフレッシュサイクル
+                    case CameraBase.DeviceProperty.H264RefreshCycle4:            // H.264画像4 リフレッシュサイクル
                         // The refresh cycle is handled the same way: one check for four streams,
                         // chosen by type.
                         ret = H264RefreshCyclePropertyCheck(type, ref errlist);
@@ -344,17 +344,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // The maximum image size under quality control has no check here.
                     case CameraBase.DeviceProperty.H264_MANUAL_QUALITY_CTL_1:       // H.264画像1画質調整時画像サイズ最大
                         break;
-                    case CameraBase.DeviceProperty.H264_TRANSMISSION_2:             // H.264画像2　配信
+                    case CameraBase.DeviceProperty.H264TransmissionPriority2:             // H.264画像2　配信
                         // Stream 2 follows the same pattern as stream 1, using its own numbered
                         // checks.
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_RESOLUTION_2:               // H.264画像2　解像度
+                    case CameraBase.DeviceProperty.H264Resolution2:               // H.264画像2　解像度
                         H264Resolution2PropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_2:    // H.264画像2　送信優先ﾓｰﾄﾞ
-                    case CameraBase.DeviceProperty.H264_QUALITY_2:                  // H.264画像2　画質調整
+                    case CameraBase.DeviceProperty.H264Quality2:                  // H.264画像2　画質調整
                         H264Transmission2PropertyCheck(ref errlist);
                         // Transmission, then maximum, then minimum. The minimum check gives the
                         // result.
@@ -366,12 +366,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case CameraBase.DeviceProperty.H264_QUANTIZE_STEP_2:            // H.264画像2　量子化ステップ幅
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_2:                // H.264画像2　最大ﾋﾞｯﾄﾚｰﾄ
+                    case CameraBase.DeviceProperty.H264Bandwidth2:                // H.264画像2　最大ﾋﾞｯﾄﾚｰﾄ
                         H264Transmission2PropertyCheck(ref errlist);
                         // The maximum bit rate for stream 2 is checked after transmission.
                         ret = H264Bandwidth2PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_2:            // H.264画像2　最小ビットレート
+                    case CameraBase.DeviceProperty.H264BandwidthMin2:            // H.264画像2　最小ビットレート
                         H264Transmission2PropertyCheck(ref errlist);
                         // The minimum bit rate for stream 2 is checked after transmission.
                         ret = H264BandwidthMin2PropertyCheck(ref errlist);
@@ -402,16 +402,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case CameraBase.DeviceProperty.H264_MANUAL_QUALITY_CTL_2:       // H.264画像2画質調整時画像サイズ最大
                         break;
-                    case CameraBase.DeviceProperty.H264_TRANSMISSION_3:             // H.264画像3　配信
+                    case CameraBase.DeviceProperty.H264TransmissionPriority3:             // H.264画像3　配信
                         // Stream 3 follows the same pattern with its own numbered checks.
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_RESOLUTION_3:               // H.264画像3　解像度
+                    case CameraBase.DeviceProperty.H264Resolution3:               // H.264画像3　解像度
                         H264Resolution3PropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_3:    // H.264画像3　送信優先ﾓｰﾄﾞ
-                    case CameraBase.DeviceProperty.H264_QUALITY_3:                  // H.264画像3　画質調整
+                    case CameraBase.DeviceProperty.H264Quality3:                  // H.264画像3　画質調整
                         H264Transmission3PropertyCheck(ref errlist);
                         // Same order as streams 1 and 2. The minimum check gives the result.
                         H264Bandwidth3PropertyCheck(ref errlist);
@@ -422,11 +422,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case CameraBase.DeviceProperty.H264_QUANTIZE_STEP_3:            // H.264画像3　量子化ステップ幅
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_3:                // H.264画像3　最大ﾋﾞｯﾄﾚｰﾄ
+                    case CameraBase.DeviceProperty.H264Bandwidth3:                // H.264画像3　最大ﾋﾞｯﾄﾚｰﾄ
                         H264Transmission3PropertyCheck(ref errlist);
                         ret = H264Bandwidth3PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_3:            // H.264画像3　最小ビットレート
+                    case CameraBase.DeviceProperty.H264BandwidthMin3:            // H.264画像3　最小ビットレート
                         H264Transmission3PropertyCheck(ref errlist);
                         ret = H264BandwidthMin3PropertyCheck(ref errlist);
                         break;
@@ -458,15 +458,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     // Stream 4 has no onscreen, quantize-step or size items in this switch. Any
                     // such item falls through to the end and returns false.
-                    case CameraBase.DeviceProperty.H264_TRANSMISSION_4:             // H.264画像4　配信
+                    case CameraBase.DeviceProperty.H264TransmissionPriority4:             // H.264画像4　配信
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_RESOLUTION_4:               // H.264画像4　解像度
+                    case CameraBase.DeviceProperty.H264Resolution4:               // H.264画像4　解像度
                         H264Resolution4PropertyCheck(ref errlist);
                         ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.H264_TRANSMISSION_PRIORITY_4:    // H.264画像4　送信優先ﾓｰﾄﾞ
-                    case CameraBase.DeviceProperty.H264_QUALITY_4:                  // H.264画像4　画質調整
+                    case CameraBase.DeviceProperty.H264Quality4:                  // H.264画像4　画質調整
                         H264Transmission4PropertyCheck(ref errlist);
                         // Same order: transmission, then maximum, then minimum.
                         H264Bandwidth4PropertyCheck(ref errlist);
@@ -475,12 +475,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case CameraBase.DeviceProperty.H264_MANUAL_FRAMERATE_4:         // H.264画像4　フレームレート
                         ret = H264Framerate4PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_4:                // H.264画像4　最大ﾋﾞｯﾄﾚｰﾄ
+                    case CameraBase.DeviceProperty.H264Bandwidth4:                // H.264画像4　最大ﾋﾞｯﾄﾚｰﾄ
                         H264Transmission4PropertyCheck(ref errlist);
                         // The maximum bit rate for stream 4 is checked after transmission.
                         ret = H264Bandwidth4PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264_BANDWIDTH_MIN_4:            // H.264画像4　最小ビットレート
+                    case CameraBase.DeviceProperty.H264BandwidthMin4:            // H.264画像4　最小ビットレート
                         H264Transmission4PropertyCheck(ref errlist);
                         // The minimum bit rate for stream 4 is checked after transmission.
                         ret = H264BandwidthMin4PropertyCheck(ref errlist);

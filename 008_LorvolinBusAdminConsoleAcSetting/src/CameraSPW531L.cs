@@ -24,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // This model defaults to automatic black-and-white mode instead of the inherited
             // value.
-            m_PropertyValue[(int)ePropertyName.BlackWhite] = eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
         }
     }
 }

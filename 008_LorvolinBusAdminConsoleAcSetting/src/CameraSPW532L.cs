@@ -34,8 +34,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // them. Moving this call further down would undo them.
             base.PropertyValueInit();
 
-            // Slot 15 is set to this model's title.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            // The camera-title slot is set to this model's title.
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // (H.264)
             m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOn;

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
   /// <summary>
   /// カメラクラス(WV-SPW611)
   /// </summary>
-  public class CameraSPW611 : CameraSFR611L
+  public partial class CameraSPW611 : CameraSFR611L
   {
     /// <summary>
     /// コンストラクタ
@@ -27,11 +27,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       base.PropertyValueInit();
       // The base method runs first and fills every slot, so these assignments must come after it
       // to override the inherited title and defaults for this model.
-      m_PropertyValue[(int)DeviceProperty.CameraTitle] = CameraSPW611.CAMERA_TITLE;
+      m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CameraSPW611.CAMERA_TITLE;
       // The image and OSD defaults below override the values set by the base class. Each value has
       // to be a member of the enum whose table is built for the same property in
       // CreatePropertyStringTable.
-      m_PropertyValue[(int)DeviceProperty.ImageBlackWhite] = eBlackWhite.BlackWhiteAuto1;  // OSD
+      m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;  // OSD
       // Unknown here pairs with the IR LED table, which holds only the Unknown entry. Both the
       // default and the only choice are therefore Unknown.
       m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;  // OSD
@@ -151,8 +151,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 静止画画質
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.User1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.Custom));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)eJpegQualitySelect.JpegQualitySelect1));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)eJpegQualitySelect.JpegQualitySelect2));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQualitySelect.Unknown));
       m_PropertyString.Add(DeviceProperty.JpegQualitySelect, itemList);
 
@@ -176,31 +176,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 静止画1画質
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.JpegQuality1, itemList);
 
       // 静止画2画質
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.JpegQuality2, itemList);
 
@@ -221,31 +221,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 静止画2画質1
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.Jpeg2Quality1, itemList);
 
       // 静止画2画質2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.Jpeg2Quality2, itemList);
 
@@ -263,31 +263,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 静止画3画質1
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.Jpeg3Quality1, itemList);
 
       // 静止画3画質2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.Quality0));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.Quality1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.Quality2));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.Quality3));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.Quality4));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.Quality5));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.Quality6));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.Quality7));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.Quality8));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.Quality9));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eJpegQuality.JpegTopQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eJpegQuality.JpegHighQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eJpegQuality.JpegQuality2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)eJpegQuality.JpegQuality3));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)eJpegQuality.JpegQuality4));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)eJpegQuality.JpegNormalQuality));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)eJpegQuality.JpegQuality6));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)eJpegQuality.JpegQuality7));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)eJpegQuality.JpegQuality8));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)eJpegQuality.JpegLowQuality));
       itemList.Add(new LanguageItemInfo("", (int)eJpegQuality.Unknown));
       m_PropertyString.Add(DeviceProperty.Jpeg3Quality2, itemList);
 
@@ -363,15 +363,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // Streams 1 to 4 are built from the same pattern with their own DeviceProperty keys.
       // Changing one stream's choices does not affect the others.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264Send.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Send1, itemList);
 
       // インターネットモード1
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264InternetMode.Unknown));
       m_PropertyString.Add(DeviceProperty.H264InternetMode1, itemList);
 
@@ -397,10 +397,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // FrameRate and VariableBitRate are listed before ImageQuality, so the list order differs
       // from the order of the word IDs (600, 604, 601…).
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.FrameRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.VariableBitRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.ImageQuality));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.DataSize));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.H264TransmissionAVBR));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)eH264TransmissionPriority.DataSizeIFrame));
       itemList.Add(new LanguageItemInfo("", (int)eH264TransmissionPriority.Unknown));
       m_PropertyString.Add(DeviceProperty.H264TransmissionPriority1, itemList);
@@ -426,9 +426,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The Burst lists use eH264ControlTime, while the lists keyed H264ControlTime use
       // eH264DeliveryTime. Keep each list with the enum it is cast from.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Low));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.OnSceneChange));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.High));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Time1h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.Time6h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.Time24h));
       itemList.Add(new LanguageItemInfo("", (int)eH264ControlTime.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Burst1, itemList);
 
@@ -501,9 +501,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // Fixed, Low1 and Low2 come before the numbered levels. The numbered levels reuse the JPEG
       // quality word IDs.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.Fixed));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.Low1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.Low2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.H264QualityLow));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.H264QualityNormal));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.H264QualityFine));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264Quality.Quality0));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264Quality.Quality1));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264Quality.Quality2));
@@ -519,10 +519,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 適応画質制御1
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Low)); // 低
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.Standard)); // 標準
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.High)); // 高
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.Highest)); // 最高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off)); // 低
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low)); // 標準
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid)); // 高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High)); // 最高
       itemList.Add(new LanguageItemInfo("", (int)eH264SmartCoding.Unknown));
       m_PropertyString.Add(DeviceProperty.H264SmartCoding1, itemList);
 
@@ -553,15 +553,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       m_PropertyString.Add(DeviceProperty.H264DeliveryType1, itemList);
       // H.264/JPEG自動配信2ストリーム配信
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264Send.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Send2, itemList);
 
       // インターネットモード2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264InternetMode.Unknown));
       m_PropertyString.Add(DeviceProperty.H264InternetMode2, itemList);
 
@@ -583,10 +583,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 送信優先度2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.FrameRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.VariableBitRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.ImageQuality));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.DataSize));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.H264TransmissionAVBR));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)eH264TransmissionPriority.DataSizeIFrame));
       itemList.Add(new LanguageItemInfo("", (int)eH264TransmissionPriority.Unknown));
       m_PropertyString.Add(DeviceProperty.H264TransmissionPriority2, itemList);
@@ -607,9 +607,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // Burst配信2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Low));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.OnSceneChange));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.High));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Time1h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.Time6h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.Time24h));
       itemList.Add(new LanguageItemInfo("", (int)eH264ControlTime.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Burst2, itemList);
 
@@ -676,9 +676,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 画質2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.Fixed));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.Low1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.Low2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.H264QualityLow));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.H264QualityNormal));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.H264QualityFine));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264Quality.Quality0));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264Quality.Quality1));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264Quality.Quality2));
@@ -694,10 +694,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 適応画質制御2
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Low)); // 低
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.Standard)); // 標準
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.High)); // 高
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.Highest)); // 最高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off)); // 低
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low)); // 標準
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid)); // 高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High)); // 最高
       itemList.Add(new LanguageItemInfo("", (int)eH264SmartCoding.Unknown));
       m_PropertyString.Add(DeviceProperty.H264SmartCoding2, itemList);
 
@@ -726,15 +726,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       m_PropertyString.Add(DeviceProperty.H264DeliveryType2, itemList);
       // H.264/JPEG自動配信3ストリーム配信
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264Send.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Send3, itemList);
 
       // インターネットモード3
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264InternetMode.Unknown));
       m_PropertyString.Add(DeviceProperty.H264InternetMode3, itemList);
 
@@ -757,10 +757,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 送信優先度3
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.FrameRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.VariableBitRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.ImageQuality));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.DataSize));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.H264TransmissionAVBR));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)eH264TransmissionPriority.DataSizeIFrame));
       itemList.Add(new LanguageItemInfo("", (int)eH264TransmissionPriority.Unknown));
       m_PropertyString.Add(DeviceProperty.H264TransmissionPriority3, itemList);
@@ -781,9 +781,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // Burst配信3
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Low));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.OnSceneChange));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.High));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Time1h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.Time6h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.Time24h));
       itemList.Add(new LanguageItemInfo("", (int)eH264ControlTime.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Burst3, itemList);
 
@@ -850,9 +850,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 画質3
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.Fixed));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.Low1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.Low2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.H264QualityLow));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.H264QualityNormal));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.H264QualityFine));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264Quality.Quality0));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264Quality.Quality1));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264Quality.Quality2));
@@ -868,10 +868,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 適応画質制御3
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Low)); // 低
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.Standard)); // 標準
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.High)); // 高
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.Highest)); // 最高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off)); // 低
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low)); // 標準
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid)); // 高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High)); // 最高
       itemList.Add(new LanguageItemInfo("", (int)eH264SmartCoding.Unknown));
       m_PropertyString.Add(DeviceProperty.H264SmartCoding3, itemList);
 
@@ -900,15 +900,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       m_PropertyString.Add(DeviceProperty.H264DeliveryType3, itemList);
       // H.264/JPEG自動配信4ストリーム配信
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264Send.H264SendOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264Send.H264SendOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264Send.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Send4, itemList);
 
       // インターネットモード4
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)eH264InternetMode.H264InternetModeOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)eH264InternetMode.H264InternetModeOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eH264InternetMode.Unknown));
       m_PropertyString.Add(DeviceProperty.H264InternetMode4, itemList);
 
@@ -929,10 +929,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 送信優先度4
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.FrameRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.VariableBitRate));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.ImageQuality));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.DataSize));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)eH264TransmissionPriority.H264TransmissionBitRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)eH264TransmissionPriority.H264TransmissionAVBR));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)eH264TransmissionPriority.DataSizeIFrame));
       itemList.Add(new LanguageItemInfo("", (int)eH264TransmissionPriority.Unknown));
       m_PropertyString.Add(DeviceProperty.H264TransmissionPriority4, itemList);
@@ -953,9 +953,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // Burst配信4
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Low));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.OnSceneChange));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.High));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)eH264ControlTime.Time1h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)eH264ControlTime.Time6h));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)eH264ControlTime.Time24h));
       itemList.Add(new LanguageItemInfo("", (int)eH264ControlTime.Unknown));
       m_PropertyString.Add(DeviceProperty.H264Burst4, itemList);
 
@@ -1022,9 +1022,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 画質4
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.Fixed));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.Low1));
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.Low2));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)eH264Quality.H264QualityLow));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)eH264Quality.H264QualityNormal));
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)eH264Quality.H264QualityFine));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)eH264Quality.Quality0));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)eH264Quality.Quality1));
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)eH264Quality.Quality2));
@@ -1040,10 +1040,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
       // 適応画質制御4
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Low)); // 低
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.Standard)); // 標準
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.High)); // 高
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.Highest)); // 最高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), (int)eH264SmartCoding.Off)); // 低
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), (int)eH264SmartCoding.On_Low)); // 標準
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), (int)eH264SmartCoding.On_Mid)); // 高
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), (int)eH264SmartCoding.On_High)); // 最高
       itemList.Add(new LanguageItemInfo("", (int)eH264SmartCoding.Unknown));
       m_PropertyString.Add(DeviceProperty.H264SmartCoding4, itemList);
 
@@ -1073,38 +1073,38 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       // 画像傾向設定1
       itemList = new List<LanguageItemInfo>();
       // The factory setting comes first, followed by scenes 1 to 29.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), (int)eQualitySceneSelect.Factory)); // 工場出荷時
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), (int)eQualitySceneSelect.ScenSetting1)); // 画質傾向設定1
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), (int)eQualitySceneSelect.ScenSetting2)); // 画質傾向設定2
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), (int)eQualitySceneSelect.ScenSetting3)); // 画質傾向設定3
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), (int)eQualitySceneSelect.ScenSetting4)); // 画質傾向設定4
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403254), (int)eQualitySceneSelect.ScenSetting5)); // 画質傾向設定5
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403255), (int)eQualitySceneSelect.ScenSetting6)); // 画質傾向設定6
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403256), (int)eQualitySceneSelect.ScenSetting7)); // 画質傾向設定7
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403257), (int)eQualitySceneSelect.ScenSetting8)); // 画質傾向設定8
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403258), (int)eQualitySceneSelect.ScenSetting9)); // 画質傾向設定9
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403259), (int)eQualitySceneSelect.ScenSetting10)); // 画質傾向設定10
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403260), (int)eQualitySceneSelect.ScenSetting11)); // 画質傾向設定11
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403261), (int)eQualitySceneSelect.ScenSetting12)); // 画質傾向設定12
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403262), (int)eQualitySceneSelect.ScenSetting13)); // 画質傾向設定13
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403263), (int)eQualitySceneSelect.ScenSetting14)); // 画質傾向設定14
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403264), (int)eQualitySceneSelect.ScenSetting15)); // 画質傾向設定15
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403265), (int)eQualitySceneSelect.ScenSetting16)); // 画質傾向設定16
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403266), (int)eQualitySceneSelect.ScenSetting17)); // 画質傾向設定17
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403267), (int)eQualitySceneSelect.ScenSetting18)); // 画質傾向設定18
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403268), (int)eQualitySceneSelect.ScenSetting19)); // 画質傾向設定19
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), (int)eQualitySceneSelect.Scene_InStore_50Hz)); // 工場出荷時
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), (int)eQualitySceneSelect.Scene_InStore_60Hz)); // 画質傾向設定1
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), (int)eQualitySceneSelect.Scene_StoreEntrance)); // 画質傾向設定2
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), (int)eQualitySceneSelect.Scene_Warehouse_50Hz)); // 画質傾向設定3
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), (int)eQualitySceneSelect.Scene_Warehouse_60Hz)); // 画質傾向設定4
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403254), (int)eQualitySceneSelect.Scene_OutdoorParking)); // 画質傾向設定5
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403255), (int)eQualitySceneSelect.Scene_TrafficSurveillance)); // 画質傾向設定6
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403256), (int)eQualitySceneSelect.Advanced_Brightness_Bright)); // 画質傾向設定7
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403257), (int)eQualitySceneSelect.Advanced_Brightness_LessBright)); // 画質傾向設定8
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403258), (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter)); // 画質傾向設定9
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403259), (int)eQualitySceneSelect.Advanced_Color_Dark)); // 画質傾向設定10
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403260), (int)eQualitySceneSelect.Advanced_Color_Faint)); // 画質傾向設定11
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403261), (int)eQualitySceneSelect.Advanced_Color_ImageRed)); // 画質傾向設定12
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403262), (int)eQualitySceneSelect.Advanced_Color_ImageGreen)); // 画質傾向設定13
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403263), (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp)); // 画質傾向設定14
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403264), (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft)); // 画質傾向設定15
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403265), (int)eQualitySceneSelect.Advanced_Contrast_Up)); // 画質傾向設定16
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403266), (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly)); // 画質傾向設定17
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403267), (int)eQualitySceneSelect.Advanced_Contrast_Backlight)); // 画質傾向設定18
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403268), (int)eQualitySceneSelect.Advanced_Contrast_Increase)); // 画質傾向設定19
       // From scene 20 onward the word IDs do not rise with the scene number. Each ID stays paired
       // with its own member, so the entries cannot be renumbered by ID order.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403280), (int)eQualitySceneSelect.ScenSetting20)); // 画質傾向設定20
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403269), (int)eQualitySceneSelect.ScenSetting21)); // 画質傾向設定21
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403270), (int)eQualitySceneSelect.ScenSetting22)); // 画質傾向設定22
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403271), (int)eQualitySceneSelect.ScenSetting23)); // 画質傾向設定23
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403277), (int)eQualitySceneSelect.ScenSetting24)); // 画質傾向設定24
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403278), (int)eQualitySceneSelect.ScenSetting25)); // 画質傾向設定25
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403279), (int)eQualitySceneSelect.ScenSetting26)); // 画質傾向設定26
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403272), (int)eQualitySceneSelect.ScenSetting27)); // 画質傾向設定27
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403273), (int)eQualitySceneSelect.ScenSetting28)); // 画質傾向設定28
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403274), (int)eQualitySceneSelect.ScenSetting29)); // 画質傾向設定29
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403280), (int)eQualitySceneSelect.Advanced_Noise_Dark)); // 画質傾向設定20
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403269), (int)eQualitySceneSelect.Advanced_Noise_Bright)); // 画質傾向設定21
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403270), (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark)); // 画質傾向設定22
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403271), (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark)); // 画質傾向設定23
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403277), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz)); // 画質傾向設定24
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403278), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz)); // 画質傾向設定25
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403279), (int)eQualitySceneSelect.H264Demo_IndoorDemo_50Hz)); // 画質傾向設定26
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403272), (int)eQualitySceneSelect.H264Demo_IndoorDemo_60Hz)); // 画質傾向設定27
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403273), (int)eQualitySceneSelect.H264Demo_OutdoorDemo)); // 画質傾向設定28
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403274), (int)eQualitySceneSelect.H264Demo_LightCorrectionDemo)); // 画質傾向設定29
       itemList.Add(new LanguageItemInfo("", (int)eQualitySceneSelect.Unknown));
       m_PropertyString.Add(DeviceProperty.QualitySceneSelect, itemList);
 
@@ -1267,8 +1267,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The alarm tables use their own OFF/ON word IDs, not the generic OFF/ON pair used for the
       // image settings.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm, itemList);
 
@@ -1276,37 +1276,37 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The retry interval rises in 0.5-second steps from 1.0 to 15.5 seconds. That gives 30 timed
       // choices after OFF, on consecutive word IDs.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), (int)eNoticeRetry.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), (int)eNoticeRetry.t1_1_0sec)); // 1.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), (int)eNoticeRetry.t1_1_5sec)); // 1.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), (int)eNoticeRetry.t1_2_0sec)); // 2.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), (int)eNoticeRetry.t1_2_5sec)); // 2.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), (int)eNoticeRetry.t1_3_0sec)); // 3.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), (int)eNoticeRetry.t1_3_5sec)); // 3.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), (int)eNoticeRetry.t1_4_0sec)); // 4.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), (int)eNoticeRetry.t1_4_5sec)); // 4.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), (int)eNoticeRetry.t1_5_0sec)); // 5.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), (int)eNoticeRetry.t1_5_5sec)); // 5.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), (int)eNoticeRetry.t1_6_0sec)); // 6.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), (int)eNoticeRetry.t1_6_5sec)); // 6.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), (int)eNoticeRetry.t1_7_0sec)); // 7.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), (int)eNoticeRetry.t1_7_5sec)); // 7.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), (int)eNoticeRetry.t1_8_0sec)); // 8.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), (int)eNoticeRetry.t1_8_5sec)); // 8.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), (int)eNoticeRetry.t1_9_0sec)); // 9.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), (int)eNoticeRetry.t1_9_5sec)); // 9.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), (int)eNoticeRetry.t1_10_0sec)); // 10.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), (int)eNoticeRetry.t1_10_5sec)); // 10.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), (int)eNoticeRetry.t1_11_0sec)); // 11.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), (int)eNoticeRetry.t1_11_5sec)); // 11.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), (int)eNoticeRetry.t1_12_0sec)); // 12.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), (int)eNoticeRetry.t1_12_5sec)); // 12.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), (int)eNoticeRetry.t1_13_0sec)); // 13.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), (int)eNoticeRetry.t1_13_5sec)); // 13.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), (int)eNoticeRetry.t1_14_0sec)); // 14.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), (int)eNoticeRetry.t1_14_5sec)); // 14.5秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), (int)eNoticeRetry.t1_15_0sec)); // 15.0秒
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), (int)eNoticeRetry.t1_15_5sec)); // 15.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), (int)eNoticeRetry.NoticeRetry0)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), (int)eNoticeRetry.NoticeRetry1)); // 1.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), (int)eNoticeRetry.NoticeRetry2)); // 1.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), (int)eNoticeRetry.NoticeRetry3)); // 2.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), (int)eNoticeRetry.NoticeRetry4)); // 2.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), (int)eNoticeRetry.NoticeRetry5)); // 3.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), (int)eNoticeRetry.NoticeRetry6)); // 3.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), (int)eNoticeRetry.NoticeRetry7)); // 4.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), (int)eNoticeRetry.NoticeRetry8)); // 4.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), (int)eNoticeRetry.NoticeRetry9)); // 5.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), (int)eNoticeRetry.NoticeRetry10)); // 5.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), (int)eNoticeRetry.NoticeRetry11)); // 6.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), (int)eNoticeRetry.NoticeRetry12)); // 6.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), (int)eNoticeRetry.NoticeRetry13)); // 7.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), (int)eNoticeRetry.NoticeRetry14)); // 7.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), (int)eNoticeRetry.NoticeRetry15)); // 8.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), (int)eNoticeRetry.NoticeRetry16)); // 8.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), (int)eNoticeRetry.NoticeRetry17)); // 9.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), (int)eNoticeRetry.NoticeRetry18)); // 9.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), (int)eNoticeRetry.NoticeRetry19)); // 10.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), (int)eNoticeRetry.NoticeRetry20)); // 10.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), (int)eNoticeRetry.NoticeRetry21)); // 11.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), (int)eNoticeRetry.NoticeRetry22)); // 11.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), (int)eNoticeRetry.NoticeRetry23)); // 12.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), (int)eNoticeRetry.NoticeRetry24)); // 12.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), (int)eNoticeRetry.NoticeRetry25)); // 13.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), (int)eNoticeRetry.NoticeRetry26)); // 13.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), (int)eNoticeRetry.NoticeRetry27)); // 14.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), (int)eNoticeRetry.NoticeRetry28)); // 14.5秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), (int)eNoticeRetry.NoticeRetry29)); // 15.0秒
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), (int)eNoticeRetry.NoticeRetry30)); // 15.5秒
       itemList.Add(new LanguageItemInfo("", (int)eNoticeRetry.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeRetry, itemList);
 
@@ -1314,113 +1314,113 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // Alarm and diagnosis tables 1 to 8 are identical lists under distinct keys. A change to one
       // key's choices must be repeated for each number that should follow it.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm1, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag1, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm2, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag2, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm3, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag3, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm4, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag4, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm5, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag5, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm6, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag6, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm7, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag7, itemList);
 
       // 警報発報時警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeAlarm8, itemList);
 
       // 診断結果警報
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.Off)); // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.On)); // ON
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)eNoticeAlarm.NoticeAlarmOff)); // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)eNoticeAlarm.NoticeAlarmOn)); // ON
       itemList.Add(new LanguageItemInfo("", (int)eNoticeAlarm.Unknown));
       m_PropertyString.Add(DeviceProperty.NoticeDiag8, itemList);
 
@@ -1596,9 +1596,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The trailing comments show the displayed format for each member, for example "12:34:56"
       // for HH_MM_SS.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.HH_MM_SS) );            // "12:34:56"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.HH_MM) );               // "12:34"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.Hour_HH_Min_MM) );      // "12時34分"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)eTimeDisplayFormat.TimeDisplayFormatOff) );            // "12:34:56"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)eTimeDisplayFormat.TimeDisplayFormat24h) );               // "12:34"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)eTimeDisplayFormat.TimeDisplayFormat12h) );      // "12時34分"
       itemList.Add(new LanguageItemInfo("", (int)eTimeDisplayFormat.Unknown));
       m_PropertyString.Add(DeviceProperty.TimeDisplayFormat, itemList);
 
@@ -1606,19 +1606,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The samples all show the same date, 1 April 2012, in each format. For example, DD_MM_YYYY
       // shows it as "01/04/2012".
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.YYYY_MM_DD) );          // "2012/04/01"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.MM_DD_YYYY) );          // "04/01/2012"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.DD_MM_YYYY) );          // "01/04/2012"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.Month_DD_YYYY) );       // "4月1日/2012"
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.YYYY_Year_MM_Month_DD_Day) );    // "2012年4月1日"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)eDateDisplayFormat.DateDisplayFormat1) );          // "2012/04/01"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)eDateDisplayFormat.DateDisplayFormat2) );          // "04/01/2012"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)eDateDisplayFormat.DateDisplayFormat3) );          // "01/04/2012"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)eDateDisplayFormat.DateDisplayFormat4) );       // "4月1日/2012"
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)eDateDisplayFormat.DateDisplayFormat5) );    // "2012年4月1日"
       itemList.Add(new LanguageItemInfo("", (int)eDateDisplayFormat.Unknown));
       m_PropertyString.Add(DeviceProperty.DateDisplayFormat, itemList);
 
       // サマータイム
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.Off) );                        // OFF
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.EuropeanType) );               // ヨーロッパタイプ
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.UnitedStatesType) );           // US(米国)タイプ
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)eSummerTime.SummerTimeOut) );                        // OFF
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)eSummerTime.SummerTimeIn) );               // ヨーロッパタイプ
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)eSummerTime.SummerTimeAuto) );           // US(米国)タイプ
       itemList.Add(new LanguageItemInfo("", (int)eSummerTime.Unknown));
       m_PropertyString.Add(DeviceProperty.SummerTime, itemList);
 
@@ -1755,57 +1755,57 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
       itemList = new List<LanguageItemInfo>();
       // The large, medium and small scene groups are separate tables keyed by their own
       // DeviceProperty values.
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)eQualitySceneSelectLarge.QualitySelectLarge1) );  // 画質設定大1
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)eQualitySceneSelectLarge.QualitySelectLarge2) );  // 画質設定大2
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)eQualitySceneSelectLarge.QualitySelectLarge3) );  // 画質設定大3
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)eQualitySceneSelectLarge.Scene) );  // 画質設定大1
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)eQualitySceneSelectLarge.Advanced) );  // 画質設定大2
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)eQualitySceneSelectLarge.H264Demo) );  // 画質設定大3
       itemList.Add(new LanguageItemInfo("", (int)eQualitySceneSelectLarge.Unknown));
       m_PropertyString.Add(DeviceProperty.QualitySceneSelectLarge, itemList);
 
       // This is the medium scene table. Medium 12 takes word ID 77403224, which comes after the
       // IDs of medium 13 and 14.
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)eQualitySceneSelectMedium.QualitySelectMedium1) );  // 画質設定中1
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)eQualitySceneSelectMedium.QualitySelectMedium2) );  // 画質設定中2
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)eQualitySceneSelectMedium.QualitySelectMedium3) );  // 画質設定中3
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)eQualitySceneSelectMedium.QualitySelectMedium4) );  // 画質設定中4
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)eQualitySceneSelectMedium.QualitySelectMedium5) );  // 画質設定中5
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)eQualitySceneSelectMedium.QualitySelectMedium6) );  // 画質設定中6
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)eQualitySceneSelectMedium.QualitySelectMedium7) );  // 画質設定中7
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)eQualitySceneSelectMedium.QualitySelectMedium8) );  // 画質設定中8
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)eQualitySceneSelectMedium.QualitySelectMedium9) );  // 画質設定中9
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)eQualitySceneSelectMedium.QualitySelectMedium10) ); // 画質設定中10
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)eQualitySceneSelectMedium.QualitySelectMedium11) ); // 画質設定中11
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)eQualitySceneSelectMedium.QualitySelectMedium12) ); // 画質設定中12
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)eQualitySceneSelectMedium.QualitySelectMedium13) ); // 画質設定中13
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)eQualitySceneSelectMedium.QualitySelectMedium14) ); // 画質設定中14
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)eQualitySceneSelectMedium.InStore) );  // 画質設定中1
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)eQualitySceneSelectMedium.StoreEntrance) );  // 画質設定中2
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)eQualitySceneSelectMedium.Warehouse) );  // 画質設定中3
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)eQualitySceneSelectMedium.OutdoorParking) );  // 画質設定中4
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)eQualitySceneSelectMedium.TrafficSurveillance) );  // 画質設定中5
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)eQualitySceneSelectMedium.Brightness) );  // 画質設定中6
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)eQualitySceneSelectMedium.Color) );  // 画質設定中7
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)eQualitySceneSelectMedium.ContourCorrection) );  // 画質設定中8
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)eQualitySceneSelectMedium.Contrast) );  // 画質設定中9
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)eQualitySceneSelectMedium.Noise) ); // 画質設定中10
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)eQualitySceneSelectMedium.DayNight) ); // 画質設定中11
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)eQualitySceneSelectMedium.Flicker) ); // 画質設定中12
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)eQualitySceneSelectMedium.IndoorDemo) ); // 画質設定中13
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)eQualitySceneSelectMedium.OutdoorDemo) ); // 画質設定中14
       itemList.Add(new LanguageItemInfo("", (int)eQualitySceneSelectMedium.Unknown));
       m_PropertyString.Add(DeviceProperty.QualitySceneSelectMedium, itemList);
 
       // This is the small scene table. Small 16 and 20 to 22 take their IDs from the 772903x run
       // rather than continuing the main sequence.
       itemList = new List<LanguageItemInfo>();
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)eQualitySceneSelectSmall.QualitySelectSmall1) );  // 画質設定小1
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)eQualitySceneSelectSmall.QualitySelectSmall2) );  // 画質設定小2
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)eQualitySceneSelectSmall.QualitySelectSmall3) );  // 画質設定小3
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)eQualitySceneSelectSmall.QualitySelectSmall4) );  // 画質設定小4
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)eQualitySceneSelectSmall.QualitySelectSmall5) );  // 画質設定小5
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)eQualitySceneSelectSmall.QualitySelectSmall6) );  // 画質設定小6
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)eQualitySceneSelectSmall.QualitySelectSmall7) );  // 画質設定小7
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)eQualitySceneSelectSmall.QualitySelectSmall8) );  // 画質設定小8
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)eQualitySceneSelectSmall.QualitySelectSmall9) );  // 画質設定小9
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)eQualitySceneSelectSmall.QualitySelectSmall10) ); // 画質設定小10
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)eQualitySceneSelectSmall.QualitySelectSmall11) ); // 画質設定小11
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)eQualitySceneSelectSmall.QualitySelectSmall12) ); // 画質設定小12
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)eQualitySceneSelectSmall.QualitySelectSmall13) ); // 画質設定小13
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)eQualitySceneSelectSmall.QualitySelectSmall14) ); // 画質設定小14
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)eQualitySceneSelectSmall.QualitySelectSmall15) ); // 画質設定小15
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403293), (int)eQualitySceneSelectSmall.QualitySelectSmall16) ); // 画質設定小16
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)eQualitySceneSelectSmall.QualitySelectSmall17) ); // 画質設定小17
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)eQualitySceneSelectSmall.QualitySelectSmall18) ); // 画質設定小18
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)eQualitySceneSelectSmall.QualitySelectSmall19) ); // 画質設定小19
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)eQualitySceneSelectSmall.QualitySelectSmall20) ); // 画質設定小20
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)eQualitySceneSelectSmall.QualitySelectSmall21) ); // 画質設定小21
-      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)eQualitySceneSelectSmall.QualitySelectSmall22) ); // 画質設定小22
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)eQualitySceneSelectSmall.Frequency50Hz) );  // 画質設定小1
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)eQualitySceneSelectSmall.Frequency60Hz) );  // 画質設定小2
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)eQualitySceneSelectSmall.ImageBright) );  // 画質設定小3
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)eQualitySceneSelectSmall.ImageLessBright) );  // 画質設定小4
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)eQualitySceneSelectSmall.ImageAutoSlowShutter) );  // 画質設定小5
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)eQualitySceneSelectSmall.ColorDark) );  // 画質設定小6
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)eQualitySceneSelectSmall.ColorFaint) );  // 画質設定小7
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)eQualitySceneSelectSmall.ColorImageRed) );  // 画質設定小8
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)eQualitySceneSelectSmall.ColorImageGreen) );  // 画質設定小9
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)eQualitySceneSelectSmall.ContourSharp) ); // 画質設定小10
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)eQualitySceneSelectSmall.ContourSoft) ); // 画質設定小11
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)eQualitySceneSelectSmall.ContrastUp) ); // 画質設定小12
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)eQualitySceneSelectSmall.WhiteFly) ); // 画質設定小13
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)eQualitySceneSelectSmall.Backlight) ); // 画質設定小14
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)eQualitySceneSelectSmall.ContrastIncrease) ); // 画質設定小15
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403293), (int)eQualitySceneSelectSmall.ReduceNoiseDark) ); // 画質設定小16
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)eQualitySceneSelectSmall.ReduceNoiseBright) ); // 画質設定小17
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)eQualitySceneSelectSmall.SeeInColorDark) ); // 画質設定小18
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)eQualitySceneSelectSmall.SeeInBlackWhiteDark) ); // 画質設定小19
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)eQualitySceneSelectSmall.ReduceFlicker50Hz) ); // 画質設定小20
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)eQualitySceneSelectSmall.ReduceFlicker60Hz) ); // 画質設定小21
+      itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)eQualitySceneSelectSmall.Hyphen) ); // 画質設定小22
       itemList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), (int)eQualitySceneSelectSmall.QualitySelectSmall23) ); // 画質設定小23
       itemList.Add(new LanguageItemInfo("", (int)eQualitySceneSelectSmall.Unknown));
       m_PropertyString.Add(DeviceProperty.QualitySceneSelectSmall, itemList);

@@ -13,7 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // Runs after the base fill so slot 15 shows this model's title, not the parent
             // model's.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -8,6 +9,39 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public partial class CameraSUD638 : CameraSFV631L
     {
         private static string CAMERA_TITLE = "WV-SUD638";
+
+        /// <summary>
+        /// 1.3MP/2MP(30fps)撮像モードで選択できるH.264フレームレート(30fps以下)
+        /// </summary>
+        private List<int> m_H264Framerate_Mode3 = new List<int> { 0, 1, 2, 3, 4, 5, 6, 7, 8 };
+
+        /// <summary>
+        /// 現在の撮像モードで選択できるH.264フレームレート(2MP滑らかさ優先は60fpsまで)
+        /// </summary>
+        private List<int> objH264Framerate1
+        {
+            get
+            {
+                if ((eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] == eImageCaptureMode.Image2MegaPixel_60fps)
+                {
+                    return new List<int>(m_H264Framerate_Mode3) { 9 };
+                }
+                return m_H264Framerate_Mode3;
+            }
+        }
+
+        /// <summary>
+        /// 選択できるJPEG画像更新速度(表示文言テーブルの値)
+        /// </summary>
+        private List<int> objJpegSpeed
+        {
+            get { return m_PropertyString[DeviceProperty.JpegUpdateImgSpeed].ConvertAll(item => item.Value); }
+        }
+
+        /// <summary>
+        /// 機種固有の設定値
+        /// </summary>
+        private ValueType[] dw;
 
         #region [From List Change]
         /// <summary>

@@ -10,26 +10,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// </summary>
     public partial class CameraSUD638 : CameraSFV631L
     {
-        #region enum
-
-        /// <summary>
-        /// 撮像モード定義
-        /// </summary>
-        private enum eImageCaptureMode : int
-        {
-            /// <summary>不明</summary>
-            Unknown = -1,
-            /// <summary>1.3MP画質優先</summary>
-			Image1_3MegaPixel_30fps = 0,
-            /// <summary>2MP画質優先</summary>
-			Image2MegaPixel_30fps = 1,
-            /// <summary>2MP滑らかさ優先</summary>
-			Image2MegaPixel_60fps = 2,
-            /// <summary>上限値</summary>
-            MaxCount = 59,
-        }
-
-        #endregion
 
         #region プロパティ定義
 
@@ -476,10 +456,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 本関数内での使用は禁止とする。
 
             // 撮像モード
-            eImageCaptureMode captureModeValue = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode captureModeValue = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
             // Before-value is the mode last read from the camera. Comparing against it limits the
             // automatic changes to real mode switches.
-            eImageCaptureMode captureModeBeforeValue = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode captureModeBeforeValue = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // H264フレームレート1
             int h264FrameRate1 = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate1];
@@ -491,13 +471,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int h264FrameRate4 = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate4];
 
             // Unknown (-1) means the mode has not been read, so no adjustment is made and the
-            // check passes. Values from MaxCount (59) up fail the check. Values 3 to 58 match no
+            // check passes. Values from ImageCaptureModeNum up fail the check. Other values match no
             // branch and only reach the WDR check.
             if (captureModeValue == eImageCaptureMode.Unknown)
             {
                 return true;
             }
-            else if ((int)captureModeValue >= (int)eImageCaptureMode.MaxCount)
+            else if ((int)captureModeValue >= (int)eImageCaptureMode.ImageCaptureModeNum)
             {
                 return false;
             }
@@ -509,13 +489,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // leaves the user's edits alone.
                 if (captureModeBeforeValue != eImageCaptureMode.Image1_3MegaPixel_30fps)
                 {
-                    JPEGResolutionAutoChange((int)eJpegResolution.reso_1_3MP_4_3, ref errlist);
-                    JPEG2ResolutionAutoChange((int)eJpeg2Resolution.reso_1_3MP_4_3, ref errlist);
-                    JPEG3ResolutionAutoChange((int)eJpeg3Resolution.reso_1_3MP_4_3, ref errlist);
-                    H264Resolution1AutoChange((int)eH264Resolution1.reso_1_3MP_4_3, ref errlist);
-                    H264Resolution2AutoChange((int)eH264Resolution2.reso_1_3MP_4_3, ref errlist);
-                    H264Resolution3AutoChange((int)eH264Resolution3.reso_1_3MP_4_3, ref errlist);
-                    H264Resolution4AutoChange((int)eH264Resolution4.reso_1_3MP_4_3, ref errlist);
+                    JPEGResolutionAutoChange((int)eJpegResolution.JpegResolution1280x960, ref errlist);
+                    JPEG2ResolutionAutoChange((int)eJpegResolution.JpegResolution1280x960, ref errlist);
+                    JPEG3ResolutionAutoChange((int)eJpegResolution.JpegResolution1280x960, ref errlist);
+                    H264Resolution1AutoChange((int)eH264Resolution.H264Resolution1280x960, ref errlist);
+                    H264Resolution2AutoChange((int)eH264Resolution.H264Resolution1280x960, ref errlist);
+                    H264Resolution3AutoChange((int)eH264Resolution.H264Resolution1280x960, ref errlist);
+                    H264Resolution4AutoChange((int)eH264Resolution.H264Resolution1280x960, ref errlist);
                     ImageLightControlModeAutoChange(ref errlist);
                     ImageSlowShutterAutoChange(ref errlist);
 
@@ -524,34 +504,34 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // Add for the same key, which would throw.
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate1) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264Framerate1.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate1, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate2) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264Framerate2.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate2))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate2, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate2, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate3) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264Framerate3.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate3))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate3, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate3, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate4) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264Framerate4.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate4))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate4, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate4, 1);
                         }
                     }
                 }
@@ -560,46 +540,46 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 if(captureModeBeforeValue != eImageCaptureMode.Image2MegaPixel_30fps)
                 {
-                    JPEGResolutionAutoChange((int)eJpegResolution.reso_2MP, ref errlist);
-                    JPEG2ResolutionAutoChange((int)eJpeg2Resolution.reso_2MP, ref errlist);
-                    JPEG3ResolutionAutoChange((int)eJpeg3Resolution.reso_2MP, ref errlist);
-                    H264Resolution1AutoChange((int)eH264Resolution1.reso_2MP, ref errlist);
-                    H264Resolution2AutoChange((int)eH264Resolution2.reso_2MP, ref errlist);
-                    H264Resolution3AutoChange((int)eH264Resolution3.reso_2MP, ref errlist);
-                    H264Resolution4AutoChange((int)eH264Resolution4.reso_2MP, ref errlist);
+                    JPEGResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    JPEG2ResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    JPEG3ResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    H264Resolution1AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution2AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution3AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution4AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
                     ImageLightControlModeAutoChange(ref errlist);
                     ImageSlowShutterAutoChange(ref errlist);
 
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate1) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264Framerate1.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate1, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate2) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264Framerate2.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate2))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate2, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate2, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate3) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264Framerate3.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate3))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate3, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate3, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate4) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264Framerate4.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate4))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate4, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate4, 1);
                         }
                     }
                 }
@@ -608,13 +588,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 if( captureModeBeforeValue != eImageCaptureMode.Image2MegaPixel_60fps)
                 {
-                    JPEGResolutionAutoChange((int)eJpegResolution.reso_2MP, ref errlist);
-                    JPEG2ResolutionAutoChange((int)eJpeg2Resolution.reso_2MP, ref errlist);
-                    JPEG3ResolutionAutoChange((int)eJpeg3Resolution.reso_2MP, ref errlist);
-                    H264Resolution1AutoChange((int)eH264Resolution1.reso_2MP, ref errlist);
-                    H264Resolution2AutoChange((int)eH264Resolution2.reso_2MP, ref errlist);
-                    H264Resolution3AutoChange((int)eH264Resolution3.reso_2MP, ref errlist);
-                    H264Resolution4AutoChange((int)eH264Resolution4.reso_2MP, ref errlist);
+                    JPEGResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    JPEG2ResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    JPEG3ResolutionAutoChange((int)eJpegResolution.JpegResolution1920x1080, ref errlist);
+                    H264Resolution1AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution2AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution3AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
+                    H264Resolution4AutoChange((int)eH264Resolution.H264Resolution1920x1080, ref errlist);
                     ImageLightControlModeAutoChange(ref errlist);
                     ImageSlowShutterAutoChange(ref errlist);
 
@@ -623,60 +603,60 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // changed.
                     if (h264FrameRate1 != -1)
                     {
-                        if (h264FrameRate1 != (int)eH264Framerate1.framerate_60)
+                        if (h264FrameRate1 != (int)eH264FrameRate.H264Rate60fps)
                         {
-                            SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264Framerate1.framerate_60);
+                            SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264FrameRate.H264Rate60fps);
                             if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                             {
-                                errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.Error);
+                                errlist.Add(DeviceProperty.H264Framerate1, 1);
                             }
                         }
                         else
                         {
                             // The value is already 60 fps, so it is written again without adding
                             // an errlist entry, and the user is not told of a change.
-                            SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264Framerate1.framerate_60);
+                            SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264FrameRate.H264Rate60fps);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate2) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264Framerate2.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate2, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate2))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate2, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate2, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate3) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264Framerate3.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate3, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate3))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate3, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate3, 1);
                         }
                     }
                     if (SearchItemProperty(objH264Framerate1, h264FrameRate4) == -1)
                     {
-                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264Framerate4.framerate_30);
+                        SetItemValueFlag(DeviceProperty.H264Framerate4, (int)eH264FrameRate.H264Rate30fps);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate4))
                         {
-                            errlist.Add(DeviceProperty.H264Framerate4, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.H264Framerate4, 1);
                         }
                     }
                     // WDRが有効の場合、オフに変更
                     if ((int)m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] != 0)
                     {
-                        SetItemValueFlag(DeviceProperty.ImageSD_WDR, (int)eImageOption.Off);
+                        SetItemValueFlag(DeviceProperty.ImageSD_WDR, 0);
                         if (!errlist.ContainsKey(DeviceProperty.ImageSD_WDR))
                         {
-                            errlist.Add(DeviceProperty.ImageSD_WDR, (int)AcErrorInfo.Error);
+                            errlist.Add(DeviceProperty.ImageSD_WDR, 1);
                         }
                         // 有効な場合、顔検知WDRもオフ
                         if ((int)m_PropertyValue[(int)DeviceProperty.ImageFaceSD] != 0)
                         {
-                            SetItemValueFlag(DeviceProperty.ImageFaceSD, (int)eImageOption.Off);
+                            SetItemValueFlag(DeviceProperty.ImageFaceSD, 0);
                             if (!errlist.ContainsKey(DeviceProperty.ImageFaceSD))
                             {
-                                errlist.Add(DeviceProperty.ImageFaceSD, (int)AcErrorInfo.Error);
+                                errlist.Add(DeviceProperty.ImageFaceSD, 1);
                             }
                         }
                     }
@@ -702,9 +682,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 本関数内での使用は禁止とする。
 
             // 撮像モード
-            int captureMode = (int)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            int captureMode = (int)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
             // 撮像モードBefore値
-            int captureModeBefore = (int)m_PropertyBeforeValue[(int)DeviceProperty.ImageCaptureMode];
+            int captureModeBefore = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // JPEG切替スピード
             int jpegSpeedValue = (int)m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed];
@@ -718,19 +698,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 if (SearchItemProperty(objJpegSpeed, jpegSpeedValue) == -1)
                 {
-                    SetItemValueFlag(DeviceProperty.JpegUpdateImgSpeed, (int)eJpegSpeed.speed_60);
+                    SetItemValueFlag(DeviceProperty.JpegUpdateImgSpeed, 7);
                     if (!errlist.ContainsKey(DeviceProperty.JpegUpdateImgSpeed))
                     {
-                        errlist.Add(DeviceProperty.JpegUpdateImgSpeed, (int)AcErrorInfo.Error);
+                        errlist.Add(DeviceProperty.JpegUpdateImgSpeed, 1);
                     }
                 }
             }
-            else if (jpegSpeedValue != (int)eJpegSpeed.speed_60)
+            else if (jpegSpeedValue != 7)
             {
-                SetItemValueFlag(DeviceProperty.JpegUpdateImgSpeed, (int)eJpegSpeed.speed_60);
+                SetItemValueFlag(DeviceProperty.JpegUpdateImgSpeed, 7);
                 if (!errlist.ContainsKey(DeviceProperty.JpegUpdateImgSpeed))
                 {
-                    errlist.Add(DeviceProperty.JpegUpdateImgSpeed, (int)AcErrorInfo.Error);
+                    errlist.Add(DeviceProperty.JpegUpdateImgSpeed, 1);
                 }
             }
 
@@ -750,7 +730,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 本関数内での使用は禁止とする。
 
             // 撮像モード
-            eImageCaptureMode captureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode captureMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // H264フレームレート1
             int h264FrameRate1 = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate1];
@@ -768,7 +748,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                             if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                             {
-                                errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.OK);
+                                errlist.Add(DeviceProperty.H264Framerate1, 0);
                             }
                         }
                         break;
@@ -781,7 +761,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                             if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                             {
-                                errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.OK);
+                                errlist.Add(DeviceProperty.H264Framerate1, 0);
                             }
                         }
                         break;
@@ -791,13 +771,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // produce framerate_60.
                 case eImageCaptureMode.Image2MegaPixel_60fps:
                     {
-                        if (h264FrameRate1 != (int)eH264Framerate1.framerate_60)
+                        if (h264FrameRate1 != (int)eH264FrameRate.H264Rate60fps)
                         {
                             int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                             SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                             if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                             {
-                                errlist.Add(DeviceProperty.H264Framerate1, (int)AcErrorInfo.OK);
+                                errlist.Add(DeviceProperty.H264Framerate1, 0);
                             }
                         }
                         break;

@@ -44,29 +44,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // CameraTitle
-            m_PropertyValue[(int)DeviceProperty.cameratitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             /* デフォルト値変更 */
             // GovLength
-            m_PropertyValue[(int)DeviceProperty.GovLengthSuper] = CameraBase.eH264BitRate.H264Rate512kbps;
+            m_PropertyValue[(int)DeviceProperty.GovLengthSuper] = eH264BitRate.H264Rate512kbps;
             // GovLengthSub
-            m_PropertyValue[(int)DeviceProperty.GovLengthSuperSubStream] = CameraBase.eH264BitRate.H264Rate512kbps;
+            m_PropertyValue[(int)DeviceProperty.GovLengthSuperSubStream] = eH264BitRate.H264Rate512kbps;
             // VbrMinimum
-            m_PropertyValue[(int)DeviceProperty.VbrMinimumSuper] = CameraBase.eH264BitRate.H264Rate128kbps;
+            m_PropertyValue[(int)DeviceProperty.VbrMinimumSuper] = eH264BitRate.H264Rate128kbps;
             // VbrMinimumSub
-            m_PropertyValue[(int)DeviceProperty.VbrMinimumSuperSubStream] = CameraBase.eH264BitRate.H264Rate128kbps;
+            m_PropertyValue[(int)DeviceProperty.VbrMinimumSuperSubStream] = eH264BitRate.H264Rate128kbps;
 
             // SuperDynamics
-            m_PropertyValue[(int)DeviceProperty.SuperDynamics] = eSuperDynamic.SuperDynamicOff;
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOff;
 
             // BlackAndWhite
-            m_PropertyValue[(int)DeviceProperty.BlackAndWhite] = eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
 
             // IrLed
-            m_PropertyValue[(int)DeviceProperty.IrLed] = CameraBase.eIrLed.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
 
             // IntensityControl
-            m_PropertyValue[(int)DeviceProperty.IntensityControl] = CameraBase.eIntensityControl.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
 
             // Secauth
             m_PropertyValue[(int)DeviceProperty.Secauth] = eSecAuth.SecAuthOn;

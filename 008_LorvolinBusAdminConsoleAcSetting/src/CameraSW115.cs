@@ -12,8 +12,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // leaving all other settings as the parent model defines them.
             base.PropertyValueInit();
             m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW115";
-            m_PropertyValue[(int)CameraCondEnum.cWebAppVersion] = "";
-            m_PropertyValue[(int)CameraCondEnum.cPartsVersion] = "";
+            m_PropertyValue[(int)DeviceProperty.WebAppVersion] = "";
+            m_PropertyValue[(int)DeviceProperty.PartsVersion] = "";
         }
     }
 }

@@ -33,7 +33,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {
                     // The angle-of-view check result is discarded; only the transmission-interval
                     // check decides the return value, though both may add entries to errlist.
-                    case CameraBase.DeviceProperty.ImageCaptureMode:
+                    case CameraBase.DeviceProperty.JpegH264ImageCaptureMode:
                         // 画質と画角のメニュー関連性チェック
                         ImageCaptureModePropertyCheck(ref errlist);
                         // 画質と伝送間隔メニュー関連性チェック
@@ -85,11 +85,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         ret = H264Resolution1PropertyCheck(ref errlist);
                         break;
 
-                    case CameraBase.DeviceProperty.H264Transmission1:
+                    case CameraBase.DeviceProperty.H264TransmissionPriority1:
                         ret = H264Transmission1PropertyCheck(ref errlist);
                         break;
 
-                    case CameraBase.DeviceProperty.H264FrameRate1:
+                    case CameraBase.DeviceProperty.H264Framerate1:
                         break;
                     case CameraBase.DeviceProperty.H264VariableFrameRate1:
                         break;
@@ -138,10 +138,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case CameraBase.DeviceProperty.H264Resolution2:
                         ret = H264Resolution2PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264Transmission2:
+                    case CameraBase.DeviceProperty.H264TransmissionPriority2:
                         ret = H264Transmission2PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264FrameRate2:
+                    case CameraBase.DeviceProperty.H264Framerate2:
                         break;
                     case CameraBase.DeviceProperty.H264VariableFrameRate2:
                         break;
@@ -185,7 +185,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 機種名
-            m_PropertyValue[((int)CameraBase.DeviceProperty.ModelType)] = "WV-SW152";
+            m_PropertyValue[((int)CameraBase.DeviceProperty.BasicCameraTitle)] = "WV-SW152";
 
             // 表示最大口径
             m_PropertyValue[((int)CameraBase.DeviceProperty.MaximumMonitorSize)] = 1;
@@ -212,7 +212,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[((int)CameraBase.DeviceProperty.DistortionCompensationProhibitionSize)] = "";
 
             // SuperDynamic初期値
-            m_PropertyValue[((int)CameraBase.DeviceProperty.SuperDynamic)] = eSuperDynamic.SuperDynamicOn;
+            m_PropertyValue[((int)CameraBase.DeviceProperty.ImageSD_WDR)] = eSuperDynamic.SuperDynamicOn;
 
             // H.264認証制御初期値（OFF）
             m_PropertyValue[((int)CameraBase.DeviceProperty.SecAuth)] = eSecAuth.SecAuthOff;

@@ -77,11 +77,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // Video mode 1 Resolution
                     checkflg = H264Resolution1PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission1:
+                case DeviceProperty.H264TransmissionPriority1:
                     // Video mode 1 Transmission method
                     checkflg = H264Transmission1PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264FrameRate1:
+                case DeviceProperty.H264Framerate1:
                     break;
                 case DeviceProperty.H264Quality1:
                     break;
@@ -108,11 +108,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // Resolution of mode 2
                     checkflg = H264Resolution2PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission2:
+                case DeviceProperty.H264TransmissionPriority2:
                     // Transmission method mode 2
                     checkflg = H264Transmission2PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264FrameRate2:
+                case DeviceProperty.H264Framerate2:
                     break;
                 case DeviceProperty.H264Quality2:
                     break;
@@ -276,7 +276,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // The product name is set after the base defaults so that the inherited name is
             // replaced.
-            m_PropertyValue[(int)DeviceProperty.ProductName] = "WV-SW155";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SW155";
 
             // image adjustment
             m_PropertyValue[(int)DeviceProperty.ALCmode ] = 1;        // ALC normal value
@@ -301,9 +301,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // FTP Server function
             m_PropertyValue[(int)DeviceProperty.FTPTitle] = "";       // Alarm capture image FTP title default value
             // Super dynamic
-            m_PropertyValue[(int)DeviceProperty.SuperDynamic] = CameraBase.eSuperDynamic.SuperDynamicOn;     // Super dynamic default value
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;     // Super dynamic default value
             // SNMP Function
-            m_PropertyValue[(int)DeviceProperty.SNMPv3Encrypt] = CameraBase.eSecAuth.SecAuthOff;  // SNMPv3 encryption default value
+            m_PropertyValue[(int)DeviceProperty.SNMPv3Encrypt] = eSecAuth.SecAuthOff;  // SNMPv3 encryption default value
         }
 
         /// <summary>

@@ -42,7 +42,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // Both checks run, but only the JPEG frame-rate result becomes the return
                     // value; whatever ImageCaptureModePropertyCheck reports survives only as
                     // entries in errlist.
-                    case CameraBase.DeviceProperty.ImageCaptureMode:
+                    case CameraBase.DeviceProperty.JpegH264ImageCaptureMode:
                         this.ImageCaptureModePropertyCheck(ref errlist);
                         // JPEG fps 相関チェック
                         rtn = this.JpegUpdateImgSpeedPropertyCheck(ref errlist);
@@ -99,7 +99,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         rtn = this.H264Resolution1PropertyCheck(ref errlist);
                         break;
 
-                    case CameraBase.DeviceProperty.H264Transmission1:
+                    case CameraBase.DeviceProperty.H264TransmissionPriority1:
                         rtn = this.H264Transmission1PropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.H264IFrameInterval1:
@@ -166,7 +166,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         //Port2の解像度相関チェック
                         rtn = this.H264Resolution2PropertyCheck(ref errlist);
                         break;
-                    case CameraBase.DeviceProperty.H264Transmission2:
+                    case CameraBase.DeviceProperty.H264TransmissionPriority2:
                         rtn = this.H264Transmission2PropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.H264IFrameInterval2:
@@ -202,7 +202,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //overrideの前にbase.PropertyValueInit();しないと、webHelp2の新規作成時に、親のeCMaximumSensitivityInputCN(22)の値が入っていない
             base.PropertyValueInit();
             //// カメラパラメータのデフォルト値を代入
-            this.m_PropertyValue[(Int32)DeviceProperty.DeviceModelName] = @"WV-SW314";
+            this.m_PropertyValue[(Int32)DeviceProperty.BasicCameraTitle] = @"WV-SW314";
             // Everything below overwrites values that base.PropertyValueInit has already filled,
             // so these assignments must stay after the base call.
             this.m_PropertyValue[(Int32)DeviceProperty.CameraScene] = 1;
@@ -218,7 +218,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // An empty string rather than a number is stored for the external sync phase.
             this.m_PropertyValue[(Int32)DeviceProperty.ExternalSyncPhase] = "";
             // This default is stored as an enum value, not as an Int32 like the entries above.
-            this.m_PropertyValue[(Int32)DeviceProperty.SuperDynamic] = eSuperDynamic.SuperDynamicOn;
+            this.m_PropertyValue[(Int32)DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
             this.m_PropertyValue[(Int32)DeviceProperty.SecurityAuthentication] = eSecAuth.SecAuthOff;
         }
 

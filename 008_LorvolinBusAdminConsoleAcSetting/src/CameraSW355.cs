@@ -1105,14 +1105,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // The category string identifies this model in m_PropertyValue, and it replaces
             // whatever the base class stored there.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraCategory] = "WV-SW355";
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SW355";
 
             // The defaults are stored as enum values, not as int. Code that reads these slots must
             // cast from the same enum types.
             m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageBlackWhite] = eBlackWhite.BlackWhiteAuto1;
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageBlackWhiteLevel] = eBlackWhiteLevel.High;
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageBlackWhiteTime] = eBlackWhiteTime.Time10;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
         }
 
 

@@ -1077,7 +1077,7 @@ public class CameraSW395 : CameraSW396
         // the order were reversed, the base call would overwrite these values.
         base.PropertyValueInit();
         // This model string replaces whatever the base class assigned.
-        m_PropertyValue[(int)CameraBase.DeviceProperty.ModelName] = "WV-SW395";
+        m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SW395";
         // The default scene is value 9 of the QualitySceneSelect list built in
         // CreatePropertyStringTable, so keep it in step with that list.
         m_PropertyValue[(int)CameraBase.DeviceProperty.QualitySceneSelect] = 9;

@@ -395,6 +395,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             return H264BandwidthCheck(DeviceProperty.H264TransmissionPriority4, DeviceProperty.H264Bandwidth4, DeviceProperty.H264BandwidthMin4, false, ref errlist);
         }
 
+        /// <summary>H.264(3)最高帯域の相関チェック(VGA系統)</summary>
+        protected virtual bool H264Bandwidth3PropertyVgaCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return H264Bandwidth3PropertyCheck(ref errlist);
+        }
+
+        /// <summary>H.264(4)最高帯域の相関チェック(VGA系統)</summary>
+        protected virtual bool H264Bandwidth4PropertyVgaCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return H264Bandwidth4PropertyCheck(ref errlist);
+        }
+
         /// <summary>H.264(3)最低帯域の相関チェック</summary>
         protected virtual bool H264BandwidthMin3PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {

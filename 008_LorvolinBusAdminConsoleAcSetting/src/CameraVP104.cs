@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					case DeviceProperty.H264Resolution1:				// 画像サイズ：1stストリーム (H264Resolution1）
 						ret = H264Resolution1PropertyCheck(ref errlist);
 						break;
-					case DeviceProperty.H264Transmission1:				// 転送レート：1stストリーム (H264Transmission1）
+					case DeviceProperty.H264TransmissionPriority1:				// 転送レート：1stストリーム (H264Transmission1）
 						// Only this check's result is returned for the first stream transfer rate.
 						ret = H264Transmission1PropertyCheck(ref errlist);
 
@@ -89,7 +89,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					case DeviceProperty.H264RateControlMode1:			// 画質/フレームレート優先：1stストリーム (H264RateControlMode1）
 						// 未使用
 						break;
-					case DeviceProperty.H264FrameRate1:					// フレームレート：1stストリーム (H264FrameRate1）
+					case DeviceProperty.H264Framerate1:					// フレームレート：1stストリーム (H264FrameRate1）
 						// 未使用
 						break;
 					case DeviceProperty.H264Bandwidth1:					// 転送レートの上限値(回線設定)：1stストリーム (H264Bandwidth1）
@@ -135,7 +135,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 						break;
 					// Left empty on purpose, so this property is not checked and the result stays
 					// false.
-					case DeviceProperty.H264UnicastPort1:				//  ※ベースから
+					case DeviceProperty.H264UnicastImagePort1:				//  ※ベースから
 						break;
 					case DeviceProperty.H264UnicastAudioPort2:			// 音声送信可否設定(設定なし。機種の仕様で高画質音声不可)
 						break;
@@ -145,14 +145,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					case DeviceProperty.H264Resolution2:				//  ※ベースから
 						ret = H264Resolution2PropertyCheck(ref errlist);
 						break;
-					case DeviceProperty.H264Transmission2:				//  ※ベースから
+					case DeviceProperty.H264TransmissionPriority2:				//  ※ベースから
 						ret = H264Transmission2PropertyCheck(ref errlist);
 						break;
 
 					case DeviceProperty.H264RateControlMode2:			//  ※ベースから
 						// 未使用(整合性チェックしない)
 						break;
-					case DeviceProperty.H264FrameRate2:					//  ※ベースから
+					case DeviceProperty.H264Framerate2:					//  ※ベースから
 						// 未使用(整合性チェックしない)
 						break;
 					case DeviceProperty.H264Bandwidth2:					//  ※ベースから
@@ -187,7 +187,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			base.PropertyValueInit();
 
 			// 型名表記
-			m_PropertyValue[(int)DeviceProperty.ModelNo] = "BL-VP104";
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "BL-VP104";
 			/* 以下初期値調整 */
 			// ブロードバンドルータ情報またはDDNS設定値(SIP)[初期値]
 			m_PropertyValue[(int)DeviceProperty.BusComboApplicationCompatible404] = string.Empty;

@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// VT164カメラ
     /// </summary>
-    public class CameraVT164 : CameraSW396
+    public partial class CameraVT164 : CameraSW396
     {
         /// <summary>
         /// コンストラクタ
@@ -139,29 +139,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // The nine JPEG quality choices are shared, entry for entry, by all six quality
             // properties below. A change to one should normally be made to all of them.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality1, list);
 
             //  DeviceProperty.JpegQuality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality2, list);
 
@@ -173,28 +173,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.Jpeg2Resolution, list);
             //  DeviceProperty.Jpeg2Quality1
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality1, list);
             //  DeviceProperty.Jpeg2Quality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality2, list);
 
@@ -206,28 +206,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.Jpeg3Resolution, list);
             //  DeviceProperty.Jpeg3Quality1
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality1, list);
             //  DeviceProperty.Jpeg3Quality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality2, list);
 
@@ -270,14 +270,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // The frame-rate values come from eH264FrameRate, so the stored number is the enum
             // value, not the fps figure in the label.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.uiH264FrameRate30fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.uiH264FrameRate15fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.uiH264FrameRate10fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.uiH264FrameRate7_5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.uiH264FrameRate5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.uiH264FrameRate4fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.uiH264FrameRate2fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.uiH264FrameRate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.H264Rate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.H264Rate3fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.H264Rate5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.H264Rate7dot5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.H264Rate10fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.H264Rate12fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.H264Rate15fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.H264Rate20fps));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Framerate1, list);
 
@@ -407,14 +407,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //  DeviceProperty.H264Framerate2
             list = new List<LanguageItemInfo>();
             // Stream 2's frame-rate list is identical to stream 1's.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.uiH264FrameRate30fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.uiH264FrameRate15fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.uiH264FrameRate10fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.uiH264FrameRate7_5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.uiH264FrameRate5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.uiH264FrameRate4fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.uiH264FrameRate2fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.uiH264FrameRate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.H264Rate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.H264Rate3fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.H264Rate5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.H264Rate7dot5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.H264Rate10fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.H264Rate12fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.H264Rate15fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.H264Rate20fps));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Framerate2, list);
 
@@ -586,9 +586,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // There are three white-balance modes. The two manual ones map to separate
             // eWhiteBalance members.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITEBALANCE_AUTO),   (int)eWhiteBalance.WBAuto ));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU1),         (int)eWhiteBalance.WBManu ));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU2),         (int)eWhiteBalance.WBManu2 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITEBALANCE_AUTO),   (int)eWhiteBalance.Atw1 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU1),         (int)eWhiteBalance.Atw2 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU2),         (int)eWhiteBalance.Awc ));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.ImageWhiteBalance, list);
             #endregion
@@ -903,41 +903,41 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // DeviceProperty.TimeDisplayFormat
             list = new List<LanguageItemInfo>();
             // There are three time display formats, the last one relative.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMMSS), (int)eTimeDisplayFormat.TimeKind1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM), (int)eTimeDisplayFormat.TimeKind2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM_RELATIVE), (int)eTimeDisplayFormat.TimeKind3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMMSS), (int)eTimeDisplayFormat.TimeDisplayFormatOff));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM), (int)eTimeDisplayFormat.TimeDisplayFormat24h));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM_RELATIVE), (int)eTimeDisplayFormat.TimeDisplayFormat12h));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.TimeDisplayFormat, list);
             // DeviceProperty.DateDisplayFormat
             list = new List<LanguageItemInfo>();
             // There are five date formats, the fifth turning the date off.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_MMDDYY), (int)eDateDisplayFormat.DateKind1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_DDMMYY), (int)eDateDisplayFormat.DateKind2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYMMDD), (int)eDateDisplayFormat.DateKind3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYDDMM), (int)eDateDisplayFormat.DateKind4));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_OFF), (int)eDateDisplayFormat.DateKind5));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_MMDDYY), (int)eDateDisplayFormat.DateDisplayFormat1));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_DDMMYY), (int)eDateDisplayFormat.DateDisplayFormat2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYMMDD), (int)eDateDisplayFormat.DateDisplayFormat3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYDDMM), (int)eDateDisplayFormat.DateDisplayFormat4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_OFF), (int)eDateDisplayFormat.DateDisplayFormat5));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.DateDisplayFormat, list);
             // DeviceProperty.SummerTime
             list = new List<LanguageItemInfo>();
             // The summer-time modes are fixed, US and EU.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_FIX), (int)eSummerTime.Fix));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_US), (int)eSummerTime.US));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_EU), (int)eSummerTime.EU));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_FIX), (int)eSummerTime.SummerTimeOut));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_US), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_EU), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.SummerTime, list);
             // DeviceProperty.NTPTimeAdjustment
             list = new List<LanguageItemInfo>();
             // NTP adjustment reuses eSummerTime members for use and don't-use.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_USE), (int)eSummerTime.Use));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_DONTUSE), (int)eSummerTime.DontUse));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_USE), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_DONTUSE), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.NTPTimeAdjustment, list);
             // DeviceProperty.NTPServerAddressSetting
             list = new List<LanguageItemInfo>();
             // The NTP server address setting also reuses eSummerTime, for auto and manual.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_AUTO), (int)eSummerTime.Auto));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_MANUAL), (int)eSummerTime.Manual));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_AUTO), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_MANUAL), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.NTPServerAddressSetting, list);
             // DeviceProperty.NTPTimeAdjustmentInterval
@@ -1262,7 +1262,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //基本設定
-            m_PropertyValue[(int)DeviceProperty.BasicConfigID]			= "BL-VT164";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle]			= "BL-VT164";
             // The model identity is fixed for this camera class: 12 units and ten pictures.
             m_PropertyValue[(int)DeviceProperty.BasicProductNumber]		= (int)eNumberOfCamera.uiUnits12;
             m_PropertyValue[(int)DeviceProperty.BasicPhysNumberOfPic]	= (int)eNumberOfPictures.PIC_TEN;
