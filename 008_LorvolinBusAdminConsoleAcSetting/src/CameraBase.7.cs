@@ -79,6 +79,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Ceiling8mFisheyeWpanorama,
             Wall4mFisheyePanorama,
             Wall8mFisheyePanorama,
+            vga = 44,
+            d1 = 45,
             ImageCaptureModeNum
         }
         #endregion

@@ -721,55 +721,55 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『Normal』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Normal), (int)eQualitySceneSelect.Scene_InStore_50Hz));
             //『Indoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), (int)eQualitySceneSelect.Scene_InStore_60Hz));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), 1));
             //『Indoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), (int)eQualitySceneSelect.Scene_StoreEntrance));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), 2));
             //『Indoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), (int)eQualitySceneSelect.Scene_Warehouse_50Hz));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), 3));
             //『Indoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), (int)eQualitySceneSelect.Scene_Warehouse_60Hz));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), 4));
             //『Indoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), (int)eQualitySceneSelect.Scene_OutdoorParking));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), 5));
             //『Outdoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), (int)eQualitySceneSelect.Scene_TrafficSurveillance));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), 6));
             //『Outdoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), (int)eQualitySceneSelect.Advanced_Brightness_Bright));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), 7));
             //『Outdoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), (int)eQualitySceneSelect.Advanced_Brightness_LessBright));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), 8));
             //『Outdoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), 9));
             //『Outdoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), (int)eQualitySceneSelect.Advanced_Color_Dark));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), 10));
             //『Advanced 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), (int)eQualitySceneSelect.Advanced_Color_Faint));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), 11));
             //『Advanced 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), (int)eQualitySceneSelect.Advanced_Color_ImageRed));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), 12));
             //『Advanced 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), (int)eQualitySceneSelect.Advanced_Color_ImageGreen));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), 13));
             //『Advanced 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), 14));
             //『Advanced 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), 15));
             //『Advanced 6』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), (int)eQualitySceneSelect.Advanced_Contrast_Up));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), 16));
             //『Advanced 7』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), 17));
             //『Advanced 8』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), (int)eQualitySceneSelect.Advanced_Contrast_Backlight));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), 18));
             //『Advanced 9』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), (int)eQualitySceneSelect.Advanced_Contrast_Increase));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), 19));
             //『Advanced 10』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), (int)eQualitySceneSelect.Advanced_Noise_Dark));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), 20));
             //『Advanced 11』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), (int)eQualitySceneSelect.Advanced_Noise_Bright));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), 21));
             //『Advanced 12』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), 22));
             //『Advanced 13』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), 23));
             //『Advanced 14』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), 24));
             //『Advanced 15』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), 25));
             //『Advanced 16』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced16), (int)eQualitySceneSelect.H264Demo_IndoorDemo_50Hz));
             //『Advanced 17』
@@ -779,13 +779,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『Advanced 19』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced19), (int)eQualitySceneSelect.H264Demo_LightCorrectionDemo));
             //『H.264 Demo 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo1), (int)eQualitySceneSelect.H264Demo1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo1), 26));
             //『H.264 Demo 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo2), (int)eQualitySceneSelect.H264Demo2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo2), 27));
             //『H.264 Demo 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo3), (int)eQualitySceneSelect.H264Demo3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo3), 28));
             //『H.264 Demo 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo4), (int)eQualitySceneSelect.H264Demo4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo4), 29));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「Mode selection」
@@ -794,9 +794,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「S & D-WDR」
             lstitm = new List<LanguageItemInfo>();
             //『S-WDR』
-            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.S_WDR));
+            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.SuperDynamicOff));
             //『D-WDR』
-            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.D_WDR));
+            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.SuperDynamicOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「S & D-WDR」
@@ -805,11 +805,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.Off));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteOff));
             //『BW ON1』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BwOn1));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteOn));
             //『BW ON2』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BwOn2));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteAuto1));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「BW」
@@ -818,11 +818,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW setting point change time」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Normal));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.High));
             //『Slightly bright』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.SlightlyBright));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Low));
             //『Bright』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Bright));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Unknown));
             //『Slightly dark』
             lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.SlightlyDark));
             //『Dark』
@@ -835,11 +835,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW transition time」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Normal));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time2));
             //『Slightly long』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.SlightlyLong));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time10));
             //『Long』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Long));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time30));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「BW transition time」
@@ -848,11 +848,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「White balance」
             lstitm = new List<LanguageItemInfo>();
             //『AWC』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.AWC));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Atw1));
             //『Manual』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Manual));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Atw2));
             //『Sodium-vapor lamp』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Sodium));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Awc));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「White balance」
@@ -1999,7 +1999,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // Each failure branch sets its own error kind before returning, so the caller can
                 // tell which section failed from CgiCreateError alone.
-                CgiCreateError = (int)CgiCreateErrors.eCgiBasicError;
+                CgiCreateError = (int)eCGIError.CgiCreateBase;
                 return rt;
             }
             // Language commands are built after the basic settings and before capture mode, which
@@ -2007,7 +2007,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextLanguage();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiLanguageError;
+                CgiCreateError = (int)eCGIError.CgiCreateLanguage;
                 return rt;
             }
             // Capture mode is built before the JPEG section, so the mode and aspect commands come
@@ -2015,7 +2015,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextImageCaptureMode();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiImgModeError;
+                CgiCreateError = (int)eCGIError.CgiCreateImgMode;
                 return rt;
             }
             // If the JPEG section fails, the capture-mode command is already in the table when
@@ -2023,7 +2023,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextJPEG();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiJpegError;
+                CgiCreateError = (int)eCGIError.CgiCreateJpeg;
                 return rt;
             }
 
@@ -2031,21 +2031,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextH264_1();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiH264_1Error;
+                CgiCreateError = (int)eCGIError.CgiCreateH264_1;
                 return rt;
             }
 
             rt = CreateCgiTextH264_2();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiH264_2Error;
+                CgiCreateError = (int)eCGIError.CgiCreateH264_2;
                 return rt;
             }
             // Image adjustment settings follow both H.264 streams.
             rt = CreateCgiTextImageAdjust();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiImgAdjustError;
+                CgiCreateError = (int)eCGIError.CgiCreateImageAdjust;
                 return rt;
             }
 
@@ -2053,13 +2053,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextUserAuth();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiUserAuthError;
+                CgiCreateError = (int)eCGIError.CgiCreateUser;
                 return rt;
             }
             rt = CreateCgiTextAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateAlarm;
                 return rt;
             }
 
@@ -2068,40 +2068,40 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextRegAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiRegAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateRegAlarm;
                 return rt;
             }
 
             rt = CreateCgiTextNoticeAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiNoticeAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateNoticeAlarm;
                 return rt;
             }
             rt = CreateCgiTextFTPServer();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiFTPServerError;
+                CgiCreateError = (int)eCGIError.CgiCreateFTPServer;
                 return rt;
             }
             rt = CreateCgiTextEasyipset();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiEasyipsetError;
+                CgiCreateError = (int)eCGIError.CgiCreateEasyipset;
                 return rt;
             }
 
             rt = CreateCgiTextNTP();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiNTPError;
+                CgiCreateError = (int)eCGIError.CgiCreateNTP;
                 return rt;
             }
             // The plug-in section is built last, so its commands come last in the send table.
             rt = CreateCgiTextPlugIn();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiPlugInError;
+                CgiCreateError = (int)eCGIError.CgiCreatePlugIn;
                 return rt;
             }
             // Reaching this line means every section returned 0 and CgiCreateError is still 0.
@@ -2168,12 +2168,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> m4_3 = new Dictionary<int, object>();	// 4:3
             m4_3.Add((int)eJpegResolution.JpegResolution320x240, @"320");
             m4_3.Add((int)eJpegResolution.JpegResolution640x480, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eJpegResolution4_3, m4_3);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmJpegResolution4_3, m4_3);
             // The 16:9 table holds only 320x180 and 640x360.
             jpegRsl = new Dictionary<int, object>();	// 16:9
             jpegRsl.Add((int)eJpegResolution.JpegResolution320x180, @"320");
             jpegRsl.Add((int)eJpegResolution.JpegResolution640x360, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eJpegResolution16_9, jpegRsl);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmJpegResolution16_9, jpegRsl);
         }
         #endregion
 
@@ -2190,18 +2190,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> h264Resolution1 = new Dictionary<int, object>();
             h264Resolution1.Add((int)eH264Resolution.H264Resolution320x240, @"320");
             h264Resolution1.Add((int)eH264Resolution.H264Resolution640x480, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264Resolution11, h264Resolution1);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution4_3, h264Resolution1);
             // The same dictionary instance is registered under the stream-2 key, so adding an
             // entry here changes both streams.
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264Resolution21, h264Resolution1);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution4_3_2, h264Resolution1);
 
             // The 16:9 dictionary is also shared by both streams: 320x180 → "320" and 640x360 →
             // "640".
             h264Resolution = new Dictionary<int, object>();
             h264Resolution.Add((int)eH264Resolution.H264Resolution320x180, @"320");
             h264Resolution.Add((int)eH264Resolution.H264Resolution640x360, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264ResolutionD11, h264Resolution);
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264ResolutionD21, h264Resolution);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution16_9, h264Resolution);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution16_9_2, h264Resolution);
         }
         #endregion
 
@@ -2236,7 +2236,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Scene 2 maps to Indoor1. From here the scene number runs one ahead of the Indoor
             // number.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_InStore_60Hz);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 1);
 
             return true;
         }
@@ -2253,7 +2253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 3 maps to Indoor2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_StoreEntrance);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 2);
 
             return true;
         }
@@ -2270,7 +2270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 4 maps to Indoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_Warehouse_50Hz);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 3);
 
             return true;
         }
@@ -2287,7 +2287,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 5 maps to Indoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_Warehouse_60Hz);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 4);
 
             return true;
         }
@@ -2304,7 +2304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 6 maps to Indoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_OutdoorParking);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 5);
 
             return true;
         }
@@ -2321,7 +2321,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 7 maps to Outdoor1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_TrafficSurveillance);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 6);
 
             return true;
         }
@@ -2338,7 +2338,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 1 continues the outdoor series and maps to Outdoor2, not to Advanced1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_Bright);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 7);
 
             return true;
         }
@@ -2355,7 +2355,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 2 maps to Outdoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_LessBright);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 8);
 
             return true;
         }
@@ -2372,7 +2372,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 3 maps to Outdoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Brightness_AutoSlowShutter);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 9);
 
             return true;
         }
@@ -2389,7 +2389,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 4 maps to Outdoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Dark);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 10);
 
             return true;
         }
@@ -2407,7 +2407,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 5 is the first to map to an Advanced value, Advanced1. From here on the
             // target is always the method number minus 4, for example Advanced 19 → Advanced15.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_Faint);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 11);
 
             return true;
         }
@@ -2424,7 +2424,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 6 maps to Advanced2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_ImageRed);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 12);
 
             return true;
         }
@@ -2441,7 +2441,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 7 maps to Advanced3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Color_ImageGreen);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 13);
 
             return true;
         }
@@ -2458,7 +2458,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 8 maps to Advanced4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_ContourCorrection_Sharp);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 14);
 
             return true;
         }
@@ -2475,7 +2475,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 9 maps to Advanced5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_ContourCorrection_Soft);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 15);
 
             return true;
         }
@@ -2492,7 +2492,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 10 maps to Advanced6.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Up);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 16);
 
             return true;
         }
@@ -2509,7 +2509,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 11 maps to Advanced7.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_WhiteFly);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 17);
 
             return true;
         }
@@ -2526,7 +2526,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 12 maps to Advanced8.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Backlight);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 18);
 
             return true;
         }
@@ -2543,7 +2543,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 13 maps to Advanced9.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Contrast_Increase);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 19);
 
             return true;
         }
@@ -2560,7 +2560,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 14 maps to Advanced10.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Noise_Dark);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 20);
 
             return true;
         }
@@ -2577,7 +2577,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 15 maps to Advanced11.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Noise_Bright);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 21);
 
             return true;
         }
@@ -2594,7 +2594,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 16 maps to Advanced12.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_DayNight_SeeInColorDark);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 22);
 
             return true;
         }
@@ -2611,7 +2611,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 17 maps to Advanced13.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_DayNight_SeeInBlackWhiteDark);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 23);
 
             return true;
         }
@@ -2628,7 +2628,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 18 maps to Advanced14.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker50Hz);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 24);
 
             return true;
         }
@@ -2646,7 +2646,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 19 maps to Advanced15. Advanced16 to Advanced19 are never set by any of
             // these methods.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced_Flicker_ReduceFlicker60Hz);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 25);
 
             return true;
         }
@@ -2672,7 +2672,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // the caller's list is left as it was and false is returned.
             cgiList = new List<CameraCgiInfo>();
             // Demo 1 sets the scene value with its change flag, and no commands are added.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 26);
 
             return true;
         }
@@ -2697,7 +2697,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Demo 2 follows the same rule: with no version nothing is recorded, otherwise only
             // the flag is set.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 27);
 
             return true;
         }
@@ -2721,7 +2721,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Demo 3 also records nothing when the version string is null or empty.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 28);
 
             return true;
         }
@@ -2745,7 +2745,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Demo 4 also records nothing when the version string is null or empty.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 29);
 
             return true;
         }
@@ -2761,9 +2761,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 「Image aspect information」
             Dictionary<int, object> imgAspectInf = new Dictionary<int, object>();
             // Aspect values are sent as the text "4_3" or "16_9".
-            imgAspectInf.Add((int)eImageRatio.eImageRatio4_3, "4_3");
-            imgAspectInf.Add((int)eImageRatio.eImageRatio16_9, "16_9");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageRatio, imgAspectInf);
+            imgAspectInf.Add((int)eImageRatio.ImageRatio4_3, "4_3");
+            imgAspectInf.Add((int)eImageRatio.ImageRatio16_9, "16_9");
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageRatio, imgAspectInf);
 
             // 「Image size」
             Dictionary<int, object> imgSize = new Dictionary<int, object>();
@@ -2771,14 +2771,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // one of these two.
             imgSize.Add((int)eImageCaptureMode.vga, "vga");
             imgSize.Add((int)eImageCaptureMode.d1, "d1");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageCaptureMode, imgSize);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageCaptureMode, imgSize);
 
             // 「Image switch channel select」
             Dictionary<int, object> imgSwChSel = new Dictionary<int, object>();
             // The channel select value is text: MJPEG is "0" and H.264 is "1".
-            imgSwChSel.Add((int)eImageSwChSel.MJpeg, "0");
-            imgSwChSel.Add((int)eImageSwChSel.H264, "1");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageChSelect, imgSwChSel);
+            imgSwChSel.Add(0, "0");
+            imgSwChSel.Add(1, "1");
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageChSelect, imgSwChSel);
 
             // 「Image stream select」
             Dictionary<int, object> imgStreamSel = new Dictionary<int, object>();
@@ -2788,7 +2788,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             imgStreamSel.Add(1, @"2");
             imgStreamSel.Add(2, @"3");
             imgStreamSel.Add(3, @"4");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageStreamSelect, imgStreamSel);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmStreamMode, imgStreamSel);
         }
         #endregion
 
@@ -2856,7 +2856,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         sendCGI = null;
                         // This branch always sends a 4:3 aspect with the capture mode, so the mode
                         // and ratio reach the camera together.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio4_3, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio4_3, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2883,7 +2883,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         sendCGI = null;
                         // This pairs the vga mode with a 16:9 ratio, for example 640x360 → vga
                         // plus "16_9".
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio16_9, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio16_9, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2933,7 +2933,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // 本体設定毎のデータ設定
                         sendCGI = null;
                         // The 4:3 H.264 sizes send the 4:3 ratio.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio4_3, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio4_3, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2957,7 +2957,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // 本体設定毎のデータ設定
                         sendCGI = null;
                         // The 16:9 H.264 sizes send vga with the 16:9 ratio.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio16_9, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio16_9, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2972,7 +2972,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // Channel select is always MJPEG whenever any resolution changed, even when the
                 // mode came from an H.264 value. It is also added when no resolution matched, so
                 // this command can be the only one sent.
-                errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageChSelect, (int)eImageSwChSel.MJpeg, ref sendCGI);
+                errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageChSelect, 0, ref sendCGI);
                 if (0 != errState)
                 {
                     return errState;
@@ -2988,7 +2988,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 SendCGIText cgiText = new SendCGIText();
                 // The command type is the parent model's image-mode type, so this model is sent
                 // the same way as its parent.
-                cgiText.CGIType = (int)eSetCgiWoSession.SetImageModeSW396;
+                cgiText.CGIType = (int)eCGIKinds.CamCgiImgMode;
                 cgiText.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiImgMode);
                 cgiText.CGIParm = CombainCGIParms(sendCGIs);
 
@@ -3158,7 +3158,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // 送信電文文字列保持クラスに、JPEG設定のCGIの文字列を追加する
                 cgiText = new SendCGIText();
-                cgiText.CGIType = (int)eSetCgiWoSession.SetAuxModeSW396;
+                cgiText.CGIType = (int)eCGIKinds.CamCgiJpeg;
                 cgiText.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiJpeg);
                 cgiText.CGIParm = CombainCGIParms(sendCGIs);
                 CgiSendTable.Add(cgiText);

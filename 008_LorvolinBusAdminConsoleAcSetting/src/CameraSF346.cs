@@ -11,7 +11,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// choice lists, the command build order, the default values and the preset image profiles
     /// below.
     /// </summary>
-    public class CameraSF346 : CameraSC384 {
+    public partial class CameraSF346 : CameraSC384 {
 
         /// <summary>
         /// Adds no state of its own. All setup runs through the base constructor.
@@ -1184,18 +1184,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
 
             // Every preset starts with PROT2 item 200 set to 0 and ends its image part with PROT5
             // item 18 and PROT9 item 199. Only the items in between differ from preset to preset.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
             // Items 182 and 183 always take the same value in a preset: 1 here, 2 in Scene2 and
             // Scene5, and 0 elsewhere.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)1)); // higher sensitivity("LL33")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)1)); // higher sensitivity("LL33")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)1)); // higher sensitivity("LL33")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)1)); // higher sensitivity("LL33")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             // cgiList is assigned only after the list is complete, so the caller never sees a list
             // that is still being filled.
@@ -1209,16 +1209,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene2(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: OFF //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)2)); // higher sensitivity("LL9")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)2)); // higher sensitivity("LL9")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: OFF //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)2)); // higher sensitivity("LL9")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)2)); // higher sensitivity("LL9")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail2);
@@ -1229,18 +1229,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene3(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
             // Unlike Scene1 and Scene2, this preset sets item 175 to 1 and also sends item 191.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)1)); // Scene: ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // normal sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // normal sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // enhaced auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)1)); // Scene: ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // normal sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // normal sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail3);
@@ -1251,17 +1251,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene4(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)1)); // higher sensitivity("LL33")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)1)); // higher sensitivity("LL33")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // enhaced auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)1)); // higher sensitivity("LL33")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)1)); // higher sensitivity("LL33")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail4);
@@ -1272,17 +1272,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene5(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)2)); // higher sensitivity("LL9")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)2)); // higher sensitivity("LL9")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // enhaced auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)2)); // higher sensitivity("LL9")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)2)); // higher sensitivity("LL9")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail5);
@@ -1297,15 +1297,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene6(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // enhaced auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off")
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail6);
@@ -1315,18 +1315,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoScene7(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
             // Item 185 is 2 here, while most presets use 3. This preset is also the only one that
             // sends item 195.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)2)); // HLC ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // enhaced auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 195, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)2)); // HLC ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
+            __cgiInfoList.Add(new CameraCgiInfo(18, 195, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail7);
@@ -1337,16 +1337,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced1(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail5);
@@ -1357,16 +1357,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced2(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)1)); // Backlight1 //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // Backlight1 //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail6);
@@ -1377,17 +1377,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced3(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
             // Item 186 is 7 here. All other presets send 0.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)7)); // SSDR Compensation:1(ON) //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)7)); // SSDR Compensation:1(ON) //
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7);
@@ -1398,19 +1398,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced4(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             // Items 196, 197 and 198 are sent as strings ("153", "102", "20", "11") instead of
             // ints. The form of the value decides which CameraCgiInfo constructor is used.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 196, "153")); // Multi-Zone Compensation Low("153")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 196, "153")); // Multi-Zone Compensation Low("153")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7full);
@@ -1421,17 +1421,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced5(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 196, "102")); // Multi-Zone Compensation Medium("102")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 196, "102")); // Multi-Zone Compensation Medium("102")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7half);
@@ -1442,19 +1442,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced6(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             // Advanced6 and Advanced7 send the same commands and differ only in the value
             // recorded, EnhancedAuto1 or EnhancedAuto2.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // Enhaced Auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // Enhaced Auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.EnhancedAuto1);
@@ -1465,17 +1465,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced7(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 191, (int)1)); // Enhaced Auto
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // Enhaced Auto
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.EnhancedAuto2);
@@ -1486,17 +1486,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced8(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 197, "20")); // Multi-Zone Compensation Medium("20")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 197, "20")); // Multi-Zone Compensation Medium("20")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7half2);
@@ -1507,17 +1507,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced9(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 197, "11")); // Multi-Zone Compensation Medium("11")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 197, "11")); // Multi-Zone Compensation Medium("11")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7quter);
@@ -1528,18 +1528,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced10(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
             // Advanced10 to Advanced12 send the same commands, with item 175 set to 1. They differ
             // only in the EasyImageAdjust value recorded: AUTO1, AUTO2 or AUTO3.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)1)); // Scene: ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)1)); // Scene: ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO1);
@@ -1550,16 +1550,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced11(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)1)); // Scene: ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)1)); // Scene: ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO2);
@@ -1570,16 +1570,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced12(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)1)); // Scene: ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)1)); // Scene: ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO3);
@@ -1590,17 +1590,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced13(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 198, "102")); // Multi-Zone Compensation Medium("102")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 198, "102")); // Multi-Zone Compensation Medium("102")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Recommended);
@@ -1611,17 +1611,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced14(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
             // Item 185 is 1 here, the same value as in Advanced2.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)1)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Normal);
@@ -1632,17 +1632,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced15(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 197, "11")); // Multi-Zone Compensation Medium("11")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 197, "11")); // Multi-Zone Compensation Medium("11")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Bright);
@@ -1653,18 +1653,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced16(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // higher sensitivity default("OFF") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // higher sensitivity default("OFF") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             // Item 187 is sent as 0 here and as 1 in Advanced17.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 187, (int)0)); // Smart Exposure Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 187, (int)0)); // Smart Exposure Off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Standerd);
@@ -1675,16 +1675,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         protected override bool CreateEasyImageAdjustCgiInfoAdvanced17(string version, ref List<CameraCgiInfo> cgiList) {
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup ON //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 175, (int)0)); // Scene: Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 177, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 178, (int)0)); // Gain Limit default("30") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup ON //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 175, (int)0)); // Scene: Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 177, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 178, (int)0)); // Gain Limit default("30") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 179, (int)0)); // shutterSpeed default("1/1")"AFR/NLL" //
             // As in Scene6, items 182 and 183 are left out and keep their current values.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)3)); // Hild Light Compensation default("Off") //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 186, (int)0)); // Fog Compensation Off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 187, (int)1)); // Smart Exposure Level filter:low
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default 
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 187, (int)1)); // Smart Exposure Level filter:low
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Nature);
@@ -1706,31 +1706,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             }
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup Off //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)1)); // nomonal sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)1)); // nomonal sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup Off //
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)1)); // nomonal sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)1)); // nomonal sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
             // The demo video settings follow the image items in the same list, so they go out
             // together as one preset.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT3, 12, (int)0)); // 176x112
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 52, (int)5)); //Framerate
+            __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
+            __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             // Version test against the constant taken from CameraSW396. When it returns true, a
             // single item 54 entry with value 1 is sent. Otherwise item 54 is 3 and items 56 and
             // 57 are added, giving 3 more entries than the true branch instead of 1.
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)1)); // GOV=30x4
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)1)); // GOV=30x4
             } else {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 56, (int)2)); // LongGOV I=12
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
+                __cgiInfoList.Add(new CameraCgiInfo(6, 56, (int)2)); // LongGOV I=12
                 // Item 57 is sent as the string "24", unlike the int values around it.
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 57, "24")); // LongGOV P=24
+                __cgiInfoList.Add(new CameraCgiInfo(6, 57, "24")); // LongGOV P=24
             }
             // These three items are sent whichever version branch was taken.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 55, (int)8)); // 8Mbps VBR
+            __cgiInfoList.Add(new CameraCgiInfo(6, 55, (int)8)); // 8Mbps VBR
             // Value 19 is the 30.72 entry in the bandwidth lists built above.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 58, (int)19)); // 30.720
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 61, (int)8)); // Resolution 1280x720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 58, (int)19)); // 30.720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 61, (int)8)); // Resolution 1280x720
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Demo1);
             return true;
@@ -1745,24 +1745,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             }
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup Off //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup Off //
             // This matches Demo1 except that items 182 and 183 are 2 instead of 1.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)2)); // low sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)2)); // low sensitivity
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)2)); // low sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)2)); // low sensitivity
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT3, 12, (int)0)); // 176x112
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 52, (int)5)); //Framerate
+            __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
+            __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)1)); // GOV=30x4
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)1)); // GOV=30x4
             } else {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 56, (int)2)); // LongGOV I=12
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 57, "24")); // LongGOV P=24
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
+                __cgiInfoList.Add(new CameraCgiInfo(6, 56, (int)2)); // LongGOV I=12
+                __cgiInfoList.Add(new CameraCgiInfo(6, 57, "24")); // LongGOV P=24
             }
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 55, (int)8)); // 8Mbps VBR
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 58, (int)19)); // 30.720
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 61, (int)8)); // Resolution 1280x720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 55, (int)8)); // 8Mbps VBR
+            __cgiInfoList.Add(new CameraCgiInfo(6, 58, (int)19)); // 30.720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 61, (int)8)); // Resolution 1280x720
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Demo2);
             return true;
@@ -1777,24 +1777,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             }
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup Off //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup Off //
             // This matches Demo1 except that items 182 and 183 are 0.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 182, (int)0)); // off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 183, (int)0)); // off
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default
+            __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // off
+            __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // off
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT3, 12, (int)0)); // 176x112
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 52, (int)5)); //Framerate
+            __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
+            __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)1)); // GOV=30x4
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)1)); // GOV=30x4
             } else {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 56, (int)2)); // LongGOV I=12
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 57, "24")); // LongGOV P=24
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
+                __cgiInfoList.Add(new CameraCgiInfo(6, 56, (int)2)); // LongGOV I=12
+                __cgiInfoList.Add(new CameraCgiInfo(6, 57, "24")); // LongGOV P=24
             }
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 55, (int)8)); // 8Mbps VBR
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 58, (int)19)); // 30.720
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 61, (int)8)); // Resolution 1280x720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 55, (int)8)); // 8Mbps VBR
+            __cgiInfoList.Add(new CameraCgiInfo(6, 58, (int)19)); // 30.720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 61, (int)8)); // Resolution 1280x720
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Demo3);
             return true;
@@ -1809,25 +1809,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             }
             List<CameraCgiInfo> __cgiInfoList = new List<CameraCgiInfo>();
 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT2, 200, (int)0)); // Easy Setup Off //
+            __cgiInfoList.Add(new CameraCgiInfo(19, 200, (int)0)); // Easy Setup Off //
             // Unlike the other demos, this one sends item 185 and the string item 198 and leaves
             // out items 182 and 183.
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 185, (int)1)); // nomonal hlc
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT4, 198, "102")); // Multi-Zone Compensation Medium("102")
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT5, 18, (int)1)); // Fpw D default
+            __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // nomonal hlc
+            __cgiInfoList.Add(new CameraCgiInfo(18, 198, "102")); // Multi-Zone Compensation Medium("102")
+            __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
             __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT3, 12, (int)0)); // 176x112
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 52, (int)5)); //Framerate
+            __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
+            __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)1)); // GOV=30x4
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)1)); // GOV=30x4
             } else {
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 56, (int)2)); // LongGOV I=12
-                __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 57, "24")); // LongGOV P=24
+                __cgiInfoList.Add(new CameraCgiInfo(6, 54, (int)3)); // LongGOV Length=30 Rate=1/3
+                __cgiInfoList.Add(new CameraCgiInfo(6, 56, (int)2)); // LongGOV I=12
+                __cgiInfoList.Add(new CameraCgiInfo(6, 57, "24")); // LongGOV P=24
             }
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 55, (int)8)); // 8Mbps VBR
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 58, (int)19)); // 30.720
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT6, 61, (int)8)); // Resolution 1280x720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 55, (int)8)); // 8Mbps VBR
+            __cgiInfoList.Add(new CameraCgiInfo(6, 58, (int)19)); // 30.720
+            __cgiInfoList.Add(new CameraCgiInfo(6, 61, (int)8)); // Resolution 1280x720
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Demo4);
             return true;

@@ -9,7 +9,7 @@ using Lorvolin.Bus.AdminConsole.AcDocument;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    public class CameraSW175 : CameraSC384
+    public partial class CameraSW175 : CameraSC384
     {
         //--------------------------------------------------------------------------------
         //	カメラ毎で異なる部分のみoverrideしたmethodを実装し、差分上書きを実現
@@ -60,8 +60,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Each entry pairs a display label with the value stored for the property. The label
             // order here is the order the operator sees.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.BasicCameraDisplay.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.BasicCameraDisplay.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)BasicCameraDisplay.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)BasicCameraDisplay.OFF));
             // Almost every list ends with EmptyLangItem. The scene lists for the Large, Medium and
             // Small sizes are the exceptions and end on a real option.
             propertyStrings.Add(EmptyLangItem);
@@ -82,10 +82,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Labels are looked up by word id; the id sets the text, and the enum value sets what
             // is stored.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000960), (int)CameraBase.BasicDisplayPlace.TopLeft));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000961), (int)CameraBase.BasicDisplayPlace.TopRight));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000962), (int)CameraBase.BasicDisplayPlace.BottomLeft));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000963), (int)CameraBase.BasicDisplayPlace.BottomRight));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000960), (int)BasicDisplayPlace.TopLeft));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000961), (int)BasicDisplayPlace.TopRight));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000962), (int)BasicDisplayPlace.BottomLeft));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000963), (int)BasicDisplayPlace.BottomRight));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.BasicDisplayPlace, propertyStrings);
 
@@ -107,18 +107,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             propertyStrings = new List<LanguageItemInfo>();
             // Nine languages are listed, but only eight come before the empty item.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000510), (int)CameraBase.BasicLanguageSelect.Japanese));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000511), (int)CameraBase.BasicLanguageSelect.English));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000512), (int)CameraBase.BasicLanguageSelect.French));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000513), (int)CameraBase.BasicLanguageSelect.German));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000514), (int)CameraBase.BasicLanguageSelect.Italian));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000515), (int)CameraBase.BasicLanguageSelect.Spanish));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000516), (int)CameraBase.BasicLanguageSelect.Russian));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000517), (int)CameraBase.BasicLanguageSelect.ChineseS));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000510), (int)BasicLanguageSelect.Japanese));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000511), (int)BasicLanguageSelect.English));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000512), (int)BasicLanguageSelect.French));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000513), (int)BasicLanguageSelect.German));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000514), (int)BasicLanguageSelect.Italian));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000515), (int)BasicLanguageSelect.Spanish));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000516), (int)BasicLanguageSelect.Russian));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000517), (int)BasicLanguageSelect.ChineseS));
             // Korean is added after EmptyLangItem. It therefore sits at index 9 with the empty
             // item at index 8, unlike other lists, where the empty item is always last.
             propertyStrings.Add(EmptyLangItem);
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), (int)CameraBase.BasicLanguageSelect.Korean));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), (int)BasicLanguageSelect.Korean));
             m_PropertyString.Add(CameraBase.DeviceProperty.BasicLanguageSelect, propertyStrings);
 
             // =================================================
@@ -145,8 +145,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The ON/OFF labels (word ids 77000590/77000591) are shared by many properties below.
             // Changing either word changes all of them.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.JpegH264PlugIn.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.JpegH264PlugIn.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)JpegH264PlugIn.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)JpegH264PlugIn.OFF));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegH264PlugIn, propertyStrings);
 
@@ -171,19 +171,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Word ids are not contiguous here: Fps5 and Fps6 use ids 77000563 and 77000564, while
             // Fps10 to Fps15 use 77000560 to 77000562. Keep each pair together when reordering.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000550), (int)CameraBase.JpegUpdateImgSpeed.Fps0_1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000551), (int)CameraBase.JpegUpdateImgSpeed.Fps0_2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000552), (int)CameraBase.JpegUpdateImgSpeed.Fps0_3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000553), (int)CameraBase.JpegUpdateImgSpeed.Fps0_5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000554), (int)CameraBase.JpegUpdateImgSpeed.Fps1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000555), (int)CameraBase.JpegUpdateImgSpeed.Fps2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000556), (int)CameraBase.JpegUpdateImgSpeed.Fps3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000557), (int)CameraBase.JpegUpdateImgSpeed.Fps4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000563), (int)CameraBase.JpegUpdateImgSpeed.Fps5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000564), (int)CameraBase.JpegUpdateImgSpeed.Fps6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000560), (int)CameraBase.JpegUpdateImgSpeed.Fps10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000561), (int)CameraBase.JpegUpdateImgSpeed.Fps12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000562), (int)CameraBase.JpegUpdateImgSpeed.Fps15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000550), (int)JpegUpdateImgSpeed.Fps0_1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000551), (int)JpegUpdateImgSpeed.Fps0_2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000552), (int)JpegUpdateImgSpeed.Fps0_3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000553), (int)JpegUpdateImgSpeed.Fps0_5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000554), (int)JpegUpdateImgSpeed.Fps1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000555), (int)JpegUpdateImgSpeed.Fps2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000556), (int)JpegUpdateImgSpeed.Fps3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000557), (int)JpegUpdateImgSpeed.Fps4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000563), (int)JpegUpdateImgSpeed.Fps5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000564), (int)JpegUpdateImgSpeed.Fps6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000560), (int)JpegUpdateImgSpeed.Fps10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000561), (int)JpegUpdateImgSpeed.Fps12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000562), (int)JpegUpdateImgSpeed.Fps15));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegUpdateImgSpeed, propertyStrings);
 
@@ -192,8 +192,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //
             propertyStrings = new List<LanguageItemInfo>();
             // Two choices, matching the 0/1 values named in the comment above.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)CameraBase.JpegQualitySelect.ImagePriority));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)CameraBase.JpegQualitySelect.SpeedPriority));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), (int)JpegQualitySelect.ImagePriority));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), (int)JpegQualitySelect.SpeedPriority));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQualitySelect, propertyStrings);
 
@@ -207,12 +207,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～⑥
             propertyStrings = new List<LanguageItemInfo>();
             // Ids 77000482 and 77000484 are skipped. Each enum value keeps its own id.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)CameraBase.JpegResolution.QVGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)CameraBase.JpegResolution.VGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)CameraBase.JpegResolution.P480));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)CameraBase.JpegResolution.P720));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)CameraBase.JpegResolution.P960));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)CameraBase.JpegResolution.P1080));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), (int)JpegResolution.QVGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), (int)JpegResolution.VGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), (int)JpegResolution.P480));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), (int)JpegResolution.P720));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), (int)JpegResolution.P960));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), (int)JpegResolution.P1080));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegResolution, propertyStrings);
 
@@ -232,16 +232,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The same ten-step label set is built again for JpegQuality2, Jpeg2Quality1/2 and
             // Jpeg3Quality1/2 as separate lists, so editing one does not affect the others.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQuality1, propertyStrings);
 
@@ -259,16 +259,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // This list is stored under JpegQuality2 but casts JpegQuality1 values, so both
             // properties store the same numbers.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQuality2, propertyStrings);
 
@@ -299,16 +299,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑩："10：尺優先"
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg2Quality1, propertyStrings);
 
@@ -326,16 +326,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑩："10：尺優先"
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg2Quality2, propertyStrings);
 
@@ -366,16 +366,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑩："10：尺優先"
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg3Quality1, propertyStrings);
 
@@ -393,16 +393,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑩："10：尺優先"
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)CameraBase.JpegQuality1.UltraHigh));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)CameraBase.JpegQuality1.High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)CameraBase.JpegQuality1.Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)CameraBase.JpegQuality1.HighFps));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)CameraBase.JpegQuality1.Step5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)CameraBase.JpegQuality1.Step6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)CameraBase.JpegQuality1.Step7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)CameraBase.JpegQuality1.Step8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)CameraBase.JpegQuality1.Step9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)CameraBase.JpegQuality1.Size));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), (int)JpegQuality1.UltraHigh));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), (int)JpegQuality1.High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), (int)JpegQuality1.Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), (int)JpegQuality1.HighFps));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), (int)JpegQuality1.Step5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), (int)JpegQuality1.Step6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), (int)JpegQuality1.Step7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), (int)JpegQuality1.Step8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), (int)JpegQuality1.Step9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), (int)JpegQuality1.Size));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg3Quality2, propertyStrings);
 
@@ -418,8 +418,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The H.264 blocks come in two sets. The "1" enums and properties are for the main
             // stream, and the "2" set below repeats the same shape for the second stream.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.H264Send1.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.H264Send1.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)H264Send1.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)H264Send1.OFF));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send1, propertyStrings);
 
@@ -430,8 +430,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："OFF"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.H264InternetMode1.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.H264InternetMode1.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)H264InternetMode1.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)H264InternetMode1.OFF));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode1, propertyStrings);
 
@@ -445,12 +445,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～⑥
             propertyStrings = new List<LanguageItemInfo>();
             // Id 77000642 is not used. P480 takes 77000643.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)CameraBase.H264Resolution1.QVGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)CameraBase.H264Resolution1.VGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), (int)CameraBase.H264Resolution1.P480));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)CameraBase.H264Resolution1.P720));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)CameraBase.H264Resolution1.P960));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), (int)CameraBase.H264Resolution1.P1080));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)H264Resolution1.QVGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)H264Resolution1.VGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), (int)H264Resolution1.P480));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)H264Resolution1.P720));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)H264Resolution1.P960));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), (int)H264Resolution1.P1080));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution1, propertyStrings);
 
@@ -462,10 +462,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //④："3"
             //①～④
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)CameraBase.H264TransmissionPriority1.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)CameraBase.H264TransmissionPriority1.V1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)CameraBase.H264TransmissionPriority1.V2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)CameraBase.H264TransmissionPriority1.V3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)H264TransmissionPriority1.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)H264TransmissionPriority1.V1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)H264TransmissionPriority1.V2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)H264TransmissionPriority1.V3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority1, propertyStrings);
 
@@ -482,17 +482,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～⑧
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)CameraBase.H264Framerate1.FPS1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)CameraBase.H264Framerate1.FPS2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)CameraBase.H264Framerate1.FPS3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)CameraBase.H264Framerate1.FPS5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)CameraBase.H264Framerate1.FPS6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)CameraBase.H264Framerate1.FPS10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)CameraBase.H264Framerate1.FPS12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)CameraBase.H264Framerate1.FPS15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)H264Framerate1.FPS1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)H264Framerate1.FPS2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)H264Framerate1.FPS3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)H264Framerate1.FPS5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)H264Framerate1.FPS6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)H264Framerate1.FPS10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)H264Framerate1.FPS12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)H264Framerate1.FPS15));
             // FPS20 is added even though the option comment above stops at 15fps. Go by this code,
             // not the comment.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)CameraBase.H264Framerate1.FPS20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)H264Framerate1.FPS20));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate1, propertyStrings);
 
@@ -508,9 +508,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The burst labels use the 774040xx id range, separate from the 77000xxx range used by
             // most labels.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)CameraBase.H264Burst1.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)CameraBase.H264Burst1.Auto));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)CameraBase.H264Burst1.Manual));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)H264Burst1.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)H264Burst1.Auto));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)H264Burst1.Manual));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst1, propertyStrings);
 
@@ -521,10 +521,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："150ms"
             //④："300ms"
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)CameraBase.H264ControlTime1.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)CameraBase.H264ControlTime1.Time10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)CameraBase.H264ControlTime1.Time150));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)CameraBase.H264ControlTime1.Time300));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)H264ControlTime1.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)H264ControlTime1.Time10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)H264ControlTime1.Time150));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)H264ControlTime1.Time300));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime1, propertyStrings);
 
@@ -554,22 +554,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Only 13 of the bandwidth steps listed in the comment are offered. The enum members
             // chosen set which values can be stored.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)CameraBase.H264Bandwidth1.Kbps64));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)CameraBase.H264Bandwidth1.Kbps128));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)CameraBase.H264Bandwidth1.Kbps256));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)CameraBase.H264Bandwidth1.Kbps512));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)CameraBase.H264Bandwidth1.Mbps1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)CameraBase.H264Bandwidth1.Mbps2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)CameraBase.H264Bandwidth1.Mbps3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)CameraBase.H264Bandwidth1.Mbps4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)CameraBase.H264Bandwidth1.Mbps5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)CameraBase.H264Bandwidth1.Mbps6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)CameraBase.H264Bandwidth1.Mbps8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)H264Bandwidth1.Kbps64));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)H264Bandwidth1.Kbps128));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)H264Bandwidth1.Kbps256));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)H264Bandwidth1.Kbps512));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)H264Bandwidth1.Mbps1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)H264Bandwidth1.Mbps2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)H264Bandwidth1.Mbps3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)H264Bandwidth1.Mbps4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)H264Bandwidth1.Mbps5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)H264Bandwidth1.Mbps6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)H264Bandwidth1.Mbps8));
             // The label id 77000631 is paired with Mbps12 here, but with Mbps10 in the
             // minimum-bandwidth list.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)CameraBase.H264Bandwidth1.Mbps12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)H264Bandwidth1.Mbps12));
             // Word id 77000635 jumps past 632 to 634.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000635), (int)CameraBase.H264Bandwidth1.Mbps20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000635), (int)H264Bandwidth1.Mbps20));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth1, propertyStrings);
 
@@ -591,18 +591,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The minimum list has 12 entries, one more than the comment's range, ending at
             // Mbps10.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)CameraBase.H264BandwidthMin1.Kbps64));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)CameraBase.H264BandwidthMin1.Kbps128));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)CameraBase.H264BandwidthMin1.Kbps256));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)CameraBase.H264BandwidthMin1.Kbps512));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)CameraBase.H264BandwidthMin1.Mbps1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)CameraBase.H264BandwidthMin1.Mbps2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)CameraBase.H264BandwidthMin1.Mbps3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)CameraBase.H264BandwidthMin1.Mbps4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)CameraBase.H264BandwidthMin1.Mbps5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)CameraBase.H264BandwidthMin1.Mbps6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)CameraBase.H264BandwidthMin1.Mbps8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)CameraBase.H264BandwidthMin1.Mbps10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)H264BandwidthMin1.Kbps64));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)H264BandwidthMin1.Kbps128));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)H264BandwidthMin1.Kbps256));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)H264BandwidthMin1.Kbps512));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)H264BandwidthMin1.Mbps1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)H264BandwidthMin1.Mbps2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)H264BandwidthMin1.Mbps3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)H264BandwidthMin1.Mbps4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)H264BandwidthMin1.Mbps5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)H264BandwidthMin1.Mbps6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)H264BandwidthMin1.Mbps8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)H264BandwidthMin1.Mbps10));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin1, propertyStrings);
 
@@ -616,9 +616,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～③
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)CameraBase.H264Quality1.H264Quality1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)CameraBase.H264Quality1.H264Quality2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)CameraBase.H264Quality1.H264Quality3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)H264Quality1.H264Quality1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)H264Quality1.H264Quality2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)H264Quality1.H264Quality3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality1, propertyStrings);
 
@@ -634,15 +634,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑨："30"
             //①～⑨
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)CameraBase.H264RefreshCycle1.Sec1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)CameraBase.H264RefreshCycle1.Sec2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)CameraBase.H264RefreshCycle1.Sec3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)CameraBase.H264RefreshCycle1.Sec4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)CameraBase.H264RefreshCycle1.Sec5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)CameraBase.H264RefreshCycle1.Sec10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)CameraBase.H264RefreshCycle1.Sec15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)CameraBase.H264RefreshCycle1.Sec20));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)CameraBase.H264RefreshCycle1.Sec30));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)H264RefreshCycle1.Sec1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)H264RefreshCycle1.Sec2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)H264RefreshCycle1.Sec3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)H264RefreshCycle1.Sec4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)H264RefreshCycle1.Sec5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)H264RefreshCycle1.Sec10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)H264RefreshCycle1.Sec15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)H264RefreshCycle1.Sec20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)H264RefreshCycle1.Sec30));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle1, propertyStrings);
 
@@ -652,9 +652,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："ユニキャスト(3rd)"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)CameraBase.H264DeliveryType1.UNITCAST1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)CameraBase.H264DeliveryType1.UNITCAST2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)CameraBase.H264DeliveryType1.UNITCAST3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)H264DeliveryType1.UNITCAST1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)H264DeliveryType1.UNITCAST2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)H264DeliveryType1.UNITCAST3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType1, propertyStrings);
 
@@ -667,8 +667,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～②
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.H264Send2.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.H264Send2.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)H264Send2.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)H264Send2.OFF));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send2, propertyStrings);
 
@@ -680,8 +680,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～②
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.H264InternetMode2.ON));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.H264InternetMode2.OFF));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)H264InternetMode2.ON));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)H264InternetMode2.OFF));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode2, propertyStrings);
 
@@ -695,10 +695,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The second stream offers four sizes: QVGA, VGA, P720 and P960. The comment's 480P is
             // not offered, and 960 is.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)CameraBase.H264Resolution2.QVGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)CameraBase.H264Resolution2.VGA));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)CameraBase.H264Resolution2.P720));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)CameraBase.H264Resolution2.P960));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), (int)H264Resolution2.QVGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), (int)H264Resolution2.VGA));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), (int)H264Resolution2.P720));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), (int)H264Resolution2.P960));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution2, propertyStrings);
 
@@ -708,10 +708,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //Off、1、2、3"
             //
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)CameraBase.H264TransmissionPriority2.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)CameraBase.H264TransmissionPriority2.V1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)CameraBase.H264TransmissionPriority2.V2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)CameraBase.H264TransmissionPriority2.V3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), (int)H264TransmissionPriority2.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), (int)H264TransmissionPriority2.V1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), (int)H264TransmissionPriority2.V2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), (int)H264TransmissionPriority2.V3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority2, propertyStrings);
 
@@ -721,15 +721,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //1fps、2fps、3fps、5fps、6fps、10fps、12fps、15fps"
             //
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)CameraBase.H264Framerate2.FPS1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)CameraBase.H264Framerate2.FPS2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)CameraBase.H264Framerate2.FPS3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)CameraBase.H264Framerate2.FPS5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)CameraBase.H264Framerate2.FPS6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)CameraBase.H264Framerate2.FPS10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)CameraBase.H264Framerate2.FPS12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)CameraBase.H264Framerate2.FPS15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)CameraBase.H264Framerate2.FPS20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), (int)H264Framerate2.FPS1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), (int)H264Framerate2.FPS2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), (int)H264Framerate2.FPS3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), (int)H264Framerate2.FPS5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), (int)H264Framerate2.FPS6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), (int)H264Framerate2.FPS10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), (int)H264Framerate2.FPS12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), (int)H264Framerate2.FPS15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), (int)H264Framerate2.FPS20));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate2, propertyStrings);
 
@@ -740,9 +740,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："Manual"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)CameraBase.H264Burst2.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)CameraBase.H264Burst2.Auto));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)CameraBase.H264Burst2.Manual));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), (int)H264Burst2.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), (int)H264Burst2.Auto));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), (int)H264Burst2.Manual));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst2, propertyStrings);
 
@@ -754,10 +754,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //④："300ms"
             //①～④
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)CameraBase.H264ControlTime2.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)CameraBase.H264ControlTime2.Time10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)CameraBase.H264ControlTime2.Time150));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)CameraBase.H264ControlTime2.Time300));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), (int)H264ControlTime2.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), (int)H264ControlTime2.Time10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), (int)H264ControlTime2.Time150));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), (int)H264ControlTime2.Time300));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime2, propertyStrings);
 
@@ -784,19 +784,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //(Must support only 40) ⑳ "60Mbps"
             //①～⑲
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)CameraBase.H264Bandwidth2.Kbps64));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)CameraBase.H264Bandwidth2.Kbps128));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)CameraBase.H264Bandwidth2.Kbps256));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)CameraBase.H264Bandwidth2.Kbps512));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)CameraBase.H264Bandwidth2.Mbps1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)CameraBase.H264Bandwidth2.Mbps2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)CameraBase.H264Bandwidth2.Mbps3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)CameraBase.H264Bandwidth2.Mbps4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)CameraBase.H264Bandwidth2.Mbps5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)CameraBase.H264Bandwidth2.Mbps6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)CameraBase.H264Bandwidth2.Mbps8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)CameraBase.H264Bandwidth2.Mbps12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000635), (int)CameraBase.H264Bandwidth2.Mbps20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)H264Bandwidth2.Kbps64));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)H264Bandwidth2.Kbps128));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)H264Bandwidth2.Kbps256));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)H264Bandwidth2.Kbps512));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)H264Bandwidth2.Mbps1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)H264Bandwidth2.Mbps2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)H264Bandwidth2.Mbps3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)H264Bandwidth2.Mbps4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)H264Bandwidth2.Mbps5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)H264Bandwidth2.Mbps6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)H264Bandwidth2.Mbps8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)H264Bandwidth2.Mbps12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000635), (int)H264Bandwidth2.Mbps20));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth2, propertyStrings);
 
@@ -816,18 +816,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～⑪
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)CameraBase.H264BandwidthMin2.Kbps64));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)CameraBase.H264BandwidthMin2.Kbps128));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)CameraBase.H264BandwidthMin2.Kbps256));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)CameraBase.H264BandwidthMin2.Kbps512));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)CameraBase.H264BandwidthMin2.Mbps1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)CameraBase.H264BandwidthMin2.Mbps2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)CameraBase.H264BandwidthMin2.Mbps3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)CameraBase.H264BandwidthMin2.Mbps4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)CameraBase.H264BandwidthMin2.Mbps5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)CameraBase.H264BandwidthMin2.Mbps6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)CameraBase.H264BandwidthMin2.Mbps8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)CameraBase.H264BandwidthMin2.Mbps10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), (int)H264BandwidthMin2.Kbps64));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), (int)H264BandwidthMin2.Kbps128));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), (int)H264BandwidthMin2.Kbps256));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), (int)H264BandwidthMin2.Kbps512));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), (int)H264BandwidthMin2.Mbps1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), (int)H264BandwidthMin2.Mbps2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), (int)H264BandwidthMin2.Mbps3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), (int)H264BandwidthMin2.Mbps4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), (int)H264BandwidthMin2.Mbps5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), (int)H264BandwidthMin2.Mbps6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), (int)H264BandwidthMin2.Mbps8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), (int)H264BandwidthMin2.Mbps10));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin2, propertyStrings);
 
@@ -840,9 +840,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～③
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)CameraBase.H264Quality2.H264Quality1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)CameraBase.H264Quality2.H264Quality2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)CameraBase.H264Quality2.H264Quality3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), (int)H264Quality2.H264Quality1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), (int)H264Quality2.H264Quality2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), (int)H264Quality2.H264Quality3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality2, propertyStrings);
 
@@ -858,15 +858,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑨："30"
             //①～⑨
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)CameraBase.H264RefreshCycle2.Sec1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)CameraBase.H264RefreshCycle2.Sec2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)CameraBase.H264RefreshCycle2.Sec3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)CameraBase.H264RefreshCycle2.Sec4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)CameraBase.H264RefreshCycle2.Sec5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)CameraBase.H264RefreshCycle2.Sec10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)CameraBase.H264RefreshCycle2.Sec15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)CameraBase.H264RefreshCycle2.Sec20));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)CameraBase.H264RefreshCycle2.Sec30));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), (int)H264RefreshCycle2.Sec1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), (int)H264RefreshCycle2.Sec2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), (int)H264RefreshCycle2.Sec3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), (int)H264RefreshCycle2.Sec4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), (int)H264RefreshCycle2.Sec5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), (int)H264RefreshCycle2.Sec10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), (int)H264RefreshCycle2.Sec15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), (int)H264RefreshCycle2.Sec20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), (int)H264RefreshCycle2.Sec30));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle2, propertyStrings);
 
@@ -876,9 +876,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："ユニキャスト(3rd)"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)CameraBase.H264DeliveryType2.UNITCAST1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)CameraBase.H264DeliveryType2.UNITCAST2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)CameraBase.H264DeliveryType2.UNITCAST3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), (int)H264DeliveryType2.UNITCAST1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), (int)H264DeliveryType2.UNITCAST2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), (int)H264DeliveryType2.UNITCAST3));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType2, propertyStrings);
 
@@ -937,9 +937,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
             // This list has no trailing EmptyLangItem, unlike most lists in this method.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)CameraBase.QualitySceneSelectLarge.P1080_High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)CameraBase.QualitySceneSelectLarge.P1080_Middle));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)CameraBase.QualitySceneSelectLarge.P1080_Low));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), (int)QualitySceneSelectLarge.P1080_High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), (int)QualitySceneSelectLarge.P1080_Middle));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), (int)QualitySceneSelectLarge.P1080_Low));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectLarge, propertyStrings);
 
             //I_Setup
@@ -963,23 +963,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Fifteen entries; the last two are 480p scenes although the property is the medium
             // one. There is no trailing empty item.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)CameraBase.QualitySceneSelectMedium.P720_High_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)CameraBase.QualitySceneSelectMedium.P720_High_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)CameraBase.QualitySceneSelectMedium.P720_Standard_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)CameraBase.QualitySceneSelectMedium.P720_Standard_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)CameraBase.QualitySceneSelectMedium.P720_Smooth_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)CameraBase.QualitySceneSelectMedium.P720_Smooth_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)CameraBase.QualitySceneSelectMedium.P720_BandSaving_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)CameraBase.QualitySceneSelectMedium.P720_BandSaving_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)CameraBase.QualitySceneSelectMedium.P720_Low));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)CameraBase.QualitySceneSelectMedium.P720_High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)CameraBase.QualitySceneSelectMedium.P720_Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), (int)QualitySceneSelectMedium.P720_High_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), (int)QualitySceneSelectMedium.P720_High_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), (int)QualitySceneSelectMedium.P720_Standard_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), (int)QualitySceneSelectMedium.P720_Standard_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), (int)QualitySceneSelectMedium.P720_Smooth_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), (int)QualitySceneSelectMedium.P720_Smooth_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), (int)QualitySceneSelectMedium.P720_BandSaving_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), (int)QualitySceneSelectMedium.P720_BandSaving_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), (int)QualitySceneSelectMedium.P720_Low));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), (int)QualitySceneSelectMedium.P720_High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), (int)QualitySceneSelectMedium.P720_Standard));
             // Id 77403224 comes before 77403221 here. The enum member spelling P720_Smoot is used
             // as declared.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)CameraBase.QualitySceneSelectMedium.P720_Smoot));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)CameraBase.QualitySceneSelectMedium.P720_BandSaving));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)CameraBase.QualitySceneSelectMedium.P480_High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403223), (int)CameraBase.QualitySceneSelectMedium.P480_Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), (int)QualitySceneSelectMedium.P720_Smoot));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), (int)QualitySceneSelectMedium.P720_BandSaving));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), (int)QualitySceneSelectMedium.P480_High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403223), (int)QualitySceneSelectMedium.P480_Standard));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectMedium, propertyStrings);
 
             //I_Setup
@@ -1011,28 +1011,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Twenty-two entries with no trailing empty item. Ids 77403290 to 77403292 are
             // inserted between 77403247 and 77403248.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)CameraBase.QualitySceneSelectSmall.P480_High_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)CameraBase.QualitySceneSelectSmall.P480_High_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)CameraBase.QualitySceneSelectSmall.P480_Standard_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)CameraBase.QualitySceneSelectSmall.P480_Standard_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)CameraBase.QualitySceneSelectSmall.P480_Smooth_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)CameraBase.QualitySceneSelectSmall.P480_Smooth_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)CameraBase.QualitySceneSelectSmall.P480_BandSaving_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)CameraBase.QualitySceneSelectSmall.P480_BandSaving_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)CameraBase.QualitySceneSelectSmall.VGA_High_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)CameraBase.QualitySceneSelectSmall.VGA_High_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)CameraBase.QualitySceneSelectSmall.VGA_Standard_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)CameraBase.QualitySceneSelectSmall.VGA_Standard_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)CameraBase.QualitySceneSelectSmall.VGA_Smooth_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)CameraBase.QualitySceneSelectSmall.VGA_Smooth_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)CameraBase.QualitySceneSelectSmall.VGA_BandSaving_ImageQuality));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)CameraBase.QualitySceneSelectSmall.VGA_BandSaving_RealTime));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)CameraBase.QualitySceneSelectSmall.P480_Low));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)CameraBase.QualitySceneSelectSmall.VGA_High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)CameraBase.QualitySceneSelectSmall.P480_High));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)CameraBase.QualitySceneSelectSmall.P480_Standard));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)CameraBase.QualitySceneSelectSmall.P480_Smooth));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), (int)CameraBase.QualitySceneSelectSmall.P480_BandSaving));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), (int)QualitySceneSelectSmall.P480_High_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), (int)QualitySceneSelectSmall.P480_High_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), (int)QualitySceneSelectSmall.P480_Standard_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), (int)QualitySceneSelectSmall.P480_Standard_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), (int)QualitySceneSelectSmall.P480_Smooth_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), (int)QualitySceneSelectSmall.P480_Smooth_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), (int)QualitySceneSelectSmall.P480_BandSaving_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), (int)QualitySceneSelectSmall.P480_BandSaving_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), (int)QualitySceneSelectSmall.VGA_High_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), (int)QualitySceneSelectSmall.VGA_High_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), (int)QualitySceneSelectSmall.VGA_Standard_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), (int)QualitySceneSelectSmall.VGA_Standard_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), (int)QualitySceneSelectSmall.VGA_Smooth_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), (int)QualitySceneSelectSmall.VGA_Smooth_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), (int)QualitySceneSelectSmall.VGA_BandSaving_ImageQuality));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), (int)QualitySceneSelectSmall.VGA_BandSaving_RealTime));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), (int)QualitySceneSelectSmall.P480_Low));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), (int)QualitySceneSelectSmall.VGA_High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), (int)QualitySceneSelectSmall.P480_High));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), (int)QualitySceneSelectSmall.P480_Standard));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), (int)QualitySceneSelectSmall.P480_Smooth));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), (int)QualitySceneSelectSmall.P480_BandSaving));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectSmall, propertyStrings);
 
 
@@ -1043,8 +1043,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Off is paired with label 77000590 and On with 77000591, the same two ids that other
             // lists pair with ON and OFF.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)CameraBase.ImageSD_WDR.Off));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)CameraBase.ImageSD_WDR.On));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), (int)ImageSD_WDR.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), (int)ImageSD_WDR.On));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageSD_WDR, propertyStrings);
 
@@ -1053,8 +1053,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："MONO"	その他：未定義
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), (int)CameraBase.ImageDayNight.Color));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404201), (int)CameraBase.ImageDayNight.Mono));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), (int)ImageDayNight.Color));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77404201), (int)ImageDayNight.Mono));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageDayNight, propertyStrings);
 
@@ -1083,9 +1083,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："ワンプッシュ"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106027), (int)CameraBase.ImageWhiteBalance.ATW1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106028), (int)CameraBase.ImageWhiteBalance.ATW2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106029), (int)CameraBase.ImageWhiteBalance.OnePush));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106027), (int)ImageWhiteBalance.ATW1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106028), (int)ImageWhiteBalance.ATW2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77106029), (int)ImageWhiteBalance.OnePush));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageWhiteBalance, propertyStrings);
 
@@ -1097,8 +1097,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm, propertyStrings);
 
@@ -1132,37 +1132,37 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Thirty-one entries, from Unlimited through Times30, go beyond the 25 in the comment
             // above.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), (int)CameraBase.NoticeRetry.Unlimited));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), (int)CameraBase.NoticeRetry.Once));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), (int)CameraBase.NoticeRetry.Twice));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), (int)CameraBase.NoticeRetry.Times3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), (int)CameraBase.NoticeRetry.Times4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), (int)CameraBase.NoticeRetry.Times5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), (int)CameraBase.NoticeRetry.Times6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), (int)CameraBase.NoticeRetry.Times7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), (int)CameraBase.NoticeRetry.Times8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), (int)CameraBase.NoticeRetry.Times9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), (int)CameraBase.NoticeRetry.Times10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), (int)CameraBase.NoticeRetry.Times11));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), (int)CameraBase.NoticeRetry.Times12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), (int)CameraBase.NoticeRetry.Times13));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), (int)CameraBase.NoticeRetry.Times14));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), (int)CameraBase.NoticeRetry.Times15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), (int)CameraBase.NoticeRetry.Times16));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), (int)CameraBase.NoticeRetry.Times17));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), (int)CameraBase.NoticeRetry.Times18));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), (int)CameraBase.NoticeRetry.Times19));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), (int)CameraBase.NoticeRetry.Times20));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), (int)CameraBase.NoticeRetry.Times21));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), (int)CameraBase.NoticeRetry.Times22));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), (int)CameraBase.NoticeRetry.Times23));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), (int)CameraBase.NoticeRetry.Times24));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), (int)CameraBase.NoticeRetry.Times25));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), (int)CameraBase.NoticeRetry.Times26));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), (int)CameraBase.NoticeRetry.Times27));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), (int)CameraBase.NoticeRetry.Times28));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), (int)CameraBase.NoticeRetry.Times29));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), (int)CameraBase.NoticeRetry.Times30));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), (int)NoticeRetry.Unlimited));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), (int)NoticeRetry.Once));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), (int)NoticeRetry.Twice));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), (int)NoticeRetry.Times3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), (int)NoticeRetry.Times4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), (int)NoticeRetry.Times5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), (int)NoticeRetry.Times6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), (int)NoticeRetry.Times7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), (int)NoticeRetry.Times8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), (int)NoticeRetry.Times9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), (int)NoticeRetry.Times10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), (int)NoticeRetry.Times11));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), (int)NoticeRetry.Times12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), (int)NoticeRetry.Times13));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), (int)NoticeRetry.Times14));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), (int)NoticeRetry.Times15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), (int)NoticeRetry.Times16));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), (int)NoticeRetry.Times17));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), (int)NoticeRetry.Times18));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), (int)NoticeRetry.Times19));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), (int)NoticeRetry.Times20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), (int)NoticeRetry.Times21));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), (int)NoticeRetry.Times22));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), (int)NoticeRetry.Times23));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), (int)NoticeRetry.Times24));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), (int)NoticeRetry.Times25));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), (int)NoticeRetry.Times26));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), (int)NoticeRetry.Times27));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), (int)NoticeRetry.Times28));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), (int)NoticeRetry.Times29));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000380), (int)NoticeRetry.Times30));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeRetry, propertyStrings);
 
@@ -1171,8 +1171,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // Every NoticeAlarmN and NoticeDiagN from 1 to 8 gets its own copy of the same
             // Valid/Invalid list, built with the Alarm enum.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm1, propertyStrings);
 
@@ -1182,8 +1182,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～②
 
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag1, propertyStrings);
 
@@ -1192,8 +1192,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm2, propertyStrings);
 
@@ -1202,8 +1202,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag2, propertyStrings);
 
@@ -1212,8 +1212,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm3, propertyStrings);
 
@@ -1222,8 +1222,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag3, propertyStrings);
 
@@ -1232,8 +1232,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm4, propertyStrings);
 
@@ -1242,8 +1242,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag4, propertyStrings);
 
@@ -1252,8 +1252,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm5, propertyStrings);
 
@@ -1262,8 +1262,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag5, propertyStrings);
 
@@ -1272,8 +1272,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm6, propertyStrings);
 
@@ -1282,8 +1282,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag6, propertyStrings);
 
@@ -1292,8 +1292,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm7, propertyStrings);
 
@@ -1302,8 +1302,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag7, propertyStrings);
 
@@ -1312,8 +1312,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm8, propertyStrings);
 
@@ -1322,8 +1322,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.Alarm.Valid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.Alarm.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)Alarm.Valid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)Alarm.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag8, propertyStrings);
 
@@ -1337,8 +1337,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // The labels come from the Valid/Invalid words (77000680/77000681), not the ON/OFF
             // words.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)CameraBase.SecurityUserAuth.On));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)CameraBase.SecurityUserAuth.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), (int)SecurityUserAuth.On));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), (int)SecurityUserAuth.Off));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityUserAuth, propertyStrings);
 
@@ -1352,9 +1352,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // One list instance is registered under all eighteen SecurityAccess keys. Any change
             // made to it through one key shows under every other key.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)CameraBase.SecurityAccess.Always));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)CameraBase.SecurityAccess.Priod));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)CameraBase.SecurityAccess.Off));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), (int)SecurityAccess.Always));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), (int)SecurityAccess.Priod));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), (int)SecurityAccess.Off));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess1, propertyStrings);
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess2, propertyStrings);
@@ -1380,8 +1380,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："単数"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000685), (int)CameraBase.NetworkFTPAccess.Multiple));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000686), (int)CameraBase.NetworkFTPAccess.Single));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000685), (int)NetworkFTPAccess.Multiple));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000686), (int)NetworkFTPAccess.Single));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NetworkFTPAccess, propertyStrings);
 
@@ -1393,8 +1393,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："無効"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000687), (int)CameraBase.NetworkEasySetEffect.Effect));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000688), (int)CameraBase.NetworkEasySetEffect.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000687), (int)NetworkEasySetEffect.Effect));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000688), (int)NetworkEasySetEffect.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NetworkEasySetEffect, propertyStrings);
 
@@ -1407,9 +1407,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："無監視"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)CameraBase.TimeDisplayFormat.Hour12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)CameraBase.TimeDisplayFormat.Hour24));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)CameraBase.TimeDisplayFormat.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), (int)TimeDisplayFormat.Hour12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), (int)TimeDisplayFormat.Hour24));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), (int)TimeDisplayFormat.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.TimeDisplayFormat, propertyStrings);
 
@@ -1421,11 +1421,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //⑤："無監視"
             //①～⑤
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)CameraBase.DateDisplayFormat.YYYY_MM_DD));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)CameraBase.DateDisplayFormat.YYYY_DD_MM));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)CameraBase.DateDisplayFormat.DD_MM_YYYY));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)CameraBase.DateDisplayFormat.MM_DD_YYYY));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)CameraBase.DateDisplayFormat.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), (int)DateDisplayFormat.YYYY_MM_DD));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), (int)DateDisplayFormat.YYYY_DD_MM));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), (int)DateDisplayFormat.DD_MM_YYYY));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), (int)DateDisplayFormat.MM_DD_YYYY));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), (int)DateDisplayFormat.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.DateDisplayFormat, propertyStrings);
 
@@ -1435,9 +1435,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //③："無監視"
             //①～③
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)CameraBase.SummerTime.Effect));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)CameraBase.SummerTime.Invalid));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)CameraBase.SummerTime.NonMonitoring));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), (int)SummerTime.Effect));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), (int)SummerTime.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), (int)SummerTime.NonMonitoring));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.SummerTime, propertyStrings);
 
@@ -1447,8 +1447,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
             // The time-sync labels come from the 1112xxxx id range, not 7700xxxx.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11120006), (int)CameraBase.NTPTimeAdjustment.Effect));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11120007), (int)CameraBase.NTPTimeAdjustment.Invalid));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11120006), (int)NTPTimeAdjustment.Effect));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11120007), (int)NTPTimeAdjustment.Invalid));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeAdjustment, propertyStrings);
 
@@ -1457,8 +1457,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //②："DHCP"
             //①～②
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001010), (int)CameraBase.NTPServerAddressSetting.Static));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001011), (int)CameraBase.NTPServerAddressSetting.DHCP));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001010), (int)NTPServerAddressSetting.Static));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001011), (int)NTPServerAddressSetting.DHCP));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPServerAddressSetting, propertyStrings);
 
@@ -1489,30 +1489,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //24："24時間"
             //①～②④
             propertyStrings = new List<LanguageItemInfo>();
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001020), (int)CameraBase.NTPTimeAdjustmentInterval.Hour1));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001021), (int)CameraBase.NTPTimeAdjustmentInterval.Hour2));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001022), (int)CameraBase.NTPTimeAdjustmentInterval.Hour3));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001023), (int)CameraBase.NTPTimeAdjustmentInterval.Hour4));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001024), (int)CameraBase.NTPTimeAdjustmentInterval.Hour5));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001025), (int)CameraBase.NTPTimeAdjustmentInterval.Hour6));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001026), (int)CameraBase.NTPTimeAdjustmentInterval.Hour7));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001027), (int)CameraBase.NTPTimeAdjustmentInterval.Hour8));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001028), (int)CameraBase.NTPTimeAdjustmentInterval.Hour9));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001029), (int)CameraBase.NTPTimeAdjustmentInterval.Hour10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001030), (int)CameraBase.NTPTimeAdjustmentInterval.Hour11));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001031), (int)CameraBase.NTPTimeAdjustmentInterval.Hour12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001032), (int)CameraBase.NTPTimeAdjustmentInterval.Hour13));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001033), (int)CameraBase.NTPTimeAdjustmentInterval.Hour14));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001034), (int)CameraBase.NTPTimeAdjustmentInterval.Hour15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001035), (int)CameraBase.NTPTimeAdjustmentInterval.Hour16));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001036), (int)CameraBase.NTPTimeAdjustmentInterval.Hour17));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001037), (int)CameraBase.NTPTimeAdjustmentInterval.Hour18));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001038), (int)CameraBase.NTPTimeAdjustmentInterval.Hour19));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001039), (int)CameraBase.NTPTimeAdjustmentInterval.Hour20));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001040), (int)CameraBase.NTPTimeAdjustmentInterval.Hour21));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001041), (int)CameraBase.NTPTimeAdjustmentInterval.Hour22));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001042), (int)CameraBase.NTPTimeAdjustmentInterval.Hour23));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001043), (int)CameraBase.NTPTimeAdjustmentInterval.Hour24));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001020), (int)NTPTimeAdjustmentInterval.Hour1));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001021), (int)NTPTimeAdjustmentInterval.Hour2));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001022), (int)NTPTimeAdjustmentInterval.Hour3));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001023), (int)NTPTimeAdjustmentInterval.Hour4));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001024), (int)NTPTimeAdjustmentInterval.Hour5));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001025), (int)NTPTimeAdjustmentInterval.Hour6));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001026), (int)NTPTimeAdjustmentInterval.Hour7));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001027), (int)NTPTimeAdjustmentInterval.Hour8));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001028), (int)NTPTimeAdjustmentInterval.Hour9));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001029), (int)NTPTimeAdjustmentInterval.Hour10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001030), (int)NTPTimeAdjustmentInterval.Hour11));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001031), (int)NTPTimeAdjustmentInterval.Hour12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001032), (int)NTPTimeAdjustmentInterval.Hour13));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001033), (int)NTPTimeAdjustmentInterval.Hour14));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001034), (int)NTPTimeAdjustmentInterval.Hour15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001035), (int)NTPTimeAdjustmentInterval.Hour16));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001036), (int)NTPTimeAdjustmentInterval.Hour17));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001037), (int)NTPTimeAdjustmentInterval.Hour18));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001038), (int)NTPTimeAdjustmentInterval.Hour19));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001039), (int)NTPTimeAdjustmentInterval.Hour20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001040), (int)NTPTimeAdjustmentInterval.Hour21));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001041), (int)NTPTimeAdjustmentInterval.Hour22));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001042), (int)NTPTimeAdjustmentInterval.Hour23));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(77001043), (int)NTPTimeAdjustmentInterval.Hour24));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeAdjustmentInterval, propertyStrings);
 
@@ -1520,80 +1520,80 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             propertyStrings = new List<LanguageItemInfo>();
             // There are 63 zones, GMT_11 through GMT62, and word ids 11128000 to 11128073 in step
             // with them. Insert a zone by moving both the id and the enum value.
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128000), (int)CameraBase.NTPTimeZone.GMT_11));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128001), (int)CameraBase.NTPTimeZone.GMT_10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128002), (int)CameraBase.NTPTimeZone.GMT_09));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128003), (int)CameraBase.NTPTimeZone.GMT_08));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128004), (int)CameraBase.NTPTimeZone.GMT_07));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128005), (int)CameraBase.NTPTimeZone.GMT_06));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128006), (int)CameraBase.NTPTimeZone.GMT_05));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128007), (int)CameraBase.NTPTimeZone.GMT_04));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128008), (int)CameraBase.NTPTimeZone.GMT_03));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128009), (int)CameraBase.NTPTimeZone.GMT_02));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128010), (int)CameraBase.NTPTimeZone.GMT_01));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128011), (int)CameraBase.NTPTimeZone.GMT00));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128012), (int)CameraBase.NTPTimeZone.GMT01));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128013), (int)CameraBase.NTPTimeZone.GMT02));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128014), (int)CameraBase.NTPTimeZone.GMT03));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128015), (int)CameraBase.NTPTimeZone.GMT04));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128016), (int)CameraBase.NTPTimeZone.GMT05));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128017), (int)CameraBase.NTPTimeZone.GMT06));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128018), (int)CameraBase.NTPTimeZone.GMT07));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128019), (int)CameraBase.NTPTimeZone.GMT08));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128020), (int)CameraBase.NTPTimeZone.GMT09));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128021), (int)CameraBase.NTPTimeZone.GMT10));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128022), (int)CameraBase.NTPTimeZone.GMT11));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128023), (int)CameraBase.NTPTimeZone.GMT12));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128024), (int)CameraBase.NTPTimeZone.GMT13));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128025), (int)CameraBase.NTPTimeZone.GMT14));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128026), (int)CameraBase.NTPTimeZone.GMT15));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128027), (int)CameraBase.NTPTimeZone.GMT16));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128028), (int)CameraBase.NTPTimeZone.GMT17));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128029), (int)CameraBase.NTPTimeZone.GMT18));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128030), (int)CameraBase.NTPTimeZone.GMT19));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128031), (int)CameraBase.NTPTimeZone.GMT20));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128032), (int)CameraBase.NTPTimeZone.GMT21));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128033), (int)CameraBase.NTPTimeZone.GMT22));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128034), (int)CameraBase.NTPTimeZone.GMT23));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128035), (int)CameraBase.NTPTimeZone.GMT24));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128036), (int)CameraBase.NTPTimeZone.GMT25));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128037), (int)CameraBase.NTPTimeZone.GMT26));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128038), (int)CameraBase.NTPTimeZone.GMT27));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128039), (int)CameraBase.NTPTimeZone.GMT28));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128040), (int)CameraBase.NTPTimeZone.GMT29));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128041), (int)CameraBase.NTPTimeZone.GMT30));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128042), (int)CameraBase.NTPTimeZone.GMT31));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128043), (int)CameraBase.NTPTimeZone.GMT32));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128044), (int)CameraBase.NTPTimeZone.GMT33));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128045), (int)CameraBase.NTPTimeZone.GMT34));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128046), (int)CameraBase.NTPTimeZone.GMT35));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128047), (int)CameraBase.NTPTimeZone.GMT36));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128048), (int)CameraBase.NTPTimeZone.GMT37));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128049), (int)CameraBase.NTPTimeZone.GMT38));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128050), (int)CameraBase.NTPTimeZone.GMT39));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128051), (int)CameraBase.NTPTimeZone.GMT40));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128052), (int)CameraBase.NTPTimeZone.GMT41));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128053), (int)CameraBase.NTPTimeZone.GMT42));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128054), (int)CameraBase.NTPTimeZone.GMT43));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128055), (int)CameraBase.NTPTimeZone.GMT44));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128056), (int)CameraBase.NTPTimeZone.GMT45));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128057), (int)CameraBase.NTPTimeZone.GMT46));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128058), (int)CameraBase.NTPTimeZone.GMT47));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128059), (int)CameraBase.NTPTimeZone.GMT48));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128060), (int)CameraBase.NTPTimeZone.GMT49));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128061), (int)CameraBase.NTPTimeZone.GMT50));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128062), (int)CameraBase.NTPTimeZone.GMT51));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128063), (int)CameraBase.NTPTimeZone.GMT52));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128064), (int)CameraBase.NTPTimeZone.GMT53));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128065), (int)CameraBase.NTPTimeZone.GMT54));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128066), (int)CameraBase.NTPTimeZone.GMT55));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128067), (int)CameraBase.NTPTimeZone.GMT56));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128068), (int)CameraBase.NTPTimeZone.GMT57));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128069), (int)CameraBase.NTPTimeZone.GMT58));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128070), (int)CameraBase.NTPTimeZone.GMT59));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128071), (int)CameraBase.NTPTimeZone.GMT60));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128072), (int)CameraBase.NTPTimeZone.GMT61));
-            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128073), (int)CameraBase.NTPTimeZone.GMT62));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128000), (int)NTPTimeZone.GMT_11));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128001), (int)NTPTimeZone.GMT_10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128002), (int)NTPTimeZone.GMT_09));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128003), (int)NTPTimeZone.GMT_08));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128004), (int)NTPTimeZone.GMT_07));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128005), (int)NTPTimeZone.GMT_06));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128006), (int)NTPTimeZone.GMT_05));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128007), (int)NTPTimeZone.GMT_04));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128008), (int)NTPTimeZone.GMT_03));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128009), (int)NTPTimeZone.GMT_02));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128010), (int)NTPTimeZone.GMT_01));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128011), (int)NTPTimeZone.GMT00));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128012), (int)NTPTimeZone.GMT01));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128013), (int)NTPTimeZone.GMT02));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128014), (int)NTPTimeZone.GMT03));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128015), (int)NTPTimeZone.GMT04));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128016), (int)NTPTimeZone.GMT05));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128017), (int)NTPTimeZone.GMT06));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128018), (int)NTPTimeZone.GMT07));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128019), (int)NTPTimeZone.GMT08));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128020), (int)NTPTimeZone.GMT09));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128021), (int)NTPTimeZone.GMT10));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128022), (int)NTPTimeZone.GMT11));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128023), (int)NTPTimeZone.GMT12));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128024), (int)NTPTimeZone.GMT13));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128025), (int)NTPTimeZone.GMT14));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128026), (int)NTPTimeZone.GMT15));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128027), (int)NTPTimeZone.GMT16));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128028), (int)NTPTimeZone.GMT17));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128029), (int)NTPTimeZone.GMT18));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128030), (int)NTPTimeZone.GMT19));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128031), (int)NTPTimeZone.GMT20));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128032), (int)NTPTimeZone.GMT21));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128033), (int)NTPTimeZone.GMT22));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128034), (int)NTPTimeZone.GMT23));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128035), (int)NTPTimeZone.GMT24));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128036), (int)NTPTimeZone.GMT25));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128037), (int)NTPTimeZone.GMT26));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128038), (int)NTPTimeZone.GMT27));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128039), (int)NTPTimeZone.GMT28));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128040), (int)NTPTimeZone.GMT29));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128041), (int)NTPTimeZone.GMT30));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128042), (int)NTPTimeZone.GMT31));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128043), (int)NTPTimeZone.GMT32));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128044), (int)NTPTimeZone.GMT33));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128045), (int)NTPTimeZone.GMT34));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128046), (int)NTPTimeZone.GMT35));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128047), (int)NTPTimeZone.GMT36));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128048), (int)NTPTimeZone.GMT37));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128049), (int)NTPTimeZone.GMT38));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128050), (int)NTPTimeZone.GMT39));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128051), (int)NTPTimeZone.GMT40));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128052), (int)NTPTimeZone.GMT41));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128053), (int)NTPTimeZone.GMT42));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128054), (int)NTPTimeZone.GMT43));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128055), (int)NTPTimeZone.GMT44));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128056), (int)NTPTimeZone.GMT45));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128057), (int)NTPTimeZone.GMT46));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128058), (int)NTPTimeZone.GMT47));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128059), (int)NTPTimeZone.GMT48));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128060), (int)NTPTimeZone.GMT49));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128061), (int)NTPTimeZone.GMT50));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128062), (int)NTPTimeZone.GMT51));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128063), (int)NTPTimeZone.GMT52));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128064), (int)NTPTimeZone.GMT53));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128065), (int)NTPTimeZone.GMT54));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128066), (int)NTPTimeZone.GMT55));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128067), (int)NTPTimeZone.GMT56));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128068), (int)NTPTimeZone.GMT57));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128069), (int)NTPTimeZone.GMT58));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128070), (int)NTPTimeZone.GMT59));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128071), (int)NTPTimeZone.GMT60));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128072), (int)NTPTimeZone.GMT61));
+            propertyStrings.Add(new LanguageItemInfo(wordCtrl.GetWord(11128073), (int)NTPTimeZone.GMT62));
             propertyStrings.Add(EmptyLangItem);
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeZone, propertyStrings);
 
@@ -1793,12 +1793,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)DeviceProperty.BasicColorMonoLevel] = (int)12;
 
 
-            m_PropertyValue[(int)DeviceProperty.JpegResolution] = (int)CameraBase.JpegResolution.QVGA;
+            m_PropertyValue[(int)DeviceProperty.JpegResolution] = (int)JpegResolution.QVGA;
             // The second JPEG resolution and the second H.264 resolution are stored as the raw
             // value 2, not through an enum member.
             m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution] = (int)2;
 
-            m_PropertyValue[(int)DeviceProperty.H264Resolution1] = (int)CameraBase.H264Resolution1.QVGA;
+            m_PropertyValue[(int)DeviceProperty.H264Resolution1] = (int)H264Resolution1.QVGA;
             m_PropertyValue[(int)DeviceProperty.H264Resolution2] = (int)2;
 
             // User authentication defaults to on.
@@ -1818,15 +1818,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Db49));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 182, (int)CameraBase.ImageWhiteBalance.FL1));
-            retList.Add(new CameraCgiInfo(18, 183, (int)CameraBase.ImageUpdateFreq.Base));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Db49));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 182, (int)ImageWhiteBalance.FL1));
+            retList.Add(new CameraCgiInfo(18, 183, (int)ImageUpdateFreq.Base));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
-            retList.Add(new CameraCgiInfo(18, 191, (int)CameraBase.ImageJPEG_Restrict.Cut));
+            retList.Add(new CameraCgiInfo(18, 191, (int)ImageJPEG_Restrict.Cut));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
 
             // The caller's list is replaced only after it is fully built, and this method always
@@ -1834,7 +1834,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = retList;
 
             // It records which scene is now selected. Here that is P720_Standard_ImageQuality.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P720_Standard_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P720_Standard_ImageQuality);
 
             return true;
         }
@@ -1850,17 +1850,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
-            retList.Add(new CameraCgiInfo(18, 191, (int)CameraBase.ImageJPEG_Restrict.Cut));
+            retList.Add(new CameraCgiInfo(18, 191, (int)ImageJPEG_Restrict.Cut));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P720_Standard_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P720_Standard_RealTime);
 
             return true;
         }
@@ -1875,19 +1875,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
             // The shutter priority is TurboFast, and this is the only preset that sends entry 195.
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.TurboFast));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.TurboFast));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
-            retList.Add(new CameraCgiInfo(18, 191, (int)CameraBase.ImageJPEG_Restrict.Cut));
-            retList.Add(new CameraCgiInfo(18, 195, (int)CameraBase.ImageFilter.Off));
+            retList.Add(new CameraCgiInfo(18, 191, (int)ImageJPEG_Restrict.Cut));
+            retList.Add(new CameraCgiInfo(18, 195, (int)ImageFilter.Off));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_High_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_High_ImageQuality);
 
             return true;
         }
@@ -1903,16 +1903,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_High_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_High_RealTime);
 
             return true;
         }
@@ -1927,17 +1927,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
             // It differs from Advanced1 only in Slow shutter priority.
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Slow));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Slow));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_Standard_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_Standard_ImageQuality);
 
             return true;
         }
@@ -1952,17 +1952,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             // Entry 186 is 7 here. Every other preset sends 0.
             retList.Add(new CameraCgiInfo(18, 186, (int)7));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_Standard_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_Standard_RealTime);
 
             return true;
         }
@@ -1977,11 +1977,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             // Advanced4 and Advanced5 differ only in the string sent for entry 196: "153" here,
             // "102" in Advanced5.
@@ -1989,7 +1989,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_Smooth_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_Smooth_ImageQuality);
 
             return true;
         }
@@ -2004,17 +2004,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(18, 196, "102"));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_Smooth_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_Smooth_RealTime);
 
             return true;
         }
@@ -2029,19 +2029,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             // Advanced6 and Advanced7 send identical entries and differ only in the recorded
             // scene.
-            retList.Add(new CameraCgiInfo(18, 191, (int)CameraBase.ImageJPEG_Restrict.Cut));
+            retList.Add(new CameraCgiInfo(18, 191, (int)ImageJPEG_Restrict.Cut));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_BandSaving_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_BandSaving_ImageQuality);
 
             return true;
         }
@@ -2056,17 +2056,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
-            retList.Add(new CameraCgiInfo(18, 191, (int)CameraBase.ImageJPEG_Restrict.Cut));
+            retList.Add(new CameraCgiInfo(18, 191, (int)ImageJPEG_Restrict.Cut));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_BandSaving_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_BandSaving_RealTime);
 
             return true;
         }
@@ -2081,18 +2081,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             // Entry 197 is sent as the string "20" here. Advanced9 and Advanced15 send "11".
             retList.Add(new CameraCgiInfo(18, 197, "20"));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_High_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_High_ImageQuality);
 
             return true;
         }
@@ -2107,18 +2107,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(18, 197, "11"));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_High_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_High_RealTime);
 
             return true;
         }
@@ -2135,18 +2135,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             retList.Add(new CameraCgiInfo(19, 200, 0));
             // Advanced10, 11 and 12 send identical entries, including the 49 dB gain limit, and
             // differ only in the recorded scene.
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Db49));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 182, (int)CameraBase.ImageWhiteBalance.FL1));
-            retList.Add(new CameraCgiInfo(18, 183, (int)CameraBase.ImageUpdateFreq.Base));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Db49));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 182, (int)ImageWhiteBalance.FL1));
+            retList.Add(new CameraCgiInfo(18, 183, (int)ImageUpdateFreq.Base));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_Standard_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_Standard_ImageQuality);
 
             return true;
         }
@@ -2161,18 +2161,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Db49));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 182, (int)CameraBase.ImageWhiteBalance.FL1));
-            retList.Add(new CameraCgiInfo(18, 183, (int)CameraBase.ImageUpdateFreq.Base));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Db49));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 182, (int)ImageWhiteBalance.FL1));
+            retList.Add(new CameraCgiInfo(18, 183, (int)ImageUpdateFreq.Base));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_Standard_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_Standard_RealTime);
 
             return true;
         }
@@ -2187,18 +2187,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Db49));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 182, (int)CameraBase.ImageWhiteBalance.FL1));
-            retList.Add(new CameraCgiInfo(18, 183, (int)CameraBase.ImageUpdateFreq.Base));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Db49));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 182, (int)ImageWhiteBalance.FL1));
+            retList.Add(new CameraCgiInfo(18, 183, (int)ImageUpdateFreq.Base));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_Smooth_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_Smooth_ImageQuality);
 
             return true;
         }
@@ -2213,11 +2213,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             // This is the only preset that sends entry 198, with the string "102".
             retList.Add(new CameraCgiInfo(18, 198, "102"));
@@ -2225,7 +2225,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = retList;
 
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_Smooth_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_Smooth_RealTime);
 
             return true;
         }
@@ -2240,18 +2240,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
             // The shutter priority here is Slow.
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Slow));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Slow));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_BandSaving_ImageQuality);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_BandSaving_ImageQuality);
 
             return true;
         }
@@ -2266,17 +2266,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             retList.Add(new CameraCgiInfo(18, 197, "11"));
             retList.Add(new CameraCgiInfo(17, 18, (int)1));
             cgiList = retList;
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.VGA_BandSaving_RealTime);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.VGA_BandSaving_RealTime);
 
             return true;
             
@@ -2292,11 +2292,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> retList = new List<CameraCgiInfo>();
 
             retList.Add(new CameraCgiInfo(19, 200, 0));
-            retList.Add(new CameraCgiInfo(18, 175, (int)CameraBase.ImageGainLimit.Off));
-            retList.Add(new CameraCgiInfo(18, 177, (int)CameraBase.ImageSD_WDR.Off));
-            retList.Add(new CameraCgiInfo(18, 178, (int)CameraBase.ImageDayNight.Color));
-            retList.Add(new CameraCgiInfo(18, 179, (int)CameraBase.ImageFOCUS_R.Off));
-            retList.Add(new CameraCgiInfo(18, 185, (int)CameraBase.ImageShutterPriority.Normal));
+            retList.Add(new CameraCgiInfo(18, 175, (int)ImageGainLimit.Off));
+            retList.Add(new CameraCgiInfo(18, 177, (int)ImageSD_WDR.Off));
+            retList.Add(new CameraCgiInfo(18, 178, (int)ImageDayNight.Color));
+            retList.Add(new CameraCgiInfo(18, 179, (int)ImageFOCUS_R.Off));
+            retList.Add(new CameraCgiInfo(18, 185, (int)ImageShutterPriority.Normal));
             retList.Add(new CameraCgiInfo(18, 186, (int)0));
             // This is the only preset that sends entry 187, with the value 0.
             retList.Add(new CameraCgiInfo(18, 187, (int)0));
@@ -2304,7 +2304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = retList;
 
 
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)CameraBase.QualitySceneSelect.P480_Low);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)QualitySceneSelect.P480_Low);
 
             return true;
         }

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// overrides the inherited choice lists, default values, monochrome mapping and quick
     /// image-quality presets. Anything not overridden here keeps the behaviour of CameraSF346.
     /// </summary>
-    public class CameraSW355 : CameraSF346
+    public partial class CameraSW355 : CameraSF346
     {
         /// <summary>
         /// プロパティ毎に接続されているキーをプロパティ一覧テーブルに登録する
@@ -1156,23 +1156,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // and 184.
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterAuto));    // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainAuto));   // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 1));    // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 1));   // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             // This replaces the caller's list reference instead of appending to it. Anything the
             // caller had in cgiList before the call is dropped.
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.AdvancedCustomize1);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 0);
             return true;
         }
 
@@ -1187,21 +1187,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             var s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterAutoMax));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainAutoMax));   // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 2));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 2));   // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.AdvancedCustomize2);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 1);
             return true;
         }
 
@@ -1216,22 +1216,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterAuto));    // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainAuto));   // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 1));    // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 1));   // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.NightMode);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 3);
             return true;
         }
 
@@ -1246,22 +1246,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterAutoMax));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainAutoMax));   // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 2));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 2));   // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.NightMode2);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 4);
             return true;
         }
 
@@ -1276,20 +1276,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.NormalCustomize);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 5);
             return true;
         }
 
@@ -1304,21 +1304,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_Outdoor)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 195, (int)eAutoFocus.Off));    // オートフォーカス
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 2)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 195, (int)eAutoFocus.Off));    // オートフォーカス
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.NormalCustomize2);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 6);
             return true;
         }
 
@@ -1333,21 +1333,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize1);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 7);
             return true;
         }
 
@@ -1362,21 +1362,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_Indoor)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 1)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize2);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 8);
             return true;
         }
 
@@ -1391,24 +1391,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
             // This is the only value in the list given as a string. Its meaning is set by the
             // device for parameter 196 and is not defined in this code.
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 196, "153"));   // 標準色著色（赤）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(18, 196, "153"));   // 標準色著色（赤）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize4);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 10);
             return true;
         }
 
@@ -1423,22 +1423,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 196, "102"));   // 標準色著色（緑）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 196, "102"));   // 標準色著色（緑）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize5);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 11);
             return true;
         }
 
@@ -1453,22 +1453,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize6);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 12);
             return true;
         }
 
@@ -1483,22 +1483,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 191, (int)eAmplify.On));    // デジタルアンプ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 191, (int)eAmplify.On));    // デジタルアンプ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize7);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 13);
             return true;
         }
 
@@ -1513,22 +1513,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 197, "20")); // 標準色著色（カラー）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 197, "20")); // 標準色著色（カラー）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize8);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 14);
             return true;
         }
 
@@ -1543,22 +1543,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 197, "11")); // 標準色著色（カラー）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 197, "11")); // 標準色著色（カラー）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize9);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 15);
             return true;
         }
 
@@ -1573,21 +1573,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.On));    // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.On));    // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize10);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 16);
             return true;
         }
 
@@ -1602,22 +1602,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 198, "102")); // 標準色著色（緑）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 198, "102")); // 標準色著色（緑）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize13);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 19);
             return true;
         }
 
@@ -1632,21 +1632,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_Indoor)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 1)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize14);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 20);
             return true;
         }
 
@@ -1661,22 +1661,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 197, "11")); // 標準色著色（カラー）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 197, "11")); // 標準色著色（カラー）
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize15);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 21);
             return true;
         }
 
@@ -1691,23 +1691,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 182, (int)eShutter.ShutterOff));   // ｼｬｯﾀｰ速度
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 183, (int)eGain.GainOff));    // ｹﾞｲﾝ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 187, (int)eHSenseSharpness.Low));    // H.264感度向上
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 188, (int)eIDCH264.Low));    // H.264軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 182, 0));   // ｼｬｯﾀｰ速度
+            s_cgiInfo.Add(new CameraCgiInfo(18, 183, 0));    // ｹﾞｲﾝ
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 187, (int)eHSenseSharpness.Low));    // H.264感度向上
+            s_cgiInfo.Add(new CameraCgiInfo(18, 188, (int)eIDCH264.Low));    // H.264軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize16);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 22);
             return true;
         }
 
@@ -1722,21 +1722,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> s_cgiInfo = new List<CameraCgiInfo>();
 
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_250, 200, (int)eTone.Off));  // 階調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 185, (int)eWhiteBalance.WB_White)); // 露光
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 186, (int)eSharpness.On));   // 輪郭強調
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 187, (int)eHSenseSharpness.Middle));    // H.264感度向上
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_500, 188, (int)eIDCH264.Low));    // H.264軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_2000, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
-            s_cgiInfo.Add(new CameraCgiInfo((int)CameraBase.CGISendGroup.DispNum_06e36, 199, (int)eBandwidth.Still));   // 出力比
+            s_cgiInfo.Add(new CameraCgiInfo(19, 200, (int)eTone.Off));  // 階調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 175, (int)eIris.IrisAuto));   // ｱｲﾘｽ位置
+            s_cgiInfo.Add(new CameraCgiInfo(18, 177, (int)eBackLight.Off));    // ﾊﾞｯｸﾗｲﾄ補正（画面一部）
+            s_cgiInfo.Add(new CameraCgiInfo(18, 178, (int)eHallucination.Off)); // ﾊﾚｰｼｮﾝ補正
+            s_cgiInfo.Add(new CameraCgiInfo(18, 179, (int)eSemiBrightColor.Off));    // 半明部色著色
+            s_cgiInfo.Add(new CameraCgiInfo(18, 185, 3)); // 露光
+            s_cgiInfo.Add(new CameraCgiInfo(18, 186, (int)eSharpness.On));   // 輪郭強調
+            s_cgiInfo.Add(new CameraCgiInfo(18, 187, (int)eHSenseSharpness.Middle));    // H.264感度向上
+            s_cgiInfo.Add(new CameraCgiInfo(18, 188, (int)eIDCH264.Low));    // H.264軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(17, 18, (int)eIDC.IDCOn));    // 軽減ﾉｲｽﾞ
+            s_cgiInfo.Add(new CameraCgiInfo(16, 199, (int)eBandwidth.Still));   // 出力比
             cgiList = s_cgiInfo;
 
             // 生成したCGIをOSDで非表示指定している項目は、使用しない様にする
-            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.HighCustomize17);
+            SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, 23);
             return true;
         }
 

@@ -1303,14 +1303,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // This entry passes raw numbers instead of eConfigCALCGI members. Every scene preset
             // shown ends its image commands with it.
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
@@ -1329,15 +1329,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // This differs from scene 1 only in the 182 and 183 values (2 instead of 1).
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
             
             cgiList = tmpList;
@@ -1352,16 +1352,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // From scene 3 onward some presets add item 191 set to 1. Scenes 1 and 2 leave it out.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1376,15 +1376,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1398,15 +1398,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1420,14 +1420,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // Scene 6 omits items 182 and 183 altogether instead of setting them.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1441,15 +1441,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // Scene 7 alone uses 185 set to 2 and adds item 195 set to 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 195, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 2));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 195, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1464,12 +1464,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1483,13 +1483,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // This preset uses 185 set to 1 instead of the usual 3. The same pair appears in
             // Advanced14 and the fourth H.264 demo.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1504,13 +1504,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
             // The only difference here is 186 set to 7 instead of 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 7));
+            tmpList.Add(new CameraCgiInfo(18, 186, 7));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1525,15 +1525,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 196 takes a string value, unlike the integer items around it. Advanced5 sends
             // the same item with "102".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 196, "153"));
+            tmpList.Add(new CameraCgiInfo(18, 196, "153"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1548,13 +1548,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 196, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 196, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1568,13 +1568,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1588,13 +1588,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1608,14 +1608,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 197 is sent as a string. Advanced9 and Advanced15 send "11" for it instead.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "20"));
+            tmpList.Add(new CameraCgiInfo(18, 197, "20"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1629,13 +1629,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "11"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 197, "11"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1649,16 +1649,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
             // This is the only preset that sets 178 to 1. Advanced11 and 12 are otherwise the same
             // with 178 set to 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 1));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1673,14 +1673,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1694,14 +1694,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1715,14 +1715,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 198 is a string value. The fourth H.264 demo sends the same "102".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 198, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 198, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1737,12 +1737,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1757,13 +1757,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "11"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 197, "11"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1777,15 +1777,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 187 uses the values translated by CreateDeviceValTableBlackWhite: 0 is "off",
             // and Advanced17's 1 is "auto1".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 187, 0));
+            tmpList.Add(new CameraCgiInfo(18, 187, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1801,13 +1801,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 187, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 187, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1827,34 +1827,34 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
             // The H.264 demos also set a recording item, which the image-only presets above do
             // not.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
             // These stream items are sent the same way on every version.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             // The demo scene indices are 26 to 29, not 24 onward.
@@ -1875,31 +1875,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 27);
@@ -1921,26 +1921,26 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The third demo has no view-angle or 182/183 entries. It starts directly with the raw
             // 17/18 item.
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 28);
@@ -1959,32 +1959,32 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
 
             // The fourth demo combines 185 set to 1 and 198 set to "102" with the video settings.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 198, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 198, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 29);

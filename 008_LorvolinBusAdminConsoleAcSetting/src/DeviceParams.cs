@@ -75,11 +75,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eBlackWhiteLevel
     {
         // コメントはBlackWhiteLevel；13-062-069
-        NoOfKinds = 2,
+        NoOfKinds = 5,
         /// <summary>
         /// Unknown (-1) marks a value that has not been read or cannot be mapped.
         /// </summary>
         High = 1,	// 1:高
+        SlightlyDark = 3,
+        Dark = 4,
         Low = 0,	// 0:低
         Unknown = -1,
     }
