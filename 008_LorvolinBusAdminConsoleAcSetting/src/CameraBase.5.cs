@@ -2760,11 +2760,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             AutoTimeZoneAdjustIntervalMax = 0x5D9,
             WebAppVersion = 0x5DA,
             PartsVersion = 0x5DB,
+            Is_SupportNotification = 0x5DC,
+            MaxNotificationNum = 0x5DD,
+            Is_SupportNotificationAll = 0x5DE,
+            MaxNotificationConditionEventNum = 0x5DF,
+            MaxNotificationMotionDetectNum = 0x5E0,
+            Is_SupportNotificationMotionDetect = 0x5E1,
+            Is_SupportNotificationAll_JPEGSync = 0x5E2,
+            MaxNotificationConditionEvent_JPEG_Num = 0x5E3,
+            MaxNotificationMotionDetect_JPEG_Num = 0x5E4,
+            Is_SupportNotificationMotionDetect_JPEG = 0x5E5,
 #endregion
             /// <summary>
             /// 最大
             /// </summary>
-            Max = 0x5DC
+            Max = 0x5E6
         }		//セレクトフォームで設定/取得するプロパティを定義
 
         /// <summary>

@@ -1162,7 +1162,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             base.PropertyValueInit();
 
             // Device Version //
-            m_PropertyValue[(int)FixInformationData.DeviceVersion] = "WV-SF346";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF346";
             // Surveillance Image Auto Update Settings //
             m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = 1;
         }
@@ -1196,7 +1196,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             // cgiList is assigned only after the list is complete, so the caller never sees a list
             // that is still being filled.
             cgiList = __cgiInfoList;
@@ -1219,7 +1219,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // auto
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail2);
             return true;
@@ -1241,7 +1241,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail3);
             return true;
@@ -1262,7 +1262,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail4);
             return true;
@@ -1283,7 +1283,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail5);
             return true;
@@ -1306,7 +1306,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail6);
             return true;
@@ -1327,7 +1327,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // enhaced auto
             __cgiInfoList.Add(new CameraCgiInfo(18, 195, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Sensitivity_Deitail7);
             return true;
@@ -1347,7 +1347,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail5);
             return true;
@@ -1367,7 +1367,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // Backlight1 //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail6);
             return true;
@@ -1388,7 +1388,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // Item 186 is 7 here. All other presets send 0.
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)7)); // SSDR Compensation:1(ON) //
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7);
             return true;
@@ -1411,7 +1411,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // ints. The form of the value decides which CameraCgiInfo constructor is used.
             __cgiInfoList.Add(new CameraCgiInfo(18, 196, "153")); // Multi-Zone Compensation Low("153")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7full);
             return true;
@@ -1432,7 +1432,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 196, "102")); // Multi-Zone Compensation Medium("102")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7half);
             return true;
@@ -1455,7 +1455,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // recorded, EnhancedAuto1 or EnhancedAuto2.
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // Enhaced Auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.EnhancedAuto1);
             return true;
@@ -1476,7 +1476,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 191, (int)1)); // Enhaced Auto
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.EnhancedAuto2);
             return true;
@@ -1497,7 +1497,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 197, "20")); // Multi-Zone Compensation Medium("20")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7half2);
             return true;
@@ -1518,7 +1518,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 197, "11")); // Multi-Zone Compensation Medium("11")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Detail7quter);
             return true;
@@ -1540,7 +1540,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO1);
             return true;
@@ -1560,7 +1560,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO2);
             return true;
@@ -1580,7 +1580,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)3)); // Hild Light Compensation default("Off") //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.AUTO3);
             return true;
@@ -1601,7 +1601,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 198, "102")); // Multi-Zone Compensation Medium("102")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Recommended);
             return true;
@@ -1622,7 +1622,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // Hild Light Compensation default("Off") //
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Normal);
             return true;
@@ -1643,7 +1643,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 197, "11")); // Multi-Zone Compensation Medium("11")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Bright);
             return true;
@@ -1665,7 +1665,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // Item 187 is sent as 0 here and as 1 in Advanced17.
             __cgiInfoList.Add(new CameraCgiInfo(18, 187, (int)0)); // Smart Exposure Off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Standerd);
             return true;
@@ -1685,7 +1685,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 186, (int)0)); // Fog Compensation Off
             __cgiInfoList.Add(new CameraCgiInfo(18, 187, (int)1)); // Smart Exposure Level filter:low
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default 
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             cgiList = __cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)EasyImageAdjust.Nature);
             return true;
@@ -1710,7 +1710,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)1)); // nomonal sensitivity
             __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)1)); // nomonal sensitivity
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             // The demo video settings follow the image items in the same list, so they go out
             // together as one preset.
             __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
@@ -1750,7 +1750,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)2)); // low sensitivity
             __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)2)); // low sensitivity
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
             __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
@@ -1782,7 +1782,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 182, (int)0)); // off
             __cgiInfoList.Add(new CameraCgiInfo(18, 183, (int)0)); // off
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
             __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {
@@ -1815,7 +1815,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             __cgiInfoList.Add(new CameraCgiInfo(18, 185, (int)1)); // nomonal hlc
             __cgiInfoList.Add(new CameraCgiInfo(18, 198, "102")); // Multi-Zone Compensation Medium("102")
             __cgiInfoList.Add(new CameraCgiInfo(17, 18, (int)1)); // Fpw D default
-            __cgiInfoList.Add(new CameraCgiInfo((int)ProtocolType.PROT9, 199, (int)2));     // Field 34 Hook //
+            __cgiInfoList.Add(new CameraCgiInfo(16, 199, (int)2));     // Field 34 Hook //
             __cgiInfoList.Add(new CameraCgiInfo(4, 12, (int)0)); // 176x112
             __cgiInfoList.Add(new CameraCgiInfo(6, 52, (int)5)); //Framerate
             if (CameraVersionCheck(CameraSW396.CAMERA_VERSION_1_7, version) == trueValue) {

@@ -1453,41 +1453,41 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			List<CameraCgiInfo> cgiListWork = new List<CameraCgiInfo>();
 			// The numbers passed to CameraCgiInfo are used exactly as the camera CGI expects them;
 			// the comments beside each line give the matching parameter.
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.EasyImageAdjustCgi, 200, 0 ) );	// Backlight
+			cgiListWork.Add( new CameraCgiInfo( 19, 200, 0 ) );	// Backlight
 
 			// 1175：画質シーン選択(24)
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 175, 0 ) );	// Scene
+			cgiListWork.Add( new CameraCgiInfo( 18, 175, 0 ) );	// Scene
 
 			// 1177：sharpness
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 177, 0 ) );	// ImageSharpness
+			cgiListWork.Add( new CameraCgiInfo( 18, 177, 0 ) );	// ImageSharpness
 
 			// 1178：smear
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 178, 0 ) );	// SmearReduction
+			cgiListWork.Add( new CameraCgiInfo( 18, 178, 0 ) );	// SmearReduction
 
 			// 1179：colorkil
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 179, 0 ) );	// ColorTemp
+			cgiListWork.Add( new CameraCgiInfo( 18, 179, 0 ) );	// ColorTemp
 
 			// 1185：ホワイトバランス調整
 			// 	0：ワイド
 			//	1：ワイド2
 			//	2：ノーマル
 			//	3：エリア
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 185, 3 ) );	// WhiteBalance
+			cgiListWork.Add( new CameraCgiInfo( 18, 185, 3 ) );	// WhiteBalance
 
 			//1186：dss
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 186, 0 ) );	// DSS
+			cgiListWork.Add( new CameraCgiInfo( 18, 186, 0 ) );	// DSS
 
 			// 1187：auto switch
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 187, 1 ) );	// Auto SW
+			cgiListWork.Add( new CameraCgiInfo( 18, 187, 1 ) );	// Auto SW
 
 			//1188：biw
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraSetCgi, 188, 0 ) );	// BackLight
+			cgiListWork.Add( new CameraCgiInfo( 18, 188, 0 ) );	// BackLight
 
 			// 1018：CameraPos
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.CameraPosCgi, 18, 1 ) );
+			cgiListWork.Add( new CameraCgiInfo( 17, 18, 1 ) );
 
 			// 1199：sub scene select
-			cgiListWork.Add( new CameraCgiInfo( (int) IdCgi.NetworkSubImageCgi, 199, 2 ) );
+			cgiListWork.Add( new CameraCgiInfo( 16, 199, 2 ) );
 
 			// The caller's list is replaced as a whole, not added to, so entries it held before
 			// are dropped.

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-  public class CameraSP302 : CameraSF342
+  public partial class CameraSP302 : CameraSF342
   {
     public CameraSP302()
     {

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// SP508機種用 カメラ設定アクセスクラス
     /// </summary>
-    public class CameraSP508 : CameraSP509
+    public partial class CameraSP508 : CameraSP509
     {
         /// <summary>
         /// コンストラクタ
@@ -1422,7 +1422,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Dictionary.Add throws if this kind is already in m_DeviceValTable, so this may run
             // only once per table.
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmBlackWhite, workChange);              // カラー OFF/AUTO1
+            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamCgiBlackWhite, workChange);              // カラー OFF/AUTO1
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// カメラの制御をするクラス(SW172)
     /// </summary>
-    public class CameraSW172 : CameraSW396
+    public partial class CameraSW172 : CameraSW396
     {
         /// <summary>
         /// CameraSW172のインスタンスを初期化します。
@@ -1950,7 +1950,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         (int)eJpegResolution.JpegResolution1280x960 == (int)valProp ||
                         (int)eJpegResolution.JpegResolution2048x1536 == (int)valProp)
                     {
-                        int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio4_3, ref parm);
+                        int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 0, ref parm);
                         if (STATE_NORMAL != errCreateCgiText)
                         {
                             return errCreateCgiText;
@@ -1963,7 +1963,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                              (int)eJpegResolution.JpegResolution1280x720 == (int)valProp ||
                              (int)eJpegResolution.JpegResolution1920x1080 == (int)valProp)
                     {
-                        int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio16_9, ref parm);
+                        int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 1, ref parm);
                         if (STATE_NORMAL != errCreateCgiText)
                         {
                             return errCreateCgiText;
@@ -1988,7 +1988,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         (int)eH264Resolution.H264Resolution800x600 == (int)valProp ||
                         (int)eH264Resolution.H264Resolution1280x960 == (int)valProp)
                         {
-                            int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio4_3, ref parm);
+                            int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 0, ref parm);
                             if (STATE_NORMAL != errCreateCgiText)
                             {
                                 return errCreateCgiText;
@@ -2001,7 +2001,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                  (int)eH264Resolution.H264Resolution1280x720 == (int)valProp ||
                                  (int)eH264Resolution.H264Resolution1920x1080 == (int)valProp)
                         {
-                            int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio16_9, ref parm);
+                            int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 1, ref parm);
                             if (STATE_NORMAL != errCreateCgiText)
                             {
                                 return errCreateCgiText;
@@ -2024,7 +2024,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 (int)eH264Resolution.H264Resolution800x600 == (int)valProp ||
                                (int)eH264Resolution.H264Resolution1280x960 == (int)valProp)
                             {
-                                int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio4_3, ref parm);
+                                int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 0, ref parm);
                                 if (STATE_NORMAL != errCreateCgiText)
                                 {
                                     return errCreateCgiText;
@@ -2037,7 +2037,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                      (int)eH264Resolution.H264Resolution1280x720 == (int)valProp ||
                                      (int)eH264Resolution.H264Resolution1920x1080 == (int)valProp)
                             {
-                                int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageCaptureMode.ImageModeRatio16_9, ref parm);
+                                int errCreateCgiText = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, 1, ref parm);
                                 if (STATE_NORMAL != errCreateCgiText)
                                 {
                                     return errCreateCgiText;

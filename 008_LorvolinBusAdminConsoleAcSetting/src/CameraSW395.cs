@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 /// <summary>
 /// WV-SW395
 /// </summary>
-public class CameraSW395 : CameraSW396
+public partial class CameraSW395 : CameraSW396
 {
     /// <summary>
     /// This is kept as a string, like the noise levels passed to the preset commands. Because it is
