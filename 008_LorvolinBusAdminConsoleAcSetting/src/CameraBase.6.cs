@@ -368,6 +368,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			CamCgiWideFocus = 0x447,
 			CamCgiH264SuperLowBitrate = 0x448,
 			CamCgiH264SuperLowFramerate = 0x449,
+			CamParmH264Demo = 0x6,
+			CamParmImageDemo = 0x10,
+			CamParmImageSetting = 0x11,
+			CamParmImageAdjust = 0x12,
+			CamParmImageScene = 0x13,
 		}
 		#endregion
 

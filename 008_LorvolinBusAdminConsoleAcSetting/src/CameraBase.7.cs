@@ -83,6 +83,35 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             d1 = 45,
             ImageCaptureModeNum
         }
+
+        /// <summary>
+        /// 画質調整CGIの項目(CGIパラメータ種別の値)
+        /// </summary>
+        public enum eCamParamItems
+        {
+            CamParmImageSettingApply = eCamParamKinds.CamParmPlugInDisp,
+            CamParmImageSceneMode = eCamParamKinds.CamCgiPicture,
+            CamParmImageBackLight = eCamParamKinds.CamCgiBLC,
+            CamParmImageIrisMode = eCamParamKinds.CamCgiAlcElc,
+            CamParmImageShutterMode = eCamParamKinds.CamCgiShutter,
+            CamParmImageShutterAreaMode = eCamParamKinds.CamCgisAeSelect,
+            CamParmImageColorLevel = eCamParamKinds.CamCgiChromaLevel,
+            CamParmImagePictureTone = eCamParamKinds.CamCgiPedestal,
+            CamParmImageWhiteBalance = eCamParamKinds.CamCgiWhiteBalance,
+            CamParmImageBandingReduction = eCamParamKinds.CamCgiDigitalNoiseReduction,
+            CamParmImagePictureEffectEnable = eCamParamKinds.CamCgiSuperDynamic,
+            CamParmImagePictureEffectHalftoneMode = eCamParamKinds.CamCgiWideDynamic,
+            CamParmImagePictureEffectMonotoneMode = eCamParamKinds.CamCgiFaceControl,
+            CamParmImagePictureEffectShadeMode1 = eCamParamKinds.CamCgiDarkRevise,
+            CamParmDemoBackLight = eCamParamKinds.CamCgiBLC,
+            CamParmDemoIris = eCamParamKinds.CamCgiAlcElc,
+            CamParmDemoShutter = eCamParamKinds.CamCgiShutter,
+            CamParmDemoShutterPriority = eCamParamKinds.CamCgisAeSelect,
+            CamParmDemoAGCLimit = eCamParamKinds.CamCgiGain,
+            CamParmDemoColorLevel = eCamParamKinds.CamCgiChromaLevel,
+            CamParmDemoMisc = eCamParamKinds.CamCgiSharpness,
+            CamParmH264Demo = eCamParamKinds.CamParmH264Quality,
+        }
         #endregion
 
         #region フィールド

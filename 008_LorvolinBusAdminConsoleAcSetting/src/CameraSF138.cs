@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// choice-list table, the CGI text build, the dependent-setting checks and the scene, preset
     /// and demo command lists. Anything not overridden here comes from the base class.
     /// </summary>
-    public class CameraSF138 : CameraSP508
+    public partial class CameraSF138 : CameraSP508
     {
         /// <summary>
         /// Command group sent with item 18 and value 1 in every scene, preset and demo list below.

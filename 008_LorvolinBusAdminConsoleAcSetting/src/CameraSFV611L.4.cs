@@ -1484,8 +1484,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //共通デバイス情報追加
             //SD WDR
-            m_DeviceValTable.Add((int)enumProperty.phSD_WDR_Manual_No, SuperDynamicVal);
-            m_DeviceValTable.Add((int)enumProperty.phSD_WDR_Auto_No, SuperDynamicVal);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiSuperDynamic, SuperDynamicVal);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiWideDynamic, SuperDynamicVal);
         }
         #endregion
     }

@@ -282,7 +282,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーリスト</param>
         /// <returns>true=成功、false=異常あり</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool Jpeg1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool Jpeg1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Derives a capture mode from JPEG resolution 1. If the current mode's table lacks the
             // resolution, the method switches to a mode that supports it. It returns false only
@@ -371,7 +371,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーリスト</param>
         /// <returns>true=成功、false=異常あり</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool Jpeg2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool Jpeg2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // This is the stream-2 version of the same rule, with a narrower mapping.
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.Jpeg2Resolution) != -1)

@@ -17,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264_1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264_1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Only runs when stream 1's resolution is among the edited items, so an unchanged
             // resolution is never checked against a newly chosen mode here.
@@ -88,7 +88,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264_2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264_2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.H264Resolution2) != -1)
             {

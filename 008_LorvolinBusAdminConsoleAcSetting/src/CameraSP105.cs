@@ -6,7 +6,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// SP105カメラ
     /// </summary>
     ///
-    public class CameraSP105 : CameraSW175
+    public partial class CameraSP105 : CameraSW175
     {
         /// <summary>カメラクラスコンストラクタ</summary>
         public CameraSP105()

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    public class CameraSW155 : CameraSW175
+    public partial class CameraSW155 : CameraSW175
     {
         #region Constructor 
 

@@ -473,6 +473,36 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             return true;
         }
 
+        /// <summary>Jpeg1Resolution解像度と撮像モードの整合チェック。機種別に上書きする。</summary>
+        protected virtual bool Jpeg1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>Jpeg2Resolution解像度と撮像モードの整合チェック。機種別に上書きする。</summary>
+        protected virtual bool Jpeg2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>Jpeg3Resolution解像度と撮像モードの整合チェック。機種別に上書きする。</summary>
+        protected virtual bool Jpeg3Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>H264 1Resolution解像度と撮像モードの整合チェック。機種別に上書きする。</summary>
+        protected virtual bool H264_1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>H264 2Resolution解像度と撮像モードの整合チェック。機種別に上書きする。</summary>
+        protected virtual bool H264_2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
         /// <summary>
         /// 解像度の相関チェック(配信モード・帯域)。機種別に上書きする。
         /// </summary>

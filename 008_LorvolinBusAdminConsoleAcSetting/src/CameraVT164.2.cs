@@ -444,5 +444,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             public const int WID_COMMON_NOTEXEC = 77000591;
         }
 
+        /// <summary>設定値の共通定義</summary>
+        private static class EventBase
+        {
+            /// <summary>設定なし</summary>
+            public const int eCommNothing = UNSET_PROPERTY;
+
+            /// <summary>オン・オフ</summary>
+            public enum eOnOffKinds { Off = 0, On = 1 }
+        }
+
+        private enum eNumberOfCamera { uiUnits12 = 12 }
+        private enum eNumberOfPictures { PIC_TEN = 10 }
+        private enum eMulticastInfo { FrameRate = eCamParamKinds.CamParmH264Framerate, FrameRateValue = eCamParamKinds.CamParmH264AbrBandwidthMax }
+        private enum eCgiType { CGITYPE_CAM = eCGIKinds.CamCgiJpeg }
     }
 }
