@@ -34,6 +34,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264InternetModeOn = 1,
 		H264InternetModeOff = 0,
 		Unknown = -1,
+		ModeOff = H264InternetModeOff,
+		ModeOn = H264InternetModeOn,
 	}
 
 	/// <summary>
@@ -57,6 +59,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264QualityLow = 0,
 		Unknown = -1,
 		H264NormalQuality = H264QualityNormal,
+		QualityHigh = H264QualityFine,
+		QualityLow = H264QualityLow,
+		QualityNormal = H264QualityNormal,
 	}
 
 	/// <summary>
@@ -90,7 +95,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// picture: 7 is 2048x1536 but 8 is 160x90. eJpegResolution gives each same-named size the
 		/// same code.
 		/// </summary>
-		NoOfKinds = 30,
+		NoOfKinds = 31,
 		H264ResolutionD1 = 13,
 		H264Resolution1920x1080 = 12,
 		H264Resolution1280x720 = 11,
@@ -122,6 +127,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Resolution720x720 = 27,
 		H264Resolution768x768 = 28,
 		H264Resolution1024x1024 = 29,
+		H264Resolution1024x768 = 30,
 	}
 
 	/// <summary>
@@ -133,6 +139,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264SendOn = 1,
 		H264SendOff = 0,
 		Unknown = -1,
+		SendOff = H264SendOff,
+		SendOn = H264SendOn,
 	}
 
 	/// <summary>
@@ -148,6 +156,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264TransmissionBitRate = 0,
 		Unknown = -1,
 		H264TransmissionVBR = H264TransmissionFrameRate,
+		BandwidthPriority = H264TransmissionBestEffort,
+		FrameRatePriority = H264TransmissionFrameRate,
+		ImagePriority = H264TransmissionAVBR,
+		NonePriority = H264TransmissionBitRate,
 	}
 
 	/// <summary>
@@ -324,6 +336,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegHighQuality = 1,
 		JpegTopQuality = 0,
 		Unknown = -1,
+		JpegQuality0 = JpegTopQuality,
+		JpegQuality1 = JpegHighQuality,
+		JpegQuality5 = JpegNormalQuality,
+		JpegQuality9 = JpegLowQuality,
 	}
 
 	/// <summary>
@@ -342,7 +358,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eJpegResolution
 	{
-		NoOfKinds = 27,
+		NoOfKinds = 28,
 		JpegResolutionD1 = 13,
 		JpegResolution1920x1080 = 12,
 		JpegResolution1280x720 = 11,
@@ -371,6 +387,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegResolution3072x2304 = 24,
 		JpegResolution3840x2160 = 25,
 		JpegResolution4000x3000 = 26,
+		JpegResolution1024x768 = 27,
 	}
 
 	/// <summary>
@@ -761,6 +778,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Demo2 = 31,
 		H264Demo3 = 32,
 		H264Demo4 = 33,
+		QualitySceneSelect1 = 0,
+		QualitySceneSelect2 = 1,
+		QualitySceneSelect3 = 2,
 		H264Demo_OutdoorDemo = 28,
 		H264Demo_IndoorDemo_60Hz = 27,
 		H264Demo_IndoorDemo_50Hz = 26,
@@ -1068,9 +1088,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// Codes rise with exposure length, from Off at 0 and 1/1000 at 1 up to 16/30 at 13.
 		/// </summary>
-		NoOfKinds = 14,
+		NoOfKinds = 19,
 		Unknown = -1,
 		SlowShutter16_30 = 13,
+		SLOWSHUTTER_1_15 = 14,
+		SLOWSHUTTER_1_3 = 15,
+		SLOWSHUTTER_1_5 = 16,
+		SLOWSHUTTER_1_7_5 = 17,
+		SLOWSHUTTER_8_15 = 18,
 		SlowShutter10_30 = 12,
 		SlowShutter8_30 = 11,
 		SlowShutter6_30 = 10,
@@ -1084,6 +1109,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		SlowShutter1_500 = 2,
 		SlowShutter1_1000 = 1,
 		SlowShutterOff = 0,
+		SLOWSHUTTER_1_100 = SlowShutter1_100,
+		SLOWSHUTTER_1_1000 = SlowShutter1_1000,
+		SLOWSHUTTER_1_250 = SlowShutter1_250,
+		SLOWSHUTTER_1_30 = SlowShutter1_30,
+		SLOWSHUTTER_1_500 = SlowShutter1_500,
+		SLOWSHUTTER_2_100 = SlowShutter2_100,
 	}
 
 	/// <summary>

@@ -157,6 +157,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CamCgiH264_3 = 22,
             CamCgiH264_4 = 23,
             CamCgiVmdarea = 24,
+            CamCgiColorimage = 25,
+            CamCgiGatecontrol = 26,
+            CamCgiIrcut = 27,
+            CamCgiScenemode = 28,
         }
 
         /// <summary>

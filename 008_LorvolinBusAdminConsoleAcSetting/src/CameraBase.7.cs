@@ -81,6 +81,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Wall8mFisheyePanorama,
             vga = 44,
             d1 = 45,
+            ImageCaptureMode2m = 46,
+            ImageCaptureMode3m = 47,
             ImageCaptureModeNum
         }
 

@@ -62,5 +62,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_CgiParam = cgiParam;
             m_CgiValue = cgiValue;
         }
+
+        /// <summary>
+        /// 画質調整CGIのパラメータ(CGIパラメータ種別の値)
+        /// </summary>
+        public static class CameraParameter
+        {
+            public const int QlyImgVertDefinition = 18;
+            public const int QlyImgBrightnessLevel = 175;
+            public const int QlyImgBackLight = 177;
+            public const int QlyImgWhiteBalanceMode = 178;
+            public const int QlyImgWhiteBalanceAdjustment = 179;
+            public const int QlyImgColorGainLevel = 182;
+            public const int QlyImgFlickerCut = 183;
+            public const int QlyImgSensitivityIncrease = 185;
+            public const int QlyImgSensitivityRatio = 186;
+            public const int QlyImgAutoSensUpper = 187;
+            public const int QlyImgAutoSensLower = 188;
+            public const int QlyImgSuperDynamic = 191;
+            public const int QlyImgGainLowerLimit = 195;
+            public const int QlyImgMaxShutter = 196;
+            public const int QlyImgFixShutter = 197;
+            public const int QlyImgColorVoid = 198;
+            public const int CamParmNDFilter = 200;
+        }
     }
 }

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// <summary>
 	/// カメラ情報を管理するクラスです。
 	/// </summary>
-	public class CameraSC588 : CameraSP509
+	public partial class CameraSC588 : CameraSP509
 	{
 		/// <summary>
 		/// デフォルトコンストラクタです。

@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// カメラ設定:カメラ情報クラス (WV-SF342専用)
     /// </summary>
-    public class CameraSF342 : CameraSW172
+    public partial class CameraSF342 : CameraSW172
     {
         /// <summary>
         /// No setup is needed here. Defaults come from PropertyValueInit and the page tables are

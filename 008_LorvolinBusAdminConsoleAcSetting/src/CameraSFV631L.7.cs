@@ -28,12 +28,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int H264_2ImageRatio = 0;
             
             object[] workreference = m_PropertyValue;
-            int JpegResolutionValue  = (int)workreference[(int)acEnum.DeviceProperty.JpegResolution];
-			int Jpeg2Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg2Resolution];
-			int Jpeg3Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg3Resolution];
-			int H264Resolution1 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution1];
-			int H264Resolution2 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution2];
-            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
+            int JpegResolutionValue  = (int)workreference[(int)DeviceProperty.JpegResolution];
+			int Jpeg2Resolution = (int)workreference[(int)DeviceProperty.Jpeg2Resolution];
+			int Jpeg3Resolution = (int)workreference[(int)DeviceProperty.Jpeg3Resolution];
+			int H264Resolution1 = (int)workreference[(int)DeviceProperty.H264Resolution1];
+			int H264Resolution2 = (int)workreference[(int)DeviceProperty.H264Resolution2];
+            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // JPEG1 resolution values of 14 or more are rejected before anything else is read or
             // changed. Values 0 to 12 are the only ones mapped to an aspect group.
@@ -74,7 +74,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			{
 				return true;
 			}
-			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)acEnum.DeviceProperty.ImageCaptureMode];
+			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			// ret is still true here, so this condition means the error list holds
 			// JpegH264ImageCaptureMode. The entry is dropped only when the capture mode is the
 			// same as before the checks above ran, that is, when those checks left the mode
@@ -119,12 +119,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int H264_2ImageRatio = 0;
             
             object[] workreference = m_PropertyValue;
-            int JpegResolutionValue  = (int)workreference[(int)acEnum.DeviceProperty.JpegResolution];
-			int Jpeg2Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg2Resolution];
-			int Jpeg3Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg3Resolution];
-			int H264Resolution1 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution1];
-			int H264Resolution2 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution2];
-            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
+            int JpegResolutionValue  = (int)workreference[(int)DeviceProperty.JpegResolution];
+			int Jpeg2Resolution = (int)workreference[(int)DeviceProperty.Jpeg2Resolution];
+			int Jpeg3Resolution = (int)workreference[(int)DeviceProperty.Jpeg3Resolution];
+			int H264Resolution1 = (int)workreference[(int)DeviceProperty.H264Resolution1];
+			int H264Resolution2 = (int)workreference[(int)DeviceProperty.H264Resolution2];
+            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // The limit is taken from the JPEG1 resolution even in the JPEG2 check, so a JPEG1
             // value of 14 or more fails this check too.
@@ -159,7 +159,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			{
 				return true;
 			}
-			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)acEnum.DeviceProperty.ImageCaptureMode];
+			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			if (errlist.ContainsKey(DeviceProperty.JpegH264ImageCaptureMode) == ret)
 			{
 				if (workmode == mode2)
@@ -198,12 +198,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int H264_2ImageRatio = 0;
             
             object[] workreference = m_PropertyValue;
-            int JpegResolutionValue  = (int)workreference[(int)acEnum.DeviceProperty.JpegResolution];
-			int Jpeg2Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg2Resolution];
-			int Jpeg3Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg3Resolution];
-			int H264Resolution1 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution1];
-			int H264Resolution2 = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution2];
-            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
+            int JpegResolutionValue  = (int)workreference[(int)DeviceProperty.JpegResolution];
+			int Jpeg2Resolution = (int)workreference[(int)DeviceProperty.Jpeg2Resolution];
+			int Jpeg3Resolution = (int)workreference[(int)DeviceProperty.Jpeg3Resolution];
+			int H264Resolution1 = (int)workreference[(int)DeviceProperty.H264Resolution1];
+			int H264Resolution2 = (int)workreference[(int)DeviceProperty.H264Resolution2];
+            eImageCaptureMode workmode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // The limit is taken from the JPEG1 resolution even in the JPEG3 check.
             if (14 <= JpegResolutionValue)
@@ -237,7 +237,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			{
 				return true;
 			}
-			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)acEnum.DeviceProperty.ImageCaptureMode];
+			eImageCaptureMode mode2 = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			if (errlist.ContainsKey(DeviceProperty.JpegH264ImageCaptureMode) == ret)
 			{
 				if (workmode == mode2)
@@ -269,8 +269,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			eImageCaptureMode imagemode;
 			object[] workreference = m_PropertyValue;
 
-			imagemode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
-			H264Framerate1 = (int)workreference[(int)acEnum.DeviceProperty.H264Framerate1];
+			imagemode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
+			H264Framerate1 = (int)workreference[(int)DeviceProperty.H264Framerate1];
 
 			// Frame-rate value 9 is allowed only in Image2MegaPixel_60fps mode, and in that mode
 			// it is the only value allowed. Any violation is reverted to the value from before the
@@ -280,7 +280,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 				if (imagemode != eImageCaptureMode.Image2MegaPixel_60fps)
 				{
 					//設定を元に戻す
-					int value = (int)m_PropertyBeforeValue[(int)acEnum.DeviceProperty.H264Framerate1];
+					int value = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
 					SetItemValueFlag(DeviceProperty.H264Framerate1, value);
 					// An existing entry is left in place so an earlier code is not overwritten.
 					// Code 1 marks a reverted value.
@@ -296,7 +296,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					if (imagemode == eImageCaptureMode.Image2MegaPixel_60fps)
 					{
 						//設定を元に戻す
-						int value = (int)m_PropertyBeforeValue[(int)acEnum.DeviceProperty.H264Framerate1];
+						int value = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
 						SetItemValueFlag(DeviceProperty.H264Framerate1, value);
 						if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))//EXIT以外
 							errlist.Add(DeviceProperty.H264Framerate1, 1);
@@ -317,17 +317,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			eImageCaptureMode imagemode;
 			object[] workreference = m_PropertyValue;
 
-			imagemode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
+			imagemode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
 
 			// Any nonzero WDR value conflicts with both 60fps capture modes. The value is reverted
 			// to its previous setting, not forced to 0.
-			if ((int)workreference[(int)acEnum.DeviceProperty.ImageSD_WDR] != 0)
+			if ((int)workreference[(int)DeviceProperty.ImageSD_WDR] != 0)
 			{
 				if (imagemode == eImageCaptureMode.Image1_3MegaPixel_60fps || imagemode == eImageCaptureMode.Image2MegaPixel_60fps)
 				{
 					//設定を元に戻す
-					int value = (int)m_PropertyBeforeValue[(int)acEnum.DeviceProperty.ImageSD_WDR];
+					int value = (int)m_PropertyBeforeValue[(int)DeviceProperty.ImageSD_WDR];
 					SetItemValueFlag(DeviceProperty.ImageSD_WDR, value);
 					if (!errlist.ContainsKey(DeviceProperty.ImageSD_WDR))//EXIT以外
 						errlist.Add(DeviceProperty.ImageSD_WDR, 1);
@@ -428,8 +428,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			int H264Framerate1;
 			object[] workreference = m_PropertyValue;
 
-			eImageCaptureMode imagemode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
-			H264Framerate1 = (int)workreference[(int)acEnum.DeviceProperty.H264Framerate1];
+			eImageCaptureMode imagemode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
+			H264Framerate1 = (int)workreference[(int)DeviceProperty.H264Framerate1];
 			if (imagemode == eImageCaptureMode.Image2MegaPixel_60fps)
 			{
 				if (H264Framerate1 != -1)
@@ -466,10 +466,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			eImageCaptureMode imagemode;
 			object[] workreference = m_PropertyValue;
 
-			imagemode = (eImageCaptureMode)workreference[(int)acEnum.DeviceProperty.ImageCaptureMode];
+			imagemode = (eImageCaptureMode)workreference[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
 
-			if ((int)workreference[(int)acEnum.DeviceProperty.ImageSD_WDR] != 0)
+			if ((int)workreference[(int)DeviceProperty.ImageSD_WDR] != 0)
 			{
 				if (imagemode == eImageCaptureMode.Image1_3MegaPixel_60fps || imagemode == eImageCaptureMode.Image2MegaPixel_60fps)
 				{
@@ -499,11 +499,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             H264_2ImageRatio = -1;
 
             object[] workreference = m_PropertyValue;
-			int Jpeg1Resolution = (int)workreference[(int)acEnum.DeviceProperty.JpegResolution];
-			int Jpeg2Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg2Resolution];
-			int Jpeg3Resolution = (int)workreference[(int)acEnum.DeviceProperty.Jpeg3Resolution];
-			int H264_1Resolution = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution1];
-			int H264_2Resolution = (int)workreference[(int)acEnum.DeviceProperty.H264Resolution2];
+			int Jpeg1Resolution = (int)workreference[(int)DeviceProperty.JpegResolution];
+			int Jpeg2Resolution = (int)workreference[(int)DeviceProperty.Jpeg2Resolution];
+			int Jpeg3Resolution = (int)workreference[(int)DeviceProperty.Jpeg3Resolution];
+			int H264_1Resolution = (int)workreference[(int)DeviceProperty.H264Resolution1];
+			int H264_2Resolution = (int)workreference[(int)DeviceProperty.H264Resolution2];
 
             // JPEG1画角比率取得
             switch (Jpeg1Resolution)

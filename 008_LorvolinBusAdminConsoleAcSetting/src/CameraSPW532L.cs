@@ -2411,13 +2411,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dicLiteral.Add(1, "2m");
             dicLiteral.Add(2, "3m");
             // Entries are added to the existing m_DeviceValTable rather than to a new table.
-            m_DeviceValTable.Add(18, dicLiteral);
+            m_DeviceValTable[18] = dicLiteral;
 
             // FPSモード
             dicLiteral = new Dictionary<int, object>();
             dicLiteral.Add(0, "30");
             dicLiteral.Add(1, "60");
-            m_DeviceValTable.Add(26, dicLiteral);
+            m_DeviceValTable[26] = dicLiteral;
 
             // アスペクト比
             Dictionary<int, object> dictAspect;
@@ -2426,15 +2426,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dictAspect.Add(1, "16_9");
             // The same dictionary object is stored under both 19 and 22, so a change made through
             // one key also shows under the other.
-            m_DeviceValTable.Add(19, dictAspect);
-            m_DeviceValTable.Add(22, dictAspect);
+            m_DeviceValTable[19] = dictAspect;
+            m_DeviceValTable[22] = dictAspect;
 
             // レートコントロール
             Dictionary<int, object> dicRateControl;
             dicRateControl = new Dictionary<int, object>();
             dicRateControl.Add(0, "0");
             dicRateControl.Add(1, "1");
-            m_DeviceValTable.Add(21, dicRateControl);
+            m_DeviceValTable[21] = dicRateControl;
 
             // 特殊画質設定シーン選択
             Dictionary<int, object> dictQualitySceneSelectLarge;

@@ -173,7 +173,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Dictionary.Add throws ArgumentException if key 18 is already in m_DeviceValTable.
             // That can happen if this method runs twice on the same table or if the table already
             // holds the key.
-            m_DeviceValTable.Add(18, date_ImageAspect_DeviceVal);
+            m_DeviceValTable[18] = date_ImageAspect_DeviceVal;
 
             Dictionary<Int32, Object> date_30fpsEnable_DeviceVal = new Dictionary<Int32, Object>();
 
@@ -181,7 +181,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             date_30fpsEnable_DeviceVal.Add(1, (Object)"60");
 
             // Key 26 has two entries, 0 and 1, which map to the device strings "30" and "60".
-            m_DeviceValTable.Add(26, date_30fpsEnable_DeviceVal);
+            m_DeviceValTable[26] = date_30fpsEnable_DeviceVal;
 
 
             Dictionary<Int32, Object> date_Aspect_DeviceVal = new Dictionary<Int32, Object>();
@@ -191,7 +191,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The 4_3 and 16_9 device strings at key 19 match the names of the two step-down
             // tables built in CreateJpegResolutionChangeTbl.
-            m_DeviceValTable.Add(19, date_Aspect_DeviceVal);
+            m_DeviceValTable[19] = date_Aspect_DeviceVal;
 
 
             Dictionary<Int32, Object> H264Frame = new Dictionary<Int32, Object>();
@@ -200,7 +200,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             H264Frame.Add(1, (Object)"1");
 
             // For key 21, each value maps to the same number written as a string.
-            m_DeviceValTable.Add(21, H264Frame);
+            m_DeviceValTable[21] = H264Frame;
 
             // The keys here are not contiguous: only 4, 8 and 10 have entries. A lookup with any
             // other key will not find a device string.
@@ -211,7 +211,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             JpefFrame.Add(10, (Object)"5");
 
             // Like the keys above, key 290 throws ArgumentException if it is already present.
-            m_DeviceValTable.Add(290, JpefFrame);
+            m_DeviceValTable[290] = JpefFrame;
 
             // This flag is set only after every table above has been added. If any Add throws, the
             // flag stays unchanged.

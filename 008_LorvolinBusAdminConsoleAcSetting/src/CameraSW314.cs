@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     // 2013.06.24 機種名追加(WV-QSW314(WV-SW314))
 
     // CCDカメラ(WV-SW314)
-    public class CameraSW314 : CameraSW175
+    public partial class CameraSW314 : CameraSW175
     {
         // コンストラクタ
         public CameraSW314()

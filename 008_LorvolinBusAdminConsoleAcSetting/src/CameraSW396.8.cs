@@ -166,7 +166,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override void CreateDeviceValTable()
         {
             base.CreateDeviceValTable();
-            CreateDeviceValTableImageCaptureMode();
             CreateDeviceValTableJpegInterval();
             CreateDeviceValTableJpegQualitySelect();
             CreateDeviceValTableJpegResolution();
@@ -188,6 +187,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableShutter();
             CreateDeviceValTableSlowShutter();
             CreateDeviceValTableBlackWhite();
+            // 撮像モードの表は機種別の値で同じキーの表を置き換えることがあるため最後に作成する
+            CreateDeviceValTableImageCaptureMode();
         }
 
         /// <summary>照合用テーブル作成(撮像モード)。機種別に追加する。</summary>

@@ -21,13 +21,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl11.Add((int)ImageCaptureMode_2MPType.Mode3m, "3m");
             // Each table maps the integer enum value held for a setting to the exact string sent
             // to the camera for that setting.
-            this.m_DeviceValTable.Add(DeviceProperty.JpegH264ImageCaptureMode2MP, tbl11);
+            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode2MP, tbl11);
 
             Dictionary<int, Object> tbl14 = new Dictionary<int, object>();
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeDesktop, "desktop");
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeCeiling, "ceiling");
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeWall, "wall");
-            this.m_DeviceValTable.Add(DeviceProperty.InstallationPosition, tbl14);
+            this.m_DeviceValTable.Add((int)DeviceProperty.InstallationPosition, tbl14);
 
             Dictionary<int, Object> tbl15 = new Dictionary<int, object>();
             // Two enum members that map to the same string here would let two GUI choices send the
@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_f_4, "double_f_4");
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_1_f, "double_1_f");
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_1l_f, "double_1l_f");
-            this.m_DeviceValTable.Add(DeviceProperty.JpegH264ImageCaptureMode, tbl15);
+            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode, tbl15);
 
             Dictionary<int, Object> tbl16 = new Dictionary<int, object>();
             tbl16.Add((int)ImageCaptureMode_4MPType.Mode3m_fisheye, "3m_fisheye");
@@ -73,17 +73,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl16.Add((int)ImageCaptureMode_4MPType.Modefisheye3and1QuadPTZ, "1.3m_fisheye_QuadPTZ");
             tbl16.Add((int)ImageCaptureMode_4MPType.Modepano_fi, "panorama_1.3m_fisheye");
             tbl16.Add((int)ImageCaptureMode_4MPType.Mode1_1x3panoramafisheye, "1m_panorama_1.3m_fisheye");
-            this.m_DeviceValTable.Add(DeviceProperty.JpegH264ImageCaptureMode4MP, tbl16);
+            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode4MP, tbl16);
 
             Dictionary<int, Object> tbl12 = new Dictionary<int, object>();
             tbl12.Add((int)Resolution_4_3_16_9Type.H264_4_3, "4_3");
             tbl12.Add((int)Resolution_4_3_16_9Type.H264_16_9, "16_9");
-            this.m_DeviceValTable.Add(DeviceProperty.H264AspectRatio, tbl12);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264AspectRatio, tbl12);
 
             Dictionary<int, Object> tbl13 = new Dictionary<int, object>();
             tbl13.Add((int)AreaTypeRatio.Area0Ratio, "0");
             tbl13.Add((int)AreaTypeRatio.Area1Ratio, "1");
-            this.m_DeviceValTable.Add(DeviceProperty.H264VidCmpRatio, tbl13);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264VidCmpRatio, tbl13);
         }
 
         /// <summary>
@@ -96,7 +96,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl21.Add((int)JpegResolutionType.Res_640, "640");
             tbl21.Add((int)JpegResolutionType.Res_1280, "1280");
             tbl21.Add((int)JpegResolutionType.Res_2048, "2048");
-            this.m_DeviceValTable.Add(DeviceProperty.JpegResolutionWith43, tbl21);
+            this.m_DeviceValTable.Add((int)DeviceProperty.JpegResolutionWith43, tbl21);
 
             Dictionary<int, Object> tbl22 = new Dictionary<int, object>();
             // The 16:9 keys map to the same width strings as the 4:3 keys, so only the table
@@ -105,7 +105,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl22.Add((int)JpegResolutionType.Res_640_16_9, "640");
             tbl22.Add((int)JpegResolutionType.Res_1280_16_9, "1280");
             tbl22.Add((int)JpegResolutionType.Res_1920_16_9, "1920");
-            this.m_DeviceValTable.Add(DeviceProperty.JpegResolutionWith169, tbl22);
+            this.m_DeviceValTable.Add((int)DeviceProperty.JpegResolutionWith169, tbl22);
         }
 
         /// <summary>
@@ -119,18 +119,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl52.Add(1, "320");
             tbl52.Add(3, "640");
             tbl52.Add(5, "1280");
-            this.m_DeviceValTable.Add(DeviceProperty.H264Resolution12, tbl52);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264Resolution12, tbl52);
             // Multi codec
-            this.m_DeviceValTable.Add(DeviceProperty.H264Resolution12Codec2, tbl52);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264Resolution12Codec2, tbl52);
 
             Dictionary<int, Object> tbl53 = new Dictionary<int, object>();
             tbl53.Add(9, "320");
             tbl53.Add(10, "640");
             tbl53.Add(11, "1280");
             tbl53.Add(12, "1920");
-            this.m_DeviceValTable.Add(DeviceProperty.H264Resolution34, tbl53);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264Resolution34, tbl53);
             // Multi codec
-            this.m_DeviceValTable.Add(DeviceProperty.H264Resolution34Codec2, tbl53);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264Resolution34Codec2, tbl53);
         }
 
         /// <summary>
@@ -143,7 +143,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl187.Add(0, "off");
             tbl187.Add((int)BlackwhiteSelectType.On, "on");
             tbl187.Add((int)BlackwhiteSelectType.Auto1, "auto1");
-            this.m_DeviceValTable.Add(DeviceProperty.Blackwhite2MP, tbl187);
+            this.m_DeviceValTable.Add((int)DeviceProperty.Blackwhite2MP, tbl187);
         }
 
         /// <summary>
@@ -171,9 +171,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl58.Add((int)VideoBitRateType.Bit10240, "10240");
             tbl58.Add((int)VideoBitRateType.Bit12288, "12288");
             tbl58.Add((int)VideoBitRateType.Bit14336, "14336");
-            this.m_DeviceValTable.Add(DeviceProperty.H264CmpKbyte12, tbl58);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264CmpKbyte12, tbl58);
             // Multi codec
-            this.m_DeviceValTable.Add(DeviceProperty.H264CmpKbyte12Codec2, tbl58);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264CmpKbyte12Codec2, tbl58);
 
             // H.264 Frame 2 Bit Rate
             Dictionary<int, Object> tbl59 = new Dictionary<int, object>();
@@ -193,9 +193,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl59.Add((int)VideoBitRateType.Bit10240, "10240");
             tbl59.Add((int)VideoBitRateType.Bit12288, "12288");
             tbl59.Add((int)VideoBitRateType.Bit14336, "14336");
-            this.m_DeviceValTable.Add(DeviceProperty.H264CmpKbyte34, tbl59);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264CmpKbyte34, tbl59);
             // Multi codec
-            this.m_DeviceValTable.Add(DeviceProperty.H264CmpKbyte34Codec2, tbl59);
+            this.m_DeviceValTable.Add((int)DeviceProperty.H264CmpKbyte34Codec2, tbl59);
         }
 
         /// <summary>
