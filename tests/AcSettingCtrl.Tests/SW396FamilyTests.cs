@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Xunit;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.DeviceProperty;
+using ModelCamera = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin.ModelCamera;
+
+namespace AcSettingCtrl.Tests
+{
+    public class SW396FamilyTests
+    {
+        [Fact]
+        public void CameraModel_CreatesTheClassOfEachSubtreeRoot_AndRefusesAModelBeyondTheTable()
+        {
+            CameraSettingTests.LoadWords();
+            CameraModel model = new CameraModel();
+            Dictionary<ModelCamera, Type> expected = new Dictionary<ModelCamera, Type>
+            {
+                { ModelCamera.SC384, typeof(CameraSC384) }, { ModelCamera.SC386, typeof(CameraSC386) },
+                { ModelCamera.SF132, typeof(CameraSF132) }, { ModelCamera.SFV611L, typeof(CameraSFV611L) },
+                { ModelCamera.SFV631L, typeof(CameraSFV631L) }, { ModelCamera.SW172, typeof(CameraSW172) },
+                { ModelCamera.SW395, typeof(CameraSW395) }, { ModelCamera.SW458, typeof(CameraSW458) },
+                { ModelCamera.SP509, typeof(CameraSP509) }, { ModelCamera.GXE100, typeof(CameraGXE100) },
+                // models outside the S series are served by the NP24X class
+                { ModelCamera.VT164, typeof(CameraNP24X) }, { ModelCamera.NP502, typeof(CameraNP24X) },
+            };
+            foreach (KeyValuePair<ModelCamera, Type> pair in expected)
+            {
+                CameraBase camera = null;
+                Assert.True(model.GetCameraClass(pair.Key, ref camera), pair.Key.ToString());
+                Assert.IsType(pair.Value, camera);
+                int err = 0;
+                Assert.Equal(0, camera.CreateCgiTexts(ref err));
+                Assert.Empty(camera.CgiSendTable);
+            }
+
+            CameraBase none = null;
+            Assert.False(model.GetCameraClass(ModelCamera.TYPE_MAX, ref none));
+            Assert.Null(none);
+        }
+
+        [Fact]
+        public void ChangedStreamValues_BecomeImageModeJpegAndH264Texts_ThroughTheModelsValueTable()
+        {
+            CameraSettingTests.LoadWords();
+            CameraSW396 root = new CameraSW396();
+            object title = null;
+            root.GetItemValue(DeviceProperty.BasicCameraTitle, ref title);
+            Assert.Equal("WV-SW396", title);
+
+            Assert.True(root.SetItemValueFlag(DeviceProperty.JpegResolution, (int)eJpegResolution.JpegResolution640x480));
+            Assert.True(root.SetItemValueFlag(DeviceProperty.H264Framerate1, (int)eH264FrameRate.H264Rate15fps));
+            int err = 0;
+            Assert.Equal(0, root.CreateCgiTexts(ref err));
+            Assert.Equal(3, root.CgiSendTable.Count);
+            Assert.Equal((int)CameraBase.eCGIKinds.CamCgiImgMode, root.CgiSendTable[0].CGIType);
+            Assert.Equal("imgratio=0&img_svga=0", root.CgiSendTable[0].CGIParm);
+            Assert.Equal((int)CameraBase.eCGIKinds.CamCgiJpeg, root.CgiSendTable[1].CGIType);
+            Assert.Equal("jpeg_resolution=3", root.CgiSendTable[1].CGIParm);
+            Assert.Equal("set_h264", root.CgiSendTable[2].CGIName);
+            Assert.Equal("nr_framerate=15", root.CgiSendTable[2].CGIParm);
+
+            // SW172 builds its own texts and sends the JPEG size through its device-value table
+            CameraSW172 sw172 = new CameraSW172();
+            sw172.GetItemValue(DeviceProperty.BasicCameraTitle, ref title);
+            Assert.Equal("WV-SW172", title);
+            Assert.True(sw172.SetItemValueFlag(DeviceProperty.BasicCameraTitle, "Gate"));
+            Assert.True(sw172.SetItemValueFlag(DeviceProperty.JpegResolution, 1));
+            Assert.Equal(0, sw172.CreateCgiTexts(ref err));
+            Assert.Equal("cam_title=Gate", sw172.CgiSendTable[0].CGIParm);
+            Assert.Equal("jpeg_resolution=320", sw172.CgiSendTable[2].CGIParm);
+        }
+
+        [Fact]
+        public void CaptureModeChange_MovesAJpegSizeTheModeLacks_AndSendsTheNewSize()
+        {
+            CameraSettingTests.LoadWords();
+            CameraSFV631L camera = new CameraSFV631L();
+            Assert.True(camera.SetItemValueFlag(DeviceProperty.JpegResolution, 0));
+            // 2 megapixel at 60 fps allows only the sizes 8 to 12
+            Assert.True(camera.SetItemValueFlag(DeviceProperty.JpegH264ImageCaptureMode, (int)CameraBase.eImageCaptureMode.Image2MegaPixel_60fps));
+
+            Dictionary<DeviceProperty, int> errlist = new Dictionary<DeviceProperty, int>();
+            Assert.True(camera.ItemPropertyCheck(DeviceProperty.JpegH264ImageCaptureMode, ref errlist));
+            Assert.Equal(1, errlist[DeviceProperty.JpegResolution]);
+            object size = null;
+            camera.GetItemValue(DeviceProperty.JpegResolution, ref size);
+            Assert.Equal(12, size);
+
+            int err = 0;
+            Assert.Equal(0, camera.CreateCgiTexts(ref err));
+            Assert.Single(camera.CgiSendTable);
+            Assert.Equal("setdata", camera.CgiSendTable[0].CGIName);
+            Assert.Equal("IMG_MODE=5&LIVESIZE=12", camera.CgiSendTable[0].CGIParm);
+        }
+    }
+}
