@@ -43,7 +43,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eH264Quality
 	{
-		NoOfKinds = 13,
+		NoOfKinds = 14,
 		H264QualityFine = 2,
 		Quality0 = 3,
 		Quality1 = 4,
@@ -55,6 +55,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Quality7 = 10,
 		Quality8 = 11,
 		Quality9 = 12,
+		H264HighQuality = 13,
 		H264QualityNormal = 1,
 		H264QualityLow = 0,
 		Unknown = -1,
@@ -95,7 +96,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// picture: 7 is 2048x1536 but 8 is 160x90. eJpegResolution gives each same-named size the
 		/// same code.
 		/// </summary>
-		NoOfKinds = 31,
+		NoOfKinds = 33,
 		H264ResolutionD1 = 13,
 		H264Resolution1920x1080 = 12,
 		H264Resolution1280x720 = 11,
@@ -128,6 +129,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Resolution768x768 = 28,
 		H264Resolution1024x1024 = 29,
 		H264Resolution1024x768 = 30,
+		H264Resolution42_2x144 = 31,
+		H264ResolutionNone = 32,
 	}
 
 	/// <summary>
@@ -347,8 +350,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eJpegQualitySelect
 	{
-		NoOfKinds = 2,
+		NoOfKinds = 4,
 		JpegQualitySelect2 = 1,
+		Manual = 2,
+		Preset = 3,
 		JpegQualitySelect1 = 0,
 		Unknown = -1,
 	}
@@ -358,7 +363,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eJpegResolution
 	{
-		NoOfKinds = 28,
+		NoOfKinds = 41,
 		JpegResolutionD1 = 13,
 		JpegResolution1920x1080 = 12,
 		JpegResolution1280x720 = 11,
@@ -388,6 +393,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegResolution3840x2160 = 25,
 		JpegResolution4000x3000 = 26,
 		JpegResolution1024x768 = 27,
+		Cif = 28,
+		CifUs = 29,
+		JpegResolution42_2x144 = 30,
+		JpegResolutionNone = 31,
+		Svga = 32,
+		Vga = 33,
+		VgaUs = 34,
+		Xga = 35,
+		_13MVGA = 36,
+		_4MVGA = 37,
+		_5MVGA = 38,
+		_7MVGA = 39,
+		_9MVGA = 40,
 	}
 
 	/// <summary>
@@ -433,7 +451,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// and Shutter1_100 is 10 here, but AlcElc1_100 is 8 there. Map between them by name, never
 		/// by casting the number. Elc1_8000 has no Shutter counterpart.
 		/// </summary>
-		NoOfKinds = 60,
+		NoOfKinds = 65,
 		Unknown = -1,
 		Elc1_10000 = 31,
 		Elc1_8000 = 30,
@@ -495,6 +513,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		ShutterPriority_1_3000_TWDR = 57,
 		ShutterPriority_1_3500_TWDR = 58,
 		ShutterPriority_1_6000_TWDR = 59,
+		FLK_Clear = 60,
+		Off = 61,
+		Shutter1_25 = 62,
+		Shutter1_50 = 63,
+		Shutter1_60 = 64,
 	}
 
 	/// <summary>
@@ -539,6 +562,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Unknown = -1,
 		NoticeAlarmOn = 1,
 		NoticeAlarmOff = 0,
+		Off = NoticeAlarmOff,
+		On = NoticeAlarmOn,
 	}
 	
 	/// <summary>
@@ -571,9 +596,40 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// The code equals the retry count, 0 to 30.
 		/// </summary>
-		NoOfKinds = 31,
+		NoOfKinds = 62,
 		Unknown = -1,
 		NoticeRetry30 = 30,
+		Min1 = 31,
+		Min10 = 32,
+		Min11 = 33,
+		Min12 = 34,
+		Min13 = 35,
+		Min14 = 36,
+		Min15 = 37,
+		Min16 = 38,
+		Min17 = 39,
+		Min18 = 40,
+		Min19 = 41,
+		Min2 = 42,
+		Min20 = 43,
+		Min21 = 44,
+		Min22 = 45,
+		Min23 = 46,
+		Min24 = 47,
+		Min25 = 48,
+		Min3 = 49,
+		Min30 = 50,
+		Min4 = 51,
+		Min5 = 52,
+		Min6 = 53,
+		Min7 = 54,
+		Min8 = 55,
+		Min9 = 56,
+		Sec10 = 57,
+		Sec20 = 58,
+		Sec30 = 59,
+		Sec40 = 60,
+		Sec50 = 61,
 		NoticeRetry29 = 29,
 		NoticeRetry28 = 28,
 		NoticeRetry27 = 27,
@@ -771,13 +827,45 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// The prefixes Scene_, Advanced_ and H264Demo_ match eQualitySceneSelectLarge codes 0, 1
 		/// and 2. Scene_ covers 0-6, Advanced_ covers 7-25 and H264Demo_ covers 26-29.
 		/// </summary>
-		NoOfKinds = 34,
+		NoOfKinds = 66,
 		Unknown = -1,
 		H264Demo_LightCorrectionDemo = 29,
 		H264Demo1 = 30,
 		H264Demo2 = 31,
 		H264Demo3 = 32,
 		H264Demo4 = 33,
+		Advertising = 34,
+		City = 35,
+		ClearDetectionFace = 36,
+		ClearDetectionLicensePlate = 37,
+		ClearLowIllumination = 38,
+		ClearVehicle = 39,
+		Exterior = 40,
+		FaceDetail = 41,
+		FaceDetection = 42,
+		ImprovedMagnification = 43,
+		Indoor = 44,
+		InformationBoards = 45,
+		LicensePlate = 46,
+		LicensePlateDetection = 47,
+		LowMotion = 48,
+		Motion = 49,
+		Outdoor = 50,
+		Personal1 = 51,
+		Personal2 = 52,
+		Personal3 = 53,
+		Storage = 54,
+		Store = 55,
+		StoreD = 56,
+		SuppressBandingFilm = 57,
+		SuppressColorDegredation = 58,
+		TextDetail = 59,
+		Unuse = 60,
+		VehicleDetection = 61,
+		WideDynamicRange = 62,
+		WideDynamicRangeAdvanced = 63,
+		WideDynamicRangeAdvancedLandscape = 64,
+		WideViewOutdoorInner = 65,
 		QualitySceneSelect1 = 0,
 		QualitySceneSelect2 = 1,
 		QualitySceneSelect3 = 2,
@@ -816,12 +904,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eQualitySceneSelectLarge
 	{
-		NoOfKinds = 3,
+		NoOfKinds = 6,
 		Unknown = -1,
 		/// <summary>
 		/// Declared out of numeric order: Scene is 0, Advanced 1 and H264Demo 2.
 		/// </summary>
 		H264Demo = 2,
+		Slow = 3,
+		Speed = 4,
+		VerySlow = 5,
 		Scene = 0,
 		Advanced = 1,
 	}
@@ -831,7 +922,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eQualitySceneSelectMedium
 	{
-		NoOfKinds = 15,
+		NoOfKinds = 29,
 		/// <summary>
 		/// Color is declared first, but its code 6 sits between Brightness 5 and ContourCorrection
 		/// 7.
@@ -839,6 +930,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Color = 6,
 		Unknown = -1,
 		LightCorrectionDemo = 14,
+		City = 15,
+		ClearLowIllumination = 16,
+		ClearVehicle = 17,
+		Exterior = 18,
+		FaceDetail = 19,
+		FaceDetection = 20,
+		ImprovedMagnification = 21,
+		LicensePlate = 22,
+		Personal1 = 23,
+		Personal2 = 24,
+		Personal3 = 25,
+		SuppressColorDegredation = 26,
+		VehicleDetection = 27,
+		WideViewOutdoorInner = 28,
 		OutdoorDemo = 13,
 		IndoorDemo = 12,
 		Flicker = 11,
@@ -859,12 +964,36 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eQualitySceneSelectSmall
 	{
-		NoOfKinds = 25,
+		NoOfKinds = 49,
 		Unknown = -1,
 		Hyphen = 21,
 		IInaFhdW2012 = 22,
 		IiHdW2012 = 23,
 		RetailHdW2012 = 24,
+		Advertising = 25,
+		ClearDetectionFace = 26,
+		ClearDetectionLicensePlate = 27,
+		DisablePTDonWebBrowser = 28,
+		Indoor = 29,
+		InformationBoards = 30,
+		LicensePlateDetection = 31,
+		LowMotion = 32,
+		Motion = 33,
+		NearWideView = 34,
+		Outdoor = 35,
+		Storage = 36,
+		SuppressBandingFilm = 37,
+		TextDetail = 38,
+		Traffic1 = 39,
+		Traffic2 = 40,
+		Traffic3 = 41,
+		Traffic4 = 42,
+		Traffic5 = 43,
+		Traffic6 = 44,
+		Unuse = 45,
+		WideDynamicRange = 46,
+		WideDynamicRangeAdvanced = 47,
+		WideDynamicRangeAdvancedLandscape = 48,
 		QualitySelectSmall23 = 22,
 		ReduceFlicker60Hz = 20,
 		ReduceFlicker50Hz = 19,
@@ -1088,7 +1217,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// Codes rise with exposure length, from Off at 0 and 1/1000 at 1 up to 16/30 at 13.
 		/// </summary>
-		NoOfKinds = 19,
+		NoOfKinds = 29,
 		Unknown = -1,
 		SlowShutter16_30 = 13,
 		SLOWSHUTTER_1_15 = 14,
@@ -1096,6 +1225,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		SLOWSHUTTER_1_5 = 16,
 		SLOWSHUTTER_1_7_5 = 17,
 		SLOWSHUTTER_8_15 = 18,
+		SLOW_OFF = 19,
+		SlowShutter10_25 = 20,
+		SlowShutter16_25 = 21,
+		SlowShutter1_120 = 22,
+		SlowShutter1_25 = 23,
+		SlowShutter1_50 = 24,
+		SlowShutter1_60 = 25,
+		SlowShutter2_25 = 26,
+		SlowShutter4_25 = 27,
+		SlowShutter6_25 = 28,
 		SlowShutter10_30 = 12,
 		SlowShutter8_30 = 11,
 		SlowShutter6_30 = 10,
@@ -1115,6 +1254,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		SLOWSHUTTER_1_30 = SlowShutter1_30,
 		SLOWSHUTTER_1_500 = SlowShutter1_500,
 		SLOWSHUTTER_2_100 = SlowShutter2_100,
+		Off = SlowShutterOff,
 	}
 
 	/// <summary>
@@ -1144,9 +1284,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eSummerTime
 	{
-		NoOfKinds = 3,
+		NoOfKinds = 6,
 		Unknown = -1,
 		SummerTimeAuto = 2,
+		Off = 3,
+		On = 4,
+		OnAll = 5,
 		SummerTimeIn = 1,
 		SummerTimeOut = 0,
 	}
@@ -1156,11 +1299,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eSuperDynamic
 	{
-		NoOfKinds = 3,
+		NoOfKinds = 4,
 		Unknown = -1,
 		SuperDynamicOnHigh = 2,
+		SD_OFF = 3,
 		SuperDynamicOn = 1,
 		SuperDynamicOff = 0,
+		Off = SuperDynamicOff,
 	}
 
 	/// <summary>
@@ -1190,11 +1335,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// </summary>
 	public enum eTimeDisplayFormat
 	{
-		NoOfKinds = 3,
+		NoOfKinds = 4,
 		Unknown = -1,
 		TimeDisplayFormat12h = 2,
 		TimeDisplayFormat24h = 1,
 		TimeDisplayFormatOff = 0,
+		_12H = TimeDisplayFormat12h,
+		_12H_2 = 3,
+		_24H = TimeDisplayFormat24h,
 	}
 
 	/// <summary>

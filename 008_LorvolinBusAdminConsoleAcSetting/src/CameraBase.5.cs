@@ -161,6 +161,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CamCgiGatecontrol = 26,
             CamCgiIrcut = 27,
             CamCgiScenemode = 28,
+            CamCgiImgCorRecoveryAdjMode = 29,
+            CamCgiSmartSceneSelectMode = 30,
+            SensorMode = 31,
         }
 
         /// <summary>

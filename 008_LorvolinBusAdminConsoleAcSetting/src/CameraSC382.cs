@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// overrides narrow the option lists, resolution tables and default values to what this model
     /// accepts.
     /// </summary>
-    public class CameraSC382 : CameraSC384
+    public partial class CameraSC382 : CameraSC384
     {
         // ---------------------- メンバ変数
 

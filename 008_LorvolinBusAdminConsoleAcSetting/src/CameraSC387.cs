@@ -2989,7 +2989,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             if (0 < _SendParmTable.Count)
             {
                 SendCGIText sendtext = new SendCGIText();
-                sendtext.CGIType = (int)CameraBase.eCGIExecType.eCGIType_Put;
+                sendtext.CGIType = (int)eCGIKinds.CamCgiImgMode;
                 sendtext.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiImgMode);
                 sendtext.CGIParm = CombainCGIParms(_SendParmTable);
                 CgiSendTable.Add(sendtext);

@@ -19,6 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eBackFocus の設定値</summary>
         private enum eBackFocus
         {
+            Unknown = -1,
             BackFocusNone = 0,
             BackFocusEffect = 1,
         }

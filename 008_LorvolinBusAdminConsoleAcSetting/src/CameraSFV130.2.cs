@@ -487,5 +487,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             public const int WORD_ID_11128074 = 11128074;
         }
 
+
+        /// <summary>機種固有の設定値</summary>
+        private System.ValueType[] dw;
     }
 }

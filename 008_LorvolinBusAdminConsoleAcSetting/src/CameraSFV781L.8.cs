@@ -253,7 +253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264Send1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264Send1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Stream 1 is allowed in every mode, so there is nothing to reject and the method
             // always returns true.
@@ -266,7 +266,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264Send2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264Send2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Under 8MP 30fps stream 2 cannot be used. The value goes back to the one saved before
             // editing, and an error is logged, yet the method still returns true so the overall

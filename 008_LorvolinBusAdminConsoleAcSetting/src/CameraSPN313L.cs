@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// <summary>
     /// ネットワークカメラWV-SPN313Lの制御プロトコルクラスです。
     /// </summary>
-    public class CameraSPN313L : CameraSPW313L {
+    public partial class CameraSPN313L : CameraSPW313L {
         /// <summary>
         /// カメラ名称
         /// </summary>

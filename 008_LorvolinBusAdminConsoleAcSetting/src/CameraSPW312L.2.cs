@@ -402,5 +402,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             No = 1,
         }
 
+
+        private enum eImageSize { Size4_3 = 0, Size16_9 = 1 }
+        private enum eImageQualityDetail { Type0 = 0, Type1 = 1, Type4 = 4, Type5 = 5, Type8 = 8, Type10 = 10, Type12 = 12, Type13 = 13, Type16 = 16, Type17 = 17 }
     }
 }

@@ -8,6 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eMachineConnectMode の設定値</summary>
         private enum eMachineConnectMode
         {
+            Unknown = -1,
             BasicConnection = 0,
             FrontLowerConnection = 1,
             FrontUpperConnection = 2,
@@ -17,6 +18,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eMachineState の設定値</summary>
         private enum eMachineState
         {
+            Unknown = -1,
             Nomal = 0,
             SetMenuShooting = 1,
         }
@@ -24,6 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eBasicCameraDisplay の設定値</summary>
         private enum eBasicCameraDisplay
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -31,6 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eBasicDisplayPlace の設定値</summary>
         private enum eBasicDisplayPlace
         {
+            Unknown = -1,
             TopLeft = 0,
             TopRight = 1,
             BottomLeft = 2,
@@ -40,6 +44,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eBasicLanguageSelect の設定値</summary>
         private enum eBasicLanguageSelect
         {
+            Unknown = -1,
             English = 0,
             Japanese = 1,
             German = 2,
@@ -55,6 +60,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eJpegH264ImageCaptureMode の設定値</summary>
         private enum eJpegH264ImageCaptureMode
         {
+            Unknown = -1,
             Ch1 = 0,
             Ch2 = 1,
             Ch3 = 2,
@@ -63,6 +69,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eJpegH264PlugIn の設定値</summary>
         private enum eJpegH264PlugIn
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -70,6 +77,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eJpegUpdateImgSpeed の設定値</summary>
         private enum eJpegUpdateImgSpeed
         {
+            Unknown = -1,
             Best = 0,
             Fps30 = 1,
             Fps29_97 = 2,
@@ -88,6 +96,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eResolution の設定値</summary>
         private enum eResolution
         {
+            Unknown = -1,
             UserSetting = 1,
             r1920x1080 = 3,
             UserSetting2 = 2,
@@ -104,6 +113,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264Framerate の設定値</summary>
         private enum eH264Framerate
         {
+            Unknown = -1,
             AllFps = 0,
             Fps30 = 1,
             Fps15 = 2,
@@ -119,6 +129,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264DeliveryTime の設定値</summary>
         private enum eH264DeliveryTime
         {
+            Unknown = -1,
             N1 = 0,
             N2 = 1,
             N3 = 2,
@@ -128,6 +139,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264Bandwidth の設定値</summary>
         private enum eH264Bandwidth
         {
+            Unknown = -1,
             Bps32k = 0,
             Bps64k = 1,
             Bps96k = 2,
@@ -154,6 +166,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264RefreshCycle の設定値</summary>
         private enum eH264RefreshCycle
         {
+            Unknown = -1,
             OFF = 0,
             Sec_0_2 = 1,
             Sec_0_4 = 2,
@@ -170,6 +183,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264DeliveryType の設定値</summary>
         private enum eH264DeliveryType
         {
+            Unknown = -1,
             Unicast = 0,
             MulticastApp = 1,
             MulticastSys = 2,
@@ -178,6 +192,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageSD_WDR の設定値</summary>
         private enum eImageSD_WDR
         {
+            Unknown = -1,
             Off = 0,
             Low = 1,
             High = 2,
@@ -186,6 +201,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageFaceSD の設定値</summary>
         private enum eImageFaceSD
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -193,6 +209,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageAdaptiveBlackStretch の設定値</summary>
         private enum eImageAdaptiveBlackStretch
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -200,6 +217,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageBackLightCompensation の設定値</summary>
         private enum eImageBackLightCompensation
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -207,6 +225,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageFogCompensation の設定値</summary>
         private enum eImageFogCompensation
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -214,6 +233,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageLightControlMode の設定値</summary>
         private enum eImageLightControlMode
         {
+            Unknown = -1,
             Off = 0,
             Auto = 1,
             Up1 = 2,
@@ -236,6 +256,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageAGC の設定値</summary>
         private enum eImageAGC
         {
+            Unknown = -1,
             AGC15dB = 3,
             AGC12dB = 2,
             AGC6dB = 1,
@@ -245,6 +266,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageAutoSlowShutter の設定値</summary>
         private enum eImageAutoSlowShutter
         {
+            Unknown = -1,
             Level4 = 4,
             Level5 = 5,
             Level6 = 6,
@@ -263,6 +285,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageDayNight の設定値</summary>
         private enum eImageDayNight
         {
+            Unknown = -1,
             Auto = 0,
             DayAndNight = 2,
             Day = 3,
@@ -273,6 +296,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageDayNightLevel の設定値</summary>
         private enum eImageDayNightLevel
         {
+            Unknown = -1,
             High = 1,
             Low = 0,
         }
@@ -280,6 +304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageDwellTime の設定値</summary>
         private enum eImageDwellTime
         {
+            Unknown = -1,
             sec_2 = 0,
             sec_10 = 1,
             sec_20 = 2,
@@ -289,6 +314,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageWhiteBalance の設定値</summary>
         private enum eImageWhiteBalance
         {
+            Unknown = -1,
             ATW = 0,
             Indoor = 1,
             Outdoor = 2,
@@ -297,6 +323,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageDNR の設定値</summary>
         private enum eImageDNR
         {
+            Unknown = -1,
             High = 1,
             Low = 0,
         }
@@ -304,6 +331,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eImageHLC の設定値</summary>
         private enum eImageHLC
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -311,6 +339,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eSecurityUserAuth の設定値</summary>
         private enum eSecurityUserAuth
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -318,6 +347,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eSecurityAccess の設定値</summary>
         private enum eSecurityAccess
         {
+            Unknown = -1,
             AccessCheckOK = 1,
             AccessCanNot = 2,
             UserAdministrator = 3,
@@ -326,6 +356,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNetworkFTPAccess の設定値</summary>
         private enum eNetworkFTPAccess
         {
+            Unknown = -1,
             off = 0,
             on = 1,
         }
@@ -333,6 +364,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNetworkEasySetEffect の設定値</summary>
         private enum eNetworkEasySetEffect
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -340,6 +372,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNTPTimeAdjustment の設定値</summary>
         private enum eNTPTimeAdjustment
         {
+            Unknown = -1,
             On = 1,
             Off = 2,
         }
@@ -347,6 +380,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNTPServerAddressSetting の設定値</summary>
         private enum eNTPServerAddressSetting
         {
+            Unknown = -1,
             Auto = 1,
             Manual = 2,
         }
@@ -354,6 +388,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNTPTimeAdjustmentInterval の設定値</summary>
         private enum eNTPTimeAdjustmentInterval
         {
+            Unknown = -1,
             Hour_1 = 1,
             Hour_2 = 2,
             Hour_3 = 3,
@@ -383,6 +418,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eNTPTimeZone の設定値</summary>
         private enum eNTPTimeZone
         {
+            Unknown = -1,
             Zone01 = 1,
             Zone02 = 2,
             Zone03 = 3,
@@ -462,6 +498,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eInitialData の設定値</summary>
         private enum eInitialData
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -469,6 +506,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eInitialHtml の設定値</summary>
         private enum eInitialHtml
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -476,6 +514,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eInitialAll の設定値</summary>
         private enum eInitialAll
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -483,6 +522,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eInitialReset の設定値</summary>
         private enum eInitialReset
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
@@ -490,9 +530,35 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eBackFocus の設定値</summary>
         private enum eBackFocus
         {
+            Unknown = -1,
             Off = 0,
             On = 1,
         }
+
+        /// <summary>eUseChannelSelection の設定値</summary>
+        private enum eUseChannelSelection
+        {
+            Unknown = -1,
+        }
+
+        /// <summary>eImageIRLEDLight の設定値</summary>
+        private enum eImageIRLEDLight
+        {
+            Unknown = -1,
+        }
+
+        /// <summary>eImageIntensityControl の設定値</summary>
+        private enum eImageIntensityControl
+        {
+            Unknown = -1,
+        }
+
+        /// <summary>eInitialRestart の設定値</summary>
+        private enum eInitialRestart
+        {
+            Unknown = -1,
+        }
+
 
     }
 }

@@ -8,6 +8,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public partial class CameraSW396 : CameraBase
     {
         #region フィールド・プロパティ
+        /// <summary>H.264の配信番号</summary>
+        protected enum eH264Type { UnKnown = -1, H264_1 = 1, H264_2 = 2, H264_3 = 3, H264_4 = 4 }
+
         /// <summary>光量制御モードがELCか(1:ELC)</summary>
         protected int LightControlModeElcFlag;
 
@@ -440,6 +443,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         /// <summary>H.264(4)フレームレートの相関チェック。機種別に上書きする。</summary>
         protected virtual bool H264Framerate4PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>H.264(1)配信の相関チェック。機種別に上書きする。</summary>
+        protected virtual bool H264Send1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        {
+            return true;
+        }
+
+        /// <summary>H.264(2)配信の相関チェック。機種別に上書きする。</summary>
+        protected virtual bool H264Send2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             return true;
         }

@@ -41,12 +41,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eDateDisplayFormat
     {
         // コメントはDateDisplayFormat；18-07-003
-        NoOfKinds = 5,
+        NoOfKinds = 10,
         Unknown = -1,
         /// <summary>
         /// The names run in the opposite order to the values; for example DateDisplayFormat1 is 0.
         /// </summary>
         DateDisplayFormat5 = 4, // 4:yyyy/MM/dd ddd HH:mm:ss
+        DMY = 5,
+        MDY = 6,
+        YMD = 7,
+        dmy = 8,
+        ymd = 9,
         DateDisplayFormat4 = 3, // 3:yyyy/MM/dd HH:mm:ss
         DateDisplayFormat3 = 2, // 2:HH:mm:ss MM/dd/yyyy
         DateDisplayFormat2 = 1, // 1:MM/dd/yy HH:mm:ss
@@ -190,12 +195,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// </summary>
     public enum eGain
     {
-        NoOfKinds = 4,
+        NoOfKinds = 6,
         Unknown = -1,
         /// <summary>
         /// The values rise with the gain, from GainOff at 0 to GainHigh at 3.
         /// </summary>
         GainHigh = 3,       // "ゲインHIGH"
+        GainAuto = 4,
+        GainNormal = 5,
         GainMiddle = 2,     //  "ゲインMIDDLE
         GainLow = 1,        // "ゲインLOW"
         GainOff = 0,	     // "ゲインオフ"
