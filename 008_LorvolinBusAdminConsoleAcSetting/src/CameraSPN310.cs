@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// <summary>
 	/// SPN310機種クラス
 	/// </summary>
-	public class CameraSPN310 : CameraSFN310
+	public partial class CameraSPN310 : CameraSFN310
 	{
 		/// <summary>
 		/// This static field is not readonly. The constructor and PropertyValueInit both copy it,

@@ -21,5 +21,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             public const int Static = 77410100;
         }
 
+
+        /// <summary>相関チェック結果</summary>
+        private enum Enum_ErrCode { EN_ERRCODE_ORIGINAL_BACK = 1, EN_ERRCODE_SHUTDOWN = 3 }
     }
 }

@@ -44,5 +44,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             return m_ValueStr;
         }
+
+        /// <summary>
+        /// 本体制御状態の選択値
+        /// </summary>
+        public static class Enum_CtrlState
+        {
+            public const int CtrlStateDefault = 0;
+            public const int CtrlStateRequest = 1;
+            public const int CtrlStateConnect = 2;
+            public const int CtrlStateError = 3;
+        }
     }
 }
