@@ -2763,7 +2763,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Aspect values are sent as the text "4_3" or "16_9".
             imgAspectInf.Add((int)eImageRatio.ImageRatio4_3, "4_3");
             imgAspectInf.Add((int)eImageRatio.ImageRatio16_9, "16_9");
-            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageRatio, imgAspectInf);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageRatio] = imgAspectInf;
 
             // 「Image size」
             Dictionary<int, object> imgSize = new Dictionary<int, object>();
@@ -2771,14 +2771,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // one of these two.
             imgSize.Add((int)eImageCaptureMode.vga, "vga");
             imgSize.Add((int)eImageCaptureMode.d1, "d1");
-            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageCaptureMode, imgSize);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageCaptureMode] = imgSize;
 
             // 「Image switch channel select」
             Dictionary<int, object> imgSwChSel = new Dictionary<int, object>();
             // The channel select value is text: MJPEG is "0" and H.264 is "1".
             imgSwChSel.Add(0, "0");
             imgSwChSel.Add(1, "1");
-            m_DeviceValTable.Add((int)eCamParamKinds.CamParmImageChSelect, imgSwChSel);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageChSelect] = imgSwChSel;
 
             // 「Image stream select」
             Dictionary<int, object> imgStreamSel = new Dictionary<int, object>();
@@ -2788,7 +2788,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             imgStreamSel.Add(1, @"2");
             imgStreamSel.Add(2, @"3");
             imgStreamSel.Add(3, @"4");
-            m_DeviceValTable.Add((int)eCamParamKinds.CamParmStreamMode, imgStreamSel);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmStreamMode] = imgStreamSel;
         }
         #endregion
 

@@ -85,7 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             md3.Add(0, "1.3m");
             // If m_DeviceValTable is a Dictionary, Add throws when the key already exists, so this
             // method must run only once per table unless the entries are cleared first.
-            m_DeviceValTable.Add(18, md3);
+            m_DeviceValTable[18] = md3;
 
             Dictionary<int, object> md5;
             md5 = new Dictionary<int, object>();
@@ -93,19 +93,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // carries, not the rate itself.
             md5.Add(0, "30");
             md5.Add(1, "60");
-            m_DeviceValTable.Add(26, md5);
+            m_DeviceValTable[26] = md5;
 
             Dictionary<int, object> md2;
             md2 = new Dictionary<int, object>();
             md2.Add(0, "4_3");
             md2.Add(1, "16_9");
-            m_DeviceValTable.Add(19, md2);
+            m_DeviceValTable[19] = md2;
 
             Dictionary<int, object> md1;
             md1 = new Dictionary<int, object>();
             md1.Add(0, "0");
             md1.Add(1, "1");
-            m_DeviceValTable.Add(21, md1);
+            m_DeviceValTable[21] = md1;
 
             Dictionary<int, object> md;
             md = new Dictionary<int, object>();
@@ -113,7 +113,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // table. Only 24 and 25 resolve, to "0" and "2".
             md.Add(24, "0");
             md.Add(25, "2");
-            m_DeviceValTable.Add(290, md);
+            m_DeviceValTable[290] = md;
 
             // This is set after the tables are filled and turns the frame-rate mode flag off for
             // this model.
@@ -141,18 +141,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             md.Add(7, "20");
             md.Add(8, "30");
             //[AM1208.01-001] Start H.264/JPEGベースレートテーブルKeyが間違っているので修正
-            m_DeviceValTable.Add(84, md);
+            m_DeviceValTable[84] = md;
             // Keys 84, 117, 137 and 157 must each be distinct from the others and from 335–338. A
             // repeated key makes the Dictionary Add throw.
-            m_DeviceValTable.Add(117, md);
-            m_DeviceValTable.Add(137, md);
-            m_DeviceValTable.Add(157, md);
+            m_DeviceValTable[117] = md;
+            m_DeviceValTable[137] = md;
+            m_DeviceValTable[157] = md;
             //[AM1208.01-001] End
-            m_DeviceValTable.Add(335, md);
+            m_DeviceValTable[335] = md;
             // Keys 335 to 338 share the same rate list as the keys above.
-            m_DeviceValTable.Add(336, md);
-            m_DeviceValTable.Add(337, md);
-            m_DeviceValTable.Add(338, md);
+            m_DeviceValTable[336] = md;
+            m_DeviceValTable[337] = md;
+            m_DeviceValTable[338] = md;
         }
 
         /// <summary>

@@ -119,28 +119,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // enum value maps to the camera string, for example Frame2m maps to "2m".
             modeFrame.Add((int)eImageFrame.Frame2m, "2m");
             modeFrame.Add((int)eImageFrame.Frame3m, "3m");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageFrame, modeFrame);
+            m_DeviceValTable[(int)DeviceProperty.ImageFrame] = modeFrame;
 
             Dictionary<int, object> biLinear = new Dictionary<int, object>();
             // The scanning system is sent as "30" or "60". Those are the values the camera
             // receives.
             biLinear.Add((int)eImageScanningSystem.Value30, "30");
             biLinear.Add((int)eImageScanningSystem.Value60, "60");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageScanningSystem, biLinear);
+            m_DeviceValTable[(int)DeviceProperty.ImageScanningSystem] = biLinear;
 
             // アスペクト
             Dictionary<int, object> aspect = new Dictionary<int, object>();
             // The camera expects the underscore form of the aspect ratio, with 4:3 sent as "4_3".
             aspect.Add((int)eImageAspect.AspectNormal, "4_3");
             aspect.Add((int)eImageAspect.AspectWide, "16_9");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageAspect, aspect);
+            m_DeviceValTable[(int)DeviceProperty.ImageAspect] = aspect;
 
             // 外部トリガー
             Dictionary<int, object> externalTrigger = new Dictionary<int, object>();
             // Trigger input is sent as "0" and trigger output is sent as "1".
             externalTrigger.Add((int)eImageExternalTrigger.eTriggerIn, "0");
             externalTrigger.Add((int)eImageExternalTrigger.eTriggerOut, "1");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageExternalTrigger, externalTrigger);
+            m_DeviceValTable[(int)DeviceProperty.ImageExternalTrigger] = externalTrigger;
 
             // 回転の値は45度を追加
             Dictionary<int, object> cameraArr = new Dictionary<int, object>();
@@ -149,7 +149,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cameraArr.Add((int)eImageRotate.Rotate90, "4");
             cameraArr.Add((int)eImageRotate.Rotate270, "6");
             cameraArr.Add((int)eImageRotate.Rotate45, "8");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageRotate, cameraArr);
+            m_DeviceValTable[(int)DeviceProperty.ImageRotate] = cameraArr;
 
             // Together with the frame-size table above, this marks the capture mode as not driven
             // by fps.
@@ -235,7 +235,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> backWhiteArr = new Dictionary<int, object>();
             backWhiteArr.Add((int)eImageBackWhite.BlackWhiteOff, "off");
             backWhiteArr.Add((int)eImageBackWhite.BlackWhiteAuto1, "auto1");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageNightMode, backWhiteArr);
+            m_DeviceValTable[(int)DeviceProperty.ImageNightMode] = backWhiteArr;
         }
 
         #region クイック画質調整パラメータ作成

@@ -2527,19 +2527,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             deviceValTable.Add(0, "1.3m");
             // m_DeviceValTable.Add throws if key 18, 19 or 21 is already present, so this method
             // must run only once per table.
-            m_DeviceValTable.Add(18, deviceValTable);
+            m_DeviceValTable[18] = deviceValTable;
 
             // In table 19, index 0 is "4_3" and index 1 is "16_9". This matches the ratio indexes
             // 0 and 1 chosen in the capture-mode command.
             deviceValTable = new Dictionary<int, object>();
             deviceValTable.Add(0, "4_3");
             deviceValTable.Add(1, "16_9");
-            m_DeviceValTable.Add(19, deviceValTable);
+            m_DeviceValTable[19] = deviceValTable;
 
             deviceValTable = new Dictionary<int, object>();
             deviceValTable.Add(0, "0");
             deviceValTable.Add(1, "1");
-            m_DeviceValTable.Add(21, deviceValTable);
+            m_DeviceValTable[21] = deviceValTable;
 
             // Frame-rate-based image modes are turned off for this model.
             ImageFpsMode = false;

@@ -520,7 +520,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev.Add((int)eImageCaptureMode.ImageCaptureMode3m, "3m");
             // Dictionary.Add throws ArgumentException on a duplicate key, so each table builder
             // must run only once per m_DeviceValTable.
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageCaptureMode, localDev);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageCaptureMode] = localDev;
 
 
             // フレームレート
@@ -528,7 +528,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev5 = new Dictionary<int, object>();
             localDev5.Add((int)eFramesPerSecond.FramesPerSecond30, "30");
             localDev5.Add((int)eFramesPerSecond.FramesPerSecond60, "60");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmFramesPerSecond, localDev5);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmFramesPerSecond] = localDev5;
 
 
             // 縦横比
@@ -539,14 +539,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The int chosen in CreateCgiTextH264_2 is looked up here: 0 for 4:3 and 1 for 16:9.
             // The lookup works only if eImageRatio.ImageRatio4_3 and ImageRatio16_9 have those
             // values.
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio, localDev6);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio] = localDev6;
 
             // 縦横比別画像キャプチャーモード
             Dictionary<int, object> localDev3;
             localDev3 = new Dictionary<int, object>();
             localDev3.Add((int)eImageRatio4_3.ImageRatio4_3_0, "0");
             localDev3.Add((int)eImageRatio4_3.ImageRatio4_3_1, "1");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio4_3, localDev3);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio4_3] = localDev3;
 
 
             // 縦横比別画像キャプチャーモード
@@ -562,7 +562,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_7, "7");
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_8, "8");
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_9, "9");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio16_9, localDev2);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio16_9] = localDev2;
         }
         #endregion
         #region 各デバイスと表示文字列作成（JPEG配信間隔、圧縮選択系）

@@ -264,20 +264,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			Dictionary<int, object> dictionary = new Dictionary<int, object>();
 			dictionary.Add(0, "1.3m");
 			dictionary.Add(1, "2m");
-			this.m_DeviceValTable.Add(18, dictionary);
+			this.m_DeviceValTable[18] = dictionary;
 			Dictionary<int, object> dictionary2 = new Dictionary<int, object>();
 			dictionary2.Add(0, "30");
 			dictionary2.Add(1, "60");
-			this.m_DeviceValTable.Add(26, dictionary2);
+			this.m_DeviceValTable[26] = dictionary2;
 			Dictionary<int, object> dictionary3 = new Dictionary<int, object>();
 			dictionary3.Add(0, "4_3");
 			dictionary3.Add(1, "16_9");
-			this.m_DeviceValTable.Add(19, dictionary3);
-			this.m_DeviceValTable.Add(22, dictionary3);
+			this.m_DeviceValTable[19] = dictionary3;
+			this.m_DeviceValTable[22] = dictionary3;
 			Dictionary<int, object> dictionary4 = new Dictionary<int, object>();
 			dictionary4.Add(0, "0");
 			dictionary4.Add(1, "1");
-			this.m_DeviceValTable.Add(21, dictionary4);
+			this.m_DeviceValTable[21] = dictionary4;
 			Dictionary<int, object> dictionary5 = new Dictionary<int, object>();
 			dictionary5.Add(0, "0");
 			dictionary5.Add(1, "1");
@@ -291,7 +291,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			dictionary5.Add(13, "7");
 			dictionary5.Add(16, "8");
 			dictionary5.Add(17, "9");
-			this.m_DeviceValTable.Add(290, dictionary5);
+			this.m_DeviceValTable[290] = dictionary5;
 			// This switches on the frame-rate-based capture mode handling for this model.
 			this.ImageFpsMode = true;
 		}

@@ -1762,26 +1762,26 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Device strings for the two capture modes handled by this model.
             item33_val.Add((int)eImageCaptureMode.Image1_3MegaPixel_30fps, "1.3m");
             item33_val.Add((int)eImageCaptureMode.Image2MegaPixel_30fps, "2m");
-            m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode, item33_val);
+            m_DeviceValTable[(int)DeviceProperty.JpegH264ImageCaptureMode] = item33_val;
 
             Dictionary<int, object> item41_val = new Dictionary<int, object>();
             // Only the 1.3MP mode has a main frame rate entry. A 2MP key is not present in this
             // table.
             item41_val.Add((int)eImageCaptureMode.Image1_3MegaPixel_30fps, "30");
-            m_DeviceValTable.Add((int)DeviceProperty.MainFrameRate, item41_val);
+            m_DeviceValTable[(int)DeviceProperty.MainFrameRate] = item41_val;
 
             Dictionary<int, object> item34_val = new Dictionary<int, object>();
             // One map is shared by ImageSize and MainImageSize, so editing it changes what both
             // send.
             item34_val.Add((int)eImageSize.Size4_3, "4_3");
             item34_val.Add((int)eImageSize.Size16_9, "16_9");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageSize, item34_val);
-            m_DeviceValTable.Add((int)DeviceProperty.MainImageSize, item34_val);
+            m_DeviceValTable[(int)DeviceProperty.ImageSize] = item34_val;
+            m_DeviceValTable[(int)DeviceProperty.MainImageSize] = item34_val;
 
             Dictionary<int, object> item36_val = new Dictionary<int, object>();
             item36_val.Add(0, "0");
             item36_val.Add(1, "1");
-            m_DeviceValTable.Add((int)DeviceProperty.POPImageDisplay, item36_val);
+            m_DeviceValTable[(int)DeviceProperty.POPImageDisplay] = item36_val;
 
             Dictionary<int, object> item35_val = new Dictionary<int, object>();
             // The enum keys skip types 2, 3, 6, 7, 9, 11, 14 and 15, but the device strings run
@@ -1797,7 +1797,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             item35_val.Add((int)eImageQualityDetail.Type13, "7");
             item35_val.Add((int)eImageQualityDetail.Type16, "8");
             item35_val.Add((int)eImageQualityDetail.Type17, "9");
-            m_DeviceValTable.Add((int)DeviceProperty.QualitySceneSelectDetail, item35_val);
+            m_DeviceValTable[(int)DeviceProperty.QualitySceneSelectDetail] = item35_val;
 
             //条件変更フラグTrue設定
             ImageFpsMode = true;

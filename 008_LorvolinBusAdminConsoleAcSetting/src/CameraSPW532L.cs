@@ -2452,7 +2452,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dictQualitySceneSelectLarge.Add(13, "7");
             dictQualitySceneSelectLarge.Add(16, "8");
             dictQualitySceneSelectLarge.Add(17, "9");
-            m_DeviceValTable.Add(290, dictQualitySceneSelectLarge);
+            m_DeviceValTable[290] = dictQualitySceneSelectLarge;
 
             // fps制御有無
             ImageFpsMode = true;

@@ -177,6 +177,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableH264InternetMode();
             CreateDeviceValTableH264Resolution();
             CreateDeviceValTableH264TransmissionPriority();
+            // 配信種別の表は機種のフレームレート表が同じキーを使うことがあるため先に作成する
+            CreateDeviceValTableH264DeliveryTypes();
             CreateDeviceValTableH264FrameRat();
             CreateDeviceValTableH264BitRateAbrMax();
             CreateDeviceValTableH264ControlTime();
@@ -184,7 +186,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableH264Quality();
             CreateDeviceValTableH264SmartCoding();
             CreateDeviceValTableH264RefreshCycles();
-            CreateDeviceValTableH264DeliveryTypes();
             CreateDeviceValTableSuperDynamic();
             CreateDeviceValTablesAeSelect();
             CreateDeviceValTableShutter();

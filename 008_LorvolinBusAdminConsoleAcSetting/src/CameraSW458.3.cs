@@ -21,13 +21,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl11.Add((int)ImageCaptureMode_2MPType.Mode3m, "3m");
             // Each table maps the integer enum value held for a setting to the exact string sent
             // to the camera for that setting.
-            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode2MP, tbl11);
+            this.m_DeviceValTable[(int)DeviceProperty.JpegH264ImageCaptureMode2MP] = tbl11;
 
             Dictionary<int, Object> tbl14 = new Dictionary<int, object>();
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeDesktop, "desktop");
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeCeiling, "ceiling");
             tbl14.Add((int)ImageCaptureMode_4MPType.ModeWall, "wall");
-            this.m_DeviceValTable.Add((int)DeviceProperty.InstallationPosition, tbl14);
+            this.m_DeviceValTable[(int)DeviceProperty.InstallationPosition] = tbl14;
 
             Dictionary<int, Object> tbl15 = new Dictionary<int, object>();
             // Two enum members that map to the same string here would let two GUI choices send the
@@ -50,7 +50,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_f_4, "double_f_4");
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_1_f, "double_1_f");
             tbl15.Add((int)ImageCaptureMode_2MPType.Modedouble_1l_f, "double_1l_f");
-            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode, tbl15);
+            this.m_DeviceValTable[(int)DeviceProperty.JpegH264ImageCaptureMode] = tbl15;
 
             Dictionary<int, Object> tbl16 = new Dictionary<int, object>();
             tbl16.Add((int)ImageCaptureMode_4MPType.Mode3m_fisheye, "3m_fisheye");
@@ -73,17 +73,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl16.Add((int)ImageCaptureMode_4MPType.Modefisheye3and1QuadPTZ, "1.3m_fisheye_QuadPTZ");
             tbl16.Add((int)ImageCaptureMode_4MPType.Modepano_fi, "panorama_1.3m_fisheye");
             tbl16.Add((int)ImageCaptureMode_4MPType.Mode1_1x3panoramafisheye, "1m_panorama_1.3m_fisheye");
-            this.m_DeviceValTable.Add((int)DeviceProperty.JpegH264ImageCaptureMode4MP, tbl16);
+            this.m_DeviceValTable[(int)DeviceProperty.JpegH264ImageCaptureMode4MP] = tbl16;
 
             Dictionary<int, Object> tbl12 = new Dictionary<int, object>();
             tbl12.Add((int)Resolution_4_3_16_9Type.H264_4_3, "4_3");
             tbl12.Add((int)Resolution_4_3_16_9Type.H264_16_9, "16_9");
-            this.m_DeviceValTable.Add((int)DeviceProperty.H264AspectRatio, tbl12);
+            this.m_DeviceValTable[(int)DeviceProperty.H264AspectRatio] = tbl12;
 
             Dictionary<int, Object> tbl13 = new Dictionary<int, object>();
             tbl13.Add((int)AreaTypeRatio.Area0Ratio, "0");
             tbl13.Add((int)AreaTypeRatio.Area1Ratio, "1");
-            this.m_DeviceValTable.Add((int)DeviceProperty.H264VidCmpRatio, tbl13);
+            this.m_DeviceValTable[(int)DeviceProperty.H264VidCmpRatio] = tbl13;
         }
 
         /// <summary>
