@@ -6,7 +6,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// カメラクラス
     /// </summary>
-    public class CameraSFN533 : CameraSFN533L
+    public partial class CameraSFN533 : CameraSFN533L
     {
         /// <summary>
         /// カメラ名
@@ -76,10 +76,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // happen to match, 0 to 3 in order, but several tables below use gaps, reversed order
             // or repeated labels. Moving a line changes only where the option appears, and the
             // value must stay with its word.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410102), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410103), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410104), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410105), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineConnectModeMaster), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineConnectModeSingle), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineConnectModeSlave), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineConnectModeLinkage), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             // Dictionary.Add throws ArgumentException when the key is already present. Each
@@ -96,8 +96,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Like every table in this method, this one ends with the empty-text UNSELECTED entry
             // after the real options. New options go before that entry so that it stays last.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410101), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77410100), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineStateNormal), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conMachineStateDemo), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -110,8 +110,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // The conUnUse and conUse pair maps to 0 and 1. The same pairing recurs in many on/off
             // tables below, with 0 as the not-used word.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -123,10 +123,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:表示場所
             lstItem = new List<LanguageItemInfo>();
             // Display places carry 0 to 3 in list order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000960), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000961), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000962), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000963), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBasicDisplayPlaceSingle), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBasicDisplayPlaceDouble), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBasicDisplayPlaceQuad), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBasicDisplayPlaceSixquad), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -139,16 +139,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Language values 0 to 9 follow list order. A new language needs a value not already
             // used, since the value is what identifies the choice.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000510), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000511), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000512), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000513), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000514), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000515), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000516), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000517), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000500), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectJapanese), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectEnglish), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectChinesetraditional), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectChinesesimple), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectFrench), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectItalian), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectGerman), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectSpanish), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectPortuguese), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.CobLanguageSelectRussian), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -163,13 +163,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 17. FullFrame, second in the list, carries 13, and ShortestMotion, third, carries
             // 12. Nothing below 11 is offered. Swapping the lines would change only the display
             // order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000524), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000545), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000525), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000527), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001073), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000529), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000547), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeShortestJpeg), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeFullFrame), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeShortestMotion), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeFluidH264), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeFluidMotion), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeShortestMotionAssistant), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegH264PlugInImageCaptureModeBalancedMotionAssistant), 17));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -181,8 +181,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画像出力プラグイン
             lstItem = new List<LanguageItemInfo>();
             // Plug-in switch, 0 for not used and 1 for used.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -195,19 +195,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // JPEG speed values run 0 to 12 without gaps. NoWait is 0 and AlertOnly is 12, at the
             // end.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000550), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000551), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000552), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000553), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000554), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000555), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000556), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000557), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000563), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000564), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000560), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000561), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000562), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeedNoWait), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed16fps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed15fps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed12fps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed10fps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed7_5fps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed6fps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed5fps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed4fps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed3fps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed2fps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeed1fps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegUpdateImgSpeedAlertOnly), 12));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -219,8 +219,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質選択
             lstItem = new List<LanguageItemInfo>();
             // Individual quality is 0 and common is 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000570), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000571), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conEachJpegQualitySelectIndividual), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conEachJpegQualitySelectCommon), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -234,22 +234,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Values run 0 to 7 and then 10 to 14, so 8 and 9 are never offered. 960x540 and
             // 480x270 each appear twice, with 5 and 13 and with 6 and 14. Two entries can show the
             // same text, and only the value identifies which one is meant.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000490), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000491), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000492), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000484), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x960), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x480), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x720), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x360), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution320x180), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution960x540), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution480x270), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution240x135), 7));
             // 1600x1200 carries 10, which opens the second value range. A new size must take an
             // unused value, not simply the next list position.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1600x1200), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution800x600), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1920x1080), 12));
             // This second 960x540 entry carries 13, while the earlier one carries 5.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000488), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution960x540), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution480x270), 14));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -262,16 +262,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Quality StepN carries N minus 1. For example, Step1 is 0 and Step10 is 9. The same
             // mapping is built for all six JPEG quality tables, each as its own list.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -284,16 +284,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Same ten steps as JpegQuality1, built again so that the two properties do not share
             // one list.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -308,20 +308,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // It has no 1920x1080 entry, 960x540 is 12 and 480x270 is 13. For example, 12 means
             // 1920x1080 in the first table but 960x540 here. A value must always be looked up in
             // the table of its own property.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000490), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000491), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000483), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000493), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x960), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x480), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x720), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x360), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution320x180), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution960x540), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution480x270), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution240x135), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1600x1200), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution800x600), 11));
             // 960x540 appears twice in this table, with 5 and 12, and 480x270 follows with 13. The
             // label alone cannot tell the entries apart, only the value can.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000487), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution960x540), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution480x270), 13));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -333,16 +333,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質1
             lstItem = new List<LanguageItemInfo>();
             // Same step mapping for the second JPEG stream's first quality.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -354,16 +354,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質2
             lstItem = new List<LanguageItemInfo>();
             // Same step mapping for the second JPEG stream's second quality.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -378,18 +378,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // no 240x135. 480x270 is 5, 960x540 is 10 and 1600x1200 is 13. For example, 5 is
             // 960x540 in the other two JPEG tables but 480x270 here, and 13 is 960x540, 480x270
             // and 1600x1200 across the three tables.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000490), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000480), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000491), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000481), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000482), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x960), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x480), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1280x720), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution640x360), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution320x180), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution480x270), 5));
             // After value 5 the numbering jumps to 10. Values 6 to 9 are not offered for this
             // property.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000493), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000485), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000486), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution960x540), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution800x600), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1920x1080), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegResolution1600x1200), 13));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -401,16 +401,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質1
             lstItem = new List<LanguageItemInfo>();
             // Same step mapping for the third stream's first quality.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -422,16 +422,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質2
             lstItem = new List<LanguageItemInfo>();
             // Same step mapping for the third stream's second quality.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conJpegQualityStep10), 9));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -605,8 +605,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // streams 1 to 4 build identical tables under the suffixed keys. A change to one
             // stream's options has to be repeated in the other three if the streams are to stay
             // alike.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -617,8 +617,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:インターネットモード
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -632,20 +632,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // H.264 size values are 0 to 7 and then 10 to 14, so 8 and 9 are never offered. The
             // same value table is built for all four streams, unlike the three JPEG resolution
             // tables, which differ from one another.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000690), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000691), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution5M), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution3M), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2048x1152), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1920x1080), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x720), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1M), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x360), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution320x180), 7));
             // The second value range starts here at 10, with 2GQvga.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2GQvga), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1600x960), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x800), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution960x600), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x400), 14));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -657,11 +657,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:伝送優先
             lstItem = new List<LanguageItemInfo>();
             // Transmission priority values 0 to 4 follow list order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4Frame), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2Frame), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority8FramePriority), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4FramePriority), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2FramePriority), 4));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -676,25 +676,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // and 12 are the face-detect 30 and 15 entries, the plain 10 entry comes next with 13,
             // and then face-detect 5 with 14 and the StreamingV2 entries with 15 and 16. Comparing
             // values does not compare frame rates.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000619), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002101), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002102), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate60), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate11_2), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate7_5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate4), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate3), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate2), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate1), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30FaceDetect), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15FaceDetect), 12));
             // The plain 10 entry carries 13 and sits between face-detect entries, not beside the
             // other plain rates.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002103), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002104), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002105), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002106), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate10), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5FaceDetect), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30StreamingV2), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15StreamingV2), 16));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -706,9 +706,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:高倍速記録
             lstItem = new List<LanguageItemInfo>();
             // Burst recording speeds carry 0 to 2 in list order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt4xSpeed), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt6xSpeed), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt10xSpeed), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -720,10 +720,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:1画面記録時間
             lstItem = new List<LanguageItemInfo>();
             // Recording-time choices carry 0 to 3 in list order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime4Hours), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime3Hours25Min), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime2Hours30Min), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime1Hour5Min), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -737,24 +737,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Bandwidth values 0 to 12 follow the listed rates from 8Mbps down to 64kbps. Then
             // come 19 and 20, and 13 to 18 are not offered. 384kbps appears twice, with 7 and 20.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
             // 1.5Mbps carries 19, so the value does not rank rates. 19 is larger than the 3 of
             // 2Mbps, although 1.5Mbps is the lower rate.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
             // Second 384kbps entry, with value 20. The earlier one carries 7.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -769,22 +769,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The minimum-bandwidth table repeats the H264Bandwidth1 table value for value,
             // including the 19 and 20 entries. It is still a separate list, so editing one does
             // not change the other.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
             // As in the bandwidth table above, 1.5Mbps carries 19 and a second 384kbps carries 20.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -797,19 +797,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // The first quality entry carries 0, and Level2 to Level13 carry 1 to 12. LevelN
             // therefore maps to N minus 1. For example, Level13 is 12.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriority), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel13), 12));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -821,10 +821,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:圧縮量自動制御
             lstItem = new List<LanguageItemInfo>();
             // Smart-coding strengths carry 0 to 3, from strongest to weak.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrongest), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrong), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStandard), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingWeak), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -838,17 +838,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Refresh values run 0 to 10. The 2N entry carries 1 and sits between the 2-second
             // entry (0) and the 4-second entry (2). From the 4-second entry on, each step adds two
             // seconds per value.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2Second), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2N), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle4Second), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle6Second), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle8Second), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle10Second), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle12Second), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle14Second), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle16Second), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle18Second), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conh264RefreshCycle20Second), 10));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -860,9 +860,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信方式
             lstItem = new List<LanguageItemInfo>();
             // Delivery types carry unicast 0, multicast 1 and through-server 2.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeUnicast), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeMulticast), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeThroughServer), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -875,8 +875,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Stream 2 switch. This and the following stream 2 tables mirror stream 1 option for
             // option.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -888,8 +888,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:インターネットモード
             lstItem = new List<LanguageItemInfo>();
             // Internet mode for stream 2 uses the same 0 and 1 pair.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -901,19 +901,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画像サイズ
             lstItem = new List<LanguageItemInfo>();
             // Stream 2 sizes, with the same values and gap as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000690), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000691), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000692), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000693), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution5M), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution3M), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2048x1152), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1920x1080), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x720), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1M), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x360), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution320x180), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2GQvga), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1600x960), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x800), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution960x600), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x400), 14));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -925,11 +925,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:伝送優先
             lstItem = new List<LanguageItemInfo>();
             // Same five priorities as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4Frame), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2Frame), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority8FramePriority), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4FramePriority), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2FramePriority), 4));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -941,23 +941,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:フレームレート
             lstItem = new List<LanguageItemInfo>();
             // Same frame-rate values as stream 1, including 10 as value 13.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002101), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002102), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002103), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002104), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002105), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002106), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate60), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate11_2), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate7_5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate4), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate3), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate2), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate1), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30FaceDetect), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15FaceDetect), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate10), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5FaceDetect), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30StreamingV2), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15StreamingV2), 16));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -969,9 +969,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:高倍速記録
             lstItem = new List<LanguageItemInfo>();
             // Same burst speeds as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt4xSpeed), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt6xSpeed), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt10xSpeed), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -983,10 +983,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:1画面記録時間
             lstItem = new List<LanguageItemInfo>();
             // Same recording times as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime4Hours), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime3Hours25Min), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime2Hours30Min), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime1Hour5Min), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -999,21 +999,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // Same bandwidth values as stream 1, with 13 to 18 absent.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1026,21 +1026,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // The minimum table for stream 2 repeats the stream 2 bandwidth table.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1052,19 +1052,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質 
             lstItem = new List<LanguageItemInfo>();
             // Same quality mapping as stream 1, LevelN to N minus 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriority), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel13), 12));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1076,10 +1076,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:圧縮量自動制御
             lstItem = new List<LanguageItemInfo>();
             // Same smart-coding strengths as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrongest), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrong), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStandard), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingWeak), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1091,17 +1091,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:リフレッシュ間隔 
             lstItem = new List<LanguageItemInfo>();
             // Same refresh values as stream 1, with 2N as 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2Second), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2N), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle4Second), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle6Second), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle8Second), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle10Second), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle12Second), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle14Second), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle16Second), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle18Second), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conh264RefreshCycle20Second), 10));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1113,9 +1113,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信方式
             lstItem = new List<LanguageItemInfo>();
             // Same delivery types as stream 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeUnicast), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeMulticast), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeThroughServer), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1127,8 +1127,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信3
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 switch, mirroring streams 1 and 2.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1140,8 +1140,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:インターネットモード
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 internet mode, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1153,19 +1153,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画像サイズ
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 sizes, with 8 and 9 absent as before.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000690), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000691), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000694), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000694), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution5M), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution3M), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2048x1152), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1920x1080), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x720), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1M), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x360), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution320x180), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2GQvga), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1600x960), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x800), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution960x600), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x400), 14));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1177,11 +1177,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:伝送優先
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 priorities, 0 to 4.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4Frame), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2Frame), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority8FramePriority), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4FramePriority), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2FramePriority), 4));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1193,23 +1193,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:フレームレート
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 frame rates, same values as the other streams.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002101), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002102), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002103), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002104), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002105), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002106), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate60), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate11_2), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate7_5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate4), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate3), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate2), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate1), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30FaceDetect), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15FaceDetect), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate10), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5FaceDetect), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30StreamingV2), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15StreamingV2), 16));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1221,9 +1221,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:高倍速記録
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 burst speeds.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt4xSpeed), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt6xSpeed), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt10xSpeed), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1235,10 +1235,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:1画面記録時間
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 recording times.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime4Hours), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime3Hours25Min), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime2Hours30Min), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime1Hour5Min), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1251,21 +1251,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // Stream 3 bandwidth, with the 19 and 20 tail entries.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1278,21 +1278,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // Stream 3 minimum bandwidth repeats the table above.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1304,19 +1304,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質 
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 quality levels.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriority), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel13), 12));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1328,10 +1328,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:圧縮量自動制御
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 smart coding.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrongest), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrong), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStandard), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingWeak), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1343,17 +1343,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:リフレッシュ間隔 
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 refresh values.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2Second), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2N), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle4Second), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle6Second), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle8Second), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle10Second), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle12Second), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle14Second), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle16Second), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle18Second), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conh264RefreshCycle20Second), 10));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1365,9 +1365,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信方式
             lstItem = new List<LanguageItemInfo>();
             // Stream 3 delivery types.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeUnicast), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeMulticast), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeThroughServer), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1379,8 +1379,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信4
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 switch, the last copy of the per-stream tables.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1392,8 +1392,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:インターネットモード
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 internet mode.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1405,19 +1405,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画像サイズ
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 sizes.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000690), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000640), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000691), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000641), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000642), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000643), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000694), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000694), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000644), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000645), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000646), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000647), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution5M), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution3M), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2048x1152), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1920x1080), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x720), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1M), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x360), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution320x180), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution2GQvga), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1600x960), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution1280x800), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution960x600), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Resolution640x400), 14));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1429,11 +1429,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:伝送優先
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 priorities.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000600), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000604), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000601), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000602), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000603), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4Frame), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2Frame), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority8FramePriority), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority4FramePriority), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264TransmissionPriority2FramePriority), 4));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1445,23 +1445,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:フレームレート
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 frame rates.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000610), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000611), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000612), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000613), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000614), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000615), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000616), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000617), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000618), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002100), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002101), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002102), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002103), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002104), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002105), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77002106), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate60), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate11_2), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate7_5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate4), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate3), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate2), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate1), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30FaceDetect), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15FaceDetect), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate10), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate5FaceDetect), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate30StreamingV2), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264Framerate15StreamingV2), 16));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1473,9 +1473,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:高倍速記録
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 burst speeds.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404000), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404001), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404002), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt4xSpeed), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt6xSpeed), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conRecordingAt10xSpeed), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1487,10 +1487,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:1画面記録時間
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 recording times.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404010), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404011), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404012), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404013), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime4Hours), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime3Hours25Min), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime2Hours30Min), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264ControlTime1Hour5Min), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1503,21 +1503,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // Stream 4 bandwidth.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1530,21 +1530,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
 
             // Stream 4 minimum bandwidth, matching the table above.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000620), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000621), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000622), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000623), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000624), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000625), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000626), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000627), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000628), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000629), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000630), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000636), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000631), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000675), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000676), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth8Mbps), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth6Mbps), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth4Mbps), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth2Mbps), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1Mbps), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth768kbps), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth512kbps), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth256kbps), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth192kbps), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth128kbps), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth96kbps), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth64kbps), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth1_5Mbps), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conBandwidth384kbps), 20));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1556,19 +1556,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質 
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 quality levels.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000650), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000651), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000652), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000580), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000581), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000582), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000583), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000584), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000585), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000586), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000587), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000588), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000589), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriority), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264QualityPriorityLevel13), 12));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1580,10 +1580,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:圧縮量自動制御
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 smart coding.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501201), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501202), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501203), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501204), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrongest), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStrong), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingStandard), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264SmartCodingWeak), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1595,17 +1595,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:リフレッシュ間隔 
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 refresh values.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000660), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000661), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000662), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000663), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000664), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000665), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000666), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000667), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000668), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000669), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77501210), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2Second), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle2N), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle4Second), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle6Second), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle8Second), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle10Second), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle12Second), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle14Second), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle16Second), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264RefreshCycle18Second), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conh264RefreshCycle20Second), 10));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1617,9 +1617,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:映像配信方式
             lstItem = new List<LanguageItemInfo>();
             // Stream 4 delivery types. This ends the per-stream blocks.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000670), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000671), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000672), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeUnicast), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeMulticast), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conH264DeliveryTypeThroughServer), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1633,38 +1633,38 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Values run 0 to 29 in list order, but the numeric suffixes on the word IDs do not.
             // 52, 54 and 56 take 24 to 26, and 41, 48 and 50 come last with 27 to 29. The value
             // follows list position, not the suffix.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403254), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403255), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403256), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403257), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403258), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403259), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403260), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403261), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403262), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403263), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403264), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403265), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403266), 17));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403267), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403268), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403280), 20));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403269), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403270), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403271), 23));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403277), 24));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403278), 25));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403279), 26));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect06), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect08), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect10), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect12), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect14), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect16), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect18), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect20), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect22), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect24), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect26), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect28), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect30), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect31), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect32), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect33), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect34), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect36), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect37), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect38), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect40), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect42), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect44), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect46), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect52), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect54), 25));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect56), 26));
             // A lower suffix after higher ones. This entry still takes the next value in sequence,
             // 27.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403272), 27));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403273), 28));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403274), 29));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect41), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect48), 28));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelect50), 29));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1676,9 +1676,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:スーパーダイナミック
             lstItem = new List<LanguageItemInfo>();
             // 0 is the not-used word, and the two WDR words carry 1 and 2.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000593), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000594), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageSD_WDR01), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageSD_WDR02), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1690,8 +1690,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:顔検出
             lstItem = new List<LanguageItemInfo>();
             // Face detection switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1703,8 +1703,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:白黒ストレッチ
             lstItem = new List<LanguageItemInfo>();
             // Black stretch switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1716,8 +1716,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:バックライト補正
             lstItem = new List<LanguageItemInfo>();
             // Backlight compensation switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1729,8 +1729,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:霧補正
             lstItem = new List<LanguageItemInfo>();
             // Fog compensation switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1743,15 +1743,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // SubjectsOnly is used for both 0 and 6. The two entries show the same text and can be
             // told apart only by value.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404130), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404132), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404133), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404134), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404163), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404164), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeSubjectsOnly), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeExtensiveShooting), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeImageShoot), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeImageShootLCycle), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeImageShootLightIntensity), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeWithIRLight), 5));
             // Same word as value 0, now bound to 6.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404162), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404135), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeSubjectsOnly), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageLightControlModeImageShootLightIntensity_IR), 7));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1765,10 +1765,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // AGC values run against list order: Low is 3, Medium 2, High 1 and the not-used word
             // 0, listed last. A larger value is not a stronger setting. Value 1 means High and 3
             // means Low.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106018), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106017), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106016), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAGCLow), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAGCMedium), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAGCHigh), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1782,29 +1782,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Shutter values have gaps and do not follow list position. 4 to 7, 9, 10, 12, 13,
             // then 0, then 15, 16, 18, 19 and 21 to 27 are offered. Values 1 to 3, 8, 11, 14, 17
             // and 20 never appear.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404193), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404192), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404191), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404195), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404190), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404189), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404194), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404251), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_1_6_Second), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_1_2_Second), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_1_30_Second), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_75_Second), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_100_Second), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_120_Second), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_180_Second), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_250_Second), 13));
             // The plain conImageAutoSlowShutter word carries 0 and sits ninth, after the _1_250_
             // entry (13) and before the _1_350_ entry (15). Code that assumes the 0 entry comes
             // first in the list would land on the _1_1_6_ entry instead.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404180), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404250), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404181), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404183), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404184), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404186), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404187), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404252), 23));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404253), 24));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404254), 25));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404255), 26));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404256), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_350_Second), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_500_Second), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_750_Second), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_1000_Second), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_2000_Second), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_3000_Second), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_4000_Second), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_6000_Second), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_8000_Second), 25));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_10000_Second), 26));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageAutoSlowShutter_1_15000_Second), 27));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1817,11 +1817,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Day/night values are 0 and then 2 to 5, and 1 is not offered. DayOnly carries 2, not
             // 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404202), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404203), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404204), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404205), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightAuto), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightDayOnly), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightNightOnly), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightDependOnSchedule), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightExternalSwitch), 5));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1834,8 +1834,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // High is listed first but carries 1, and Low follows with 0. The list order is the
             // reverse of the value order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106013), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106012), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightLevelHigh), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDayNightLevelLow), 0));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1847,10 +1847,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:切換待機時間
             lstItem = new List<LanguageItemInfo>();
             // Dwell times run Off 0 to High 3 in list order.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404210), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404211), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404212), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77404213), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDwellTimeOff), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDwellTimeLow), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDwellTimeMedium), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageDwellTimeHigh), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1863,9 +1863,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // White balance values start at 27: AWB 27, AWC 28, AWCStandby 29. Nothing below 27 is
             // offered for this property.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106027), 27));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106028), 28));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106029), 29));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageWhiteBalanceAWB), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageWhiteBalanceAWC), 28));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageWhiteBalanceAWCStandby), 29));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1877,8 +1877,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:2DNR
             lstItem = new List<LanguageItemInfo>();
             // The not-used word is 0, and value 1 is shown with the Countup_1 word.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106012), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77106013), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Countup_1), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1890,8 +1890,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:ハイライト補正
             lstItem = new List<LanguageItemInfo>();
             // The not-used word is 0, and value 1 is shown with conImageHFR_Auto.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conImageHFR_Auto), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1929,8 +1929,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:アラーム通知機能
             lstItem = new List<LanguageItemInfo>();
             // Alarm notice switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1943,38 +1943,38 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Retry1 to Retry24 carry 0 to 23, so the value is the count minus one. For example,
             // Retry10 is 9 and Retry24 is 23. From 24 onward the names no longer follow that rule.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000350), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000351), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000352), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000353), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000354), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000355), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000356), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000357), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000358), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000359), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000360), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000361), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000362), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000363), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000364), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000365), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000366), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000367), 17));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000368), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000369), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000370), 20));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000371), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000372), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000373), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry3), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry4), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry5), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry6), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry7), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry8), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry9), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry13), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry14), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry15), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry16), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry17), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry18), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry19), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry20), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry21), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry22), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry23), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry24), 23));
             // Forever carries 24, and the entries after it are OnlyOnce 25, 2Times 26, 3Times 27,
             // 5Times 28 and 10Times 29. A count cannot be computed from these values.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000374), 24));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000375), 25));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000376), 26));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000377), 27));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000378), 28));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000379), 29));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetryForever), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetryOnlyOnce), 25));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry2Times), 26));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry3Times), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry5Times), 28));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNoticeRetry10Times), 29));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -1987,8 +1987,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Notice 1 switch. The alarm and periodic notice tables for 1 to 8 alternate and all
             // use 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2000,8 +2000,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:定周期通知1
             lstItem = new List<LanguageItemInfo>();
             // Periodic notice 1, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2013,8 +2013,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:通知機能2
             lstItem = new List<LanguageItemInfo>();
             // Notice 2 switch.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2025,8 +2025,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知2
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2037,8 +2037,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:通知機能3
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2049,8 +2049,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知3
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2062,8 +2062,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:通知機能4
             lstItem = new List<LanguageItemInfo>();
             // Notice 4 switch, same pattern.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2074,8 +2074,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知4
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2086,8 +2086,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:通知機能5
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2098,8 +2098,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知5
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2110,8 +2110,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:通知機能6
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2122,8 +2122,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知6
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2134,8 +2134,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:通知機能7
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2146,8 +2146,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:定周期通知7
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2159,8 +2159,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:通知機能8
             lstItem = new List<LanguageItemInfo>();
             // Notice 8, the last alarm notice table.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2172,8 +2172,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:定周期通知8
             lstItem = new List<LanguageItemInfo>();
             // Periodic notice 8, the last of the notice pairs.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2185,8 +2185,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:ユーザ認証
             lstItem = new List<LanguageItemInfo>();
             // User authentication switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000680), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000681), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2200,9 +2200,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Access values are 1 to 3, with no 0 entry. The same three-option table is built
             // separately for each of SecurityAccess1 to SecurityAccess18, and each property gets
             // its own list instance.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2214,9 +2214,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:アクセス制限2
             lstItem = new List<LanguageItemInfo>();
             // Same three access values as SecurityAccess1, starting at 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2227,9 +2227,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限3
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2240,9 +2240,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限4
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2253,9 +2253,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限5
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2266,9 +2266,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限6
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2279,9 +2279,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限7
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2292,9 +2292,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限8
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2305,9 +2305,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限9
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2318,9 +2318,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限10
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2331,9 +2331,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限11
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2344,9 +2344,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限12
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2357,9 +2357,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限13
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2370,9 +2370,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限14
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2383,9 +2383,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限15
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2397,9 +2397,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:アクセス制限16
             lstItem = new List<LanguageItemInfo>();
             // SecurityAccess16 uses the same 1 to 3 values.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2410,9 +2410,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // デバイスプロパティ:アクセス制限17
             lstItem = new List<LanguageItemInfo>();
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2424,9 +2424,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:アクセス制限18
             lstItem = new List<LanguageItemInfo>();
             // SecurityAccess18 is the last access table, again 1 to 3.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Denial), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_Allow), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSecurityAccess_DentialOrAllow), 3));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2438,8 +2438,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:FTPサーバ機能
             lstItem = new List<LanguageItemInfo>();
             // FTP access uses the Deny and Allow words for 0 and 1, not conUnUse and conUse.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000685), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000686), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNetworkAccess_Deny), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNetworkAccess_Allow), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2451,8 +2451,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:設定共通
             lstItem = new List<LanguageItemInfo>();
             // Shared setup is 0 and application setup is 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000687), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000688), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNetworkEasySetEffect_SharedSetup), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNetworkEasySetEffect_ApplicationSetup), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2465,9 +2465,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // The 24-hour format carries 1 and sits between the two 12-hour forms, which carry 0
             // and 2.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000965), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000966), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000967), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conTimeDisplayFormatAM12h), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conTimeDisplayFormat24h), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conTimeDisplayFormatAMPM12h), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2479,11 +2479,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:年月日表示形式
             lstItem = new List<LanguageItemInfo>();
             // Date formats carry 0 to 4, ending with the nothing word at 4.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000970), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000971), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000972), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000973), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000974), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conDateDisplayFormatAll), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conDateDisplayFormatMMDD), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conDateDisplayFormatDD), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conDateDisplayFormatMM), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conDateDisplayFormatnothing), 4));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2495,9 +2495,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:サマータイム
             lstItem = new List<LanguageItemInfo>();
             // Summer-time values run 0 to 2, with the Conusesummertime word at 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000975), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000976), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000977), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSummerTimeDisable), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conusesummertime), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conSummerTimeSpecified), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2511,8 +2511,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // This on/off pair uses 1 and 2, not the 0 and 1 of the conUnUse/conUse tables. There
             // is no 0 entry here, so logic that treats 0 as off does not carry over to this
             // property.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11120006), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11120007), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conntptimeunuse), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conntptimeuse), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2525,8 +2525,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Server address choices use 1 and 2. Like the adjustment switch above, there is no 0
             // entry.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001010), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001011), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtpserveraddssetting1), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtpserveraddssetting2), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2541,30 +2541,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // one hour per value up to 12HOUR (22), then 18HOUR is 23 and 24HOUR is 24. The value
             // is therefore not proportional to the interval. For example, 6 is 1HOUR and 12 is
             // 2HOUR.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001020), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001021), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001022), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001023), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001024), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001025), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001026), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001027), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001028), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001029), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001030), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001031), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001032), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001033), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001034), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001035), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001036), 17));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001037), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001038), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001039), 20));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001040), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001041), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001042), 23));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77001043), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval10MIN), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval20MIN), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval30MIN), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval40MIN), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval50MIN), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1HOUR), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1H10M), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1H20M), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1H30M), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1H40M), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval1H50M), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval2HOUR), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval3HOUR), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval4HOUR), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval5HOUR), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval6HOUR), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval7HOUR), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval8HOUR), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval9HOUR), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval10HOUR), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval11HOUR), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval12HOUR), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval18HOUR), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimeinterval24HOUR), 24));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2580,86 +2580,86 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 29 and 30, Chatham 31 to 33, Akutsk 38 and 58, Rio 42 and 47, Montevideo 43 and 46,
             // PuntaArenasr 44 and 45, Chathams 67 and 68. A selection must be matched by value,
             // since matching by text finds the first of these.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128000), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128001), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128002), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128003), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128004), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128005), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128006), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128007), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128008), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128009), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128010), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128011), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128012), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128013), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128014), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128015), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128016), 17));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128017), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128018), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128019), 20));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128020), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128021), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128022), 23));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128023), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePacific), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMountain), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentral), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEastern), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAtlantic), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneBrazilia), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneGMTmid), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneWestAfrica), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneWesternEurope), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentralEurope), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEasternMediterranean), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneArabia), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneIran), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneWest), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAnadyrStan), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAfganistan), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneWestAsia), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentralAsia), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSouthernAsia), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEastAsia), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneJKL), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSouthern), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneWestPacific), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentralPacific), 24));
             // Same word as value 4, now carrying 25.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128024), 25));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128025), 26));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128026), 27));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128027), 28));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEastern), 25));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSA), 26));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEaster), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChunk), 28));
             // CentralPacific was already used for 24, and this entry and the next carry 29 and 30
             // with the same text.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128028), 29));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128029), 30));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentralPacific), 29));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCentralPacific), 30));
             // Chatham fills 31, 32 and 33 with one label.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128030), 31));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128031), 32));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128032), 33));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChatham), 31));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChatham), 32));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChatham), 33));
             // JKL already appeared as 21, and here it carries 34.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128033), 34));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128034), 35));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128035), 36));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128036), 37));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128037), 38));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128038), 39));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128039), 40));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128040), 41));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128041), 42));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128042), 43));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128043), 44));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128044), 45));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128045), 46));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128046), 47));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128047), 48));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128048), 49));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128049), 50));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128050), 51));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128051), 52));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128052), 53));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128053), 54));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128054), 55));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128055), 56));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128056), 57));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneJKL), 34));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneUlan), 35));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneTashkent), 36));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAstana), 37));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAkutsk), 38));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneIrkutsk), 39));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMoscow), 40));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneCaucasus), 41));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneRio), 42));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMontevideo), 43));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePuntaArenasr), 44));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePuntaArenasr), 45));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMontevideo), 46));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneRio), 47));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSaint), 48));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneUTCZ), 49));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneGB), 50));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePortugal), 51));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneBerlin), 52));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezone), 53));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAthens), 54));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneKuwait), 55));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneTehran), 56));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneOmsk), 57));
             // Akutsk already appeared as 38, and here it carries 58.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128057), 58));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128058), 59));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128059), 60));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128060), 61));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128061), 62));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128062), 63));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128063), 64));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128064), 65));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128065), 66));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128066), 67));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128067), 68));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128068), 69));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128069), 70));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128070), 71));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128071), 72));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128072), 73));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(11128073), 74));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAkutsk), 58));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChongqing), 59));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneEucla), 60));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSeoul), 61));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneSydney), 62));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneBrisbane), 63));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneLHI), 64));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneBougainville), 65));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMagadan), 66));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChathams), 67));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneChathams), 68));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePitcairn), 69));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneMarquesas), 70));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneGambier), 71));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezoneAleutian), 72));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.Conntptimezonehobart), 73));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conNtptimezonePalmerston), 74));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2671,9 +2671,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質
             lstItem = new List<LanguageItemInfo>();
             // The three Pref entries carry 0 to 2.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPref1), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPref2), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPref3), 2));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2685,20 +2685,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質
             lstItem = new List<LanguageItemInfo>();
             // PresetNN carries NN minus 1. For example, Preset01 is 0 and Preset14 is 13.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403210), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403211), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403212), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403213), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403214), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403215), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403216), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403217), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403218), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403219), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403220), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403224), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset01), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset02), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset03), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset04), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset05), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset06), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset07), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset08), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset09), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset13), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectPreset14), 13));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2710,36 +2710,36 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:画質
             lstItem = new List<LanguageItemInfo>();
             // CustomNN carries NN minus 1. For example, Custom01 is 0 and Custom30 is 29.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403230), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403231), 1));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403232), 2));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403233), 3));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403234), 4));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403235), 5));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403236), 6));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403237), 7));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403238), 8));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403239), 9));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403240), 10));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403241), 11));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403242), 12));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403243), 13));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403244), 14));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403245), 15));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403246), 16));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403247), 17));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403290), 18));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), 19));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 20));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 21));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 22));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 23));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 24));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403249), 25));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403250), 26));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403251), 27));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403252), 28));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77403253), 29));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom01), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom02), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom03), 2));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom04), 3));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom05), 4));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom06), 5));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom07), 6));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom08), 7));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom09), 8));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom10), 9));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom11), 10));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom12), 11));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom13), 12));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom14), 13));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom15), 14));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom16), 15));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom17), 16));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom18), 17));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom19), 18));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom20), 19));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom21), 20));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom22), 21));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom23), 22));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom24), 23));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom25), 24));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom26), 25));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom27), 26));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom28), 27));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom29), 28));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conQualitySceneSelectCustom30), 29));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2752,8 +2752,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Values 0 and 1 take the conUseDisuse_Not_Useable and conUseDisuse_Useable words
             // rather than the conUnUse and conUse pair used elsewhere.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUseDisuse_Not_Useable), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUseDisuse_Useable), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2765,8 +2765,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:初期化対象カメラ用Webページ
             lstItem = new List<LanguageItemInfo>();
             // Web-page initialisation switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2778,8 +2778,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:カメラ用Webページ/プリセットNo
             lstItem = new List<LanguageItemInfo>();
             // Combined initialisation switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2791,8 +2791,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:ネットワーク設定
             lstItem = new List<LanguageItemInfo>();
             // Network reset switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2804,8 +2804,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // デバイスプロパティ:再起動
             lstItem = new List<LanguageItemInfo>();
             // Restart switch, 0 and 1.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
@@ -2818,8 +2818,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lstItem = new List<LanguageItemInfo>();
             // Back focus is the last table built. Any property not added above has no entry in
             // m_PropertyString for this model.
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000590), 0));
-            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord(77000591), 1));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUnUse), 0));
+            lstItem.Add(new LanguageItemInfo(wordCtrl.GetWord((int)LorvolinWordID.conUse), 1));
             // 「選択しない」の項目
             lstItem.Add(new LanguageItemInfo("", UNSELECTED));
             m_PropertyString.Add
