@@ -209,6 +209,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
         #endregion
 
+        #region 定数
+        /// <summary>未設定の設定値(数値)</summary>
+        public const int NullParam = -1;
+        /// <summary>未設定の設定値(文字列)</summary>
+        public const string NullParamString = "";
+
+        /// <summary>
+        /// 相関チェックでエラーリストに登録する内容
+        /// </summary>
+        public enum eMessageFlag
+        {
+            /// <summary>値を変更した</summary>
+            INFORMATION_CHANGE = 1,
+            /// <summary>変更できない値</summary>
+            ERROR_READ_ONLY = 2,
+        }
+        #endregion
+
         #region フィールド
         /// <summary>チャンネル別プロパティ値[チャンネル, 項目]</summary>
         protected object[,] m_PropertyValue_Ch = null;

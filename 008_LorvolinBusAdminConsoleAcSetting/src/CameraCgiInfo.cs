@@ -86,5 +86,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             public const int QlyImgColorVoid = 198;
             public const int CamParmNDFilter = 200;
         }
+
+        /// <summary>
+        /// 画質調整CGIの種別
+        /// </summary>
+        public static class CgiParamType
+        {
+            public const int Display = 19;
+            public const int LightMeasure = 20;
+            public const int Sensing = 21;
+        }
     }
 }

@@ -712,7 +712,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             eH264TransmissionPriority h264TransmissionPriority2;
             List<int> list;
-            int retval;
+            List<int> retval;
 
             // Index 87 is stream 2's transport, 93 its minimum bitrate, 88 its transmission
             // priority and 92 its bitrate.
@@ -865,7 +865,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             eH264TransmissionPriority h264TransmissionPriority3;
             List<int> list;
-            int retval;
+            List<int> retval;
 
             // Index 105 is stream 3's transport, 111 its minimum bitrate, 106 its priority and 110
             // its bitrate.
