@@ -426,5 +426,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             public const int conUseDisuse_Not_Useable = 77000590;
             public const int conUseDisuse_Useable = 77000591;
         }
+
+        /// <summary>「選択しない」の値</summary>
+        private const int UNSELECTED = UNSET_PROPERTY;
     }
 }
