@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// from the base class; every property this model offers must be added in
     /// CreatePropertyStringTable.
     /// </summary>
-    public class CameraSPW311L : CameraSFN311
+    public partial class CameraSPW311L : CameraSFN311
     {
         #region 定数
         // カメラタイトル

@@ -177,6 +177,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableH264InternetMode();
             CreateDeviceValTableH264Resolution();
             CreateDeviceValTableH264TransmissionPriority();
+            // H.265 系から移した共通の表は別の辞書に作り、機種の表がすでに使っているキーには入れない
+            // (機種の表の数値キーが共通の表の ADDR_ID と重なることがある。機種の表を優先する)
+            Dictionary<int, object> modelTables = m_DeviceValTable;
+            m_DeviceValTable = new Dictionary<int, object>();
             // 配信種別の表は機種のフレームレート表が同じキーを使うことがあるため先に作成する
             CreateDeviceValTableH264DeliveryTypes();
             CreateDeviceValTableH264FrameRat();
@@ -191,6 +195,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CreateDeviceValTableShutter();
             CreateDeviceValTableSlowShutter();
             CreateDeviceValTableBlackWhite();
+            foreach (KeyValuePair<int, object> table in m_DeviceValTable)
+            {
+                if (!modelTables.ContainsKey(table.Key))
+                {
+                    modelTables.Add(table.Key, table.Value);
+                }
+            }
+            m_DeviceValTable = modelTables;
             // 撮像モードの表は機種別の値で同じキーの表を置き換えることがあるため最後に作成する
             CreateDeviceValTableImageCaptureMode();
         }
