@@ -55,9 +55,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>JpegH264ImageCaptureMode の設定値</summary>
         private enum JpegH264ImageCaptureMode
         {
-            SINGLE_JPEG = 0,
-            FOUR_JPEG = 1,
-            SINGLE_H264 = 2,
+            SINGLE_JPEG = 7,
+            FOUR_JPEG = 9,
+            SINGLE_H264 = 8,
             FOUR_H264 = 10,
             DATA = 13,
             NODISPLAY = 15,
@@ -108,8 +108,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>JpegResolution の設定値</summary>
         private enum JpegResolution
         {
-            mode320x240 = 1,
-            mode640x360 = 3,
+            mode320x240 = 0,
+            mode640x360 = 1,
             mode320x180 = 2,
             mode640x480 = 3,
             mode800x450 = 4,
@@ -153,8 +153,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>H264Resolution の設定値</summary>
         private enum H264Resolution
         {
-            mode320x240 = 1,
-            mode640x360 = 3,
+            mode320x240 = 0,
+            mode640x360 = 1,
             mode320x180 = 2,
             mode640x480 = 3,
             mode800x450 = 4,
@@ -369,22 +369,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             AUTO = 0,
             ON = 1,
             OFF = 2,
-            AUTOSRESTROKE = 3,
-            MANUALSRESTROKE = 4,
-            AUTOSRESTROKESUBADJ = 5,
-            AUTOLIMIT100 = 6,
-            AUTOLIMIT50 = 7,
-            AUTOLIMIT25 = 12,
-            AUTOLIMIT100CLR = 13,
-            AUTOLIMIT50CLR = 14,
-            AUTOLIMIT25CLR = 15,
-            SENSE1 = 16,
-            SENSE2 = 17,
-            SENSE3 = 18,
-            SENSE4 = 19,
-            SENSE5 = 19,
-            SENSE6 = 17,
-            SENSE7 = 18,
+            AUTOSRESTROKE = 4,
+            MANUALSRESTROKE = 5,
+            AUTOSRESTROKESUBADJ = 6,
+            AUTOLIMIT100 = 7,
+            AUTOLIMIT50 = 8,
+            AUTOLIMIT25 = 9,
+            AUTOLIMIT100CLR = 10,
+            AUTOLIMIT50CLR = 11,
+            AUTOLIMIT25CLR = 12,
+            SENSE1 = 13,
+            SENSE2 = 14,
+            SENSE3 = 15,
+            SENSE4 = 16,
+            SENSE5 = 17,
+            SENSE6 = 18,
+            SENSE7 = 19,
         }
 
         /// <summary>ImageAGC の設定値</summary>

@@ -9,12 +9,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum eImageAutoSlowShutter
         {
             SPE1_16 = 0,
-            SPE1_8 = 5,
+            SPE1_8 = 10,
             SPE1_10 = 6,
             SPE1_15 = 7,
             SPE1_25 = 9,
-            SPE1_30 = 10,
-            SPE1_60 = 12,
+            SPE1_30 = 11,
+            SPE1_60 = 16,
             SPE60_1 = 13,
         }
 

@@ -56,10 +56,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum eJpegH264ImageCaptureMode
         {
             Mode1080p25or30v2 = 0,
-            Mode525 = 1,
+            Mode525 = 13,
             Mode625 = 2,
-            Mode940 = 10,
-            Mode1080p60 = 13,
+            Mode940 = 14,
+            Mode1080p60 = 18,
             Mode1080p50 = 15,
             Mode720pv2 = 17,
         }
@@ -107,9 +107,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             SVGA = 2,
             QQVGA = 3,
             QXGA = 4,
-            SXGA = 10,
-            Mode720pV2 = 11,
-            Mode1080p = 12,
+            SXGA = 5,
+            Mode720pV2 = 10,
+            Mode1080p = 11,
             Mode525 = 12,
             Mode625 = 13,
         }
@@ -136,10 +136,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             QVGA = 1,
             SVGA = 2,
             QQVGA = 3,
-            QXGA = 10,
+            QXGA = 4,
             SXGA = 11,
-            Mode720pV2 = 11,
-            Mode1080p = 12,
+            Mode720pV2 = 10,
+            Mode1080p = 9,
             Mode525 = 12,
             Mode625 = 13,
         }
@@ -169,17 +169,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eH264Resolution1234 の設定値</summary>
         private enum eH264Resolution1234
         {
-            VGA = 1,
-            QVGA = 3,
+            VGA = 0,
+            QVGA = 1,
             SVGA = 2,
             QQVGA = 3,
             QXGA = 4,
             SXGA = 5,
-            XGA = 10,
-            Mode720pV2 = 11,
-            _1280x960 = 12,
-            Mode720P = 13,
-            Mode1080p = 14,
+            XGA = 6,
+            Mode720pV2 = 7,
+            _1280x960 = 10,
+            Mode720P = 11,
+            Mode1080p = 12,
             Mode525 = 13,
             Mode625 = 14,
         }
@@ -325,22 +325,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Ap = 0,
             APHHLC = 1,
             APHD = 2,
-            APFerHD = 3,
-            APHHLCFerHD = 4,
-            APHD2 = 5,
-            APIR = 6,
-            APHHLCIR = 7,
-            AP9K = 12,
-            APHHLC9K = 13,
-            AP10K = 14,
-            APHHLC10K = 15,
-            AP11K = 16,
-            APHHLC11K = 17,
-            AP13K = 18,
-            APHHLC13K = 19,
-            AP16K = 19,
-            APHHLC16K = 17,
-            CustomizedIrLedControl = 18,
+            APFerHD = 4,
+            APHHLCFerHD = 5,
+            APHD2 = 6,
+            APIR = 7,
+            APHHLCIR = 8,
+            AP9K = 9,
+            APHHLC9K = 10,
+            AP10K = 11,
+            APHHLC10K = 12,
+            AP11K = 13,
+            APHHLC11K = 14,
+            AP13K = 15,
+            APHHLC13K = 16,
+            AP16K = 17,
+            APHHLC16K = 18,
+            CustomizedIrLedControl = 19,
         }
 
         /// <summary>eImageAGCValue の設定値</summary>
@@ -356,7 +356,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum eImageDayNight
         {
             OFF = 0,
-            ON = 2,
+            ON = 1,
         }
 
         /// <summary>eImageWhiteBalanceEnable の設定値</summary>

@@ -55,8 +55,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>eJpegH264ImageCaptureMode の設定値</summary>
         private enum eJpegH264ImageCaptureMode
         {
-            Image2MegaPixel_30fps = 0,
-            Image1_3MegaPixel_30fps = 1,
+            Image2MegaPixel_30fps = (int)eImageCaptureMode.Image2MegaPixel_30fps,
+            Image1_3MegaPixel_30fps = (int)eImageCaptureMode.Image1_3MegaPixel_30fps,
         }
 
         /// <summary>eJpegH264PlugIn の設定値</summary>

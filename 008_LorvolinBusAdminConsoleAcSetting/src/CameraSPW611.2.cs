@@ -61,9 +61,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum eJpegH264ImageCaptureMode
         {
             Unknown = -1,
-            Ch1 = 0,
-            Ch2 = 1,
-            Ch3 = 2,
+            Ch1 = 9,
+            Ch2 = 10,
+            Ch3 = 13,
         }
 
         /// <summary>eJpegH264PlugIn の設定値</summary>
@@ -97,8 +97,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum eResolution
         {
             Unknown = -1,
-            UserSetting = 1,
-            r1920x1080 = 3,
+            UserSetting = 0,
+            r1920x1080 = 1,
             UserSetting2 = 2,
             r1280x960 = 3,
             r1280x720 = 4,
@@ -237,19 +237,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Off = 0,
             Auto = 1,
             Up1 = 2,
-            Up6 = 3,
-            Down2 = 4,
-            Down3 = 5,
-            Night1 = 6,
-            Night = 7,
-            Night2 = 12,
-            Night3 = 13,
-            Night_MinLight = 14,
-            Night_250LX = 15,
-            Night_125LX = 16,
-            Night_125LX2 = 17,
-            Night_125LX3 = 18,
-            Night_75LX = 19,
+            Up6 = 6,
+            Down2 = 7,
+            Down3 = 8,
+            Night1 = 9,
+            Night = 10,
+            Night2 = 11,
+            Night3 = 12,
+            Night_MinLight = 13,
+            Night_250LX = 14,
+            Night_125LX = 15,
+            Night_125LX2 = 16,
+            Night_125LX3 = 17,
+            Night_75LX = 18,
             Night_75LX2 = 19,
         }
 
@@ -274,12 +274,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Level9 = 9,
             Level10 = 10,
             Level12 = 12,
-            OFF = 13,
-            Level16 = 0,
-            Level18 = 15,
-            Level19 = 16,
-            Level21 = 18,
-            Level22 = 19,
+            OFF = 0,
+            Level16 = 16,
+            Level18 = 18,
+            Level19 = 19,
+            Level21 = 21,
+            Level22 = 22,
         }
 
         /// <summary>eImageDayNight の設定値</summary>

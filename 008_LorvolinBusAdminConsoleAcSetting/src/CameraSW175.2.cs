@@ -72,10 +72,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             QVGA = 1,
             VGA = 3,
-            P480 = 2,
-            P720 = 3,
-            P960 = 4,
-            P1080 = 5,
+            P480 = 5,
+            P720 = 11,
+            P960 = 10,
+            P1080 = 13,
         }
 
         /// <summary>JpegQuality1 の設定値</summary>
@@ -112,10 +112,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             QVGA = 1,
             VGA = 3,
-            P480 = 2,
-            P720 = 3,
-            P960 = 4,
-            P1080 = 5,
+            P480 = 5,
+            P720 = 9,
+            P960 = 10,
+            P1080 = 11,
         }
 
         /// <summary>H264TransmissionPriority1 の設定値</summary>
@@ -172,8 +172,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Mbps5 = 8,
             Mbps6 = 9,
             Mbps8 = 10,
-            Mbps12 = 11,
-            Mbps20 = 12,
+            Mbps12 = 12,
+            Mbps20 = 19,
         }
 
         /// <summary>H264BandwidthMin1 の設定値</summary>
@@ -190,7 +190,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Mbps5 = 8,
             Mbps6 = 9,
             Mbps8 = 10,
-            Mbps10 = 11,
+            Mbps10 = 12,
         }
 
         /// <summary>H264Quality1 の設定値</summary>
@@ -242,8 +242,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             QVGA = 1,
             VGA = 3,
-            P720 = 2,
-            P960 = 3,
+            P720 = 9,
+            P960 = 10,
         }
 
         /// <summary>H264TransmissionPriority2 の設定値</summary>
@@ -300,8 +300,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Mbps5 = 8,
             Mbps6 = 9,
             Mbps8 = 10,
-            Mbps12 = 11,
-            Mbps20 = 12,
+            Mbps12 = 12,
+            Mbps20 = 19,
         }
 
         /// <summary>H264BandwidthMin2 の設定値</summary>
@@ -318,7 +318,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Mbps5 = 8,
             Mbps6 = 9,
             Mbps8 = 10,
-            Mbps10 = 11,
+            Mbps10 = 12,
         }
 
         /// <summary>H264Quality2 の設定値</summary>
@@ -417,7 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum ImageDayNight
         {
             Color = 0,
-            Mono = 2,
+            Mono = 1,
         }
 
         /// <summary>ImageWhiteBalance の設定値</summary>
