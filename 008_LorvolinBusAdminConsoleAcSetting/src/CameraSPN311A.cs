@@ -6,7 +6,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>MachineSPN311A アテンティブモデルの新機種</summary>
     /// <remarks>MachineSFN311A からそのまま継承できますが誤操作による不具合を起こしかねませんので
     /// 処理を新機種に合わせて実装しなおしました。</remarks>
-    public class CameraSPN311A : CameraSFN311A
+    public partial class CameraSPN311A : CameraSFN311A
     {
         /// <summary>Construtor for this calss.
         /// </summary>

@@ -27,54 +27,54 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Each call discards any table built earlier and starts a new one, so every entry
             // below has to be added in this method; a key added twice makes Dictionary.Add throw
             // ArgumentException.
-            m_PropertyString = new Dictionary<CameraBase.DeviceProperty, List<CameraBase.LanguageItemInfo>>();
+            m_PropertyString = new Dictionary<CameraBase.DeviceProperty, List<LanguageItemInfo>>();
 
-            List<CameraBase.LanguageItemInfo> property;
+            List<LanguageItemInfo> property;
 
             //■セットアップメニュー
             //【02.本体】
             //・接続方法
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             //ストレート
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40102), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40102), 0));
             //クロス
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40103), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40103), 1));
             //スプリット
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40104), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40104), 2));
             //テザリング
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40105), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40105), 3));
             // Every list ends with a null-text item whose value is -1, which marks the end of the
             // choices; the lists below keep it as their last entry.
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.MachineConnectMode, property);
 
             //・ＡＣ１００Ｖ検出
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             //設定しない
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40101), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40101), 0));
             //設定する
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(40100), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(40100), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.MachineState, property);
 
 
             //【10.カメラ】
             //・カメラ表示
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             //JPEG
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
             //H.264
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.BasicCameraDisplay, property);
 
             //・表示場所
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000960), 0));//左上章
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000961), 1));//左下章
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000962), 2));//右上章
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000963), 3));//右下章
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000960), 0));//左上章
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000961), 1));//左下章
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000962), 2));//右上章
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000963), 3));//右下章
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.BasicDisplayPlace, property);
 
 
@@ -90,18 +90,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //スウェーデン語 / Swedish――svenska
             //ロシア語 / Russian
             //中国語 / Chinese
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000510), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000511), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000512), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000513), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000514), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000515), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000516), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000517), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000518), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000500), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000510), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000511), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000512), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000513), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000514), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000515), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000516), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000517), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000518), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000500), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.BasicLanguageSelect, property);
 
             //【20.詳細設定】
@@ -114,18 +114,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //640×480JPEG3
             //640×480H.264
             //1280×720H.264
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // The values are not in list order (11, 13, 12, 14 and so on), so the order on screen
             // and the stored value are set apart; reordering the lines changes only what the user
             // sees.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001070), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000545), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001071), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000546), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001073), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001072), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000547), 17));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001070), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000545), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001071), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000546), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001073), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001072), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000547), 17));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegH264ImageCaptureMode, property);
             // The Combo keys get the same list instance, not a copy, so a change made to the list
             // through one key shows up under all five keys.
@@ -145,10 +145,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //ＨＴＭＬ２
             //ＨＴＭＬ３
             //ＨＴＭＬ４
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegH264PlugIn, property);
 
             //【22.詳細設定】
@@ -172,31 +172,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力２接点検出時
             //入力３接点検出時
             //入力４接点検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000550), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000551), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000552), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000553), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000554), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000555), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000556), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000557), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000563), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000564), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000560), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000561), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000562), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001080), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001081), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001082), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001083), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001084), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001085), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001086), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001087), 20));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001088), 21));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001089), 22));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000550), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000551), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000552), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000553), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000554), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000555), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000556), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000557), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000563), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000564), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000560), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000561), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000562), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001080), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001081), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001082), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001083), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001084), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001085), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001086), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001087), 20));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001088), 21));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001089), 22));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegUpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegUpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2JpegUpdateImgSpeed, property);
@@ -206,10 +206,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //【26.詳細設定】
             //ＳＤ画質
             //ＨＤ画質
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000570), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000571), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000570), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000571), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQualitySelect, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegQualitySelect, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2JpegQualitySelect, property);
@@ -230,23 +230,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000483), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000492), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000484), 7));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000483), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000492), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000484), 7));
             // The values jump from 7 to 10, so 8 and 9 are never offered; a stored 8 or 9 matches
             // no entry in this list.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000488), 14));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000488), 14));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegResolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegResolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2JpegResolution, property);
@@ -269,18 +269,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //低圧縮率３
             //低圧縮率４
             //低圧縮率５
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQuality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegQuality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2JpegQuality1, property);
@@ -288,18 +288,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo4JpegQuality1, property);
 
             //【57.詳細設定】
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));//★★★★★
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));//★★★★☆
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));//★★★☆☆
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));//★★☆☆☆
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));//★☆☆☆☆
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));//特高速
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));//高速
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));//圧縮率比較
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));//中間
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));//低圧縮率
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));//★★★★★
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));//★★★★☆
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));//★★★☆☆
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));//★★☆☆☆
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));//★☆☆☆☆
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));//特高速
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));//高速
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));//圧縮率比較
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));//中間
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));//低圧縮率
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegQuality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegQuality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2JpegQuality2, property);
@@ -319,20 +319,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000483), 5));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000483), 5));
             // This table leaves out values 6 and 7 that the first resolution table has, so the
             // same stored value can be valid for one stream and not for another.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg2Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg2Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg2Resolution, property);
@@ -350,18 +350,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg2Quality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg2Quality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg2Quality1, property);
@@ -379,18 +379,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg2Quality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg2Quality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg2Quality2, property);
@@ -409,18 +409,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000490), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000480), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000491), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000481), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000482), 4));
             // This table holds only values 0 to 4 and 10 to 13.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000493), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000485), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000486), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000487), 13));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg3Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg3Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg3Resolution, property);
@@ -439,18 +439,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg3Quality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg3Quality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg3Quality1, property);
@@ -468,18 +468,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.Jpeg3Quality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1Jpeg3Quality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo2Jpeg3Quality2, property);
@@ -490,10 +490,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //<設定値テーブル>
             //使用する
             //使用しない
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Holding only the end marker, this list offers no choices, whatever the table in the
             // comment above lists.
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.UseChannelSelection, property);
 
             //【67.詳細設定】
@@ -517,8 +517,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力２接点検出時
             //入力３接点検出時
             //入力４接点検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh1UpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh1UpdateImgSpeed, property);
 
@@ -536,8 +536,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh1Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh1Resolution, property);
 
@@ -557,8 +557,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //低圧縮率３
             //低圧縮率４
             //低圧縮率５
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh1Quality, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh1Quality, property);
 
@@ -582,8 +582,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力２接点検出時
             //入力３接点検出時
             //入力４接点検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh2UpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh2UpdateImgSpeed, property);
 
@@ -600,8 +600,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh2Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh2Resolution, property);
 
@@ -617,8 +617,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh2Quality, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh2Quality, property);
 
@@ -642,8 +642,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力２接点検出時
             //入力３接点検出時
             //入力４接点検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh3UpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh3UpdateImgSpeed, property);
 
@@ -660,8 +660,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh3Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh3Resolution, property);
 
@@ -677,8 +677,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh3Quality, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh3Quality, property);
 
@@ -700,8 +700,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //サーバトリガ検出時
             //入力１接点検出時
             //入力１入力接点検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh4UpdateImgSpeed, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh4UpdateImgSpeed, property);
 
@@ -718,8 +718,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //６４０＊３６０
             //１２８０＊７２０
             //１９２０＊１０８０(予定)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh4Resolution, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh4Resolution, property);
 
@@ -735,8 +735,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.JpegCh4Quality, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1JpegCh4Quality, property);
 
@@ -752,10 +752,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点４検出時
             //ローカルアラーム検出時
             //オートフォーカス完了時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Send1, property);
 
@@ -763,10 +763,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //<設定値テーブル>
             //共通モード
             //共通モード
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264InternetMode1, property);
 
@@ -780,23 +780,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //８０＊６０
             //６４０＊３６０
             //１２８０＊７２０
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000692), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000693), 7));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000692), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000693), 7));
             // Values 8 and 9 are skipped here as well; the entries for 10 and up follow straight
             // after 7.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000647), 14));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000647), 14));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Resolution1, property);
 
@@ -807,15 +807,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //ビットレートを優先(目安２Ｍｂｐｓ)
             //ビットレートを優先(目安１Ｍｂｐｓ)
             //ビットレートを優先(目安６４０Ｋｂｐｓ)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
             // Text keys and values do not rise together here: value 1 uses key 70000604 and values
             // 2 to 4 use 70000601 to 70000603.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264TransmissionPriority1, property);
 
@@ -839,25 +839,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //０．２５ｆｐｓ
             //０．２ｆｐｓ
             //０．０１ｆｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000619), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002101), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002102), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002103), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002104), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002105), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70002106), 16));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000619), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002100), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002101), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002102), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002103), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002104), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002105), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70002106), 16));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Framerate1, property);
 
@@ -866,11 +866,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像なし
             //過去画像なし
             //過去画像あり
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Burst1, property);
 
@@ -880,12 +880,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像１
             //バースト画像２
             //バースト画像３
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264ControlTime1, property);
 
@@ -911,31 +911,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
             // Value 11 takes key 70000636 and values 12 to 15 go back to 70000631, so the text key
             // can't be worked out from the value; the same holds at 16 to 20.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Bandwidth1, property);
 
@@ -961,29 +961,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264BandwidthMin1, property);
 
@@ -1002,21 +1002,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Quality1, property);
 
@@ -1026,12 +1026,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //X方向もY方向も１／４の変化
             //X方向もY方向も１／８の変化
             //変化なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264SmartCoding1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264SmartCoding1, property);
 
@@ -1050,19 +1050,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //8s
             // 9s
             //一瞬前から表示
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264RefreshCycle1, property);
 
@@ -1071,11 +1071,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //VBR
             //HCBR
             //CBR
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType1, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264DeliveryType1, property);
 
@@ -1091,10 +1091,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点４検出時
             //ローカルアラーム検出時
             //オートフォーカス完了時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Send2, property);
 
@@ -1102,10 +1102,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //<設定値テーブル>
             //共通モード
             //共通モード
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264InternetMode2, property);
 
@@ -1119,21 +1119,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //８０＊６０
             //６４０＊３６０
             //１２８０＊７２０
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000692), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000693), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000647), 14));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000692), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000693), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000647), 14));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Resolution2, property);
 
@@ -1144,13 +1144,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //ビットレートを優先(目安６４０ｋｂｐｓ)
             //ビットレートを優先(目安４ｍｂｐｓ)(事前予約が必要)
             //ビットレートを優先(目安２ｍｂｐｓ)(事前予約が必要)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264TransmissionPriority2, property);
 
@@ -1175,25 +1175,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点２検出時
             //入力接点３検出時
             //入力接点４検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
             // Value 9 is left out, so the list jumps from 8 to 10 and the later keys come from the
             // 75002100 range.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Framerate2, property);
 
@@ -1202,11 +1202,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像なし
             //過去画像なし
             //過去画像あり
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Burst2, property);
 
@@ -1216,12 +1216,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像１
             //バースト画像２
             //バースト画像３
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264ControlTime2, property);
 
@@ -1247,29 +1247,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Bandwidth2, property);
 
@@ -1295,29 +1295,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264BandwidthMin2, property);
 
@@ -1336,21 +1336,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Quality2, property);
 
@@ -1360,12 +1360,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //X方向もY方向も１／４の変化
             //X方向もY方向も１／８の変化
             //変化なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264SmartCoding2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264SmartCoding2, property);
 
@@ -1384,19 +1384,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //8s
             // 9s
             //一瞬前から表示
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264RefreshCycle2, property);
 
@@ -1405,11 +1405,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //VBR
             //HCBR
             //CBR
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType2, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264DeliveryType2, property);
 
@@ -1425,10 +1425,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点４検出時
             //ローカルアラーム検出時
             //オートフォーカス完了時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Send3, property);
 
@@ -1436,10 +1436,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //<設定値テーブル>
             //共通モード
             //共通モード
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264InternetMode3, property);
 
@@ -1453,20 +1453,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //８０＊６０
             //６４０＊３６０
             //１２８０＊７２０
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
             // Streams 3 and 4 have a shorter list than streams 1 and 2: values 6, 7 and 14 are
             // left out.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Resolution3, property);
 
@@ -1477,13 +1477,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //ビットレートを優先(目安６４０ｋｂｐｓ)
             //ビットレートを優先(目安４ｍｂｐｓ)(事前予約が必要)
             //ビットレートを優先(目安２ｍｂｐｓ)(事前予約が必要)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264TransmissionPriority3, property);
 
@@ -1508,23 +1508,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点２検出時
             //入力接点３検出時
             //入力接点４検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Framerate3, property);
 
@@ -1533,11 +1533,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像なし
             //過去画像なし
             //過去画像あり
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Burst3, property);
 
@@ -1547,12 +1547,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像１
             //バースト画像２
             //バースト画像３
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264ControlTime3, property);
 
@@ -1578,29 +1578,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Bandwidth3, property);
 
@@ -1626,29 +1626,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264BandwidthMin3, property);
 
@@ -1667,21 +1667,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Quality3, property);
 
@@ -1691,12 +1691,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //X方向もY方向も１／４の変化
             //X方向もY方向も１／８の変化
             //変化なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264SmartCoding3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264SmartCoding3, property);
 
@@ -1715,19 +1715,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //8s
             // 9s
             //一瞬前から表示
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264RefreshCycle3, property);
 
@@ -1736,11 +1736,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //VBR
             //HCBR
             //CBR
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType3, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264DeliveryType3, property);
 
@@ -1756,10 +1756,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点４検出時
             //ローカルアラーム検出時
             //オートフォーカス完了時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Send4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Send4, property);
 
@@ -1767,10 +1767,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //<設定値テーブル>
             //常時(共通モード)
             //常時(共通モード)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264InternetMode4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264InternetMode4, property);
 
@@ -1784,18 +1784,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //８０＊６０
             //６４０＊３６０
             //１２８０＊７２０
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000690), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000640), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000691), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000641), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000642), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000643), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000694), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000644), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000645), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000646), 13));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Resolution4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Resolution4, property);
 
@@ -1806,13 +1806,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //ビットレートを優先(目安６４０ｋｂｐｓ)
             //ビットレートを優先(目安４ｍｂｐｓ)(事前予約が必要)
             //ビットレートを優先(目安２ｍｂｐｓ)(事前予約が必要)
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000600), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000604), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000601), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000602), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000603), 4));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264TransmissionPriority4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264TransmissionPriority4, property);
 
@@ -1837,23 +1837,23 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //入力接点２検出時
             //入力接点３検出時
             //入力接点４検出時
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000610), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000611), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000612), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000613), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000614), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000615), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000616), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000617), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000618), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002100), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002101), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002102), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002103), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002104), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75002105), 15));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Framerate4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Framerate4, property);
 
@@ -1862,11 +1862,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像なし
             //過去画像なし
             //過去画像あり
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040002), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Burst4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Burst4, property);
 
@@ -1876,12 +1876,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //バースト画像１
             //バースト画像２
             //バースト画像３
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74040013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264ControlTime4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264ControlTime4, property);
 
@@ -1907,29 +1907,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Bandwidth4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Bandwidth4, property);
 
@@ -1955,29 +1955,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１９６７２ｋｂｐｓ
             //３２７６８ｋｂｐｓ
             //４０９６０ｋｂｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000620), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000621), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000622), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000623), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000624), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000625), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000626), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000627), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000628), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000629), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000630), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000636), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000631), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000632), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000633), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000634), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000637), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000638), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000639), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000675), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000676), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264BandwidthMin4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264BandwidthMin4, property);
 
@@ -1996,21 +1996,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //★★★☆☆
             //★★☆☆☆
             //★☆☆☆☆
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000650), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000651), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000652), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000580), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000581), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000582), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000583), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000584), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000585), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000586), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000587), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000588), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000589), 12));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Quality4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264Quality4, property);
 
@@ -2020,12 +2020,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //X方向もY方向も１／４の変化
             //X方向もY方向も１／８の変化
             //変化なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012010), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012011), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012012), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012013), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264SmartCoding4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264SmartCoding4, property);
 
@@ -2044,19 +2044,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //8s
             // 9s
             //一瞬前から表示
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000660), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000661), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000662), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000663), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000664), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000665), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000666), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000667), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000668), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000669), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(75012100), 10));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264RefreshCycle4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264RefreshCycle4, property);
 
@@ -2065,11 +2065,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //VBR
             //HCBR
             //CBR
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000670), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000671), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000672), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.H264DeliveryType4, property);
             m_PropertyString.Add(CameraBase.DeviceProperty.Combo1H264DeliveryType4, property);
 
@@ -2085,18 +2085,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //　０．２ｆｐｓ
             //　０．１ｆｐｓ
             //　０．０１ｆｐｓ
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032490), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032491), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032492), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032493), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032494), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032495), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032496), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032497), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032498), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032499), 9));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032490), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032491), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032492), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032493), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032494), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032495), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032496), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032497), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032498), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032499), 9));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelect, property);
 
             //【203.詳細設定】
@@ -2104,35 +2104,35 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //強
             //中
             //弱
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000593), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000594), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000593), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000594), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageSD_WDR, property);
             //白と黒の切り換え
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageFaceSD, property);
             //白むら補正
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageAdaptiveBlackStretch, property);
             //逆光補正
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageBackLightCompensation, property);
             //霧補正
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageFogCompensation, property);
 
             //【字幕無しの多灯制御】
@@ -2157,27 +2157,27 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //023 Hell                    
             //024 Hell                   
             //025 Hell                    
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041130), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041120), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041121), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041122), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041123), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041124), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041125), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041126), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041193), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041180), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041163), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041143), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041144), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041145), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041146), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041147), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041148), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041149), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74041162), 18));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041130), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041120), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041121), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041122), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041123), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041124), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041125), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041126), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041193), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041180), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041163), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041143), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041144), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041145), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041146), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041147), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041148), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041149), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74041162), 18));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageLightControlMode, property);
 
             //【AGC】
@@ -2186,13 +2186,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //12dB
             //18dB
             //36dB
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // This list is shown from the highest value down to 0, the reverse of the value order.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501290), 3));//36dB
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501280), 2));//18dB
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501270), 1));//12dB
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));//0dB
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501290), 3));//36dB
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501280), 2));//18dB
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501270), 1));//12dB
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));//0dB
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageAGC, property);
 
             //【オート低速電子シャッター】
@@ -2224,117 +2224,117 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //１／４５
             //１／４７
             //１／５０     
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // The first choice shown is value 4 and value 0 comes fifth, so list position and
             // value differ; values 1 to 3, 8, 9, 14, 17 and 20 are not offered.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000740), 4));//制限なし
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000742), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000741), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000750), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000755), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000751), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000752), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000753), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000754), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000756), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000757), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000758), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000759), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000760), 21));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000761), 22));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001300), 23));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001301), 24));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001302), 25));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001303), 26));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001304), 27));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000740), 4));//制限なし
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000742), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000741), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000750), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000755), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000751), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000752), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000753), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000754), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000756), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000757), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000758), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000759), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000760), 21));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000761), 22));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001300), 23));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001301), 24));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001302), 25));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001303), 26));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001304), 27));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageAutoSlowShutter, property);
             //デイナイ
             //手動(標準)
             //手動(電子シャッタ）
             //外部入力
             //自動
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000770), 0));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000770), 0));
             // Value 1 is not offered, so the list goes from 0 to 2.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000772), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000773), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000774), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000775), 5));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000772), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000773), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000774), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000775), 5));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageDayNight, property);
             //デイ
             //ナイト
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Value 1 is shown before value 0.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501030), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501020), 0));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501030), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501020), 0));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageDayNightLevel, property);
             //滞留設定
             //なし
             //５秒
             //１０秒
             //３０秒
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000780), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000781), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000782), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000783), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000780), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000781), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000782), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000783), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageDwellTime, property);
             //オート１
             //オート２
             //保持
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501090), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501100), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501110), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501090), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501100), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501110), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageWhiteBalance, property);
             //オート２
             //オート１
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Same text keys and value order as the ImageDayNightLevel list, so the two show the
             // same choices.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501030), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(76501020), 0));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501030), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(76501020), 0));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageDNR, property);
             //しない
             //強
             //中
             //弱
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000593), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000594), 2));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000593), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000594), 2));
             // The list is not in text-key order: value 3 uses key 70000591, which comes before the
             // keys for values 1 and 2.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageHLC, property);
             //発光開始光量 
 
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Holding only the end marker, this list offers no choices.
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageIRLEDLight, property);
             //発光強度のチューニング
 
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Holding only the end marker, this list offers no choices.
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.ImageIntensityControl, property);
 
             //【86.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm, property);
 
             //【87.詳細設定】
@@ -2367,209 +2367,209 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //２０日
             //３０日
             //任意
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000350), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000351), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000352), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000353), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000354), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000355), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000356), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000357), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000358), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000359), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000360), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000361), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000362), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000363), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000364), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000365), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000366), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000367), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000368), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000369), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000370), 20));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000371), 21));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000372), 22));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000373), 23));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000374), 24));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000375), 25));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000376), 26));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000377), 27));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000378), 28));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000379), 29));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000380), 30));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000350), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000351), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000352), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000353), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000354), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000355), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000356), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000357), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000358), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000359), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000360), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000361), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000362), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000363), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000364), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000365), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000366), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000367), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000368), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000369), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000370), 20));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000371), 21));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000372), 22));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000373), 23));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000374), 24));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000375), 25));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000376), 26));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000377), 27));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000378), 28));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000379), 29));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000380), 30));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeRetry, property);
 
             //【88.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm1, property);
 
             //【89.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag1, property);
 
             //【90.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm2, property);
 
             //【91.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag2, property);
 
             //【92.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm3, property);
 
             //【93.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag3, property);
 
             //【94.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm4, property);
 
             //【95.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag4, property);
 
             //【96.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm5, property);
 
             //【97.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag5, property);
 
             //【98.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm6, property);
 
             //【99.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag6, property);
 
             //【100.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm7, property);
 
             //【101.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag7, property);
 
             //【102.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeAlarm8, property);
 
             //【103.詳細設定】
             //<設定値テーブル>
             //しない
             //する
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NoticeDiag8, property);
 
             //【108.詳細設定】
             //<設定値テーブル>
             //なし
             //あり（管理者のみ設定変更可能）
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000680), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000681), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityUserAuth, property);
 
             //【118.詳細設定】
@@ -2577,12 +2577,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //表示のみ
             //管理者のみ
             //オペレータ以上
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Access values start at 1, not 0, so a stored 0 matches no entry here.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess1, property);
 
             //【118.詳細設定】
@@ -2590,11 +2590,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //表示のみ
             //管理者のみ
             //オペレータ以上
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess2, property);
 
             //【118.詳細設定】
@@ -2602,149 +2602,149 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //表示のみ
             //管理者のみ
             //オペレータ以上
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess3, property);
 
             // SecurityAccess4 to 18 each get their own list with the same three choices, not one
             // shared instance.
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess4, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess5, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess6, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess7, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess8, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess9, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess10, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess11, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess12, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess13, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess14, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess15, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess16, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess17, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000682), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000683), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000684), 3));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SecurityAccess18, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000685), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000686), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000685), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000686), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NetworkFTPAccess, property);
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000687), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000688), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000687), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000688), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NetworkEasySetEffect, property);
             //表示切替
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(41300610), 0));//する(常時)
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(41300600), 1));//20秒後
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(41300601), 2));//40秒後
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(41300602), 3));//60秒後
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(41300610), 0));//する(常時)
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(41300600), 1));//20秒後
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(41300601), 2));//40秒後
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(41300602), 3));//60秒後
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NetworkTimeDisplaySwitching, property);
 
 
             //【114.詳細設定】
             //日付・時刻
             //時刻
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(45111410), 0));//日付・時刻
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(45111412), 1));//時刻
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000967), 2));//なし
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(45111410), 0));//日付・時刻
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(45111412), 1));//時刻
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000967), 2));//なし
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.TimeDisplayFormat, property);
 
             //【115.詳細設定】
@@ -2755,15 +2755,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //DD|MM|YYYY
             //DD|YYYY|MM
             //なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700300), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700301), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700302), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700303), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700304), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700305), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43700306), 6));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700300), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700301), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700302), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700303), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700304), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700305), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43700306), 6));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.DateDisplayFormat, property);
 
             //【116.詳細設定】
@@ -2774,33 +2774,33 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //24/7(豪州/NZ)
             //手動
             //なし
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800003), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800004), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800005), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(43800006), 6));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800002), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800003), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800004), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800005), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(43800006), 6));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.SummerTime, property);
 
             //【133.詳細設定】
             //自動
             //手動
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Values start at 1, so a stored 0 matches no entry.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(45713310), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(45713311), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(45713310), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(45713311), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeAdjustment, property);
 
             //自動
             //手動
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001010), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001011), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001010), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001011), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPServerAddressSetting, property);
 
             //間隔時間調整
@@ -2817,34 +2817,34 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //７日
             //１４日
             //３０日
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // The table in the comment above lists fewer entries than the values 1 to 24 added
             // here.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001020), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001021), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001022), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001023), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001024), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001025), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001026), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001027), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001028), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001029), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001030), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001031), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001032), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001033), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001034), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001035), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001036), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001037), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001038), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001039), 20));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001040), 21));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001041), 22));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001042), 23));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70001043), 24));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001020), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001021), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001022), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001023), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001024), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001025), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001026), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001027), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001028), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001029), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001030), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001031), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001032), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001033), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001034), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001035), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001036), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001037), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001038), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001039), 20));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001040), 21));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001041), 22));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001042), 23));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70001043), 24));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeAdjustmentInterval, property);
 
             //タイムゾーン
@@ -2885,11 +2885,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //GMT+10 キャンベラ、メルボルン、シドニー、ホバート、グァム、ポートモレスビー、横須賀
             //GMT+11 ソロモン諸島、ニューカレドニア、ウラジオストク
             //GMT+12 オークランド（南島）、ジャラルト、モアダブ
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Only one choice is added, with value 1; a stored time zone with any other value
             // matches no entry.
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(11120000), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(11120000), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeZone, property);
 
             //【88.詳細設定】
@@ -2897,11 +2897,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 1 標準
             // 2 明るい
             // 3 より明るい
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032000), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032001), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032002), 2));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032000), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032001), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032002), 2));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectLarge, property);
 
             //【89.詳細設定】
@@ -2926,29 +2926,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 18 黄＋音声　5fps
             // 19 カスタム
             // 20 文字見やすさ優先
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032100), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032101), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032102), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032103), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032104), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032105), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032106), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032107), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032108), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032109), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032110), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032111), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032112), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032113), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032114), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032115), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032116), 16));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032117), 17));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032118), 18));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032119), 19));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032120), 20));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032100), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032101), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032102), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032103), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032104), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032105), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032106), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032107), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032108), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032109), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032110), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032111), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032112), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032113), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032114), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032115), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032116), 16));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032117), 17));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032118), 18));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032119), 19));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032120), 20));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectMedium, property);
 
             //【90.詳細設定】
@@ -2968,70 +2968,70 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 14 色判別しやすく（色調必要）
             // 15 色判別しやすく（色調不要）
             // 16 明るさ最重視
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032200), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032201), 1));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032202), 2));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032203), 3));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032204), 4));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032205), 5));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032206), 6));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032207), 7));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032208), 8));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032209), 9));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032210), 10));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032211), 11));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032212), 12));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032213), 13));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032214), 14));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032215), 15));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(74032216), 16));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032200), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032201), 1));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032202), 2));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032203), 3));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032204), 4));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032205), 5));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032206), 6));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032207), 7));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032208), 8));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032209), 9));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032210), 10));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032211), 11));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032212), 12));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032213), 13));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032214), 14));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032215), 15));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(74032216), 16));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectSmall, property);
 
             //数値リセット
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.InitialData, property);
 
             //HTML初期化
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.InitialHtml, property);
 
             //初期化
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.InitialAll, property);
 
             //リセット
 
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.InitialReset, property);
 
             //再起動
-            property = new List<CameraBase.LanguageItemInfo>();
+            property = new List<LanguageItemInfo>();
             // Holding only the end marker, this list offers no choices.
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.InitialRestart, property);
 
             //バックフォーカス調整
-            property = new List<CameraBase.LanguageItemInfo>();
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
-            property.Add(new CameraBase.LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
-            property.Add(new CameraBase.LanguageItemInfo(null, -1));
+            property = new List<LanguageItemInfo>();
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000590), 0));
+            property.Add(new LanguageItemInfo(wordCtrl.GetWord(70000591), 1));
+            property.Add(new LanguageItemInfo(null, -1));
             m_PropertyString.Add(CameraBase.DeviceProperty.BackFocus, property);
         }
     }

@@ -27,7 +27,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             if (type != eDeviceProperty.JpegResolution && type != eDeviceProperty.Jpeg2Resolution && type != eDeviceProperty.Jpeg3Resolution) return;
 
             #region 解像度連動前値格納
-            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             jpeg1 = (int)m_PropertyValue[(int)eDeviceProperty.JpegResolution];
             jpeg2 = (int)m_PropertyValue[(int)eDeviceProperty.Jpeg2Resolution];
             jpeg3 = (int)m_PropertyValue[(int)eDeviceProperty.Jpeg3Resolution];
@@ -455,7 +455,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             // The allowed H.264 frame-rate values depend only on the capture mode. The raw values
             // 8, 9, 15 and 16 are indexes of the item lists and are set as they stand.
-            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             int framerate1 = (int)m_PropertyValue[(int)eDeviceProperty.H264Framerate1];
 
             // Capture modes not listed here leave the frame rate untouched.
@@ -518,7 +518,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーリストとして、原因となったプロパティを格納し、使用側の処理に渡す</param>
         protected override void H264Framerate2AutoChange(ref Dictionary<eDeviceProperty, int> errlist)
         {
-            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             int framerate2 = (int)m_PropertyValue[(int)eDeviceProperty.H264Framerate2];
 
             // Streams 2 to 4 are not pinned at 60/50 fps. They use the same lists as the 30/25 fps
@@ -554,7 +554,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         protected override void H264Framerate3AutoChange(ref Dictionary<eDeviceProperty, int> errlist)
         {
-            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             int framerate3 = (int)m_PropertyValue[(int)eDeviceProperty.H264Framerate3];
 
             switch (capturemode)
@@ -592,7 +592,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーリストとして、原因となったプロパティを格納し、使用側の処理に渡す</param>
         protected override void H264Framerate4AutoChange(ref Dictionary<eDeviceProperty, int> errlist)
         {
-            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.ImageCaptureMode];
+            eImageCaptureMode capturemode = (eImageCaptureMode)m_PropertyValue[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             int framerate4 = (int)m_PropertyValue[(int)eDeviceProperty.H264Framerate4];
 
             switch (capturemode)
@@ -634,7 +634,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // auto-change.
             object[] data = m_PropertyValue;
 
-            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.ImageCaptureMode];
+            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             wdr = (eSuperDynamic)data[(int)eDeviceProperty.ImageSD_WDR];
 
 
@@ -664,7 +664,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             object[] data = m_PropertyValue;
 
-            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.ImageCaptureMode];
+            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             lightctlmodel = (eLightControlMode)data[(int)eDeviceProperty.ImageLightControlMode];
 
             // Each capture mode has its own whitelist of light-control modes. Unknown and Off are
@@ -804,7 +804,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             object[] data = m_PropertyValue;
 
-            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.ImageCaptureMode];
+            capturemode = (eImageCaptureMode)data[(int)eDeviceProperty.JpegH264ImageCaptureMode];
             value = (eSlowShutter)data[(int)eDeviceProperty.ImageAutoSlowShutter];
 
             // In the 30 fps modes the slow shutter must be Off. Unknown is kept as is.
