@@ -39,7 +39,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             asetting   = (eImageCaptureMode)settingbuf[28];
             // The previous mode comes from m_PropertyBeforeValue. Comparing it with slot 28 is
             // what separates a mode change from an edit within the same mode.
-            bsetting   = (eImageCaptureMode)m_PropertyBeforeValue[28];
+            bsetting   = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
             // Each of these unboxing casts needs a boxed int. A null slot throws
             // NullReferenceException, and a boxed value of another type throws
             // InvalidCastException.

@@ -19,11 +19,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Index 28 holds the capture mode, both as pending (m_PropertyValue) and as it stood
             // before this edit (m_PropertyBeforeValue). Comparing the two tells whether the user
             // changed the mode in this same edit.
-            int idxJpegType = (int)m_PropertyValue[28];
+            int idxJpegType = (int)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
-            int jpegType = (int)m_PropertyBeforeValue[28];
+            int jpegType = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
-            int jpegUpdateImgSpeed = (int)m_PropertyValue[30];
+            int jpegUpdateImgSpeed = (int)m_PropertyValue[(int)DeviceProperty.JpegUpdateImgSpeed];
 
 
             // Only modes 18 to 23 constrain the refresh rate here. Any other mode leaves the value
@@ -155,9 +155,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             eImageCaptureMode controlMode;
 
-            resolution = (int)m_PropertyValue[32];
+            resolution = (int)m_PropertyValue[(int)DeviceProperty.JpegResolution];
 
-            controlMode = (eImageCaptureMode)m_PropertyValue[28];
+            controlMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // A resolution the user did not edit is not checked.
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.JpegResolution) == -1)
@@ -187,7 +187,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The mode is read again because the check above may have rewritten index 28 through
             // SetItemValueFlag. This assumes SetItemValueFlag updates m_PropertyValue.
-            mode = (eImageCaptureMode)m_PropertyValue[28];
+            mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             if (true == errlist.ContainsKey(DeviceProperty.JpegH264ImageCaptureMode))
             {
@@ -226,9 +226,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // This is the second JPEG stream. Its resolution is at index 35, and it uses the same
             // sequence as JpegResolutionPropertyCheck.
-            resolution = (int)m_PropertyValue[35];
+            resolution = (int)m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution];
 
-            controlMode = (eImageCaptureMode)m_PropertyValue[28];
+            controlMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.Jpeg2Resolution) == -1)
             {
@@ -253,7 +253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 return (true);
             }
 
-            mode = (eImageCaptureMode)m_PropertyValue[28];
+            mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             if (true == errlist.ContainsKey(DeviceProperty.JpegH264ImageCaptureMode))
             {
@@ -289,9 +289,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // when no switch is possible. A mode with no table entry is not checked.
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.JpegResolution) != -1)
             {
-                int resolution = (int)m_PropertyValue[32];
+                int resolution = (int)m_PropertyValue[(int)DeviceProperty.JpegResolution];
 
-                eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
+                eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
                 eImageCaptureMode BackMode = mode;
                 List<int> list;
 
@@ -376,9 +376,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // This is the stream-2 version of the same rule, with a narrower mapping.
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.Jpeg2Resolution) != -1)
             {
-                int resolution = (int)m_PropertyValue[35];
+                int resolution = (int)m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution];
 
-                eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
+                eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
                 eImageCaptureMode BackMode = mode;
 
                 List<int> list;
@@ -437,9 +437,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The frame rate of H.264 stream 1 is at index 58. A value outside the mode's range is
             // reverted to its previous value with error code 1. -1 means no value and is skipped.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
-            int framerate = (int)m_PropertyValue[58];
+            int framerate = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate1];
 
             switch (mode)
             {
@@ -449,7 +449,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // reverted.
                         if (( -1 != framerate ) && (8 < framerate || 7 > framerate))
                         {
-                            int val = (int)m_PropertyBeforeValue[58];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                             SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Framerate1) == false)
                             {
@@ -466,7 +466,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // In the 15 fps modes the range is 0 to 6.
                             if (framerate > 6 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[58];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                                 SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate1) == false)
                                 {
@@ -485,7 +485,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // In the 30 fps modes the range is 0 to 8.
                             if (framerate > 8 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[58];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                                 SetItemValueFlag(DeviceProperty.H264Framerate1, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate1) == false)
                                 {
@@ -516,9 +516,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
 
             // Stream 2's frame rate is at index 89.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
-            int framerate = (int)m_PropertyValue[89];
+            int framerate = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate2];
 
             switch (mode)
             {
@@ -528,7 +528,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // is reverted.
                         if (-1 != framerate )
                         {
-                            int val = (int)m_PropertyBeforeValue[89];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate2];
                             SetItemValueFlag(DeviceProperty.H264Framerate2, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Framerate2) == false)
                             {
@@ -546,7 +546,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         {
                             if (framerate > 8 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[89];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate2];
                                 SetItemValueFlag(DeviceProperty.H264Framerate2, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate2) == false)
                                 {
@@ -563,7 +563,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // In 12 MP mode the range for stream 2 is 0 to 2.
                             if (framerate > 2 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[89];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate2];
                                 SetItemValueFlag(DeviceProperty.H264Framerate2, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate2) == false)
                                 {
@@ -595,8 +595,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             // Stream 3's frame rate is at index 107. Only Image4MegaPixel_30fps allows stream 3.
             // Every other listed mode reverts any set value.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
-            int framerate = (int)m_PropertyValue[107];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int framerate = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate3];
 
             switch (mode)
             {
@@ -609,7 +609,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // Any value present in these modes is reverted, whatever it is.
                         if (-1 != framerate)
                         {
-                            int val = (int)m_PropertyBeforeValue[107];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate3];
                             SetItemValueFlag(DeviceProperty.H264Framerate3, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Framerate3) == false)
                             {
@@ -624,7 +624,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         {
                             if (framerate > 8 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[107];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate3];
                                 SetItemValueFlag(DeviceProperty.H264Framerate3, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate3) == false)
                                 {
@@ -653,8 +653,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected virtual bool H264Framerate4PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Stream 4's frame rate is at index 125. The rule is the same as for stream 3.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
-            int framerate = (int)m_PropertyValue[125];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int framerate = (int)m_PropertyValue[(int)DeviceProperty.H264Framerate4];
 
             switch (mode)
             {
@@ -666,7 +666,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         if (-1 != framerate)
                         {
-                            int val = (int)m_PropertyBeforeValue[125];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate4];
                             SetItemValueFlag(DeviceProperty.H264Framerate4, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Framerate4) == false)
                             {
@@ -681,7 +681,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         {
                             if (framerate > 8 || framerate < 0)
                             {
-                                int val = (int)m_PropertyBeforeValue[125];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate4];
                                 SetItemValueFlag(DeviceProperty.H264Framerate4, val);
                                 if (errlist.ContainsKey(DeviceProperty.H264Framerate4) == false)
                                 {
@@ -716,16 +716,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Index 87 is stream 2's transport, 93 its minimum bitrate, 88 its transmission
             // priority and 92 its bitrate.
-            int h264Transport2 = (int)m_PropertyValue[87];
-            int min2 = (int)m_PropertyValue[93];
+            int h264Transport2 = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution2];
+            int min2 = (int)m_PropertyValue[(int)DeviceProperty.H264BandwidthMin2];
 
 
             eH264TransmissionPriority h264TransmissionPriority;
 
-            h264TransmissionPriority2 = (eH264TransmissionPriority)m_PropertyValue[88];
+            h264TransmissionPriority2 = (eH264TransmissionPriority)m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority2];
 
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
-            int bandwidth = (int)m_PropertyValue[92];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int bandwidth = (int)m_PropertyValue[(int)DeviceProperty.H264Bandwidth2];
 
             switch (mode)
             {
@@ -735,7 +735,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         if ( -1 != bandwidth )
                         {
-                            int val = (int)m_PropertyBeforeValue[92];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Bandwidth2];
                             SetItemValueFlag(DeviceProperty.H264Bandwidth2, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Bandwidth2) == false)
                             {
@@ -812,7 +812,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // check uses the corrected value.
                             if (m_PropertyChangeItem.IndexOf(DeviceProperty.H264TransmissionPriority2) == -1)
                             {
-                                int val = (int)m_PropertyBeforeValue[92];
+                                int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Bandwidth2];
                                 SetItemValueFlag(DeviceProperty.H264Bandwidth2, val);
                                 bandwidth = val;
 
@@ -869,14 +869,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Index 105 is stream 3's transport, 111 its minimum bitrate, 106 its priority and 110
             // its bitrate.
-            int h264Transport3 = (int)m_PropertyValue[105];
-            int min3 = (int)m_PropertyValue[111];
+            int h264Transport3 = (int)m_PropertyValue[(int)DeviceProperty.H264Resolution3];
+            int min3 = (int)m_PropertyValue[(int)DeviceProperty.H264BandwidthMin3];
             eH264TransmissionPriority h264TransmissionPriority;
 
-            h264TransmissionPriority3 = (eH264TransmissionPriority)m_PropertyValue[106];
+            h264TransmissionPriority3 = (eH264TransmissionPriority)m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority3];
 
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[28];
-            int bandwidth = (int)m_PropertyValue[110];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int bandwidth = (int)m_PropertyValue[(int)DeviceProperty.H264Bandwidth3];
 
             switch (mode)
             {
@@ -890,7 +890,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         if (-1 != bandwidth)
                         {
-                            int val = (int)m_PropertyBeforeValue[110];
+                            int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Bandwidth3];
                             SetItemValueFlag(DeviceProperty.H264Bandwidth3, val);
                             if (errlist.ContainsKey(DeviceProperty.H264Bandwidth3) == false)
                             {
@@ -959,7 +959,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 // changed: it is reset to 10 as warning 3.
                                 if (m_PropertyChangeItem.IndexOf(DeviceProperty.H264TransmissionPriority3) == -1)
                                 {
-                                    int val = (int)m_PropertyBeforeValue[110];
+                                    int val = (int)m_PropertyBeforeValue[(int)DeviceProperty.H264Bandwidth3];
                                     SetItemValueFlag(DeviceProperty.H264Bandwidth3, val);
                                     bandwidth = val;
 

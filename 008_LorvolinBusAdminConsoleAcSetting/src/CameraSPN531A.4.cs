@@ -14,15 +14,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         [return: MarshalAs(UnmanagedType.U1)]
         protected override bool ImageCaptureModePropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
-            // Property slots used: 0x1c is the capture mode, and 0x3a, 0x59, 0x6b and 0x7d are
-            // H.264 frame rates 1 to 4.
+            // Properties used: the capture mode, and the H.264 frame rates of streams 1 to 4.
             object[] values = this.m_PropertyValue;
-            eImageCaptureMode mode = (eImageCaptureMode) values[0x1c];
-            eImageCaptureMode beforeMode = (eImageCaptureMode) this.m_PropertyBeforeValue[0x1c];
-            int framerate1 = (int) values[0x3a];
-            int framerate2 = (int) values[0x59];
-            int framerate3 = (int) values[0x6b];
-            int framerate4 = (int) values[0x7d];
+            eImageCaptureMode mode = (eImageCaptureMode) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            eImageCaptureMode beforeMode = (eImageCaptureMode) this.m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int framerate1 = (int) values[(int)DeviceProperty.H264Framerate1];
+            int framerate2 = (int) values[(int)DeviceProperty.H264Framerate2];
+            int framerate3 = (int) values[(int)DeviceProperty.H264Framerate3];
+            int framerate4 = (int) values[(int)DeviceProperty.H264Framerate4];
             // An Unknown mode is accepted as is. Nothing is adjusted, and the WDR step at the end
             // is skipped too.
             if (mode == eImageCaptureMode.Unknown)
@@ -144,16 +143,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         errlist.Add(DeviceProperty.H264Framerate4, 3);
                     }
                 }
-                // WDR at slot 0x8b is switched off only for 50fps, not 25fps. Slot 140 (face) is
-                // cleared only when slot 0x8b was on, so face alone being on is not changed here.
-                if ((mode == eImageCaptureMode.Image2MegaPixel_50fps) && (0 != ((int) this.m_PropertyValue[0x8b])))
+                // WDR (ImageSD_WDR) is switched off only for 50fps, not 25fps. Face (ImageFaceSD) is
+                // cleared only when WDR was on, so face alone being on is not changed here.
+                if ((mode == eImageCaptureMode.Image2MegaPixel_50fps) && (0 != ((int) this.m_PropertyValue[(int)DeviceProperty.ImageSD_WDR])))
                 {
                     this.SetItemValueFlag(DeviceProperty.ImageSD_WDR, 0);
                     if (!errlist.ContainsKey(DeviceProperty.ImageSD_WDR))
                     {
                         errlist.Add(DeviceProperty.ImageSD_WDR, 3);
                     }
-                    if (0 != ((int) this.m_PropertyValue[140]))
+                    if (0 != ((int) this.m_PropertyValue[(int)DeviceProperty.ImageFaceSD]))
                     {
                         this.SetItemValueFlag(DeviceProperty.ImageFaceSD, 0);
                         if (!errlist.ContainsKey(DeviceProperty.ImageFaceSD))
@@ -222,14 +221,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     }
                     // As in 50fps, WDR is turned off on entering 60fps, and face is cleared only
                     // if WDR was on.
-                    if (0 != ((int) this.m_PropertyValue[0x8b]))
+                    if (0 != ((int) this.m_PropertyValue[(int)DeviceProperty.ImageSD_WDR]))
                     {
                         this.SetItemValueFlag(DeviceProperty.ImageSD_WDR, 0);
                         if (!errlist.ContainsKey(DeviceProperty.ImageSD_WDR))
                         {
                             errlist.Add(DeviceProperty.ImageSD_WDR, 3);
                         }
-                        if (0 != ((int) this.m_PropertyValue[140]))
+                        if (0 != ((int) this.m_PropertyValue[(int)DeviceProperty.ImageFaceSD]))
                         {
                             this.SetItemValueFlag(DeviceProperty.ImageFaceSD, 0);
                             if (!errlist.ContainsKey(DeviceProperty.ImageFaceSD))
@@ -343,7 +342,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
 
         /// <summary>
-        /// Validates the JPEG refresh interval at slot 30 against the capture mode. It always
+        /// Validates the JPEG refresh interval (JpegUpdateImgSpeed) against the capture mode. It always
         /// returns true, so problems are reported only through errlist.
         /// </summary>
         [return: MarshalAs(UnmanagedType.U1)]
@@ -353,9 +352,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             object[] values = this.m_PropertyValue;
             // The mode is read here as a raw int, not as eImageCaptureMode. The values 11, 12,
             // 0x10 and 13, 14, 0x11 must stay in step with the enum.
-            int mode = (int) values[0x1c];
-            int beforeMode = (int) this.m_PropertyBeforeValue[0x1c];
-            int interval = (int) values[30];
+            int mode = (int) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int beforeMode = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int interval = (int) values[(int)DeviceProperty.JpegUpdateImgSpeed];
             if ((mode == 11) || (mode == 12) || (mode == 0x10))
             {
                 // The interval is only checked against its list when the capture mode has no error
@@ -418,8 +417,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override bool H264Framerate1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             object[] values = this.m_PropertyValue;
-            eImageCaptureMode mode = (eImageCaptureMode) values[0x1c];
-            int framerate = (int) values[0x3a];
+            eImageCaptureMode mode = (eImageCaptureMode) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int framerate = (int) values[(int)DeviceProperty.H264Framerate1];
             // In 60fps mode, stream 1 accepts only 9. Anything else reverts to the previous value,
             // even if that value is also not 9.
             if (mode == eImageCaptureMode.Image2MegaPixel_60fps)
@@ -428,7 +427,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {
                     return true;
                 }
-                int beforeFramerate = (int) this.m_PropertyBeforeValue[0x3a];
+                int beforeFramerate = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                 this.SetItemValueFlag(DeviceProperty.H264Framerate1, beforeFramerate);
                 if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                 {
@@ -441,7 +440,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 if (0x10 != framerate)
                 {
-                    int beforeFramerate = (int) this.m_PropertyBeforeValue[0x3a];
+                    int beforeFramerate = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
                     this.SetItemValueFlag(DeviceProperty.H264Framerate1, beforeFramerate);
                     if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
                     {
@@ -471,7 +470,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 return true;
             }
-            int previousFramerate = (int) this.m_PropertyBeforeValue[0x3a];
+            int previousFramerate = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate1];
             this.SetItemValueFlag(DeviceProperty.H264Framerate1, previousFramerate);
             if (!errlist.ContainsKey(DeviceProperty.H264Framerate1))
             {
@@ -484,8 +483,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override bool H264Framerate2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             object[] values = this.m_PropertyValue;
-            eImageCaptureMode mode = (eImageCaptureMode) values[0x1c];
-            int framerate = (int) values[0x59];
+            eImageCaptureMode mode = (eImageCaptureMode) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            int framerate = (int) values[(int)DeviceProperty.H264Framerate2];
             // Streams 2 to 4 pair 60fps with list 1 and 50fps with list 2. Unlike stream 1, they
             // are not pinned to a single rate.
             switch (mode)
@@ -497,7 +496,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // 0x59.
                     if (-1 == this.SearchItemProperty(this.m_H264FramerateList1, framerate))
                     {
-                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[0x59];
+                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate2];
                         this.SetItemValueFlag(DeviceProperty.H264Framerate2, beforeFramerate1);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate2))
                         {
@@ -513,7 +512,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         return true;
                     }
-                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[0x59];
+                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate2];
                     this.SetItemValueFlag(DeviceProperty.H264Framerate2, beforeFramerate2);
                     if (!errlist.ContainsKey(DeviceProperty.H264Framerate2))
                     {
@@ -529,9 +528,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override bool H264Framerate3PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             object[] values = this.m_PropertyValue;
-            eImageCaptureMode mode = (eImageCaptureMode) values[0x1c];
-            // This is the same rule as stream 2, applied to slot 0x6b.
-            int framerate = (int) values[0x6b];
+            eImageCaptureMode mode = (eImageCaptureMode) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            // This is the same rule as stream 2, applied to stream 3.
+            int framerate = (int) values[(int)DeviceProperty.H264Framerate3];
             switch (mode)
             {
                 case eImageCaptureMode.Image2MegaPixel_30fps:
@@ -539,7 +538,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 case eImageCaptureMode.Image2MegaPixel_60fps:
                     if (-1 == this.SearchItemProperty(this.m_H264FramerateList1, framerate))
                     {
-                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[0x6b];
+                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate3];
                         this.SetItemValueFlag(DeviceProperty.H264Framerate3, beforeFramerate1);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate3))
                         {
@@ -555,7 +554,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         return true;
                     }
-                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[0x6b];
+                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate3];
                     this.SetItemValueFlag(DeviceProperty.H264Framerate3, beforeFramerate2);
                     if (!errlist.ContainsKey(DeviceProperty.H264Framerate3))
                     {
@@ -570,9 +569,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected override bool H264Framerate4PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             object[] values = this.m_PropertyValue;
-            eImageCaptureMode mode = (eImageCaptureMode) values[0x1c];
-            // This is the same rule as stream 2, applied to slot 0x7d.
-            int framerate = (int) values[0x7d];
+            eImageCaptureMode mode = (eImageCaptureMode) values[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            // This is the same rule as stream 2, applied to stream 4.
+            int framerate = (int) values[(int)DeviceProperty.H264Framerate4];
             switch (mode)
             {
                 case eImageCaptureMode.Image2MegaPixel_30fps:
@@ -580,7 +579,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 case eImageCaptureMode.Image2MegaPixel_60fps:
                     if (-1 == this.SearchItemProperty(this.m_H264FramerateList1, framerate))
                     {
-                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[0x7d];
+                        int beforeFramerate1 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate4];
                         this.SetItemValueFlag(DeviceProperty.H264Framerate4, beforeFramerate1);
                         if (!errlist.ContainsKey(DeviceProperty.H264Framerate4))
                         {
@@ -596,7 +595,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     {
                         return true;
                     }
-                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[0x7d];
+                    int beforeFramerate2 = (int) this.m_PropertyBeforeValue[(int)DeviceProperty.H264Framerate4];
                     this.SetItemValueFlag(DeviceProperty.H264Framerate4, beforeFramerate2);
                     if (!errlist.ContainsKey(DeviceProperty.H264Framerate4))
                     {

@@ -399,7 +399,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// compared with the value before editing so that the automatic adjustments run only
 			// when the mode actually changes.
 			eImageCaptureMode eImageCaptureMode = (eImageCaptureMode)propertyValue[28];
-			eImageCaptureMode eImageCaptureMode2 = (eImageCaptureMode)this.m_PropertyBeforeValue[28];
+			eImageCaptureMode eImageCaptureMode2 = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			// Index 58 holds the H.264 stream 1 frame rate code, and -1 means it is not set, so
 			// the frame rate is left alone.
 			int num = (int)propertyValue[58];
@@ -481,7 +481,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					// Indexes 139 and 140 hold the wide-dynamic-range and face settings. In 60fps
 					// mode wide dynamic range is forced off, and face detection is cleared only
 					// when wide dynamic range was on.
-					if ((int)this.m_PropertyValue[139] != 0)
+					if ((int)this.m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] != 0)
 					{
 						base.SetItemValueFlag(CameraBase.DeviceProperty.ImageSD_WDR, 0);
 						// Each property is recorded only once in errlist, so an entry added by an
@@ -490,7 +490,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 						{
 							errlist.Add(CameraBase.DeviceProperty.ImageSD_WDR, 3);
 						}
-						if ((int)this.m_PropertyValue[140] != 0)
+						if ((int)this.m_PropertyValue[(int)DeviceProperty.ImageFaceSD] != 0)
 						{
 							base.SetItemValueFlag(CameraBase.DeviceProperty.ImageFaceSD, 0);
 							if (!errlist.ContainsKey(CameraBase.DeviceProperty.ImageFaceSD))

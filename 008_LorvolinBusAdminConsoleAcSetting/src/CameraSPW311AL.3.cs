@@ -27,14 +27,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The seven stream settings are read once, here, into local ints. The AutoChange calls
             // below do not update these copies, so every later switch tests the value as it was on
             // entry, even after an earlier step has moved that setting.
-            int Jpeg = (int) m_PropertyValue[32], Jpeg2 = (int) m_PropertyValue[35], Jpeg3 = (int) m_PropertyValue[38], h264A = (int) m_PropertyValue[56], h264B = (int) m_PropertyValue[87], h264C = (int) m_PropertyValue[105], h264D = (int) m_PropertyValue[123];
+            int Jpeg = (int) m_PropertyValue[(int)DeviceProperty.JpegResolution], Jpeg2 = (int) m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution], Jpeg3 = (int) m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution], h264A = (int) m_PropertyValue[(int)DeviceProperty.H264Resolution1], h264B = (int) m_PropertyValue[(int)DeviceProperty.H264Resolution2], h264C = (int) m_PropertyValue[(int)DeviceProperty.H264Resolution3], h264D = (int) m_PropertyValue[(int)DeviceProperty.H264Resolution4];
 
             var value = m_PropertyValue;
             // Index 28 holds the JPEG/H.264 capture mode. b is the mode being applied now.
             var b = (eImageCaptureMode) value[28];
             // b2 is the mode before this edit. Only b != b2 tells a mode switch apart from a plain
             // resolution change.
-            var b2 = (eImageCaptureMode) m_PropertyBeforeValue[28];
+            var b2 = (eImageCaptureMode) m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // priority is the property index of the setting that was just edited. The indices are
             // 32, 35 and 38 for JPEG 1-3, and 56, 87, 105 and 123 for H.264 1-4. It matches the

@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// This is the camera-model variant of CameraSPW531L. It overrides the rules that keep JPEG
     /// resolutions, H.264 frame rates and image settings consistent with the image capture mode in
-    /// m_PropertyValue[28].
+    /// m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode].
     /// </summary>
     public partial class CameraSPW531AL : CameraSPW531L
     {
@@ -148,11 +148,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 }
                                 // If the second value did not move, no entry in its list differs
                                 // from the first resolution. The first resolution is then restored
-                                // from m_PropertyBeforeValue[32], and error code 1 is recorded
+                                // from m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution], and error code 1 is recorded
                                 // once.
                                 if (jpeg2Resolution == temp_jpeg2Resolution)
                                 {
-                                    temp = (int)m_PropertyBeforeValue[32];
+                                    temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
                                     SetItemValueFlag(DeviceProperty.JpegResolution, temp);
                                     if (!errlist.ContainsKey(DeviceProperty.JpegResolution))
                                     {
@@ -195,7 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                         }
                                         if (jpeg3Resolution == jpegResolution)
                                         {
-                                            temp = (int)m_PropertyBeforeValue[32];
+                                            temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
 
                                             SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, temp);
 
@@ -221,7 +221,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                         }
                                         if (jpeg2Resolution == jpeg3Resolution)
                                         {
-                                            temp = (int)m_PropertyBeforeValue[32];
+                                            temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
 
                                             SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, temp);
 
@@ -237,11 +237,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // The other streams are changed only when their resolved value differs
                             // from the stored one, so a stream that already fits triggers no
                             // auto-change cascade.
-                            if (jpeg2Resolution != (int)m_PropertyValue[35])
+                            if (jpeg2Resolution != (int)m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution])
                             {
                                 JPEG2ResolutionAutoChange(jpeg2Resolution, ref errlist);
                             }
-                            if (jpeg3Resolution != (int)m_PropertyValue[38])
+                            if (jpeg3Resolution != (int)m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution])
                             {
                                 JPEG3ResolutionAutoChange(jpeg3Resolution, ref errlist);
                             }
@@ -264,10 +264,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 }
                                 // The first resolution did not move, so nothing in its list
                                 // differs from the new second value. The second resolution is
-                                // restored from m_PropertyBeforeValue[35].
+                                // restored from m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution].
                                 if (jpegResolution == temp_jpegResolution)
                                 {
-                                    temp = (int)m_PropertyBeforeValue[35];
+                                    temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
                                     SetItemValueFlag(CameraBase.DeviceProperty.Jpeg2Resolution, temp);
                                     if (!errlist.ContainsKey(CameraBase.DeviceProperty.Jpeg2Resolution))
                                     {
@@ -306,7 +306,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                     // is recorded under JpegResolution.
                                     if (jpegResolution == temp)
                                     {
-                                        temp = (int)m_PropertyBeforeValue[32];
+                                        temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
                                         SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, temp);
                                         if (!errlist.ContainsKey(CameraBase.DeviceProperty.JpegResolution))
                                         {
@@ -326,7 +326,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                         }
                                         if (jpeg3Resolution == jpeg2Resolution)
                                         {
-                                            temp = (int)m_PropertyBeforeValue[35];
+                                            temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
                                             SetItemValueFlag(DeviceProperty.Jpeg2Resolution, temp);
                                             if (!errlist.ContainsKey(DeviceProperty.Jpeg2Resolution))
                                             {
@@ -337,11 +337,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                     }
                                 }
                             }
-                            if (jpegResolution != (int)m_PropertyValue[32])
+                            if (jpegResolution != (int)m_PropertyValue[(int)DeviceProperty.JpegResolution])
                             {
                                 JPEGResolutionAutoChange(jpegResolution, ref errlist);
                             }
-                            if (jpeg3Resolution != (int)m_PropertyValue[38])
+                            if (jpeg3Resolution != (int)m_PropertyValue[(int)DeviceProperty.Jpeg3Resolution])
                             {
                                 JPEG3ResolutionAutoChange(jpeg3Resolution, ref errlist);
                             }
@@ -364,11 +364,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                     }
                                 }
                                 // Here the revert restores the third resolution from
-                                // m_PropertyBeforeValue[38]. The first and second stay at whatever
+                                // m_PropertyBeforeValue[(int)DeviceProperty.Jpeg3Resolution]. The first and second stay at whatever
                                 // was already applied inside the loop.
                                 if (jpegResolution == temp_jpegResolution)
                                 {
-                                    temp = (int)m_PropertyBeforeValue[38];
+                                    temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg3Resolution];
                                     SetItemValueFlag(CameraBase.DeviceProperty.Jpeg3Resolution, temp);
                                     if (!errlist.ContainsKey(DeviceProperty.Jpeg3Resolution))
                                     {
@@ -395,7 +395,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 // step may already have changed the first resolution.
                                 if (jpeg2Resolution == temp_jpeg2Resolution)
                                 {
-                                    temp = (int)m_PropertyBeforeValue[38];
+                                    temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg3Resolution];
                                     SetItemValueFlag(DeviceProperty.Jpeg3Resolution, temp);
                                     if (!errlist.ContainsKey(DeviceProperty.Jpeg3Resolution))
                                     {
@@ -407,11 +407,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             // After the loops, these checks compare against m_PropertyValue, which
                             // the in-loop calls have already updated. That keeps the same value
                             // from being applied a second time.
-                            if (jpegResolution != (int)m_PropertyValue[32])
+                            if (jpegResolution != (int)m_PropertyValue[(int)DeviceProperty.JpegResolution])
                             {
                                 JPEGResolutionAutoChange(jpegResolution, ref errlist);
                             }
-                            if (jpeg2Resolution != (int)m_PropertyValue[35])
+                            if (jpeg2Resolution != (int)m_PropertyValue[(int)DeviceProperty.Jpeg2Resolution])
                             {
                                 JPEG2ResolutionAutoChange(jpeg2Resolution, ref errlist);
                             }

@@ -93,5 +93,38 @@ namespace AcSettingCtrl.Tests
             Assert.Equal("setdata", camera.CgiSendTable[0].CGIName);
             Assert.Equal("IMG_MODE=5&LIVESIZE=12", camera.CgiSendTable[0].CGIParm);
         }
+
+        [Fact]
+        public void WordIdsWrittenByName_GiveTheCaptionsOfTheirNumbers()
+        {
+            CameraSettingTests.LoadWords();
+            // SPN533 writes AcDefine.WordNo.<name>, SPN311A writes Word.Word7700_0960 (= 77000960)
+            foreach (CameraBase camera in new CameraBase[] { new CameraSPN533(), new CameraSPN311A() })
+            {
+                List<LanguageItemInfo> list = null;
+                Assert.Equal(327685000, camera.GetPropertyStringTable(DeviceProperty.BasicDisplayPlace, ref list));
+                Assert.Equal("Upper left", list[0].ValueStr);
+                Assert.Equal("Lower left", list[1].ValueStr);
+                Assert.Equal(1, list[1].Value);
+            }
+        }
+
+        [Fact]
+        public void SPN531A_RevertsAFrameRateTheCaptureModeLacks_ThroughItsOwnCheck()
+        {
+            CameraSettingTests.LoadWords();
+            CameraSPN531A camera = new CameraSPN531A();
+            // option 13 is 3 megapixel at 30 fps: stream 1 takes the 30 fps family only
+            Assert.True(camera.SetItemValueFlag(DeviceProperty.JpegH264ImageCaptureMode, (int)CameraBase.eImageCaptureMode.Image3MegaPixel_30fps));
+            // 15 is 25 fps (the shared frame-rate table sends "25"), a value of the 25 fps family
+            Assert.True(camera.SetItemValueFlag(DeviceProperty.H264Framerate1, 15));
+
+            Dictionary<DeviceProperty, int> errlist = new Dictionary<DeviceProperty, int>();
+            Assert.True(camera.ItemPropertyCheck(DeviceProperty.H264Framerate1, ref errlist));
+            Assert.Equal(1, errlist[DeviceProperty.H264Framerate1]);
+            object rate = null;
+            camera.GetItemValue(DeviceProperty.H264Framerate1, ref rate);
+            Assert.Equal(-1, rate);
+        }
     }
 }
