@@ -11,7 +11,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using System.Net.Sockets;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
+using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
 using System.Web;
 using Microsoft.VisualBasic.FileIO;
 
@@ -53,6 +53,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ExtensionUnInstall = 23,
                 ExtensionKeyUnRegist = 24,
                 KazoolSetting = 25,
+                DevList_Drop = 26,
             }
 
             public enum WordIds : int

@@ -8,9 +8,9 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Xml.Serialization;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
+using static Lorvolin.Bus.AdminConsole.AcCommon.AppLogCtrl;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
+using static Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.GarsaVikSetting.Common;
 using Lorvolin.Bus.AdminConsole.GarsaVikSetting.Xml;
@@ -750,7 +750,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // ファイルが見つからない時はロガーに書き出して終了
                 if (!System.IO.File.Exists(executePath))
                 {
-                    SharedInstance.AppLog.Write(LogLevel.ERROR, "", garsavikInfo.IpAddress, AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_FILENAME, "", AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_NOTEXIST, System.Reflection.MethodBase.GetCurrentMethod().Name);
+                    SharedInstance.AppLog.Write(LogLevel.ERROR, "", garsavikInfo.IpAddress, AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_FILENAME, "", AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_NOTEXIST, System.Reflection.MethodBase.GetCurrentMethod().Name, "");
                     // 終了
                     throw new Exception();
                 }
@@ -824,7 +824,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // below re-enables them.
                 CamSettingRestHome(false);
 
-                await process.WaitForInputIdleAsync();
+                await Task.Run(() => process.WaitForInputIdle());
             }
             catch
             {

@@ -1,0 +1,30 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
+
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    /// <summary>
+    /// ファームウェア更新画面の ViewModel
+    /// </summary>
+    public class FirmVersionUpViewModel : ItemDataViewModel
+    {
+        public DelegateCommand StartCommand { get; private set; }
+        public DelegateCommand DownloadFolderUpdateCommand { get; private set; }
+        public DelegateCommand FirmwareDownloadCommand { get; private set; }
+
+        /// <summary>ファームウェアの場所</summary>
+        public string FirmSelectFolderPath { get; set; } = string.Empty;
+
+        public FirmVersionUpViewModel()
+        {
+            StartCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.Start));
+            DownloadFolderUpdateCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.DownloadFolderUpdate));
+            FirmwareDownloadCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.FirmwareDownload));
+        }
+
+    }
+}
