@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.SoftwareMaintenanceTool;
 using System.Drawing;
 
 namespace Lorvolin.Bus.AdminConsole.KmsApplication

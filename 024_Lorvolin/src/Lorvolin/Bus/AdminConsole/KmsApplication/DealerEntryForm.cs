@@ -1,7 +1,6 @@
 using Lorvolin.Bus.AdminConsole.AcForms;
 using System;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.SoftwareMaintenanceTool;
 
 namespace Lorvolin.Bus.AdminConsole.KmsApplication
 {

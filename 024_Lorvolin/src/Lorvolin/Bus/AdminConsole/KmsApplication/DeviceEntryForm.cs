@@ -1,5 +1,6 @@
 namespace Lorvolin.Bus.AdminConsole.KmsApplication
 {
+    using Lorvolin.Bus.AdminConsole.AcApplicationCtrl;
     using Lorvolin.Bus.AdminConsole.AcCommon;
     using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
     using Lorvolin.Bus.AdminConsole.AcForms;
@@ -768,7 +769,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                 }
                 else
                 {
-                    dialogResult = base.ShowFileSelectDialog(false, (Int32)eWordIDs.FileTypes, (Int32)eWordIDs.FileDefaultExt, out filePath);
+                    dialogResult = base.ShowFileSelectDialog(false, (Int32)eWordIDs.FileTypes, (Int32)eWordIDs.FileDefaultExt, ref filePath);
                 }
             }
             else

@@ -414,11 +414,11 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
 				XmlCtrl.GetXmlText2("LimitedNIC", ref tmSetting);
 				if (tmSetting == "0")
 				{
-					SharedInstance.LimitedNIC = true;
+					SharedInstance.LimitedNIC = false;
 				}
 				else if (tmSetting == "1")
 				{
-					SharedInstance.LimitedNIC = false;
+					SharedInstance.LimitedNIC = true;
 				}
 
 				// 前回起動時の言語を取得
@@ -505,6 +505,12 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
 				{
 					if (nErrCode != (int)Network.eRET.ERR_GET_NETWORK_CARD_INFO_NOT_EXIST)
 					{
+						// このPCのIPアドレス(カメラのIPアドレスとの重複チェック用)
+						foreach (NetworkInterfaceInfo net in objNetworkInfo)
+						{
+							MyIpAddrList.Add(net.IPv4Address);
+						}
+
 						// ネットワークカード選択
 						SharedInstance.UseNicNo = -1;
 						string tmp = string.Empty;
@@ -535,10 +541,11 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
 								if (DialogResult.OK != dlgNetworkCard.ShowDialog())
 								{
 									dlgNetworkCard.Dispose();
-									throw new AdminConsoleException((int)eRET.ERR_APP_TO_BE_CLOSED);       // ユーザー確認
+									throw new KmsApplicationException((int)eRET.ERR_APP_TO_BE_CLOSED);       // ユーザー確認
 								}
-								SharedInstance.UseNicNo = dlgNetworkCard.NicNo;
-								tmpNicName = objNetworkInfo[dlgNetworkCard.NicNo].NicName;
+								// The dialog reports the adapter's own number; UseNicNo is its position in the list.
+								SharedInstance.UseNicNo = Array.FindIndex(objNetworkInfo, net => net.NicNo == dlgNetworkCard.NicNo);
+								tmpNicName = objNetworkInfo[NicNo].NicName;
 								dlgNetworkCard.Dispose();
 							}
 							else

@@ -94,7 +94,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
         /// <summary>
         /// AppControl
         /// </summary>
-        private ApplicationControl s_AppCtrl = null;
+        private AcApplicationCtrl.AcApplicationCtrl s_AppCtrl = null;
 
         /// <summary>
         /// FirmInfo情報リスト
@@ -755,7 +755,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
         /// <summary>
         /// AppControl
         /// </summary>
-        public ApplicationControl AppCtrl
+        public AcApplicationCtrl.AcApplicationCtrl AppCtrl
         {
             // Created once in the constructor. The license thread builds its request table and
             // sends the license entry through this instance.
@@ -890,7 +890,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             m_IPv4ListItemHash = new Dictionary<int, ListViewItem>();
 
             // AppControl
-            s_AppCtrl = new ApplicationControl();
+            s_AppCtrl = new AcApplicationCtrl.AcApplicationCtrl();
 
             // データグリッドビュー初期化
             this.m_ResultMsgList.Clear();
@@ -1925,6 +1925,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                         }
                     }
 
+                    sw.Write(buf);
                     // Lines end with a bare LF; ReadLine accepts it when loading.
                     sw.Write("\n");	//改行
                 }
@@ -2725,6 +2726,8 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             }
             //（終了と同時に）通信終了処理 //
             MainApp.AuthorizationCodeSet();
+            // The list is kept in the restore file that RestoreFileRead loads at the next start.
+            RestoreDataSave();
         }
         #endregion
 
@@ -2802,7 +2805,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             for (i = 0; i < m_DeviceList.Count; i++)
             {
                 changeInfo = m_DeviceList[i];
-                setAkNo4 = changeInfo.AkNo.Substring(0, 4);
+                setAkNo4 = (changeInfo.AkNo.Length < 4) ? changeInfo.AkNo : changeInfo.AkNo.Substring(0, 4);
                 ipAddrCheck = changeInfo.IpAddr;
                 if (changeInfo.CheckState)
                 {
@@ -2834,7 +2837,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             // The application path is kept only when the first four AkNo characters and the IP
             // address are unchanged. Otherwise it is cleared so the next download or application
             // run searches again.
-            if (setAkNo4 == f.AkNo.Substring(0, 4) && ipAddrCheck == f.IpAddr)
+            if (setAkNo4 == ((f.AkNo.Length < 4) ? f.AkNo : f.AkNo.Substring(0, 4)) && ipAddrCheck == f.IpAddr)
             {
                 m_DeviceList[i].AddApplication = f.AddApplication;
             }
@@ -3488,8 +3491,8 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
 
                         foreach (DeviceDataInfo data in dviDataList)
                         {
-                            // Entries are matched by MAC text with "-" separators.
-                            if (data.MacAddr == macAdr)
+                            // Entries are matched by the list No. that Id carries; a camera not read yet has no MAC.
+                            if (data.Number == dev.Id)
                             {
                                 // app原本ファームファイルが選択されていない場合データ取得実施
                                 if (data.AddApplication == "")
@@ -3619,7 +3622,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                         }
                         foreach (DeviceDataInfo data in dviDataList)
                         {
-                            if (data.MacAddr == macAdr)
+                            if (data.Number == dev.Id)
                             {
                                 // app原本ファームファイルが選択されていない場合データ取得実施
                                 if (data.AddApplication == "")
@@ -4070,7 +4073,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             ComuncationEnd();
             int errorCount = 0;
 
-            if (!AppCtrl.DeviceInfoUpDate(m_DeviceList, ref errorCount)) { return; };
+            if (!AppCtrl.DeviceInfoUpDate(m_DeviceList, ref errorCount)) { MainFormEffect(); return; };
 
             DisplayUpdate = true;	// データグリッド再描画命令
 
@@ -5150,7 +5153,7 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                 int right = ConvertIp.ToInt((string)e.CellValue2);
                 int IpAddr1 = System.Net.IPAddress.HostToNetworkOrder(let);
                 int IpAddr2 = System.Net.IPAddress.HostToNetworkOrder(right);
-                e.SortResult = IpAddr1 - IpAddr2;
+                e.SortResult = ((uint)IpAddr1).CompareTo((uint)IpAddr2);
                 e.Handled = true;
             }
         }

@@ -3,11 +3,13 @@ using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
 
 namespace Lorvolin.Bus.AdminConsole.KmsApplication
 {
     /// <summary>
     /// カメラ適用ツール 設定からメニュー
+    /// タブ1:並列処理数、タブ2:使用するネットワークカードとLIMITED NIC、タブ3:ファームファイル(.ext)の格納フォルダ
     /// </summary>
     public class Option : Form
     {
@@ -39,6 +41,15 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             Process6 = 78001105,   // "6";
             Process7 = 78001106,   // "7";
             Process8 = 78001107,   // "8";
+
+            Tab2 = 78001003,       // タブ2 ネットワーク
+            LblNic = 78001004,     // 使用するネットワークアダプタ
+            ChkLimitedNIC = 78001005,   // LIMITED NIC
+            Tab3 = 78001006,       // タブ3 ファームファイル
+            LblFirmFolderPath = 78001007,   // ファームファイルのパス
+            BtnReference = 78000104,   // 参照
+            MacAddress = 30000124,     // MacAddress:
+            IPv4Address = 200205,      // IPv4Address:
         }
 
         protected override void Dispose(bool disposing)
@@ -58,13 +69,27 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             this.cmbNum = new Lorvolin.Bus.AdminConsole.AcForms.ComboBoxExt();
             this.btnOK = new System.Windows.Forms.Button();
             this.btnCancel = new System.Windows.Forms.Button();
+            this.tabPage2 = new System.Windows.Forms.TabPage();
+            this.labelNic = new System.Windows.Forms.Label();
+            this.cmbNic = new Lorvolin.Bus.AdminConsole.AcForms.ComboBoxExt();
+            this.labelMacAddress = new System.Windows.Forms.Label();
+            this.labelIPv4Address = new System.Windows.Forms.Label();
+            this.chkLimitedNIC = new System.Windows.Forms.CheckBox();
+            this.tabPage3 = new System.Windows.Forms.TabPage();
+            this.labelFirmFolderPath = new System.Windows.Forms.Label();
+            this.txtFirmFolderPath = new System.Windows.Forms.TextBox();
+            this.btnFirmFolderPath = new System.Windows.Forms.Button();
             this.tabDisplay.SuspendLayout();
             this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            this.tabPage3.SuspendLayout();
             this.SuspendLayout();
             // 
             // tabDisplay
             // 
             this.tabDisplay.Controls.Add(this.tabPage1);
+            this.tabDisplay.Controls.Add(this.tabPage2);
+            this.tabDisplay.Controls.Add(this.tabPage3);
             this.tabDisplay.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.tabDisplay.Location = new System.Drawing.Point(3, 3);
             this.tabDisplay.Name = "tabDisplay";
@@ -104,6 +129,99 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             this.cmbNum.Size = new System.Drawing.Size(121, 20);
             this.cmbNum.TabIndex = 0;
             // 
+            // tabPage2
+            // 
+            this.tabPage2.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(214)))), ((int)(((byte)(238)))));
+            this.tabPage2.Controls.Add(this.labelNic);
+            this.tabPage2.Controls.Add(this.cmbNic);
+            this.tabPage2.Controls.Add(this.labelMacAddress);
+            this.tabPage2.Controls.Add(this.labelIPv4Address);
+            this.tabPage2.Controls.Add(this.chkLimitedNIC);
+            this.tabPage2.Location = new System.Drawing.Point(4, 22);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage2.Size = new System.Drawing.Size(302, 125);
+            this.tabPage2.TabIndex = 2;
+            this.tabPage2.Text = "tabPage2";
+            // 
+            // labelNic
+            // 
+            this.labelNic.Location = new System.Drawing.Point(5, 3);
+            this.labelNic.Name = "labelNic";
+            this.labelNic.Size = new System.Drawing.Size(290, 20);
+            this.labelNic.TabIndex = 0;
+            this.labelNic.Text = "使用するネットワークアダプタを選択して下さい";
+            // 
+            // cmbNic
+            // 
+            this.cmbNic.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbNic.FormattingEnabled = true;
+            this.cmbNic.Location = new System.Drawing.Point(5, 25);
+            this.cmbNic.Name = "cmbNic";
+            this.cmbNic.Size = new System.Drawing.Size(290, 20);
+            this.cmbNic.TabIndex = 1;
+            this.cmbNic.SelectedIndexChanged += new System.EventHandler(this.cmbNic_SelectedIndexChanged);
+            // 
+            // labelMacAddress
+            // 
+            this.labelMacAddress.Location = new System.Drawing.Point(5, 50);
+            this.labelMacAddress.Name = "labelMacAddress";
+            this.labelMacAddress.Size = new System.Drawing.Size(290, 18);
+            this.labelMacAddress.TabIndex = 2;
+            // 
+            // labelIPv4Address
+            // 
+            this.labelIPv4Address.Location = new System.Drawing.Point(5, 70);
+            this.labelIPv4Address.Name = "labelIPv4Address";
+            this.labelIPv4Address.Size = new System.Drawing.Size(290, 18);
+            this.labelIPv4Address.TabIndex = 3;
+            // 
+            // chkLimitedNIC
+            // 
+            this.chkLimitedNIC.Location = new System.Drawing.Point(5, 95);
+            this.chkLimitedNIC.Name = "chkLimitedNIC";
+            this.chkLimitedNIC.Size = new System.Drawing.Size(290, 22);
+            this.chkLimitedNIC.TabIndex = 4;
+            this.chkLimitedNIC.Text = "LIMITED NIC";
+            // 
+            // tabPage3
+            // 
+            this.tabPage3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(197)))), ((int)(((byte)(214)))), ((int)(((byte)(238)))));
+            this.tabPage3.Controls.Add(this.labelFirmFolderPath);
+            this.tabPage3.Controls.Add(this.txtFirmFolderPath);
+            this.tabPage3.Controls.Add(this.btnFirmFolderPath);
+            this.tabPage3.Location = new System.Drawing.Point(4, 22);
+            this.tabPage3.Name = "tabPage3";
+            this.tabPage3.Padding = new System.Windows.Forms.Padding(3);
+            this.tabPage3.Size = new System.Drawing.Size(302, 125);
+            this.tabPage3.TabIndex = 3;
+            this.tabPage3.Text = "tabPage3";
+            // 
+            // labelFirmFolderPath
+            // 
+            this.labelFirmFolderPath.Location = new System.Drawing.Point(5, 3);
+            this.labelFirmFolderPath.Name = "labelFirmFolderPath";
+            this.labelFirmFolderPath.Size = new System.Drawing.Size(290, 40);
+            this.labelFirmFolderPath.TabIndex = 0;
+            this.labelFirmFolderPath.Text = "ファームファイルのパス";
+            // 
+            // txtFirmFolderPath
+            // 
+            this.txtFirmFolderPath.Location = new System.Drawing.Point(5, 48);
+            this.txtFirmFolderPath.Name = "txtFirmFolderPath";
+            this.txtFirmFolderPath.Size = new System.Drawing.Size(290, 20);
+            this.txtFirmFolderPath.TabIndex = 1;
+            // 
+            // btnFirmFolderPath
+            // 
+            this.btnFirmFolderPath.Location = new System.Drawing.Point(220, 74);
+            this.btnFirmFolderPath.Name = "btnFirmFolderPath";
+            this.btnFirmFolderPath.Size = new System.Drawing.Size(75, 23);
+            this.btnFirmFolderPath.TabIndex = 2;
+            this.btnFirmFolderPath.Text = "参照";
+            this.btnFirmFolderPath.UseVisualStyleBackColor = true;
+            this.btnFirmFolderPath.Click += new System.EventHandler(this.btnFirmFolderPath_Click);
+            // 
             // btnOK
             // 
             this.btnOK.Location = new System.Drawing.Point(155, 160);
@@ -141,6 +259,9 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             this.Text = "Option";
             this.tabDisplay.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage3.ResumeLayout(false);
+            this.tabPage3.PerformLayout();
             this.ResumeLayout(false);
         }
 
@@ -156,6 +277,22 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
         private System.Windows.Forms.Button btnOK;
         private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.Label labelNum;
+        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.Label labelNic;
+        private ComboBoxExt cmbNic;
+        private System.Windows.Forms.Label labelMacAddress;
+        private System.Windows.Forms.Label labelIPv4Address;
+        private System.Windows.Forms.CheckBox chkLimitedNIC;
+        private System.Windows.Forms.TabPage tabPage3;
+        private System.Windows.Forms.Label labelFirmFolderPath;
+        private System.Windows.Forms.TextBox txtFirmFolderPath;
+        private System.Windows.Forms.Button btnFirmFolderPath;
+
+        /// <summary>ネットワークカード情報(cmbNicの内部値は配列の位置)</summary>
+        private NetworkInterfaceInfo[] m_NetworkCardInfo = null;
+
+        /// <summary>ファームファイルのパスのXMLノード</summary>
+        private const string FIRM_FOLDER_PATH = "FirmFolderPath";
 
         #endregion
 
@@ -210,6 +347,41 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
         }
 
         /// <summary>
+        /// コンストラクタ(現在の設定を表示する)
+        /// </summary>
+        /// <param name="processNum">並列処理数</param>
+        /// <param name="xmlCtrl">設定ファイル(ファームファイルのパスを読む)</param>
+        /// <param name="limitedNic">LIMITED NIC</param>
+        public Option(int processNum, XmlCtrl xmlCtrl, bool limitedNic)
+            : this()
+        {
+            this.tabPage2.Text = CmnForm.GetWord((int)eWordID.Tab2);
+            this.labelNic.Text = CmnForm.GetWord((int)eWordID.LblNic);
+            this.chkLimitedNIC.Text = CmnForm.GetWord((int)eWordID.ChkLimitedNIC);
+            this.tabPage3.Text = CmnForm.GetWord((int)eWordID.Tab3);
+            this.labelFirmFolderPath.Text = CmnForm.GetWord((int)eWordID.LblFirmFolderPath);
+            this.btnFirmFolderPath.Text = CmnForm.GetWord((int)eWordID.BtnReference);
+
+            this.cmbNum.SetInternalVal(processNum);
+            this.chkLimitedNIC.Checked = limitedNic;
+
+            // ネットワークカードの一覧(無い場合は選択なし)
+            Network.GetNetworkCardInfo(ref m_NetworkCardInfo);
+            for (int i = 0; i < m_NetworkCardInfo.Length; i++)
+            {
+                this.cmbNic.Add(i, m_NetworkCardInfo[i].NicName);
+            }
+            if (0 < m_NetworkCardInfo.Length)
+            {
+                this.cmbNic.SelectedIndex = 0;
+            }
+
+            string firmFolderPath = string.Empty;
+            xmlCtrl.GetXmlText2(FIRM_FOLDER_PATH, ref firmFolderPath);
+            this.txtFirmFolderPath.Text = firmFolderPath;
+        }
+
+        /// <summary>
         /// コンストラクタ
         /// </summary>
         public Option(TreeView treeview)
@@ -240,6 +412,44 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
             this.DialogResult = DialogResult.Cancel;
         }
 
+        /// <summary>
+        /// ファームファイルのパスの参照ボタンを押す
+        /// </summary>
+        private void btnFirmFolderPath_Click(object sender, EventArgs e)
+        {
+            using (FolderBrowserDialog dialog = new FolderBrowserDialog())
+            {
+                dialog.SelectedPath = this.txtFirmFolderPath.Text;
+                if (DialogResult.OK == dialog.ShowDialog(this))
+                {
+                    this.txtFirmFolderPath.Text = dialog.SelectedPath;
+                }
+            }
+        }
+
+        /// <summary>
+        /// 選択したネットワークカードのアドレスを表示する
+        /// </summary>
+        private void cmbNic_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            // 一覧に無い番号を設定したときは選択なしになる
+            if (this.cmbNic.GetInternalVal() < 0)
+            {
+                return;
+            }
+            NetworkInterfaceInfo nicInfo = m_NetworkCardInfo[this.cmbNic.GetInternalVal()];
+            this.labelMacAddress.Text = CmnForm.GetWord((int)eWordID.MacAddress) + " " + ConvertMAC.ToString(nicInfo.MacAddr, "-");
+            this.labelIPv4Address.Text = CmnForm.GetWord((int)eWordID.IPv4Address) + " " + ConvertIp.ToString(nicInfo.IPv4Address);
+        }
+
+        /// <summary>
+        /// ファームファイルのパスのタブを表示する
+        /// </summary>
+        public void SelectedSecurityTab3()
+        {
+            this.tabDisplay.SelectedTab = this.tabPage3;
+        }
+
         #endregion Button function
 
         #region Property
@@ -253,6 +463,46 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                 // Raw internal value of the selected item, with no range check here.
                 return (int)this.cmbNum.GetInternalVal();
             }
+        }
+
+        /// <summary>
+        /// 並列処理数
+        /// </summary>
+        public int ProcessNum
+        {
+            get { return ProcessNumber; }
+        }
+
+        /// <summary>
+        /// 使用するネットワークカード(ネットワークカード一覧での位置、無い場合は-1)
+        /// 一覧に無い番号を設定した場合は先頭を選択する.
+        /// </summary>
+        public int NicNo
+        {
+            get { return this.cmbNic.GetInternalVal(); }
+            set
+            {
+                if (!this.cmbNic.SetInternalVal(value) && (0 < this.cmbNic.Items.Count))
+                {
+                    this.cmbNic.SelectedIndex = 0;
+                }
+            }
+        }
+
+        /// <summary>
+        /// ファームファイルのパス
+        /// </summary>
+        public string FirmFolderPath
+        {
+            get { return this.txtFirmFolderPath.Text; }
+        }
+
+        /// <summary>
+        /// LIMITED NIC
+        /// </summary>
+        public bool LimitedNIC
+        {
+            get { return this.chkLimitedNIC.Checked; }
         }
         #endregion
     }

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcDeviceManager;
 using Lorvolin.Bus.AdminConsole.AcApplicationCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 
