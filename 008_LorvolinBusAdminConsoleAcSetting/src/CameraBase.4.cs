@@ -2,7 +2,6 @@ using System.IO.Ports;
 using System.Windows.Forms;
 using System.Web;
 using System.Collections.Generic;
-using Lorvolin.Bus.Base.Strings;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 
@@ -25,7 +24,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         protected virtual void CreateCgiParameterNameTable()
         {
-            this.m_CgiParmNameTable = new Dictionary<AcSettingCtrl.CameraBase.eCamParamKinds, object>
+            this.m_CgiParmNameTable = new Dictionary<CameraBase.eCamParamKinds, object>
             {
                 { eCamParamKinds.CamParmUser, @"user={0}" },
                 { eCamParamKinds.CamParmUserName, @"name={0}" },
@@ -82,6 +81,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eCamParamKinds.CamParmH264Resolution4_3_2, @"h264_resolution={0}" },
                 { eCamParamKinds.CamParmH264Resolution16_9, @"h264_resolution={0}" },
                 { eCamParamKinds.CamParmH264Resolution16_9_2, @"h264_resolution={0}" },
+                { eCamParamKinds.CamParmH264Resolution1_1, @"h264_resolution={0}" },
+                { eCamParamKinds.CamParmH264Resolution1_1_2, @"h264_resolution={0}" },
                 { eCamParamKinds.CamParmH264Priority, @"f_priority={0}" },
                 { eCamParamKinds.CamParmH264Priority_2, @"f_priority={0}" },
                 { eCamParamKinds.CamParmH264Framerate, @"nr_framerate={0}" },
@@ -241,6 +242,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eCamParamKinds.CamCgiSetDataJpegResolution16_9, @"LIVESIZE={0}" },
                 { eCamParamKinds.CamCgiSetDataJpeg2Resolution4_3, @"LIVESIZE2={0}" },
                 { eCamParamKinds.CamCgiSetDataJpeg2Resolution16_9, @"LIVESIZE2={0}" },
+                { eCamParamKinds.CamCgiSetDataJpegResolution1_1, @"LIVESIZE={0}" },
+                { eCamParamKinds.CamCgiSetDataJpeg2Resolution1_1, @"LIVESIZE2={0}" },
+                { eCamParamKinds.CamCgiSetDataImageLayout, @"LAYOUT={0}" },
+                { eCamParamKinds.CamCgiSetDataImagePattern, @"IMG_PATTERN={0}" },
                 { eCamParamKinds.CamCgiSetDataJpeg3Resolution4_3, @"LIVESIZE3={0}" },
                 { eCamParamKinds.CamCgiSetDataJpeg3Resolution16_9, @"LIVESIZE3={0}" },
                 { eCamParamKinds.CamCgiSetDataJpegQualityBase, @"LIVEQUALBASE={0}" },

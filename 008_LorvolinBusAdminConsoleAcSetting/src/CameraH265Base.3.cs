@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Bus.Device.Common;
 using System.Security.Cryptography;
 
 using System.Linq;
-using Lorvolin.Bus.AdminFw;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -21,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         protected virtual void CreateDeviceValTableSummerTimeEMonth()
         {
             // Keys are the UI selection indices and values are the device codes. Here they are
-            // identical, from month 1 to 12. The table is registered under item ID 261, and Add
+            // identical, from month 1 to 12. The table is registered under the parameter kind of the end month, and Add
             // throws if that ID is already present, so each table builder may run only once per
             // m_DeviceValTable.
             Dictionary<int, Object> itemValTable = new Dictionary<int, Object>();
@@ -38,7 +36,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(11, "11");    // 11月
             itemValTable.Add(12, "12");    // 12月
 
-            m_DeviceValTable.Add(261, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEMonth, itemValTable);
         }
 
         /// <summary>
@@ -53,7 +51,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(4, "4");    // ４週
             // Week 5 is allowed as a selection alongside weeks 1 to 4.
             itemValTable.Add(5, "5");
-            m_DeviceValTable.Add(262, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEWeek, itemValTable);
         }
 
         /// <summary>
@@ -71,7 +69,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(5, "5");    // 5:金曜日
             itemValTable.Add(6, "6");    // 6:土曜日
 
-            m_DeviceValTable.Add(263, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEDotw, itemValTable);
         }
 
         /// <summary>
@@ -93,7 +91,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(11, "11");    // 11時
             itemValTable.Add(12, "12");    // 12時
 
-            m_DeviceValTable.Add(264, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEHour, itemValTable);
         }
 
         /// <summary>
@@ -105,7 +103,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "0");    // AM
             itemValTable.Add(1, "1");    // PM
 
-            m_DeviceValTable.Add(265, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSummerEAmpm, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(時刻合わせ)
@@ -116,7 +114,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "0");    // 同期しない
             itemValTable.Add(1, "1");       // 同期する
 
-            m_DeviceValTable.Add(266, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmTimeSetTime, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(NTP調整)
@@ -129,7 +127,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(1, "0");    // 同期しない
             itemValTable.Add(2, "1");       // 同期する
 
-            m_DeviceValTable.Add(267, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPTimeAdjust, itemValTable);
         }
         /// <summary>
         /// 照合用テーブル作成メソッド(IPアドレス取得先)
@@ -140,7 +138,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // This table uses the same 1→"0", 2→"1" shift as the NTP adjustment table.
             itemValTable.Add(1, "0");    // 同期しない
             itemValTable.Add(2, "1");       // 同期する
-            m_DeviceValTable.Add(268, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPAddrDhcp, itemValTable);
         }
 
         /// <summary>
@@ -174,7 +172,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(22, "22");    // 22時間
             itemValTable.Add(23, "23");    // 23時間
             itemValTable.Add(24, "24");    // 24時間
-            m_DeviceValTable.Add(271, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPInterval, itemValTable);
         }
 
         /// <summary>
@@ -259,7 +257,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(72, "72");    /* フェニックス諸島 */
             itemValTable.Add(73, "73");    /* トンガ */
             itemValTable.Add(74, "74");    /* ライン諸島 */
-            m_DeviceValTable.Add(272, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmNTPTimezone, itemValTable);
         }
 
         /// <summary>
@@ -272,7 +270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             itemValTable.Add(0, "auto"); //auto
             itemValTable.Add(1, "preset"); // preset
             itemValTable.Add(2, "fix"); // fix
-            m_DeviceValTable.Add(304, itemValTable);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiWhiteBlackLinkage, itemValTable);
         }
 
         /// <summary>
@@ -320,283 +318,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_EasyImageAdjustInfo = new List<EasyImageAdjustInfo>();
         }        
 
-        /// <summary>
-        /// 基本画面情報A2用のCGI文字列設定
-        /// </summary>
-        protected virtual int CreateCgiTextBasic()
-        {
-            bool itemValueChangeFlag = true;	// 変更されているか
-            Object value = null;
-            int command = 2;
-
-            List<string> cgilist = new List<string>();
-            string cgi = null;
-            value = null;
-
-            /*カメラの名前*/
-            if (GetValueChangeFlag(DeviceProperty.BasicCameraTitle) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.BasicCameraTitle, ref value);
-                // The item value is cast to string before the empty check, so it must be a string
-                // or null. Empty or null titles are not sent, so this command cannot clear the
-                // title.
-                if (!string.IsNullOrEmpty((string)value))
-                {
-                    int result = CreateCGIParm2(eCamParamKinds.CamParmCamTitle, value.ToString(), ref cgi);
-                    // Any nonzero result from a parameter builder aborts the whole command and is
-                    // returned as is. Parameters collected so far are then discarded.
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /*表示情報切換*/
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.BasicCameraDisplay) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.BasicCameraDisplay, ref value);
-                // -1 means no selection and produces no parameter. The value must be a boxed int
-                // here, because a null would make the cast throw.
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmCameraDisplay, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /*カメラID*/
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.BasicCameraID) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.BasicCameraID, ref value);
-                if (!string.IsNullOrEmpty((string)value))
-                {
-                    int result = CreateCGIParm2(eCamParamKinds.CamParmCameraID, value.ToString(), ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /*画像表示位置*/
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.BasicDisplayPlace) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.BasicDisplayPlace, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmDisplayPlace, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                    cgi = null;
-                    // One display-position choice produces two parameters, the image position and
-                    // the camera ID position, from the same value. They go out in this order.
-                    result = CreateCGIParm(eCamParamKinds.CamParmCamidDisplayPlace, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /* 上下反転 */
-            cgi = null;
-            value = null;
-            // Upside-down is only sent when m_UpsidedownParamPattern is 1. For any other pattern a
-            // changed value is silently not sent in this command.
-            if (GetValueChangeFlag(DeviceProperty.BasicUpsidedown) == itemValueChangeFlag && m_UpsidedownParamPattern == 1)
-            {
-                GetItemValue(DeviceProperty.BasicUpsidedown, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmUpsidedown, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /* 時刻合わせ */
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.DateTime) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.DateTime, ref value);
-                if (value != null)
-                {
-                    // The value read for DateTime only decides whether to send a clock set. The
-                    // time actually sent is the local PC time at the moment the command is built,
-                    // not the stored value.
-                    DateTime dateTime = DateTime.Now;
-                    int result = CreateCGIParmDateTime(dateTime, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                    cgi = null;
-                    // The clock parameters are followed by a TimeSetTime parameter with a fixed 1.
-                    // This pairing is kept for every clock set.
-                    result = CreateCGIParm(eCamParamKinds.CamParmTimeSetTime, 1, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /* 時刻表示形式 */
-            cgi = null;
-            value = null;
-            // The time display format is resent whenever the date/time is set, not only when the
-            // format itself changed. After a clock set the camera therefore gets the format from
-            // the current item value as well.
-            if ((GetValueChangeFlag(DeviceProperty.TimeDisplayFormat) == itemValueChangeFlag) ||
-                (GetValueChangeFlag(DeviceProperty.DateTime) == itemValueChangeFlag))
-            {
-                GetItemValue(DeviceProperty.TimeDisplayFormat, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmTimeTimeDisplay, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /* 日付表示形式 */
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.DateDisplayFormat) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.DateDisplayFormat, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmTimeDateDisplay, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            /* サマータイム設定 */
-            cgi = null;
-            value = null;
-            if (GetValueChangeFlag(DeviceProperty.SummerTime) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.SummerTime, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmTimeSummerTime, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-           
-
-            /* 開始時刻 */
-            Object itemValSTime = null;
-            Object itemValETime = null;
-            DayTimeInfo startDateTimeInfo = new DayTimeInfo();
-            DayTimeInfo endDateTimeInfo = new DayTimeInfo();
-            // The start and end of daylight saving time are always sent together when either one
-            // changed. Both values must be present, and if either is null neither is sent.
-            if ((GetValueChangeFlag(DeviceProperty.StartDateTime) == itemValueChangeFlag) || 
-                (GetValueChangeFlag(DeviceProperty.EndDateTime) == itemValueChangeFlag))
-            {
-                GetItemValue(DeviceProperty.StartDateTime, ref itemValSTime);
-                GetItemValue(DeviceProperty.EndDateTime, ref itemValETime);
-                if ((itemValSTime != null) && (itemValETime != null))
-                {
-                    startDateTimeInfo = (DayTimeInfo)itemValSTime;
-                    endDateTimeInfo = (DayTimeInfo)itemValETime;
-
-                    cgi = null;
-                    int result = CreateCGIParmStartDateTime(startDateTimeInfo, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                    cgi = null;
-                    result = CreateCGIParmEndDateTime(endDateTimeInfo, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            // Only one command entry is queued, and only if at least one parameter was collected.
-            // When nothing changed, nothing is sent and 0 is returned.
-            if (0 < cgilist.Count)
-            {
-                SendCGIText cgiText = new SendCGIText();
-                cgiText.CGIType = command;
-                cgiText.CGIName = GetCgiName(eCGIKinds.CamCgiBase);
-                cgiText.CGIParm = CombainCGIParms(cgilist);
-                m_CgiSendTable.Add(cgiText);
-            }
-            return 0;
-        }
-        /// <summary>
-        /// 言語選択のCGI文字列設定
-        /// </summary>
-        protected virtual int CreateCgiTextLanguage()
-        {
-            bool itemValueChangeFlag = true;	// 変更されているか
-            SendCGIText cgiText;
-            List<string> cgilist = new List<string>();
-            int command = 3;
-            Object value = null;
-            string cgi = null;
-            value = null;
-
-            /*言語選択*/
-            if (GetValueChangeFlag(DeviceProperty.BasicLanguageSelect) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.BasicLanguageSelect, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmLanguage, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            if (0 < cgilist.Count)
-            {
-                cgiText = new SendCGIText();
-                cgiText.CGIType = command;
-                cgiText.CGIName = GetCgiName(eCGIKinds.CamCgiLanguage);
-                cgiText.CGIParm = CombainCGIParms(cgilist);
-                m_CgiSendTable.Add(cgiText);
-            }
-            return 0;
-        }
-        /// <summary>
-        /// プラグイン起動時の配信設定のCGI文字列設定
-        /// </summary>
-        protected virtual int CreateCgiTextPlugIn()
-        {
-            bool itemValueChangeFlag = true;	// 変更されているか
-            SendCGIText cgiText;
-            List<string> cgilist = new List<string>();
-            int command = 19;
-            Object value = null;
-            string cgi = null;
-            value = null;
-
-            /*起動時の動作*/
-            if (GetValueChangeFlag(DeviceProperty.JpegH264PlugIn) == itemValueChangeFlag)
-            {
-                GetItemValue(DeviceProperty.JpegH264PlugIn, ref value);
-                if ((int)value != -1)
-                {
-                    int result = CreateCGIParm(eCamParamKinds.CamParmPlugInDisp, (int)value, ref cgi);
-                    if (result != 0) return result;
-                    cgilist.Add(cgi);
-                }
-            }
-
-            if (0 < cgilist.Count)
-            {
-                cgiText = new SendCGIText();
-                cgiText.CGIType = command;
-                cgiText.CGIName = GetCgiName(eCGIKinds.CamCgiPlugIn);
-                cgiText.CGIParm = CombainCGIParms(cgilist);
-                m_CgiSendTable.Add(cgiText);
-            }
-            return 0;
-        }
         /// <summary>
         /// H264画質１のCGI文字列設定
         /// </summary>

@@ -39,7 +39,7 @@ namespace AcCommon.Tests
             Assert.NotEqual(CheckParam.RESULT_OK, CheckParam.IpFormat("192.168.0.a"));
 
             Assert.Equal(0, CheckParam.IpValid(ConvertIp.ToInt("192.168.0.10"), 0, 0, 1));
-            Assert.NotEqual(0, CheckParam.IpValid(ConvertIp.ToInt("127.0.0.1"), 0, 0, 1));
+            Assert.NotEqual(0, CheckParam.IpValid(ConvertIp.ToInt("255.255.255.255"), 0, 0, 1));
             Assert.Equal(16, CheckParam.IpClassD(ConvertIp.ToInt("239.1.1.1")));
         }
 
