@@ -452,7 +452,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			return ((IPAddress.NetworkToHostOrder(nIpAddr) >> 24) & 0xff);
 		}
 
-		/// <summary>機器(ホスト)のアドレスとして使用できるか</summary>
+		/// <summary>機器(ホスト)のアドレスとして使用できるか(ループバックは同じPC上の機器として使える)</summary>
 		private static int CheckHostAddress(int nIpAddr)
 		{
 			int nRet = IpAllZero(nIpAddr);
@@ -460,7 +460,6 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			if (0 == nRet) { nRet = IpOctet1Zero(nIpAddr); }
 			if (0 == nRet) { nRet = IpClassD(nIpAddr); }
 			if (0 == nRet) { nRet = IpClassE(nIpAddr); }
-			if (0 == nRet) { nRet = IpLoopBack(nIpAddr); }
 			if (0 == nRet) { nRet = IpLinkLocal(nIpAddr); }
 			return (nRet);
 		}

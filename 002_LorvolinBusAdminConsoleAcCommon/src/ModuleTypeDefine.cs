@@ -31,7 +31,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 		FileIo					=	AcFileIO,
 		LOCAL_SYSTEM			=	AcFileIO,
 		Common					=	AcCommon,
-		DEVICE_MNG				=	AcDeviceManager
+		DEVICE_MNG				=	AcApplicationCtrl
 	}
 	
 	/// <summary>

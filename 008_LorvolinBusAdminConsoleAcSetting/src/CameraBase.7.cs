@@ -95,7 +95,72 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             CaptureDoublePanoramaWall_2,
             CaptureFourImageCeil_2,
             CapturePanoramaWallImageCeil_2,
+            vga,
+            d1,
+            ImageCaptureMode2m,
+            ImageCaptureMode3m,
+            Image1280x720_30fps,
+            Image1280x800_30fps,
+            Image1280x960_25fps,
+            Image1600x1200_30fps,
+            Image1824x1026_30fps,
+            Image1920x1080_29fps,
+            Image1920x1080_30fps,
+            Image1TV_25fps_25fps,
+            Image1TV_30fps_30fps,
+            Image2048x1080_30fps,
+            Image2048x858_29fps,
+            Image2K_HDR16_9_30fps,
+            Image2MegaPixel_1TV_25fps,
+            Image2MegaPixel_1TV_30fps,
+            Image2MegaPixel_2TV_25fps_25fps,
+            Image2MegaPixel_2TV_30fps_30fps,
+            Image2TV_25fps_25fps,
+            Image2TV_30fps_30fps,
+            Image320x240_30fps,
+            Image640x480_30fps,
+            Image720x480_30fps,
+            Image800x600_15fps,
+            ImageHD2K_29fps,
+            ImageHD_30fps,
+            ImageQVGA_30fps,
+            ImageVGA_30fps,
+            ImageXGA_15fps,
+            Mode16_9_Trim,
+            Mode4_3,
+            OnePush_AETrigger_640x480_10fpsx3,
+            OnePush_AETrigger_VGA_10fpsx3,
+            notUsed,
             ImageCaptureModeNum
+        }
+
+        /// <summary>
+        /// 画質調整CGIの項目(CGIパラメータ種別の値)
+        /// </summary>
+        public enum eCamParamItems
+        {
+            CamParmImageSettingApply = eCamParamKinds.CamParmPlugInDisp,
+            CamParmImageSceneMode = eCamParamKinds.CamCgiPicture,
+            CamParmImageBackLight = eCamParamKinds.CamCgiBLC,
+            CamParmImageIrisMode = eCamParamKinds.CamCgiAlcElc,
+            CamParmImageShutterMode = eCamParamKinds.CamCgiShutter,
+            CamParmImageShutterAreaMode = eCamParamKinds.CamCgisAeSelect,
+            CamParmImageColorLevel = eCamParamKinds.CamCgiChromaLevel,
+            CamParmImagePictureTone = eCamParamKinds.CamCgiPedestal,
+            CamParmImageWhiteBalance = eCamParamKinds.CamCgiWhiteBalance,
+            CamParmImageBandingReduction = eCamParamKinds.CamCgiDigitalNoiseReduction,
+            CamParmImagePictureEffectEnable = eCamParamKinds.CamCgiSuperDynamic,
+            CamParmImagePictureEffectHalftoneMode = eCamParamKinds.CamCgiWideDynamic,
+            CamParmImagePictureEffectMonotoneMode = eCamParamKinds.CamCgiFaceControl,
+            CamParmImagePictureEffectShadeMode1 = eCamParamKinds.CamCgiDarkRevise,
+            CamParmDemoBackLight = eCamParamKinds.CamCgiBLC,
+            CamParmDemoIris = eCamParamKinds.CamCgiAlcElc,
+            CamParmDemoShutter = eCamParamKinds.CamCgiShutter,
+            CamParmDemoShutterPriority = eCamParamKinds.CamCgisAeSelect,
+            CamParmDemoAGCLimit = eCamParamKinds.CamCgiGain,
+            CamParmDemoColorLevel = eCamParamKinds.CamCgiChromaLevel,
+            CamParmDemoMisc = eCamParamKinds.CamCgiSharpness,
+            CamParmH264Demo = eCamParamKinds.CamParmH264Quality,
         }
 
         /// <summary>
@@ -141,6 +206,24 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             ImageHLCLevel,
             /// <summary>最大</summary>
             Max
+        }
+        #endregion
+
+        #region 定数
+        /// <summary>未設定の設定値(数値)</summary>
+        public const int NullParam = -1;
+        /// <summary>未設定の設定値(文字列)</summary>
+        public const string NullParamString = "";
+
+        /// <summary>
+        /// 相関チェックでエラーリストに登録する内容
+        /// </summary>
+        public enum eMessageFlag
+        {
+            /// <summary>値を変更した</summary>
+            INFORMATION_CHANGE = 1,
+            /// <summary>変更できない値</summary>
+            ERROR_READ_ONLY = 2,
         }
         #endregion
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.CameraBase;
 using System.Runtime.InteropServices;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -60,7 +59,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<DeviceProperty> proplist = new List<DeviceProperty>();
 
             // カメラ名称
-            proplist.Add(DeviceProperty.BasicCameraTitleCh1);
+            proplist.Add(DeviceProperty.BasicCameraTitle);
             // Camera title and camera ID are listed for all four channels, so that every channel
             // is treated the same way.
             proplist.Add(DeviceProperty.BasicCameraTitleCh2);
@@ -68,18 +67,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             proplist.Add(DeviceProperty.BasicCameraTitleCh4);
 
             // カメラＩＤ
-            proplist.Add(DeviceProperty.BasicCameraIDCh1);
+            proplist.Add(DeviceProperty.BasicCameraID);
             proplist.Add(DeviceProperty.BasicCameraIDCh2);
             proplist.Add(DeviceProperty.BasicCameraIDCh3);
             proplist.Add(DeviceProperty.BasicCameraIDCh4);
 
             // H.264ポート番号1を設定できるようにする
-            proplist.Add(DeviceProperty.H264Ch1UnicastImagePort1);
+            proplist.Add(DeviceProperty.H264UnicastImagePort1);
             // The channel 1 image port, audio port, multicast address and multicast port are
             // listed as a group. The goal is to let H.264 port set 1 be configured.
-            proplist.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
-            proplist.Add(DeviceProperty.H264Ch1MulticastAddr1);
-            proplist.Add(DeviceProperty.H264Ch1MulticastPort1);
+            proplist.Add(DeviceProperty.H264UnicastAudioPort1);
+            proplist.Add(DeviceProperty.H264MulticastAddr1);
+            proplist.Add(DeviceProperty.H264MulticastPort1);
 
             // 音声ポート対策
             proplist.Add(DeviceProperty.H264UnicastAudioPort1);
@@ -120,28 +119,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // enum value maps to the camera string, for example Frame2m maps to "2m".
             modeFrame.Add((int)eImageFrame.Frame2m, "2m");
             modeFrame.Add((int)eImageFrame.Frame3m, "3m");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageFrame, modeFrame);
+            m_DeviceValTable[(int)DeviceProperty.ImageFrame] = modeFrame;
 
             Dictionary<int, object> biLinear = new Dictionary<int, object>();
             // The scanning system is sent as "30" or "60". Those are the values the camera
             // receives.
             biLinear.Add((int)eImageScanningSystem.Value30, "30");
             biLinear.Add((int)eImageScanningSystem.Value60, "60");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageScanningSystem, biLinear);
+            m_DeviceValTable[(int)DeviceProperty.ImageScanningSystem] = biLinear;
 
             // アスペクト
             Dictionary<int, object> aspect = new Dictionary<int, object>();
             // The camera expects the underscore form of the aspect ratio, with 4:3 sent as "4_3".
             aspect.Add((int)eImageAspect.AspectNormal, "4_3");
             aspect.Add((int)eImageAspect.AspectWide, "16_9");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageAspect, aspect);
+            m_DeviceValTable[(int)DeviceProperty.ImageAspect] = aspect;
 
             // 外部トリガー
             Dictionary<int, object> externalTrigger = new Dictionary<int, object>();
             // Trigger input is sent as "0" and trigger output is sent as "1".
             externalTrigger.Add((int)eImageExternalTrigger.eTriggerIn, "0");
             externalTrigger.Add((int)eImageExternalTrigger.eTriggerOut, "1");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageExternalTrigger, externalTrigger);
+            m_DeviceValTable[(int)DeviceProperty.ImageExternalTrigger] = externalTrigger;
 
             // 回転の値は45度を追加
             Dictionary<int, object> cameraArr = new Dictionary<int, object>();
@@ -150,7 +149,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cameraArr.Add((int)eImageRotate.Rotate90, "4");
             cameraArr.Add((int)eImageRotate.Rotate270, "6");
             cameraArr.Add((int)eImageRotate.Rotate45, "8");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageRotate, cameraArr);
+            m_DeviceValTable[(int)DeviceProperty.ImageRotate] = cameraArr;
 
             // Together with the frame-size table above, this marks the capture mode as not driven
             // by fps.
@@ -236,7 +235,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> backWhiteArr = new Dictionary<int, object>();
             backWhiteArr.Add((int)eImageBackWhite.BlackWhiteOff, "off");
             backWhiteArr.Add((int)eImageBackWhite.BlackWhiteAuto1, "auto1");
-            m_DeviceValTable.Add((int)DeviceProperty.ImageNightMode, backWhiteArr);
+            m_DeviceValTable[(int)DeviceProperty.ImageNightMode] = backWhiteArr;
         }
 
         #region クイック画質調整パラメータ作成
@@ -805,8 +804,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Both the current and the previous value are read, because resolutions are changed
             // only when the mode actually changes. Reapplying the same mode keeps whatever
             // resolutions the user chose.
-            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
-            eImageCaptureMode modeBefore = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.ImageCaptureMode];
+            eImageCaptureMode mode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
+            eImageCaptureMode modeBefore = (eImageCaptureMode)m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 
             // Unknown means the mode has not been read or set, so the check passes and no
             // resolution is touched.

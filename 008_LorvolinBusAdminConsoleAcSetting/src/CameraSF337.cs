@@ -7,7 +7,7 @@ using System.Collections.Generic;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
-    public class CameraSF337 : CameraSP509
+    public partial class CameraSF337 : CameraSP509
     {
         #region LanguageInfo is Public
 
@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Builds the option list for each property, one map entry per property. Each list ends
         /// with a "" / -1 terminator entry, except the two noted below.
         /// </summary>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Rejected before the map is replaced, so a null argument leaves the previous table in
             // place.
@@ -998,19 +998,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             infolist = new List<LanguageItemInfo>();
             infolist.Add(new LanguageItemInfo(
                 wordCtrl.GetWord((uint)MessageIdDefine.InitHandle_ButtonDataData),
-                (int)InitializeType.InitializeData));
+                0));
 
             infolist.Add(new LanguageItemInfo(
                 wordCtrl.GetWord((uint)MessageIdDefine.InitHandle_ButtonMenuData),
-                (int)InitializeType.InitializeHtml));
+                1));
 
             infolist.Add(new LanguageItemInfo(
                 wordCtrl.GetWord((uint)MessageIdDefine.InitHandle_ButtonAllData),
-                (int)InitializeType.InitializeAll));
+                2));
 
             infolist.Add(new LanguageItemInfo(
                 wordCtrl.GetWord((uint)MessageIdDefine.InitHandle_ButtonReset),
-                (int)InitializeType.InitializeReset));
+                3));
 
             infolist.Add(new LanguageItemInfo("", -1));
 
@@ -1027,7 +1027,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             infolist = new List<LanguageItemInfo>();
             infolist.Add(new LanguageItemInfo(
                 wordCtrl.GetWord((uint)MessageIdDefine.InitHandle_ButtonRestart),
-                (int)InitializeType.InitializeRestart));
+                0));
 
             infolist.Add(new LanguageItemInfo("", -1));
 
@@ -1044,8 +1044,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)DeviceProperty.ServerModelNumber] = "WV-SF337";
-            m_PropertyValue[(int)DeviceProperty.ImageCaptureMode] = 0;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF337";
+            m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode] = 0;
             // The defaults put JPEG and H.264 stream 1 on the same code, 11. Both are in the large
             // group, so ResolutionCheck starts from a consistent state.
             m_PropertyValue[(int)DeviceProperty.JpegResolution] = 11;
@@ -1172,7 +1172,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             eImageCaptureMode imcMode;
 
             //イメージキャプチャーモードの取得
-            imcMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+            imcMode = (eImageCaptureMode)m_PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
             //JPEG解像度を取得する
             J1 = (int)m_PropertyValue[(int)DeviceProperty.JpegResolution];
             //H.264解像度を取得する

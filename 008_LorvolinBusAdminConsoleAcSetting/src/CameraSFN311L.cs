@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.InterDatabase;
-using Lorvolin.Bus.AdminConsole.InterDatabase.AC;
-using Lorvolin.Bus.AdminConsole.InterDatabase.ST;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -25,9 +22,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
              base.PropertyValueInit();
 
-            // Runs after the base defaults so that slot 15 holds this model's title instead of the
+            // Runs after the base defaults so that the camera-title slot holds this model's title instead of the
             // one set by CameraSPW311L; calling base afterwards would overwrite it.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
         }
 
         //////////////////////////////////////////////////////////////////////////

@@ -1,13 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcCommon.DBInfo;
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
     /// <summary>
     /// カメラクラス
     /// </summary>
-    public class CameraSFN533 : CameraSFN533L
+    public partial class CameraSFN533 : CameraSFN533L
     {
         /// <summary>
         /// カメラ名
@@ -35,14 +34,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // were moved after these assignments, its values would stand instead.
             base.PropertyValueInit();
             // 機種別に固定の値を設定する
-            m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // IrLed is pinned to Unknown for this model, whatever the base set. The option tables
             // for ImageIRLEDLight and ImageIntensityControl built later likewise hold nothing but
             // the unselected entry.
-            m_PropertyValue[(int)DeviceProperty.IrLed] = eIrLed.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIRLEDLight] = eIrLed.Unknown;
             // IntensityControl is pinned to Unknown in the same way as IrLed. Both assignments
             // depend on running after base.PropertyValueInit.
-            m_PropertyValue[(int)DeviceProperty.IntensityControl] = eIntensityControl.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageIntensityControl] = eIntensityControl.Unknown;
         }
         /// <summary>
         /// デバイスプロパティの文言テーブルを作成する。

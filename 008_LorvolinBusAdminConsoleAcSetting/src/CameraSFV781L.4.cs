@@ -3,7 +3,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     using System.Collections.Generic;
 
     // This class represents the SFV781L camera device.
-    public class CameraSFV781L : CameraSW396
+    public partial class CameraSFV781L : CameraSW396
     {
         #region Base Method
         // Create a list of parameters that are excluded from checks when sending settings.
@@ -34,18 +34,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // These properties are left out when settings are sent, so their values on the camera
             // stay as they are. This list also replaces whatever was there before.
             SetDataNotSetList = new List<CameraBase.DeviceProperty> {
-                CameraBase.DeviceProperty.BasicCameraTitleCh1,
+                CameraBase.DeviceProperty.BasicCameraTitle,
                 CameraBase.DeviceProperty.BasicCameraTitleCh2,
                 CameraBase.DeviceProperty.BasicCameraTitleCh3,
                 CameraBase.DeviceProperty.BasicCameraTitleCh4,
-                CameraBase.DeviceProperty.BasicCameraIDCh1,
+                CameraBase.DeviceProperty.BasicCameraID,
                 CameraBase.DeviceProperty.BasicCameraIDCh2,
                 CameraBase.DeviceProperty.BasicCameraIDCh3,
                 CameraBase.DeviceProperty.BasicCameraIDCh4,
-                CameraBase.DeviceProperty.H264Ch1UnicastImagePort1,
-                CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1,
-                CameraBase.DeviceProperty.H264Ch1MulticastAddr1,
-                CameraBase.DeviceProperty.H264Ch1MulticastPort1,
+                CameraBase.DeviceProperty.H264UnicastImagePort1,
+                CameraBase.DeviceProperty.H264UnicastAudioPort1,
+                CameraBase.DeviceProperty.H264MulticastAddr1,
+                CameraBase.DeviceProperty.H264MulticastPort1,
                 CameraBase.DeviceProperty.Jpeg3Resolution,
                 CameraBase.DeviceProperty.JpegQualitySelect,
                 CameraBase.DeviceProperty.JpegQuality2,

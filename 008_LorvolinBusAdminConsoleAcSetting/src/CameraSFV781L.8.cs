@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -18,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264_1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264_1Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Only runs when stream 1's resolution is among the edited items, so an unchanged
             // resolution is never checked against a newly chosen mode here.
@@ -89,7 +88,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264_2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264_2Resolution_ImageCaptureModeCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             if (m_PropertyChangeItem.IndexOf(DeviceProperty.H264Resolution2) != -1)
             {
@@ -254,7 +253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264Send1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264Send1PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Stream 1 is allowed in every mode, so there is nothing to reject and the method
             // always returns true.
@@ -267,7 +266,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <param name="errlist">エラーメッセージ格納コンテナ</param>
         /// <returns>チェック結果を返す</returns>
         [return: MarshalAs(UnmanagedType.U1)]
-        protected virtual bool H264Send2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
+        protected override bool H264Send2PropertyCheck(ref Dictionary<DeviceProperty, int> errlist)
         {
             // Under 8MP 30fps stream 2 cannot be used. The value goes back to the one saved before
             // editing, and an error is logged, yet the method still returns true so the overall

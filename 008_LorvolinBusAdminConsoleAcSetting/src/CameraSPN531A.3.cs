@@ -2,9 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Ixdalix.Bus.AdminConsole.CameraSetting.Command;
-using Lorvolin.Bus.AdminConsole.AcDocument.dsAccessLog;
-using Lorvolin.Bus.AdminConsole.AcDocument.dsApplicationLog;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -263,7 +260,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Dictionary.Add throws ArgumentException if key 18 is already present in
             // m_DeviceValTable, so this method must run only once per table instance, and no other
             // creator may register the same key.
-            m_DeviceValTable.Add(18, wCaptureModeTable);
+            m_DeviceValTable[18] = wCaptureModeTable;
 
 
             // Keys are eImageCaptureFrameRateType values and the device receives the frame rate as
@@ -275,7 +272,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {eImageCaptureFrameRateType.Image50fps, "50"},
                 {eImageCaptureFrameRateType.Image60fps, "60"}
             };
-            m_DeviceValTable.Add(26, wImageFrameRateTable);
+            m_DeviceValTable[26] = wImageFrameRateTable;
 
             Dictionary<int, object> wMechAspectTable = new Dictionary<int, object>()
             {
@@ -283,8 +280,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {eMechanicalAspectType.Aspect16_9, "16_9"}
             };
             // The aspect table is shared by keys 19 and 22.
-            m_DeviceValTable.Add(19, wMechAspectTable);
-            m_DeviceValTable.Add(22, wMechAspectTable);
+            m_DeviceValTable[19] = wMechAspectTable;
+            m_DeviceValTable[22] = wMechAspectTable;
 
             // リサイズモード
             Dictionary<int, object> wImageResizeAspectModeTable = new Dictionary<int, object>()
@@ -292,7 +289,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eImageResizeAspectModeType.KeepAspectRatio, "0" },
                 { eImageResizeAspectModeType.NoKeepAspectRatio, "1" }
             };
-            this.m_DeviceValTable.Add(21, wImageResizeAspectModeTable);
+            this.m_DeviceValTable[21] = wImageResizeAspectModeTable;
 
             // Keys here are not contiguous and the device values do not follow key order; key 7,
             // for example, sends "21" and key 14 sends "26". Because it is a Dictionary, the order
@@ -317,7 +314,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { 14, "26" }
             };
             // Key 290 must not already be present in m_DeviceValTable, or Add throws.
-            m_DeviceValTable.Add(290, wModeTable);
+            m_DeviceValTable[290] = wModeTable;
 
             // ImageFpsMode
             ImageFpsMode = true;
@@ -393,14 +390,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             };
             // A single frame-rate dictionary object is shared by eight keys. Adding or changing an
             // entry affects every one of them.
-            m_DeviceValTable.Add(84, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(117, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(137, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(157, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(335, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(336, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(337, wEncordeFrameRateTable);
-            m_DeviceValTable.Add(338, wEncordeFrameRateTable);
+            m_DeviceValTable[84] = wEncordeFrameRateTable;
+            m_DeviceValTable[117] = wEncordeFrameRateTable;
+            m_DeviceValTable[137] = wEncordeFrameRateTable;
+            m_DeviceValTable[157] = wEncordeFrameRateTable;
+            m_DeviceValTable[335] = wEncordeFrameRateTable;
+            m_DeviceValTable[336] = wEncordeFrameRateTable;
+            m_DeviceValTable[337] = wEncordeFrameRateTable;
+            m_DeviceValTable[338] = wEncordeFrameRateTable;
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcProtocol.DataType;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
@@ -35,8 +34,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // them. Moving this call further down would undo them.
             base.PropertyValueInit();
 
-            // Slot 15 is set to this model's title.
-            m_PropertyValue[15] = CAMERA_TITLE;
+            // The camera-title slot is set to this model's title.
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // (H.264)
             m_PropertyValue[(int)DeviceProperty.H264InternetMode1] = eH264InternetMode.H264InternetModeOn;
@@ -2412,13 +2411,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dicLiteral.Add(1, "2m");
             dicLiteral.Add(2, "3m");
             // Entries are added to the existing m_DeviceValTable rather than to a new table.
-            m_DeviceValTable.Add(18, dicLiteral);
+            m_DeviceValTable[18] = dicLiteral;
 
             // FPSモード
             dicLiteral = new Dictionary<int, object>();
             dicLiteral.Add(0, "30");
             dicLiteral.Add(1, "60");
-            m_DeviceValTable.Add(26, dicLiteral);
+            m_DeviceValTable[26] = dicLiteral;
 
             // アスペクト比
             Dictionary<int, object> dictAspect;
@@ -2427,15 +2426,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dictAspect.Add(1, "16_9");
             // The same dictionary object is stored under both 19 and 22, so a change made through
             // one key also shows under the other.
-            m_DeviceValTable.Add(19, dictAspect);
-            m_DeviceValTable.Add(22, dictAspect);
+            m_DeviceValTable[19] = dictAspect;
+            m_DeviceValTable[22] = dictAspect;
 
             // レートコントロール
             Dictionary<int, object> dicRateControl;
             dicRateControl = new Dictionary<int, object>();
             dicRateControl.Add(0, "0");
             dicRateControl.Add(1, "1");
-            m_DeviceValTable.Add(21, dicRateControl);
+            m_DeviceValTable[21] = dicRateControl;
 
             // 特殊画質設定シーン選択
             Dictionary<int, object> dictQualitySceneSelectLarge;
@@ -2453,7 +2452,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dictQualitySceneSelectLarge.Add(13, "7");
             dictQualitySceneSelectLarge.Add(16, "8");
             dictQualitySceneSelectLarge.Add(17, "9");
-            m_DeviceValTable.Add(290, dictQualitySceneSelectLarge);
+            m_DeviceValTable[290] = dictQualitySceneSelectLarge;
 
             // fps制御有無
             ImageFpsMode = true;

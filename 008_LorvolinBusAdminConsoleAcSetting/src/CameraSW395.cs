@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcShareData;
 
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -13,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 /// <summary>
 /// WV-SW395
 /// </summary>
-public class CameraSW395 : CameraSW396
+public partial class CameraSW395 : CameraSW396
 {
     /// <summary>
     /// This is kept as a string, like the noise levels passed to the preset commands. Because it is
@@ -33,7 +32,7 @@ public class CameraSW395 : CameraSW396
     /// カメラ初期化情報
     /// </summary>
     /// <param name="wordCtrl">[i]ワードコントロール</param>
-    public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+    protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
     {
         // Every list below calls wordCtrl.GetWord, so the method rejects null up front instead of
         // failing partway through the table.
@@ -1078,7 +1077,7 @@ public class CameraSW395 : CameraSW396
         // the order were reversed, the base call would overwrite these values.
         base.PropertyValueInit();
         // This model string replaces whatever the base class assigned.
-        m_PropertyValue[(int)CameraBase.DeviceProperty.ModelName] = "WV-SW395";
+        m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SW395";
         // The default scene is value 9 of the QualitySceneSelect list built in
         // CreatePropertyStringTable, so keep it in step with that list.
         m_PropertyValue[(int)CameraBase.DeviceProperty.QualitySceneSelect] = 9;

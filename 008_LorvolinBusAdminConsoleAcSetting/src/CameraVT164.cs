@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// VT164カメラ
     /// </summary>
-    public class CameraVT164 : CameraSW396
+    public partial class CameraVT164 : CameraSW396
     {
         /// <summary>
         /// コンストラクタ
@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// 共通設定情報文言テーブル作成
         /// </summary>
         /// <param name="wordCtrl">WordingCtrlオブジェクト</param>
-        public override void CreatePropertyStringTable(
+        protected override void CreatePropertyStringTable(
             WordingCtrl wordCtrl)
         {
             // Checked first so that no table is half built when the argument is missing. A null
@@ -139,29 +139,29 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // The nine JPEG quality choices are shared, entry for entry, by all six quality
             // properties below. A change to one should normally be made to all of them.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality1, list);
 
             //  DeviceProperty.JpegQuality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.JpegQuality2, list);
 
@@ -173,28 +173,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.Jpeg2Resolution, list);
             //  DeviceProperty.Jpeg2Quality1
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality1, list);
             //  DeviceProperty.Jpeg2Quality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg2Quality2, list);
 
@@ -206,28 +206,28 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(DeviceProperty.Jpeg3Resolution, list);
             //  DeviceProperty.Jpeg3Quality1
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality1, list);
             //  DeviceProperty.Jpeg3Quality2
             list = new List<LanguageItemInfo>();
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.High1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.High2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.High3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.Standaard1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.Standaard2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.Standaard3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.Low1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.Low2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.Low3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH1), (int)eJpegQuality.JpegTopQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH2), (int)eJpegQuality.JpegHighQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICHIGH3), (int)eJpegQuality.JpegQuality2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD1),  (int)eJpegQuality.JpegQuality3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD2),  (int)eJpegQuality.JpegQuality4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICSTD3),  (int)eJpegQuality.JpegNormalQuality));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW1),  (int)eJpegQuality.JpegQuality6));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW2),  (int)eJpegQuality.JpegQuality7));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_QUALICLOW3),  (int)eJpegQuality.JpegQuality8));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.Jpeg3Quality2, list);
 
@@ -270,14 +270,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // The frame-rate values come from eH264FrameRate, so the stored number is the enum
             // value, not the fps figure in the label.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.uiH264FrameRate30fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.uiH264FrameRate15fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.uiH264FrameRate10fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.uiH264FrameRate7_5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.uiH264FrameRate5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.uiH264FrameRate4fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.uiH264FrameRate2fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.uiH264FrameRate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.H264Rate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.H264Rate3fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.H264Rate5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.H264Rate7dot5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.H264Rate10fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.H264Rate12fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.H264Rate15fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.H264Rate20fps));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Framerate1, list);
 
@@ -407,14 +407,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //  DeviceProperty.H264Framerate2
             list = new List<LanguageItemInfo>();
             // Stream 2's frame-rate list is identical to stream 1's.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.uiH264FrameRate30fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.uiH264FrameRate15fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.uiH264FrameRate10fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.uiH264FrameRate7_5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.uiH264FrameRate5fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.uiH264FrameRate4fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.uiH264FrameRate2fps));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.uiH264FrameRate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_30FPS), (int)eH264FrameRate.H264Rate1fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_15FPS), (int)eH264FrameRate.H264Rate3fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_10FPS), (int)eH264FrameRate.H264Rate5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_7_5FPS), (int)eH264FrameRate.H264Rate7dot5fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_5FPS), (int)eH264FrameRate.H264Rate10fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_4FPS), (int)eH264FrameRate.H264Rate12fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_2FPS), (int)eH264FrameRate.H264Rate15fps));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONIFG_1FPS), (int)eH264FrameRate.H264Rate20fps));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.H264Framerate2, list);
 
@@ -586,9 +586,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             list = new List<LanguageItemInfo>();
             // There are three white-balance modes. The two manual ones map to separate
             // eWhiteBalance members.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITEBALANCE_AUTO),   (int)eWhiteBalance.WBAuto ));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU1),         (int)eWhiteBalance.WBManu ));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU2),         (int)eWhiteBalance.WBManu2 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITEBALANCE_AUTO),   (int)eWhiteBalance.Atw1 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU1),         (int)eWhiteBalance.Atw2 ));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_IMAGEADJ_WHITE_MANU2),         (int)eWhiteBalance.Awc ));
             list.Add(new LanguageItemInfo("", -1));
             m_PropertyString.Add(DeviceProperty.ImageWhiteBalance, list);
             #endregion
@@ -903,41 +903,41 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // DeviceProperty.TimeDisplayFormat
             list = new List<LanguageItemInfo>();
             // There are three time display formats, the last one relative.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMMSS), (int)eTimeDisplayFormat.TimeKind1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM), (int)eTimeDisplayFormat.TimeKind2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM_RELATIVE), (int)eTimeDisplayFormat.TimeKind3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMMSS), (int)eTimeDisplayFormat.TimeDisplayFormatOff));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM), (int)eTimeDisplayFormat.TimeDisplayFormat24h));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_TIME_MMDDTHHMM_RELATIVE), (int)eTimeDisplayFormat.TimeDisplayFormat12h));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.TimeDisplayFormat, list);
             // DeviceProperty.DateDisplayFormat
             list = new List<LanguageItemInfo>();
             // There are five date formats, the fifth turning the date off.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_MMDDYY), (int)eDateDisplayFormat.DateKind1));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_DDMMYY), (int)eDateDisplayFormat.DateKind2));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYMMDD), (int)eDateDisplayFormat.DateKind3));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYDDMM), (int)eDateDisplayFormat.DateKind4));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_OFF), (int)eDateDisplayFormat.DateKind5));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_MMDDYY), (int)eDateDisplayFormat.DateDisplayFormat1));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_DDMMYY), (int)eDateDisplayFormat.DateDisplayFormat2));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYMMDD), (int)eDateDisplayFormat.DateDisplayFormat3));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_YYDDMM), (int)eDateDisplayFormat.DateDisplayFormat4));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_DATE_OFF), (int)eDateDisplayFormat.DateDisplayFormat5));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.DateDisplayFormat, list);
             // DeviceProperty.SummerTime
             list = new List<LanguageItemInfo>();
             // The summer-time modes are fixed, US and EU.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_FIX), (int)eSummerTime.Fix));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_US), (int)eSummerTime.US));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_EU), (int)eSummerTime.EU));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_FIX), (int)eSummerTime.SummerTimeOut));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_US), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_EU), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.SummerTime, list);
             // DeviceProperty.NTPTimeAdjustment
             list = new List<LanguageItemInfo>();
             // NTP adjustment reuses eSummerTime members for use and don't-use.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_USE), (int)eSummerTime.Use));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_DONTUSE), (int)eSummerTime.DontUse));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_USE), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_DONTUSE), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.NTPTimeAdjustment, list);
             // DeviceProperty.NTPServerAddressSetting
             list = new List<LanguageItemInfo>();
             // The NTP server address setting also reuses eSummerTime, for auto and manual.
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_AUTO), (int)eSummerTime.Auto));
-            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_MANUAL), (int)eSummerTime.Manual));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_AUTO), (int)eSummerTime.SummerTimeIn));
+            list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_SUMMERTIME_MANUAL), (int)eSummerTime.SummerTimeAuto));
             list.Add(new LanguageItemInfo(""   , -1));
             m_PropertyString.Add(DeviceProperty.NTPServerAddressSetting, list);
             // DeviceProperty.NTPTimeAdjustmentInterval
@@ -1262,7 +1262,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //基本設定
-            m_PropertyValue[(int)DeviceProperty.BasicConfigID]			= "BL-VT164";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle]			= "BL-VT164";
             // The model identity is fixed for this camera class: 12 units and ten pictures.
             m_PropertyValue[(int)DeviceProperty.BasicProductNumber]		= (int)eNumberOfCamera.uiUnits12;
             m_PropertyValue[(int)DeviceProperty.BasicPhysNumberOfPic]	= (int)eNumberOfPictures.PIC_TEN;
@@ -1303,14 +1303,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // This entry passes raw numbers instead of eConfigCALCGI members. Every scene preset
             // shown ends its image commands with it.
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
@@ -1329,15 +1329,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // This differs from scene 1 only in the 182 and 183 values (2 instead of 1).
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
             
             cgiList = tmpList;
@@ -1352,16 +1352,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // From scene 3 onward some presets add item 191 set to 1. Scenes 1 and 2 leave it out.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1376,15 +1376,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1398,15 +1398,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1420,14 +1420,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // Scene 6 omits items 182 and 183 altogether instead of setting them.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1441,15 +1441,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // Scene 7 alone uses 185 set to 2 and adds item 195 set to 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 195, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 2));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 195, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1464,12 +1464,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1483,13 +1483,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
             // This preset uses 185 set to 1 instead of the usual 3. The same pair appears in
             // Advanced14 and the fourth H.264 demo.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1504,13 +1504,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
             // The only difference here is 186 set to 7 instead of 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 7));
+            tmpList.Add(new CameraCgiInfo(18, 186, 7));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1525,15 +1525,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 196 takes a string value, unlike the integer items around it. Advanced5 sends
             // the same item with "102".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 196, "153"));
+            tmpList.Add(new CameraCgiInfo(18, 196, "153"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1548,13 +1548,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 196, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 196, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1568,13 +1568,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1588,13 +1588,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 191, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 191, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1608,14 +1608,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 197 is sent as a string. Advanced9 and Advanced15 send "11" for it instead.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "20"));
+            tmpList.Add(new CameraCgiInfo(18, 197, "20"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1629,13 +1629,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "11"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 197, "11"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1649,16 +1649,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
             // This is the only preset that sets 178 to 1. Advanced11 and 12 are otherwise the same
             // with 178 set to 0.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 1));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1673,14 +1673,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1694,14 +1694,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 182, 3));
+            tmpList.Add(new CameraCgiInfo(18, 183, 3));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1715,14 +1715,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 198 is a string value. The fourth H.264 demo sends the same "102".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 198, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 198, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1737,12 +1737,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1757,13 +1757,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 197, "11"));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 197, "11"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1777,15 +1777,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
             // Item 187 uses the values translated by CreateDeviceValTableBlackWhite: 0 is "off",
             // and Advanced17's 1 is "auto1".
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 187, 0));
+            tmpList.Add(new CameraCgiInfo(18, 187, 0));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1801,13 +1801,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 178, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 179, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 3));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 186, 0));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 187, 1));
+            tmpList.Add(new CameraCgiInfo(18, 178, 0));
+            tmpList.Add(new CameraCgiInfo(18, 179, 0));
+            tmpList.Add(new CameraCgiInfo(18, 185, 3));
+            tmpList.Add(new CameraCgiInfo(18, 186, 0));
+            tmpList.Add(new CameraCgiInfo(18, 187, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
 
             cgiList = tmpList;
@@ -1827,34 +1827,34 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 1));
+            tmpList.Add(new CameraCgiInfo(18, 182, 1));
+            tmpList.Add(new CameraCgiInfo(18, 183, 1));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
             // The H.264 demos also set a recording item, which the image-only presets above do
             // not.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
             // These stream items are sent the same way on every version.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             // The demo scene indices are 26 to 29, not 24 onward.
@@ -1875,31 +1875,31 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
             
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 182, 2));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 183, 2));
+            tmpList.Add(new CameraCgiInfo(18, 182, 2));
+            tmpList.Add(new CameraCgiInfo(18, 183, 2));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 27);
@@ -1921,26 +1921,26 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The third demo has no view-angle or 182/183 entries. It starts directly with the raw
             // 17/18 item.
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 28);
@@ -1959,32 +1959,32 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             List<CameraCgiInfo> tmpList = new List<CameraCgiInfo>();
 
             // 画角
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.CamCgi, 200, 0));
+            tmpList.Add(new CameraCgiInfo(19, 200, 0));
 
             // The fourth demo combines 185 set to 1 and 198 set to "102" with the video settings.
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 185, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.ImgAdjust, 198, "102"));
+            tmpList.Add(new CameraCgiInfo(18, 185, 1));
+            tmpList.Add(new CameraCgiInfo(18, 198, "102"));
             tmpList.Add(new CameraCgiInfo(17, 18, 1));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.RECORDING, 12, 1));
+            tmpList.Add(new CameraCgiInfo(4, 12, 1));
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 53, 10));
+            tmpList.Add(new CameraCgiInfo(6, 53, 10));
 
             // 1.7～は12fps(取得値:1)
             if (true == CameraVersionCheck(CAMERA_VERSION_1_7, version))
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 1));
+                tmpList.Add(new CameraCgiInfo(6, 54, 1));
             }
             // それ以下は7.5fps(取得値:3)
             else
             {
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 54, 3));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRate, 2));
-                tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, (int)eMulticastInfo.FrameRateValue, "24"));
+                tmpList.Add(new CameraCgiInfo(6, 54, 3));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRate, 2));
+                tmpList.Add(new CameraCgiInfo(6, (int)eMulticastInfo.FrameRateValue, "24"));
             }
 
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 55, 8));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 58, 19));
-            tmpList.Add(new CameraCgiInfo((int)eConfigCALCGI.VIDEOSET, 61, 8));
+            tmpList.Add(new CameraCgiInfo(6, 55, 8));
+            tmpList.Add(new CameraCgiInfo(6, 58, 19));
+            tmpList.Add(new CameraCgiInfo(6, 61, 8));
 
             cgiList = tmpList;
             SetItemValueFlag(DeviceProperty.QualitySceneSelect, 29);
