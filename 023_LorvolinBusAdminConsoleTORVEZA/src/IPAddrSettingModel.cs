@@ -196,10 +196,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (info2 == null)
                 return;
 
-            // Only a 202 callback reaches this branch as Completed with an OK code. A 200 callback
-            // leaves nState at Ok, so it falls to the else branch and is reported through
-            // MakeErrCode(200), which gives the same OK code but with Failure state.
-            if (nState == (int)AsynchronousState.Request)
+            // A 200 or 202 callback reports the device as Completed with an OK code; a failure
+            // code reports it as Failure through MakeErrCode.
+            if (nState != (int)AsynchronousState.Ng)
             {
                 info2.DeviceState = SystemAdmin.eProgressDeviceStates.Completed;
                 info2.Result = DeviceCtrl.MakeDllRetCode(200, 0); // OK

@@ -243,7 +243,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             // MACアドレス
             byte[] mac = AcCommon.ConvertMAC.ToByteArry(datas[this._colIndex.MachineMacAdr]);
-            string charaCter = AcCommon.ConvertMAC.ToString(mac);
+            string charaCter = AcCommon.ConvertMAC.ToString(mac, string.Empty);
             StringBuilder Buffer = new StringBuilder();
 
             // Any length other than 12 yields an empty string.

@@ -1,0 +1,119 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.TORVEZA;
+using Xunit;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
+
+namespace IctConsole.Tests
+{
+    /// <summary>
+    /// Device search and IP address setting (BootP to the stand-ins; the search address 127.0.0.1 comes from
+    /// App.config), automatic address assignment and the MAC-IP CSV.
+    /// </summary>
+    public class IpJobTests
+    {
+        [Fact]
+        public void DeviceSearch_ThenIpSettingChangesTheDevicesAddress()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.IpAddr = "192.168.0.10";
+                ProtocolBootP.SearchPort = cam.Device.Port;
+                DeviceDetectModel detect = new DeviceDetectModel(0) { DetectionTime = 1 };
+                ManualResetEvent found = new ManualResetEvent(false);
+                detect.DeviceDetectionCompleted += (sender, e) => found.Set();
+                SynchronizationContext.SetSynchronizationContext(null);
+
+                Assert.Equal(0, detect.ProcessStart());
+                Assert.True(found.WaitOne(10000));
+                Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
+                DetectedDeviceInfoCamera device = (DetectedDeviceInfoCamera)Assert.Single(detect.DetectDeviceList.Values);
+                Assert.Equal("192.168.0.10", ConvertIp.ToString(device.IpAddr));
+
+                // the IP setting screen: new address for the found device, marked as a change target
+                DevSettingData data = new DevSettingData();
+                InfoIpAddr newIp = device.Clone();
+                newIp.IpAddr = ConvertIp.ToInt("192.168.0.20");
+                data.InfoIpAddress = newIp;
+                data.SetItemValue(DeviceProperty.Ipin_Change_Target, true);
+                data.SetItemValueFlag(DeviceProperty.IPAddress, "192.168.0.20");
+                IPAddrSettingModel setting = new IPAddrSettingModel(0);
+                setting.InitializeIPAddrSettingModel(new Dictionary<int, DevSettingData> { { 1, data } }, 3);
+
+                List<eProgressDeviceStates> states = StandIn.Run(setting, cam.Target(1));
+
+                Assert.Equal(eProgressDeviceStates.Completed, Assert.Single(states));
+                Assert.Equal("192.168.0.20", cam.Device.IpAddr);
+            }
+        }
+
+        [Fact]
+        public void AutoAssign_GivesEachDeviceAFreeAddressFromTheStartAddress()
+        {
+            // TEST-NET-2 (RFC 5737) stands for the PC's segment: nothing answers a ping there
+            Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData>();
+            for (int id = 1; id <= 2; id++)
+            {
+                DevSettingData data = new DevSettingData();
+                data.SetItemValue(DeviceProperty.ACC_TALK_IP, 0);
+                data.SetItemValue(DeviceProperty.DIS_IPADDR, "192.168.0.10");
+                data.SetItemValue(DeviceProperty.CONTROLPORT, "80");
+                dic.Add(id, data);
+            }
+            IPAddrAutoSetModel model = new IPAddrAutoSetModel();
+            model.InitializeIPAddrAutoSet(dic, ConvertIp.ToInt("198.51.100.10"), 0, 8080, 443,
+                ConvertIp.ToInt("198.51.100.5"), ConvertIp.ToInt("255.255.255.0"), 0);
+            ManualResetEvent done = new ManualResetEvent(false);
+            model.CallbackEndProcess = () => done.Set();
+
+            model.ProcessStart();
+
+            Assert.True(done.WaitOne(60000));
+            object value = null;
+            dic[1].GetItemValue(DeviceProperty.DIS_IPADDR, ref value);
+            Assert.Equal("198.51.100.10", value);
+            dic[2].GetItemValue(DeviceProperty.DIS_IPADDR, ref value);
+            Assert.Equal("198.51.100.11", value);
+            dic[2].GetItemValue(DeviceProperty.DIS_GW, ref value);
+            Assert.Equal("198.51.100.1", value);
+            Assert.Equal(8080, dic[2].InfoIpAddress.HttpPortNo);
+            Assert.True(dic[2].GetValueChangeFlag(DeviceProperty.DIS_IPADDR));
+        }
+
+        [Fact]
+        public void MacIpCsv_ReadsTheAssignmentsAndRefusesADuplicateAddress()
+        {
+            string dir = StandIn.NewFolder();
+            string csv = Path.Combine(dir, "macip.csv");
+            string head = "AutoAssign(MAC-IP)\nMachineMacAdr,MachineIpAdr,MachineSubnetMask,MachineGateway,MachineHttp\nsample\n";
+            File.WriteAllText(csv, head + "00:80:45:12:34:56,192.168.0.20,255.255.255.0,192.168.0.1,80\n008045123457,192.168.0.21,255.255.255.0,192.168.0.1,8080\n");
+            MacIpCsvDataClass data = new MacIpCsvDataClass();
+
+            Assert.Equal(0, data.ReadMacIpCsv(csv, Path.Combine(dir, "read.log")));
+            List<MacIpCsvData> list = data.GetDataList();
+            Assert.Equal(new[] { "00-80-45-12-34-56", "00-80-45-12-34-57" }, list.ConvertAll(d => d.MacAddr));
+            Assert.Equal("192.168.0.21", ConvertIp.ToString(list[1].NwInfo.IpAddr));
+            Assert.Equal(8080, list[1].NwInfo.HttpPortNo);
+
+            File.WriteAllText(csv, head + "008045123456,192.168.0.20,255.255.255.0,192.168.0.1,80\n008045123457,192.168.0.20,255.255.255.0,192.168.0.1,80\n");
+            Assert.Equal(5, data.ReadMacIpCsv(csv, Path.Combine(dir, "dup.log")));
+            Assert.Contains("192.168.0.20", File.ReadAllText(Path.Combine(dir, "dup.log")));
+
+            // the IP setting screen asks the duplicate manager before it takes an address
+            IPDuplicateManager dupli = new IPDuplicateManager();
+            dupli.AddIPData("192.168.0.20", 1);
+            Assert.False(dupli.IsUserIPAddr("192.168.0.20", 1));
+            Assert.True(dupli.IsUserIPAddr("192.168.0.20", 2));
+            dupli.AddIPData("192.168.0.20", 2);
+            Assert.True(dupli.IsIPDupliData("192.168.0.20"));
+            dupli.AddIPData("192.168.0.21", 2);
+            Assert.False(dupli.IsIPDupliData("192.168.0.20"));
+        }
+    }
+}
