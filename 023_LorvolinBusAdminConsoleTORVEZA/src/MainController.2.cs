@@ -166,11 +166,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     ChangePage_SettingMenu(selectMenuID, naviMenuID_Before, isFirstDisp);
                     break;
 
-                case (int)AcWpfDefine.PageId.NaviMenuView_16:   // 拡張アプリケーションインストール（ファイル解凍・ライセンス用暗号化）.
-                case (int)AcWpfDefine.PageId.NaviMenuView_17:   // 拡張アプリケーションインストール（ファイル解凍）.
-                case (int)AcWpfDefine.PageId.NaviMenuView_18:   // 拡張アプリケーションアンインストール.
-                case (int)AcWpfDefine.PageId.NaviMenuView_19:   // キーアインストール.
-                case (int)AcWpfDefine.PageId.NaviMenuView_20:   // キーの登録解除.
+                case (int)AcWpfDefine.PageId.NaviMenuView_16:   // 拡張アプリケーションインストール.
+                case (int)AcWpfDefine.PageId.NaviMenuView_17:   // ライセンスキー発行.
+                case (int)AcWpfDefine.PageId.NaviMenuView_18:   // ライセンスキー登録.
+                case (int)AcWpfDefine.PageId.NaviMenuView_19:   // 拡張アプリケーション設定.
+                case (int)AcWpfDefine.PageId.NaviMenuView_20:   // 拡張アプリケーションアンインストール.
                     // Extension menus refresh their device data before the page switch, so the new
                     // page opens on current data.
                     UpdateExtSoftDevData();
