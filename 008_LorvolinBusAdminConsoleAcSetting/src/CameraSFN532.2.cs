@@ -52,15 +52,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             LanguageJapanese = 9,
         }
 
-        /// <summary>eJpegH264ImageCaptureMode の設定値</summary>
+        /// <summary>eJpegH264ImageCaptureMode の設定値 (the values SFN533 and SPW531AL give the same words)</summary>
         private enum eJpegH264ImageCaptureMode
         {
-            Mode1080p25or30v2 = 0,
+            Mode1080p25or30v2 = 11,
             Mode525 = 13,
-            Mode625 = 2,
+            Mode625 = 12,
             Mode940 = 14,
-            Mode1080p60 = 18,
-            Mode1080p50 = 15,
+            Mode1080p60 = 15,
+            Mode1080p50 = 16,
             Mode720pv2 = 17,
         }
 

@@ -69,12 +69,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			m_PropertyString.Add(CameraBase.DeviceProperty.BasicLanguageSelect, stateList);
 
 			stateList = new List<LanguageItemInfo>();
-			// The values are 7, 8 and 9 rather than 0, 1 and 2. The value is what identifies the
-			// setting, and the position in the list only sets display order, so these numbers
-			// cannot be renumbered to match positions.
-			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000545), 7));		// JPEG + H.264 (Abnormal direction) へ
-			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000546), 8));		// JPEG + H.264 (Upright) へ
-			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000547), 9));		// JPEG + H.264 (Upside down) へ
+			// The values are the capture modes of this model's size tables (2M 30 fps, 2M 60 fps,
+			// 3M 30 fps), the numbers SFV531 gives the same words.
+			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000545), 13));		// JPEG + H.264 (Abnormal direction) へ
+			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000546), 14));		// JPEG + H.264 (Upright) へ
+			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77000547), 17));		// JPEG + H.264 (Upside down) へ
 			stateList.Add(new LanguageItemInfo("", -1));											// 終了規定
 			m_PropertyString.Add(CameraBase.DeviceProperty.JpegH264ImageCaptureMode, stateList);
 

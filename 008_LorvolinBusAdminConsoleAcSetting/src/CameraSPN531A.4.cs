@@ -28,9 +28,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 return true;
             }
-            // This relies on enum order. Any member valued above Image2MegaPixel_25fps fails
-            // validation, so a new mode must be placed at or below it to be accepted.
-            if (mode > eImageCaptureMode.Image2MegaPixel_25fps)
+            // This relies on enum order. Any member valued above Image3MegaPixel_30fps (17, the
+            // highest choice of this model) fails validation.
+            if (mode > eImageCaptureMode.Image3MegaPixel_30fps)
             {
                 return false;
             }

@@ -1177,12 +1177,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //Light画質大画面自動選択時分割条件
             locLangList = new List<LanguageItemInfo>();
-            // This list and the medium and small lists below end with their last device value and
-            // have no empty-text entry, so they hold device values only. The large list has three
+            // This list and the medium and small lists below end with the not-set entry, like the
+            // others, so the store takes a change from the unset default. The large list has three
             // choices with ids 77403200 to 77403202.
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), 0));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), 1));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), 2));
+            locLangList.Add(new LanguageItemInfo("", UNSET_PROPERTY));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectLarge, locLangList);
 
             //Light画質中画面自動選択時分割条件
@@ -1205,6 +1206,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), 12));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), 13));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403223), 14));
+            locLangList.Add(new LanguageItemInfo("", UNSET_PROPERTY));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectMedium, locLangList);
 
             //Light画質小画面自動選択時分割条件
@@ -1234,6 +1236,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), 19));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 20));
             locLangList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 21));
+            locLangList.Add(new LanguageItemInfo("", UNSET_PROPERTY));
             m_PropertyString.Add(DeviceProperty.QualitySceneSelectSmall, locLangList);
 
             //初期化種別
