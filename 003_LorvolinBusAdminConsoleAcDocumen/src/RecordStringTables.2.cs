@@ -257,6 +257,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             /// Because numbering starts at 1, there are 190 named screens and not 191.
             /// </summary>
             SETUP_SCREEN_MAX,
+
+            /// <summary>
+            /// ホストユーザーの起動画面「リモート操作」: the first choice (0) of the host start screen
+            /// list, not a screen of the recorder's own, so it stays out of the range above.
+            /// </summary>
+            REMOTE_OPE = 0,
         };
     }
 }

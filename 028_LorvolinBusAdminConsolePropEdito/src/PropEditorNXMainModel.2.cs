@@ -1,8 +1,5 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.Common;
-using Lorvolin.Bus.AdminConsole.DataAccess;
-using Lorvolin.Bus.AdminConsole.FileIo;
-using Lorvolin.Bus.AdminConsole.Utility;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System.Collections.Generic;
 using System.Data.Common;
 

@@ -1,5 +1,5 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System.Collections.Generic;
 using System.Data;

@@ -1,9 +1,8 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.PropEditorNV.Common;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using static Lorvolin.Bus.AdminConsole.PropEditorNV.PropEditorNVMainModel;
 using static Lorvolin.Bus.AdminConsole.PropEditorNX.PageDataDS;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX

@@ -917,12 +917,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             MakeComboData(684, dataRow, recProp, false, false, -1, -1);
             pageData.PageDataDT.Rows.Add(dataRow);
 
-            dataRow = pageData.PageDataDT.NewPageDataDTRow();
-            dataRow.ItemID = 510;
-            dataRow.Title = GetWord(6080031);
-            MakeComboData(685, dataRow, recProp, false, false, -1, -1);
-            pageData.PageDataDT.Rows.Add(dataRow);
-
             if (IsSupportedSysMngAutoDeleteDays() == false)
             {
                 // 非対応

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {
@@ -583,7 +584,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// With the list-only flag set, nothing is read and Value is left true or 0 for the caller
         /// to replace.
         /// </summary>
-        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
+        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             int[] optionList = null;
             ComboItemInfo combItemInfo;

@@ -5,7 +5,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using static Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using static Lorvolin.Bus.AdminConsole.PropEditorNX.Define;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX

@@ -7,8 +7,8 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
@@ -21,27 +21,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
     /// values. Each model has its own threshold, and the same number means a different release on
     /// different models.
     /// </summary>
-    public class PropEditorNXMainModel
+    public partial class PropEditorNXMainModel
     {
-        #region ---- 表示機種、対象バージョン情報 ----
-
-        /// <summary>
-        /// 接続機種
-        /// </summary>
-        public Define.NvRecType RecType;
-
-        /// <summary>
-        /// ファームウェアバージョン情報
-        /// </summary>
-        public Define.NvRecVersion RecVersion;
-
-        /// <summary>
-        /// 端末またはASMのどちらが呼び出しているか
-        /// </summary>
-        public Define.ActionMode ActMode;
-
-        #endregion
-
         #region ---- 表示可否判定 ----
 
         /// <summary>

@@ -1,6 +1,7 @@
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.dbAccess;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System;
 using System.Data;
 using System.IO;

@@ -1,7 +1,7 @@
-using Acme.Bus.AdminConsole.PropEditorNV;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System;
 
-namespace Acme.Bus.AdminConsole.PropEditorNX
+namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 {
     /// <summary>
     /// 定数定義クラス
@@ -1348,6 +1348,10 @@ namespace Acme.Bus.AdminConsole.PropEditorNX
             Nx1V570         = 21,
             Nx1V580         = 22,
             Nx1VLatest      = 10004,
+            /// <summary>各機種の 2.00 / 3.00 / 4.00 (NX200 / NX300 / NX400)</summary>
+            Ver_2_00        = Nx2V200,
+            Ver_3_00        = Nx3V300,
+            Ver_4_00        = Nx4V400,
         }
 
         /// <summary>登録カメラ数</summary>
@@ -1667,6 +1671,102 @@ namespace Acme.Bus.AdminConsole.PropEditorNX
             /// </summary>
             Max,
         }
+
+        /// <summary>
+        /// 項目ID (イベント・モニター設定画面). The IDs follow one another from 32000, clear of the
+        /// numbered IDs of the other pages; the aspect ratio row keeps the ID SetRecProperties
+        /// stores it under.
+        /// </summary>
+        public enum enViewItemID
+        {
+            ID_PageMonitorOtherSettingView_MntOthMaintainAspect = 301,
+            ID_PageEventOutsideRecView_CameraNo = 32000,
+            ID_PageEventOutsideRecView_ModelName,
+            ID_PageEventOutsideRecView_Compression,
+            ID_PageEventOutsideRecView_Func_Priotrity,
+            ID_PageEventOutsideRecView_Func_Priotrity_day,
+            ID_PageEventOutsideRecView_Func_Priotrity_Other,
+            ID_PageEventOutsideRecView_DesignateCamera,
+            ID_PageEventSdBackView_CameraNo,
+            ID_PageEventSdBackView_TransferSettings,
+            ID_PageEventSdBackView_ModelName,
+            ID_PageEventSdBackView_Compression,
+            ID_PageEventSdBackView_MultiDivision,
+            ID_PageEventSdBackView_MicrophoneList,
+            ID_PageEventSmartCodingView_CameraNo,
+            ID_PageEventSmartCodingView_TransferSettings,
+            ID_PageEventSmartCodingView_ModelName,
+            ID_PageEventSmartCodingView_Compression,
+            ID_PageEventSmartCodingView_MultiDivision,
+            ID_PageEventSmartCodingView_MicrophoneList,
+            ID_PageEventSpecialDayView_HeadLine,
+            ID_PageEventSpecialDayView_DistributionStartDayYear,
+            ID_PageEventSpecialDayView_DistributionStartDayMonth,
+            ID_PageEventSpecialDayView_DistributionStartDayDay,
+            ID_PageEventSubStreamRecView_headline_SubStreamRec,
+            ID_PageEventSubStreamRecView_SubStreamRec,
+            ID_PageEventSubStreamRecView_StreamUpperLimitFixed,
+            ID_PageEventSubStreamRecView_FullQualityRecording,
+            ID_PageEventSubStreamRecView_TransferDestPath,
+            ID_PageEventSubStreamRecView_Path,
+            ID_PageEventSubStreamRecView_UserName,
+            ID_PageEventSubStreamRecView_Password,
+            ID_PageEventSubStreamRecView_TransferSourceFolder,
+            ID_PageEventSubStreamRecView_Port,
+            ID_PageEventSubStreamRecView_TranserUseSetting,
+            ID_PageEventSubStreamRecView_TimeOut,
+            ID_PageEventSubStreamRecView_FileAcquisitionPath,
+            ID_PageEventSubStreamRecView_GetFilePathType,
+            ID_PageEventSubStreamRecView_FileAcquisitionPath_source,
+            ID_PageEventSubStreamRecView_GeneralTransferSettingsIPAddress,
+            ID_PageMonitorMainMonitorView_Main,
+            ID_PageMonitorMainMonitorView_MainSize,
+            ID_PageMonitorMainMonitorView_Division,
+            ID_PageMonitorMainMonitorView_DispNumber,
+            ID_PageMonitorMainMonitorView_DisplayCamera,
+            ID_PageMonitorMainMonitorView_Camera1,
+            ID_PageMonitorLiveSequenceView_LiveSequenceDisp,
+            ID_PageMonitorLiveSequenceView_Interval,
+            ID_PageMonitorLiveSequenceView_Mode,
+            ID_PageMonitorLiveSequenceView_ScreenSize,
+            ID_PageMonitorLiveSequenceView_Display_Cont,
+            ID_PageMonitorLiveSequenceView_DispNumber,
+            ID_PageMonitorLiveSequenceView_SelectCamera,
+            ID_PageMonitorOtherSettingView_MountStatus,
+            ID_PageMonitorOtherSettingView_CheckList,
+            ID_PageMonitorOtherSettingView_MntOthSelPnl24_Visible,
+            ID_PageMonitorOtherSettingView_MntOthSelPnl32_Visible,
+            ID_PageMonitorOtherSettingView_MntOthSelPnl64_Visible,
+            ID_PageMonitorOtherSettingView_VSMountScreen,
+            ID_PageMonitorOtherSettingView_BorrowSync,
+            ID_PageMonitorOtherSettingView_BorrowEnable,
+            ID_PageMonitorOtherSettingView_BorrowAutoRun,
+            ID_PageMonitorOtherSettingView_BorrowRecPort,
+            ID_PageMonitorOtherSettingView_BorrowVideoSDK,
+            ID_PageMonitorOtherSettingView_CorridorPanel,
+            ID_PageMonitorOtherSettingView_TPanel,
+            ID_PageMonitorOtherSettingView_ShortTimePray,
+            ID_PageMonitorOtherSettingView_MntOthPnl_NX100,
+            ID_PageMonitorSubMonitorView_SubViewMonitor,
+            ID_PageMonitorSubMonitorView_SubViewSize,
+            ID_PageMonitorSubMonitorView_SubViewDisp,
+            ID_PageMonitorSubMonitorView_SubFixedDivision,
+            ID_PageMonitorSubMonitorView_SubViewMonitorMode,
+            ID_PageMonitorSubMonitorView_SubViewType,
+            ID_PageMonitorSubMonitorView_SubViewDisp_Cont,
+            ID_PageMonitorSubMonitorView_SubDispNumber,
+            ID_PageMonitorSubMonitorView_SubSelectCamera,
+            ID_PageMonitorSubMonitorView_SubViewFrame,
+            ID_PageMonitorSubMonitorView_SubHidden,
+            ID_PageMonitorWebBrowserView_WebBrowserCtrl,
+            ID_PageMonitorWebBrowserView_WebBrowserTransitionTime,
+            ID_PageMonitorWebBrowserView_WebBrowserMessageDisp,
+            ID_PageMonitorWebBrowserView_WebBrowserUserID,
+            ID_PageMonitorWebBrowserView_WebBrowserURL,
+        }
+
+        /// <summary>RecProperties.CheckValue の正常値</summary>
+        public const int E_OK = 0;
         #endregion
         #endregion
     }
