@@ -584,7 +584,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// With the list-only flag set, nothing is read and Value is left true or 0 for the caller
         /// to replace.
         /// </summary>
-        private void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
+        protected void MakeComboData(int comboIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, bool isListOnly = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             int[] optionList = null;
             ComboItemInfo combItemInfo;
@@ -641,7 +641,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// With isText, the string read takes at most one index, so _iIdx2 is not used. The integer
         /// path follows the same index rules as MakeComboData.
         /// </summary>
-        private void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText, int _iIdx = -1, int _iIdx2 = -1)
+        protected void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText, int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isText)
             {
@@ -680,7 +680,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Same index selection as MakeComboData, but the value is always read; there is no
         /// list-only mode.
         /// </summary>
-        private void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, int _iIdx = -1, int _iIdx2 = -1)
+        protected void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isBool)
             {
@@ -723,7 +723,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Reads a binary property into a 4-byte buffer. A negative _iIdx selects the scalar read,
         /// and any other value selects the indexed read.
         /// </summary>
-        private void MakeByteArray(int binIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, int _iIdx = -1)
+        protected void MakeByteArray(int binIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, int _iIdx = -1)
         {
             byte[] byBinData = new byte[4];
             if (_iIdx < 0)
@@ -764,7 +764,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// A nonzero return from GetTextProperty throws. Callers call this before Rows.Add, so a
         /// failure leaves the row out and ends the whole page build.
         /// </summary>
-        private void MakeTextProp(int _iProp, PageDataDS.PageDataDTRow row, RecProperties recProp)
+        protected void MakeTextProp(int _iProp, PageDataDS.PageDataDTRow row, RecProperties recProp)
         {
             TextProperty textProp = new TextProperty();
             int iRet = recProp.GetTextProperty(_iProp, ref textProp);

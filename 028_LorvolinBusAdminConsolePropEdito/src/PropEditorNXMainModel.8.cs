@@ -495,7 +495,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 		/// <summary>スケジュールデータ取得</summary>
 		/// <param name="scheIndex">スケジュール設定Index numberのスケジュールintコード</param>
 		/// <param name="recProp">レコーディングプロパティデータ</param>
-		private ScheduleDataClass GetScheduleData(int scheIndex, RecProperties recProp)
+		protected ScheduleDataClass GetScheduleData(int scheIndex, RecProperties recProp)
 		{
 			// t_schedule_data->ScheduleDataClassのデータ形式変換
 			ScheduleDataClass schedule_data = new ScheduleDataClass();
@@ -747,7 +747,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 		/// <summary>対応カメラかどうか判定するメソッド</summary>
 		/// <param name="brandID">対応ブランド</param>
 		/// <returns>判定結果</returns>
-		private bool IsEnableEntryCamera(int brandID)
+		protected bool IsEnableEntryCamera(int brandID)
 		{
 			bool isEnableEntryCamera = true;
 
@@ -1096,7 +1096,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 		/// <summary>カメラ毎に対応する照合モードを返す</summary>
 		/// <param name="recProp">レコーディングプロパティデータ</param>
 		/// <return>bool型のリストで返す</return>
-		private List<bool> IsFaceMode(RecProperties recProp)
+		protected List<bool> IsFaceMode(RecProperties recProp)
 		{
 			List<bool> ls = new List<bool>();
 			int m_FaceProcMode = 0;
@@ -1126,7 +1126,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 		/// placeholder, an unknown-camera placeholder for a nonzero kind, or an empty CameraData
 		/// when kind is 0. isMicrophone can become true only for the real camera.
 		/// </summary>
-		private bool GetCameraDataForRecProp(RecProperties recProp, int chNo, ref CameraData camData, ref bool isMicrophone)
+		protected bool GetCameraDataForRecProp(RecProperties recProp, int chNo, ref CameraData camData, ref bool isMicrophone)
 		{
 			isMicrophone = false; // 無指向マイクフラグを初期化
 			bool isAIPair = false; // AIカメラペアを取得フラグを初期化

@@ -125,7 +125,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Thresholds are NX400 7, NX300 5, NX200 6 and NX100 2. IsSupportedMntOthMaintainAspect
         /// uses the same table, and IsSupportedHighImageMode uses it without NX400.
         /// </summary>
-        private bool IsSupportedEmergencyRec()
+        protected bool IsSupportedEmergencyRec()
         {
             bool IsSupported = false;
             switch (RecType)
@@ -161,7 +161,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <summary>
         /// Thresholds are NX400 15, NX300 13, NX200 14 and NX100 9. A model not listed gets false.
         /// </summary>
-        private bool IsSupportedEveRecExtend()
+        protected bool IsSupportedEveRecExtend()
         {
             bool IsSupported = false;
             switch (RecType)

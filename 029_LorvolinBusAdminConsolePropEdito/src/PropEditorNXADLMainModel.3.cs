@@ -1,7 +1,7 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System;
 using System.Collections.Generic;
 using System.Data;

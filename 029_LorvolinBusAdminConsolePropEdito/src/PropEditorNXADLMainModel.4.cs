@@ -1,11 +1,6 @@
 #region Using
 
-using Lorvolin.Bus.AdminConsole.AcAlarmCtrl;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcNewDB;
-using Lorvolin.Bus.AdminConsole.Common;
-using Lorvolin.Bus.AdminConsole.DBAccessCtrl.PGpA;
-using Lorvolin.Bus.AdminConsole.DBAccessCtrl.PGpA.Common;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System.Collections.Generic;
 using System.Data;
@@ -20,18 +15,6 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
     /// </summary>
     public partial class PropEditorNXADLMainModel
     {
-        #region Private
-
-        private PropEditorCameraData _camData = new PropEditorCameraData();
-
-        #endregion
-        
-        #region Properties
-
-        public PropEditorCameraData CamData => _camData;
-
-        #endregion
-
         #region カメラ登録
         /// <summary>
         /// データセットを最新化

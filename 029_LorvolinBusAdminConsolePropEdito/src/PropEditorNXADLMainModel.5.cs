@@ -1,4 +1,5 @@
 using Lorvolin.Bus.AdminConsole.AcDocument;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System.Collections.Generic;
 using System.Data;
 

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using System.Data;
-using Lorvolin.Bus.AdminConsole.Common;
-using Lorvolin.Bus.AdminConsole.MainFrame;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using PropEditorNV;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
 {
