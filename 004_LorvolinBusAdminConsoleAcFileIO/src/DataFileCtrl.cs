@@ -16,7 +16,8 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 	///   bytes 4-5     setup version word, big-endian ("SETUP_SetupVersion()")
 	///   last 2 bytes  check sum word, in the models with a check sum rule (NV300, NX)
 	/// The rest of the setup structure is not held here. The image read for a record is kept with
-	/// the record, and Save writes it back with the items that the record holds written over it.
+	/// the record, and Save writes it back with the items that the record holds written over it;
+	/// a file in the layout of the record's kinds (RecPropertiesLayout) has them all.
 	/// </summary>
 	public abstract class DataFileCtrl
 	{
@@ -90,6 +91,10 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 					return ret;
 			}
 
+			// A file in the layout of the record's kinds holds the rest of the setup data
+			if (!RecPropertiesLayout.Read(fileBuf, propRec))
+				return (int)eErrDetails.ErrInvalidValue;
+
 			s_tblSetupImage.Remove(propRec);
 			s_tblSetupImage.Add(propRec, fileBuf);
 
@@ -110,6 +115,8 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 
 			// WriteBinary may change the buffer (bit inversion), so the kept image is not passed.
 			byte[] fileBuf = (byte[])image.Clone();
+			if (!RecPropertiesLayout.Write(fileBuf, propRec))
+				return (int)eErrDetails.ErrFileSize;
 			fixed (byte* pFileBuf = fileBuf)
 			{
 				int ret = SaveBinData(pFileBuf, fileBuf.Length, propRec);
