@@ -10,11 +10,18 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     public class RecPropertiesHd600 : RecProperties
     {
         #region Property kinds
+        // Menu language timing and the administrator's code and password, as the editor's menu and
+        // save read them.
+        protected const int MenuLangTiming = 481;
+        protected const int UsrAdminCode = 482;
+        protected const int UsrAdminPassword = 483;
         // The camera list: its length is the number of cameras.
         protected const int CamList = 148;
         #endregion
 
         #region Member fields
+        // メニュー言語の切替時期 (本体メニューの言語と同時 / 次回起動時)
+        protected byte m_sysMenuLangTiming;
         protected byte m_cmnTelevisionEncodingType;
         protected SummerTime[] m_sysSummerTimes;
         protected SpecialDay[] m_schSpDay;
@@ -40,12 +47,18 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetValueTable()
         {
             base.CreateGetValueTable();
+            m_fGetValue.Add(MenuLangTiming, new GetValInt(GetValSysMenuLangTiming));
+            m_fGetValue.Add(UsrAdminCode, new GetValString(GetValUsrAdminCode));
+            m_fGetValue.Add(UsrAdminPassword, new GetValString(GetValUsrAdminPassword));
             m_fGetValue.Add((int)GetItem.ItemCmnTelevisionEncodingType, new GetValInt(GetValCmnTelevisionEncodingType));
         }
 
         protected override void CreateSetValueTable()
         {
             base.CreateSetValueTable();
+            m_fSetValue.Add(MenuLangTiming, new SetValInt(SetValSysMenuLangTiming));
+            m_fSetValue.Add(UsrAdminCode, new SetValString(SetValUsrAdminCode));
+            m_fSetValue.Add(UsrAdminPassword, new SetValString(SetValUsrAdminPassword));
             m_fSetValue.Add((int)GetItem.ItemCmnTelevisionEncodingType, new SetValInt(SetValCmnTelevisionEncodingType));
         }
 
@@ -99,6 +112,44 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected void EraseSchSpecialTbl(int index)
         {
             m_schSpDay[index] = new SpecialDay();
+        }
+        #endregion
+
+        #region Menu language and administrator
+        protected virtual int GetValSysMenuLangTiming(ref int value)
+        {
+            value = m_sysMenuLangTiming;
+            return 0;
+        }
+
+        protected virtual int SetValSysMenuLangTiming(int value)
+        {
+            m_sysMenuLangTiming = (byte)value;
+            return 0;
+        }
+
+        protected virtual int GetValUsrAdminCode(ref string value)
+        {
+            value = m_athAdmin.UserName;
+            return 0;
+        }
+
+        protected virtual int SetValUsrAdminCode(string value)
+        {
+            m_athAdmin.UserName = value;
+            return 0;
+        }
+
+        protected virtual int GetValUsrAdminPassword(ref string value)
+        {
+            value = m_athAdmin.Password;
+            return 0;
+        }
+
+        protected virtual int SetValUsrAdminPassword(string value)
+        {
+            m_athAdmin.Password = value;
+            return 0;
         }
         #endregion
     }

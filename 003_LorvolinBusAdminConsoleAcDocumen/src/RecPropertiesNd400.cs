@@ -10,6 +10,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
     public class RecPropertiesNd400 : RecProperties
     {
         #region Property kinds
+        // Menu language timing and the administrator's code and password, as the editor's menu and
+        // save read them.
+        protected const int MenuLangTiming = 481;
+        protected const int UsrAdminCode = 482;
+        protected const int UsrAdminPassword = 483;
         protected const int CamStep1seqPreset = 208;
         protected const int CamStep1seqInterval = 209;
         protected const int CamStep1seqList = 210;
@@ -17,6 +22,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         #endregion
 
         #region Member fields
+        // メニュー言語の切替時期 (本体メニューの言語と同時 / 次回起動時)
+        protected byte m_sysMenuLangTiming;
         // --------------------------------------------------
         // System / schedule
         // --------------------------------------------------
@@ -69,6 +76,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetValueTable()
         {
             base.CreateGetValueTable();
+            m_fGetValue.Add(MenuLangTiming, new GetValInt(GetValSysMenuLangTiming));
+            m_fGetValue.Add(UsrAdminCode, new GetValString(GetValUsrAdminCode));
+            m_fGetValue.Add(UsrAdminPassword, new GetValString(GetValUsrAdminPassword));
             m_fGetValue.Add((int)PropertyKind.CamNetModel, new GetValInt_Idx(GetValCamNetModel));
             m_fGetValue.Add((int)PropertyKind.CamNetCompress, new GetValInt_Idx(GetValCamNetCompress));
             m_fGetValue.Add((int)PropertyKind.CamSequenceMode, new GetValInt(GetValCamSequenceMode));
@@ -81,6 +91,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateSetValueTable()
         {
             base.CreateSetValueTable();
+            m_fSetValue.Add(MenuLangTiming, new SetValInt(SetValSysMenuLangTiming));
+            m_fSetValue.Add(UsrAdminCode, new SetValString(SetValUsrAdminCode));
+            m_fSetValue.Add(UsrAdminPassword, new SetValString(SetValUsrAdminPassword));
             m_fSetValue.Add((int)PropertyKind.CamNetModel, new SetValInt_Idx(SetValCamNetModel));
             m_fSetValue.Add((int)PropertyKind.CamNetCompress, new SetValInt_Idx(SetValCamNetCompress));
             m_fSetValue.Add((int)PropertyKind.CamSequenceMode, new SetValInt(SetValCamSequenceMode));
@@ -315,6 +328,44 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected virtual int GetTxtPropCamStep1seqPreset(ref TextProperty properties)
         {
             properties = new TextProperty(0, 3, 1, 256, false, true, true, (int)TextProperty.enmStringTypeAllow.STR_ALLOW_NUMERIC);
+            return 0;
+        }
+        #endregion
+
+        #region Menu language and administrator
+        protected virtual int GetValSysMenuLangTiming(ref int value)
+        {
+            value = m_sysMenuLangTiming;
+            return 0;
+        }
+
+        protected virtual int SetValSysMenuLangTiming(int value)
+        {
+            m_sysMenuLangTiming = (byte)value;
+            return 0;
+        }
+
+        protected virtual int GetValUsrAdminCode(ref string value)
+        {
+            value = m_athAdmin.UserName;
+            return 0;
+        }
+
+        protected virtual int SetValUsrAdminCode(string value)
+        {
+            m_athAdmin.UserName = value;
+            return 0;
+        }
+
+        protected virtual int GetValUsrAdminPassword(ref string value)
+        {
+            value = m_athAdmin.Password;
+            return 0;
+        }
+
+        protected virtual int SetValUsrAdminPassword(string value)
+        {
+            m_athAdmin.Password = value;
             return 0;
         }
         #endregion

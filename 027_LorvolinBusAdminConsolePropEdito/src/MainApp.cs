@@ -7,6 +7,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
 using Lorvolin.Bus.AdminConsole.AcForms;
 
@@ -553,8 +554,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
 
                 // 外部アプリのパスを設定する
                 string strExeDir = Path.GetDirectoryName(Application.ExecutablePath);
-                // Four slots, indexed by OtherAppIds. Only the Download and Upload slots are
-                // filled below.
+                // Four slots, indexed by OtherAppIds, filled below.
                 m_otherAppPathFiles = new string[4];
                 // The record info XML is read only in the TORVEZA mode. ChangeBinVer reads the list
                 // it fills.
@@ -569,6 +569,18 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
                 // this program's folder.
                 m_otherAppPathFiles[(int)OtherAppIds.Download] = Path.Combine(strExeDir, WordCtrl.GetWord((int)WordIds.PathDownload));
                 m_otherAppPathFiles[(int)OtherAppIds.Upload] = Path.Combine(strExeDir, WordCtrl.GetWord((int)WordIds.PathUpload));
+                // The ND300 and ND200 admin programs are named in the config file (RecorderAdmin),
+                // relative to this program's folder like the tools above.
+                string strAdminExe = string.Empty;
+                if (ConfigXml.GetXmlText2(XML_PATH_RECORDERADMIN + "/" + XML_PATH_RECORDERADMIN_ND300EXE, ref strAdminExe))
+                {
+                    m_otherAppPathFiles[(int)OtherAppIds.AdminNd300] = Path.Combine(strExeDir, strAdminExe);
+                }
+                strAdminExe = string.Empty;
+                if (ConfigXml.GetXmlText2(XML_PATH_RECORDERADMIN + "/" + XML_PATH_RECORDERADMIN_ND200EXE, ref strAdminExe))
+                {
+                    m_otherAppPathFiles[(int)OtherAppIds.AdminNd200] = Path.Combine(strExeDir, strAdminExe);
+                }
 
                 MainApp.DevInfo = new MngDeviceInfo();
                 // モデル、バージョン選択

@@ -555,7 +555,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
             if (OtherAppIds.None != m_otherApp)
             {
                 // Cleared after launching so the tool is started at most once per request.
-                MainApp.RunOtherApplication(m_otherApp);
+                MainApp.RunOtherApplication((MainApp.OtherAppIds)m_otherApp);
                 m_otherApp = OtherAppIds.None;
             }
         }

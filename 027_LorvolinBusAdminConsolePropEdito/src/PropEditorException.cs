@@ -27,7 +27,25 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
     }
     #endregion
 
+    /// <summary>
+    /// 例外の種類 (the codes of MainRetCode they stand for)
+    /// </summary>
+    public enum ExceptionIds
+    {
+      ProgramException = MainRetCode.ErrSystem,
+      BadSettingValue = MainRetCode.ErrBadParm,
+    }
+
     #region コンストラクタ
+    /// <summary>
+    /// Constructor
+    /// </summary>
+    /// <param name="id">例外の種類</param>
+    public PropEditorException(ExceptionIds id)
+      : this((int)id)
+    {
+    }
+
 
     /// <summary>
     /// Constructor

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Data;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
@@ -111,7 +112,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <summary>
         /// 画面項目テーブル
         /// </summary>
-        public class PageDataDTDataTable : DataTable
+        public class PageDataDTDataTable : DataTable, IEnumerable
         {
             public PageDataDTDataTable() : base("PageDataDT")
             {
@@ -126,6 +127,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             public PageDataDTRow NewPageDataDTRow()
             {
                 return (PageDataDTRow)this.NewRow();
+            }
+
+            /// <summary>行を順に返す (foreach)</summary>
+            public IEnumerator GetEnumerator()
+            {
+                return this.Rows.GetEnumerator();
             }
 
             protected override Type GetRowType()

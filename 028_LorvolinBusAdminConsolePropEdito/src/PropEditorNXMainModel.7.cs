@@ -641,7 +641,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// With isText, the string read takes at most one index, so _iIdx2 is not used. The integer
         /// path follows the same index rules as MakeComboData.
         /// </summary>
-        protected void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText, int _iIdx = -1, int _iIdx2 = -1)
+        protected void MakeTextData(int textIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isText = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isText)
             {
@@ -680,7 +680,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Same index selection as MakeComboData, but the value is always read; there is no
         /// list-only mode.
         /// </summary>
-        protected void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool, int _iIdx = -1, int _iIdx2 = -1)
+        protected void MakeCheckBoxData(int chkboxIdx, PageDataDS.PageDataDTRow row, RecProperties recProp, bool isBool = false, int _iIdx = -1, int _iIdx2 = -1)
         {
             if (isBool)
             {
@@ -779,7 +779,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Only supported models whose Index is at or below UNDEFINED_MODEL_ID are offered, in
         /// SupportCamDataList order. Nothing here sets Value.
         /// </summary>
-        private void MakeModelComboData(PageDataDS.PageDataDTRow row)
+        protected void MakeModelComboData(PageDataDS.PageDataDTRow row)
         {
             ComboItemInfo combItemInfo;
             List<ComboItemInfo> comboItems = new List<ComboItemInfo>();

@@ -96,7 +96,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             Nx210V140 = 0x0005,     // 1.40
             Nx210V200 = 0x0006,     // 2.00
             Nx210V210 = 0x0007,     // 2.10
-            Nx210VLatest = 0x271B   // Latest
+            Nx210VLatest = 0x271B,  // Latest
+            /// <summary>
+            /// 各機種の 2.00 (Rev.3): the first version of the second release of each model.
+            /// </summary>
+            Rev3_0 = 0x0006
         }
         /// <summary>
         /// These are plain static fields rather than const or readonly, so any code can reassign
@@ -3518,5 +3522,471 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
 
        
         #endregion
+        /// <summary>編集項目 (プロパティ種別); no recorder class here holds them (from 5700).</summary>
+        public enum PROP_EDIT_KIND
+        {
+            STATIC_SWITCH = 5700,
+            STATIC_DEST_IP = 5701,
+            STATIC_ADRMASK = 5702,
+            STATIC_GATEWAY = 5703,
+            ALARM_IPADR = 5704,
+            ALARM_PORT = 5705,
+            ALARM_URL_PATH = 5706,
+            ALARM_TIMEOUT = 5707,
+            ALARM_USERNAME_VALID = 5708,
+            ALARM_PASSWORD_VALID = 5709,
+            ALARM_HTTP_PROTOCOLVERSION_VALID = 5710,
+            ALARM_HTTP_PROXYNAME_VALID = 5711,
+            ALARM_HTTP_PROXYPORT_VALID = 5712,
+            USER_BASE_AUTCENTTYPE2 = 5713,
+            USER_BASE_ADMIN_ID = 5714,
+            USER_BASE_ADMIN_AUTHTYPE = 5715,
+            USER_BASE_VALIDUSER = 5716,
+            USER_BASE_ADMIN_MAXCOUNT = 5717,
+            USR_CONT_USE = 5718,
+            USTDEF_NUM = 5719,
+            USER_BASE_WEEK = 5720,
+            USER_BASE_WEEK2 = 5721,
+            USER_BASE_GYOUMU_REC_END = 5722,
+            USER_BASE_GYOUMU_REC_STR = 5723,
+            USER_BASE_GYOUMU_IMG_END = 5724,
+            USER_BASE_GYOUMU_IMG_STR = 5725,
+            USER_BASE_GAMEN_REF = 5726,
+            USER_BASE_ADMIN = 5727,
+        }
+
+        /// <summary>設定項目 (プロパティ種別); no recorder class here holds them (from 5800).</summary>
+        public static class RecPropKey
+        {
+            public const int NVCrcPageSet_UseExCompression = 5800;
+            public const int NVCrcRecSize = 5801;
+            public const int NVCrcImageRate = 5802;
+            public const int NVCrcImageQuality = 5803;
+            public const int NVCrcAudioRecord = 5804;
+            public const int NVCrcSelectExAudioPort = 5805;
+            public const int NVCrcRateAtAlarm = 5806;
+            public const int NVCrcRateAtAlarmMotion = 5807;
+            public const int NVCrcEvSetEveProcessType = 5808;
+            public const int NVCrcEvSetMDProcessType = 5809;
+            public const int NVCrcEvSetMDIntelligenceProcessType = 5810;
+            public const int NVCrcEvSetSenserProcessType = 5811;
+            public const int NVCrc_M62208_EvSet_Ex_AIPrivacyGuard_ProcessType = 5812;
+            public const int NVCrcEvSetEcProcessType = 5813;
+            public const int NVCrcPageEve_SetStatus = 5814;
+            public const int NVCrcEvent_SpeechShortenSetting = 5815;
+            public const int NVCrcEvent_TermAlarmCamera = 5816;
+            public const int NVCrcEvent_TermAlarmBackTime = 5817;
+            public const int NVCrcEvent_TermAlarm_CameraModify = 5818;
+            public const int NVCrcEvent_TermAlarm_ProcessTime = 5819;
+            public const int NVCrcEvent_TermAlarmBackTime_Modify = 5820;
+            public const int NVCrcEvent_TermAlarmStayTime_Modify = 5821;
+            public const int NVCrcEvent_TermAlarm_EventNameIndex = 5822;
+            public const int NVCrc_M36008_Ext_AlarmStatus = 5823;
+            public const int NVCrcEvent_TermAlarmProcessTimeCamSel = 5824;
+            public const int NVCrcEvent_SiteAlarmCamera = 5825;
+            public const int NVCrcEvent_SiteAlarmBackTime = 5826;
+            public const int NVCrcEvent_SiteAlarmCamera_Modify = 5827;
+            public const int NVCrcEvent_SiteAlarmProcessTime = 5828;
+            public const int NVCrcEvent_SiteAlarmBackTime_Modify = 5829;
+            public const int NVCrc_Ex_AINumAreas = 5830;
+            public const int NVCrcEvent_SiteAlarmProcessTimeCamSel = 5831;
+            public const int NVCrcYEvent_CmdAlarmCamera = 5832;
+            public const int NVCrcYEvent_CmdAlarmBackTime = 5833;
+            public const int NVCrcYEvent_CmdAlarmCamera_Modify = 5834;
+            public const int NVCrcYEvent_CmdAlarm_ProcessTime = 5835;
+            public const int NVCrcYEvent_CmdAlarmBackTime_Modify = 5836;
+            public const int NVCrcYEvent_CmdAlarm_EventNameIndex = 5837;
+            public const int NVCrcYEvent_CmdAlarmProcessTimeCamSel = 5838;
+            public const int NVCrcSetEveAlarmMode = 5839;
+            public const int NVCrcSetAlarmModeTerm = 5840;
+            public const int NVCrcSetAlarmModeTermTime = 5841;
+            public const int NVCrcPreAlarmTiming = 5842;
+            public const int NVCrcResetAlarmA1 = 5843;
+            public const int NVCrcResetAlarmA2 = 5844;
+            public const int NVCrcEveAdvance_PreAlarmEx_KeyOperation = 5845;
+            public const int NVCrcEveAdvance_Ex_EveInRecExtPermit = 5846;
+            public const int NVCrcSetExAlarmName = 5847;
+            public const int NVCrcSetExAlarmCamId = 5848;
+        }
+
+        /// <summary>設定項目 (プロパティ種別); no recorder class here holds them (from 5900).</summary>
+        public enum ItemID
+        {
+            ID_STR_ID_CAMERA_DET_SETTING = 5900,
+            ID_STR_ID_OUTSIDE_HALF_RES_CAM = 5901,
+            ID_STR_ID_SDMEMORY_BACKUP_OUTSIDE = 5902,
+            ID_STR_ID_CAMERA_BACK_COMP = 5903,
+            ID_STR_ID_CAMERA_BACK_FPS_7 = 5904,
+            ID_STR_ID_SPECIFIC_DAY_MON = 5905,
+            ID_STR_ID_SPECIFIC_DAY_TUE = 5906,
+            ID_STR_ID_SPECIFIC_DAY_WED = 5907,
+            ID_STR_ID_SUB_STREAM_REC = 5908,
+            ID_STR_ID_HDMI_CONNECT = 5909,
+            ID_STR_ID_FPS_CONTROL_SUB = 5910,
+            ID_STR_ID_FPS_CONTROL_MAX_SUB = 5911,
+            ID_STR_ID_REC_SET_FPS_SUB = 5912,
+            ID_STR_ID_REC_SET_FPS_MAX_SUB = 5913,
+            ID_STR_ID_LIVE_MAIN = 5914,
+            ID_STR_ID_PLAY_MAIN = 5915,
+            ID_STR_ID_CAMERA_MAIN_NAME = 5916,
+            ID_STR_ID_TV_MON_SET_TIME = 5917,
+            ID_STR_ID_TV_MON_SET_MODE = 5918,
+            ID_STR_ID_TV_MON_SET_TATE = 5919,
+            ID_STR_ID_TV_MON_SET_KANSHI = 5920,
+            ID_STR_ID_PTZ_DIAPLAY_TYPE = 5921,
+            ID_STR_ID_SELECT_PANEL_EXT = 5922,
+            ID_STR_ID_SELPANEL_ASPECT = 5923,
+            ID_STR_ID_STOPREC = 5924,
+            ID_STR_ID_MAIN_KIKISOUTYU1 = 5925,
+            ID_STR_ID_MON_SET_CAPTURE = 5926,
+            ID_STR_ID_MON_SET_REMAINS_ASPECT = 5927,
+            ID_STR_ID_MON_SET_ARROW_BIG = 5928,
+            ID_STR_ID_LIVE_SAB = 5929,
+            ID_STR_ID_TV_MON_SET_TIME_SAB = 5930,
+            ID_STR_ID_TV_MON_SET_MODE_SAB = 5931,
+            ID_STR_ID_TV_MON_SET_TATE_SAB = 5932,
+            ID_STR_ID_TV_MON_SET_KANSHI_SAB = 5933,
+            ID_STR_ID_MOVE_SAB_SCREEN = 5934,
+            ID_STR_ID_WEB_MODE = 5935,
+            ID_STR_ID_WEB_NAME = 5936,
+        }
+
+        /// <summary>ネットワーク設定項目 (プロパティ種別); no recorder class here holds them (from 6000).</summary>
+        public static class RecPropertiesNetworkID
+        {
+            public const int Network_HostEntry_HostIP = 6000;
+            public const int Network_NwHttpAlem_URL = 6001;
+            public const int Network_NwHttpAlem_PATH = 6002;
+            public const int Network_HostEntry_HostStatus = 6003;
+        }
+
+        /// <summary>共通設定項目 (プロパティ種別): the mail texts carry the numbers of the NX editor; no recorder class here holds the others (from 6100).</summary>
+        public static class RecPropertiesCommonID
+        {
+            public const int Common_TimeMargin = 6100;
+            public const int Common_TranserOLWordEvent = 632;
+            public const int Common_TranserOLWordSender = 618;
+            public const int Common_TranserOLWordReceiver = 622;
+            public const int Common_TranserOLWordSubject = 623;
+            public const int Common_TranserOLWordDispLine1 = 624;
+            public const int Common_TranserOLWordDispLine2 = 625;
+            public const int Common_TranserOLWordDispLine3 = 626;
+            public const int Common_NwExtSysAlertAlemEmailAddr = 627;
+            public const int Common_ScanSelectedBestShot = 6101;
+            public const int Common_CamBVCheck = 6102;
+            public const int Common_CamBVPortNo = 6103;
+            public const int Common_CamBVUserName = 6104;
+            public const int Common_CamBVPassword = 6105;
+            public const int Common_CamSscType = 6106;
+            public const int Common_CamUserName = 6107;
+            public const int Common_CamPassword = 6108;
+            public const int Common_CamPortNo = 6109;
+            public const int Common_ModelID = 6110;
+            public const int Common_TemporaryModelName = 6111;
+            public const int Common_RecountMode = 6112;
+            public const int Common_RecountIFrameSizeBottom = 6113;
+            public const int Common_RecountBitrateCtrl = 6114;
+            public const int Common_RecountBitrateStart = 6115;
+            public const int Common_RecountBitrateEnd = 6116;
+            public const int Common_UseSubStream = 6117;
+            public const int Common_AvailableCameras = 6118;
+        }
+
+        /// <summary>セキュリティ設定項目 (プロパティ種別); no recorder class here holds them (from 6200).</summary>
+        public static class RecPropertiesSecurityID
+        {
+            public const int Security_AcServerSecAppPort = 6200;
+            public const int Security_AcServerSecIntPort = 6201;
+        }
+
+        /// <summary>画面の項目ID (from 46000, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveSetupPageItem
+        {
+            public const int RecOffDetectionSetting = 46000;
+            public const int Trigger = 46001;
+            public const int EveProcHD = 46002;
+            public const int EveProcMD = 46003;
+            public const int EveProcMDIntelligence = 46004;
+            public const int EveProcSensor = 46005;
+            public const int EveProcAIPrivacyGuard = 46006;
+            public const int EveProcCallProc = 46007;
+            public const int ProcSetting = 46008;
+            public const int PreLight = 46009;
+            public const int BuzzerSound = 46010;
+            public const int EmailSend = 46011;
+            public const int VoiceGuide = 46012;
+            public const int STMLiveDISPLAY = 46013;
+        }
+
+        /// <summary>画面の項目ID (from 46100, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveTrmAlmPageItem
+        {
+            public const int TermAlarm = 46100;
+            public const int CameraIndex = 46101;
+            public const int BackTime = 46102;
+            public const int EveType = 46103;
+            public const int TermAlarmName = 46104;
+            public const int CameraModify = 46105;
+            public const int ProcessingTime = 46106;
+            public const int BackTimeModify = 46107;
+            public const int StayTimeModify = 46108;
+            public const int EveName = 46109;
+            public const int Exclusive = 46110;
+            public const int ExtendName = 46111;
+            public const int ImageRotationSetting = 46112;
+            public const int IntellgentDetectionEnvironment = 46113;
+        }
+
+        /// <summary>画面の項目ID (from 46200, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveSiteAlmPageItem
+        {
+            public const int SiteAlarm = 46200;
+            public const int CameraIndex = 46201;
+            public const int BackTime = 46202;
+            public const int SiteAlarmName = 46203;
+            public const int EveType = 46204;
+            public const int CameraModify = 46205;
+            public const int ProcessingTime = 46206;
+            public const int BackTimeModify = 46207;
+            public const int AIAreaDetection = 46208;
+        }
+
+        /// <summary>画面の項目ID (from 46300, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveCmdAlmPageItem
+        {
+            public const int CommandAlarm = 46300;
+            public const int CameraIndex = 46301;
+            public const int BackTime = 46302;
+            public const int Key1 = 46303;
+            public const int Key2 = 46304;
+            public const int CameraModify = 46305;
+            public const int ProcessingTime = 46306;
+            public const int BackTimeModify = 46307;
+            public const int EveName = 46308;
+        }
+
+        /// <summary>画面の項目ID (from 46400, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveExAlarmPageItem
+        {
+            public const int AlmOperationMode = 46400;
+            public const int Extension = 46401;
+            public const int ExtensionName = 46402;
+            public const int CameraIndex = 46403;
+        }
+
+        /// <summary>画面の項目ID (from 46500, clear of the numbered IDs of the other pages)</summary>
+        public static class RecEveAdvncPageItem
+        {
+            public const int AlmOperationModeIndex = 46500;
+            public const int AlmTermInputSetting = 46501;
+            public const int AlmTermInputMode = 46502;
+            public const int AlmTermInputHoldTime = 46503;
+            public const int PreAlmTimingIndex = 46504;
+            public const int Reset = 46505;
+            public const int A1AlmReset = 46506;
+            public const int A2AlmReset = 46507;
+            public const int PreAlmExec = 46508;
+            public const int KeyOperation = 46509;
+            public const int EveInRecExtPermit = 46510;
+            public const int EventDetailSet = 46511;
+        }
+
+        /// <summary>画面の項目ID (from 46600, clear of the numbered IDs of the other pages)</summary>
+        public static class RecCrcPageItem
+        {
+            public const int NvSupportModels = 46600;
+            public const int CameraIndex = 46601;
+            public const int ModelName = 46602;
+            public const int CompReso = 46603;
+            public const int RecSize = 46604;
+            public const int ImgRate = 46605;
+            public const int ImgQuality = 46606;
+            public const int AudRec = 46607;
+            public const int AudioOutputSelect = 46608;
+            public const int ImgRateHighSpeed = 46609;
+            public const int ImgRateMotionDetection = 46610;
+            public const int All = 46611;
+        }
+
+        /// <summary>統合撮影の参照プロパティ (m_ReferPropKind の添字)</summary>
+        public enum PROP_KIND_INDEX
+        {
+            USERENTRY_ENTRYFLAG = 0,
+            USERENTRY_USERID = 1,
+            USERENTRY_GROUPID = 2,
+            USERENTRY_DECODELEVEL = 3,
+            USERENTRY_PASSWORD = 4,
+            USERENTRY_BS_FLAG = 5,
+            USERENTRY_CAMERA = 6,
+        }
+
+        /// <summary>機種毎の登録カメラ数</summary>
+        public enum NxChNum
+        {
+            NX310CHNum = 32,
+            NX410CHNum = 64,
+            NX510CHNum = 128,
+            NX210CHNum = 16,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue01
+        {
+            VAL_OFF_0 = 0,
+            VAL_RES_MODE_HD = 1,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue02
+        {
+            VAL_RES_1280x1080_30 = 2,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue03
+        {
+            VAL_RES_VGA = 3,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue05
+        {
+            VAL_RES_QVGA = 5,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue06
+        {
+            VAL_RES_QQVGA = 6,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue07
+        {
+            VAL_RES_1600x1200 = 7,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue22
+        {
+            VAL_OFF_0 = 0,
+        }
+
+        /// <summary>設定値</summary>
+        public enum ItemValue31
+        {
+            HIghPictureMode_HD = 1,
+        }
+
+        /// <summary>
+        /// 画面の項目ID (ID_*): the mail page has the IDs SetRecProperties stores it under (406-427);
+        /// the others follow one another from 40000, clear of the numbered IDs of the other pages.
+        /// </summary>
+        public const int ID_FDIS_FrameVisible = 40000;
+        public const int ID_FDIS_RouteDisplayMode = 40001;
+        public const int ID_FDIS_RouteVisible = 40002;
+        public const int ID_FDIS_WaitTime = 40003;
+        public const int ID_Monitor = 40004;
+        public const int ID_Monitor_AdvancedModeAutoPatroll = 40005;
+        public const int ID_Monitor_AdvancedModeExpansionDisplay = 40006;
+        public const int ID_Monitor_AdvancedModeFunction = 40007;
+        public const int ID_Monitor_AdvancedModeMapOperation = 40008;
+        public const int ID_Monitor_AdvancedModeStatus = 40009;
+        public const int ID_Monitor_FDIS_Title = 40010;
+        public const int ID_Monitor_GroupCameraLiveMode = 40011;
+        public const int ID_Monitor_TitleCategoryName = 40012;
+        public const int ID_Monitor_TitleGroupCamera = 40013;
+        public const int ID_NetworkAlm = 40014;
+        public const int ID_NetworkAlm_AD = 40015;
+        public const int ID_NetworkAlm_ADMAI = 40016;
+        public const int ID_NetworkAlm_ADMAI2 = 40017;
+        public const int ID_NetworkAlm_ADMAI3 = 40018;
+        public const int ID_NetworkAlm_ADMAI4 = 40019;
+        public const int ID_NetworkAlm_ADMAI5 = 40020;
+        public const int ID_NetworkAlm_ADMAI6 = 40021;
+        public const int ID_NetworkAlm_ADMAI7 = 40022;
+        public const int ID_NetworkAlm_ADMAI8 = 40023;
+        public const int ID_NetworkAlm_KEI = 40024;
+        public const int ID_NetworkAlm_TIS = 40025;
+        public const int ID_NetworkBase = 40026;
+        public const int ID_NetworkBase_6PO = 40027;
+        public const int ID_NetworkBase_6POR = 40028;
+        public const int ID_NetworkBase_8DNS = 40029;
+        public const int ID_NetworkBase_9TERM = 40030;
+        public const int ID_NetworkBase_DNSKIHON = 40031;
+        public const int ID_NetworkBase_DNSMODE = 40032;
+        public const int ID_NetworkBase_DNSNS = 40033;
+        public const int ID_NetworkBase_DNSNSUSE = 40034;
+        public const int ID_NetworkBase_GAT = 40035;
+        public const int ID_NetworkBase_GR = 40036;
+        public const int ID_NetworkBase_GRBandWidth = 40037;
+        public const int ID_NetworkBase_GRBandWidthRepeat = 40038;
+        public const int ID_NetworkBase_GRDOWN = 40039;
+        public const int ID_NetworkBase_GRUP = 40040;
+        public const int ID_NetworkBase_IP = 40041;
+        public const int ID_NetworkBase_IP2 = 40042;
+        public const int ID_NetworkBase_IPV4KIHON = 40043;
+        public const int ID_NetworkBase_IPV4KIHON2 = 40044;
+        public const int ID_NetworkBase_IPV4KIHON3 = 40045;
+        public const int ID_NetworkBase_IPV4KIHON4 = 40046;
+        public const int ID_NetworkBase_SNM = 40047;
+        public const int ID_NetworkBase_SNM2 = 40048;
+        public const int ID_NetworkBase_TitleLan1 = 40049;
+        public const int ID_NetworkBase_TitleLan2 = 40050;
+        public const int ID_NetworkBase_USE = 40051;
+        public const int ID_NetworkBase_USE2 = 40052;
+        public const int ID_NetworkBase_VirtualDevice = 40053;
+        public const int ID_NetworkDDNS = 40054;
+        public const int ID_NetworkDDNS_AG = 40055;
+        public const int ID_NetworkDDNS_DN = 40056;
+        public const int ID_NetworkDDNS_DN2 = 40057;
+        public const int ID_NetworkDDNS_DN3 = 40058;
+        public const int ID_NetworkDDNS_ID = 40059;
+        public const int ID_NetworkDDNS_PASS = 40060;
+        public const int ID_NetworkMail = 406;
+        public const int ID_NetworkMail_DA = 415;
+        public const int ID_NetworkMail_DAIP = 416;
+        public const int ID_NetworkMail_DAIP2 = 419;
+        public const int ID_NetworkMail_DAIP3 = 422;
+        public const int ID_NetworkMail_DAIP4 = 425;
+        public const int ID_NetworkMail_KEI = 408;
+        public const int ID_NetworkMail_KK = 407;
+        public const int ID_NetworkMail_MAI = 417;
+        public const int ID_NetworkMail_MAI2 = 420;
+        public const int ID_NetworkMail_MAI3 = 423;
+        public const int ID_NetworkMail_MAI4 = 426;
+        public const int ID_NetworkMail_PASS = 413;
+        public const int ID_NetworkMail_PUSH = 418;
+        public const int ID_NetworkMail_PUSH2 = 421;
+        public const int ID_NetworkMail_PUSH3 = 424;
+        public const int ID_NetworkMail_PUSH4 = 427;
+        public const int ID_NetworkMail_SAN = 410;
+        public const int ID_NetworkMail_TIT = 409;
+        public const int ID_NetworkMail_TITLE = 411;
+        public const int ID_NetworkMail_TITLE2 = 412;
+        public const int ID_NetworkMail_TLS = 414;
+        public const int ID_NetworkNTP = 40061;
+        public const int ID_NetworkNTP_GetMethod = 40062;
+        public const int ID_NetworkNTP_Id = 40063;
+        public const int ID_NetworkNTP_Key = 40064;
+        public const int ID_NetworkNTP_Password = 40065;
+        public const int ID_NetworkNTP_PriServer = 40066;
+        public const int ID_NetworkNTP_SNMP = 40067;
+        public const int ID_NetworkNTP_SecServer = 40068;
+        public const int ID_NetworkNTP_Server = 40069;
+        public const int ID_NetworkNTP_SnmpAuthHeadder = 40070;
+        public const int ID_NetworkNTP_SnmpEngineId = 40071;
+        public const int ID_NetworkNTP_SnmpEngineIdInput = 40072;
+        public const int ID_NetworkNTP_SnmpLevel = 40073;
+        public const int ID_NetworkNTP_SnmpSecurityLevel = 40074;
+        public const int ID_NetworkNTP_SnmpUserName = 40075;
+        public const int ID_NetworkNTP_SnmpUserNameEnable = 40076;
+        public const int ID_NetworkNTP_SnmpVersionEnable = 40077;
+        public const int ID_NetworkNTP_TeServer = 40078;
+        public const int ID_NetworkPortFarward = 40079;
+        public const int ID_NetworkPortFarward_WebAccess = 40080;
+        public const int ID_NetworkPortFarward_WebAccessFrequency = 40081;
+        public const int ID_NetworkPortFarward_WebAccessPortForwardingNumber = 40082;
+        public const int ID_NetworkPortFarward_WebAccessView = 40083;
     }
 }

@@ -1,5 +1,4 @@
 using Lorvolin.Bus.AdminConsole.AcForms;
-using Lorvolin.Bus.AdminConsole.Common;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using Lorvolin.Bus.AdminConsole.PropEditorNXADL.Properties;
 using System.Drawing;

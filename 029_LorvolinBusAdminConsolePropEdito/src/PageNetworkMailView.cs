@@ -22,7 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             // up by that panel's height so no blank band is left. With the designer height of 31,
             // the recipients header goes from Y 315 to 284 and recipient panel 1 goes from 348 to
             // 317.
-            if (AcCommon.AcCommon.SharedInstance.CountryDestinationType == CountryDestinationTypes.USA_NA)
+            if (AcCommon.SharedInstance.CountryDestinationType == CountryDestinationTypes.USA_NA)
             {
                 // SSLオプション非表示
                 this.pnl_Security.Visible = false;

@@ -1,4 +1,3 @@
-using Lorvolin.Bus.AcUtility.Extensions;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 using System;

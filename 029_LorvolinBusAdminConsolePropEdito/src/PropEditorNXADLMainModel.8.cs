@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Common.TraceLog;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.PropEditorNVView;
 using System.Windows.Forms;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL

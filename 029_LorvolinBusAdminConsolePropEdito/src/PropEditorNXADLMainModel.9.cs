@@ -6,5 +6,40 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
     /// </summary>
     public partial class PropEditorNXADLMainModel : PropEditorNX.PropEditorNXMainModel
     {
+        /// <summary>
+        /// 機種・バージョンを設定する. The feature gates and camera data of the NX model answer for
+        /// the NX model each of these succeeds (NX210: NX200, NX310: NX300, NX410/NX510: NX400),
+        /// at its latest version.
+        /// </summary>
+        public void SetRecModel(Define.NvRecType recType, Define.NvRecVersion recVersion)
+        {
+            RecType = recType;
+            RecVersion = recVersion;
+            PropEditorNX.PropEditorNXMainModel nxModel = this;
+            switch (recType)
+            {
+                case Define.NvRecType.NX210:
+                    nxModel.RecType = PropEditorNX.Define.NvRecType.NX200;
+                    nxModel.RecVersion = PropEditorNX.Define.NvRecVersion.Nx2VLatest;
+                    break;
+                case Define.NvRecType.NX310:
+                    nxModel.RecType = PropEditorNX.Define.NvRecType.NX300;
+                    nxModel.RecVersion = PropEditorNX.Define.NvRecVersion.Nx3VLatest;
+                    break;
+                default:
+                    nxModel.RecType = PropEditorNX.Define.NvRecType.NX400;
+                    nxModel.RecVersion = PropEditorNX.Define.NvRecVersion.Nx4VLatest;
+                    break;
+            }
+        }
+
+        /// <summary>
+        /// 解像度コンボボックス選択肢設定. An X8560 camera offers the resolutions of its column
+        /// like any other camera.
+        /// </summary>
+        public void MakeResolutionComboData(PageDataDS.PageDataDTRow row, string supportResol, bool isX8560)
+        {
+            MakeResolutionComboData(row, supportResol);
+        }
     }
 }

@@ -599,7 +599,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor.RecND400
             }
             else
             {
-                ret = MainApp.PropRec.CheckValue(205, 0);
+                ret = MainApp.PropRec.CheckValue(205, 1);
                 if (ret != 0)
                 {
                     CommonControl.Error(this, this.radio4ScreensLiveSequence, ret);

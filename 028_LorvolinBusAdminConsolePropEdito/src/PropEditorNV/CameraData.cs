@@ -49,6 +49,14 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNV
         public bool IsAIPair;
 
         /// <summary>
+        /// AIカメラ (AIプライバシーガードの対象、またはAIペアのカメラ) か
+        /// </summary>
+        public bool IsAICamera()
+        {
+            return IsAIPG || IsAIPair;
+        }
+
+        /// <summary>
         /// 次世代S (ストリーム2本以上) のカメラか
         /// </summary>
         public bool IsNextSCamera()

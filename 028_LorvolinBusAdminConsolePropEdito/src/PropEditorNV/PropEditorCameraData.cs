@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 
-using Lorvolin.Bus.AdminConsole.PropEditorNX;
-
 namespace Lorvolin.Bus.AdminConsole.PropEditorNV
 {
     /// <summary>
@@ -21,42 +19,42 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNV
         private static readonly int[] s_wordAuth = { 6000260, 6000261, 6000262 };
 
         // 圧縮方式とその名称 (表示順)
-        private static readonly KeyValuePair<Define.CompressMode, string>[] s_compress =
+        private static readonly KeyValuePair<PropEditorNX.Define.CompressMode, string>[] s_compress =
         {
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H265_1, Define.CompressWord.H265_1),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H265_3, Define.CompressWord.H265_3),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H265_4, Define.CompressWord.H265_4),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H264_1, Define.CompressWord.H264_1),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H264_3, Define.CompressWord.H264_3),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.H264_4, Define.CompressWord.H264_4),
-            new KeyValuePair<Define.CompressMode, string>(Define.CompressMode.MJPEG, Define.CompressWord.MJPEG),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H265_1, PropEditorNX.Define.CompressWord.H265_1),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H265_3, PropEditorNX.Define.CompressWord.H265_3),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H265_4, PropEditorNX.Define.CompressWord.H265_4),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H264_1, PropEditorNX.Define.CompressWord.H264_1),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H264_3, PropEditorNX.Define.CompressWord.H264_3),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.H264_4, PropEditorNX.Define.CompressWord.H264_4),
+            new KeyValuePair<PropEditorNX.Define.CompressMode, string>(PropEditorNX.Define.CompressMode.MJPEG, PropEditorNX.Define.CompressWord.MJPEG),
         };
 
         // オプションとその名称
-        private static readonly KeyValuePair<Define.OptionID, string>[] s_option =
+        private static readonly KeyValuePair<PropEditorNX.Define.OptionID, string>[] s_option =
         {
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.FEDP, Define.OptionWord.FEDP),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.FEP, Define.OptionWord.FEP),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.FE4PTZ, Define.OptionWord.FE4PTZ),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.DP, Define.OptionWord.DP),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.P, Define.OptionWord.P),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.FE, Define.OptionWord.FE),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.PTZ4, Define.OptionWord.PTZ4),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.PTZ1, Define.OptionWord.PTZ1),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.CH1, Define.OptionWord.CH1),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.CH2, Define.OptionWord.CH2),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.CH3, Define.OptionWord.CH3),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.CH4, Define.OptionWord.CH4),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.EMPTY, Define.OptionWord.EMPTY),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.R48, Define.OptionWord.R48),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.IPS30, Define.OptionWord.IPS30),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.OLD, Define.OptionWord.OLD),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.ST1ONLY, Define.OptionWord.ST1ONLY),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.UNKNOWN, Define.OptionWord.UNKNOWN),
-            new KeyValuePair<Define.OptionID, string>(Define.OptionID.PTZ, Define.OptionWord.PTZ),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.FEDP, PropEditorNX.Define.OptionWord.FEDP),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.FEP, PropEditorNX.Define.OptionWord.FEP),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.FE4PTZ, PropEditorNX.Define.OptionWord.FE4PTZ),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.DP, PropEditorNX.Define.OptionWord.DP),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.P, PropEditorNX.Define.OptionWord.P),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.FE, PropEditorNX.Define.OptionWord.FE),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.PTZ4, PropEditorNX.Define.OptionWord.PTZ4),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.PTZ1, PropEditorNX.Define.OptionWord.PTZ1),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.CH1, PropEditorNX.Define.OptionWord.CH1),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.CH2, PropEditorNX.Define.OptionWord.CH2),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.CH3, PropEditorNX.Define.OptionWord.CH3),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.CH4, PropEditorNX.Define.OptionWord.CH4),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.EMPTY, PropEditorNX.Define.OptionWord.EMPTY),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.R48, PropEditorNX.Define.OptionWord.R48),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.IPS30, PropEditorNX.Define.OptionWord.IPS30),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.OLD, PropEditorNX.Define.OptionWord.OLD),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.ST1ONLY, PropEditorNX.Define.OptionWord.ST1ONLY),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.UNKNOWN, PropEditorNX.Define.OptionWord.UNKNOWN),
+            new KeyValuePair<PropEditorNX.Define.OptionID, string>(PropEditorNX.Define.OptionID.PTZ, PropEditorNX.Define.OptionWord.PTZ),
         };
 
-        private const int MultiSensorOptions = (int)(Define.OptionID.CH1 | Define.OptionID.CH2 | Define.OptionID.CH3 | Define.OptionID.CH4);
+        private const int MultiSensorOptions = (int)(PropEditorNX.Define.OptionID.CH1 | PropEditorNX.Define.OptionID.CH2 | PropEditorNX.Define.OptionID.CH3 | PropEditorNX.Define.OptionID.CH4);
 
         /// <summary>機種IDのカメラ情報 (なければ null)</summary>
         public CameraData SearchCameraData(int modelID)
@@ -143,16 +141,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNV
         /// </summary>
         public int GetCompressMode(string compression, int streamNo)
         {
-            int mode = (int)Define.CompressMode.None;
+            int mode = (int)PropEditorNX.Define.CompressMode.None;
             foreach (string token in compression.Split(','))
             {
                 string word = token.Trim();
-                if (Define.CompressWord.H264 == word || Define.CompressWord.H265 == word)
+                if (PropEditorNX.Define.CompressWord.H264 == word || PropEditorNX.Define.CompressWord.H265 == word)
                 {
                     int stream = (3 == streamNo || 4 == streamNo) ? streamNo : 1;
                     word = string.Format("{0}({1})", word, stream);
                 }
-                foreach (KeyValuePair<Define.CompressMode, string> pair in s_compress)
+                foreach (KeyValuePair<PropEditorNX.Define.CompressMode, string> pair in s_compress)
                 {
                     if (pair.Value == word)
                     {
@@ -166,9 +164,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNV
         /// <summary>t_models.option_name (オプション名) の値</summary>
         public int ExtractionOptionID(string optionName)
         {
-            int option = (int)Define.OptionID.None;
+            int option = (int)PropEditorNX.Define.OptionID.None;
             string rest = optionName;
-            foreach (KeyValuePair<Define.OptionID, string> pair in s_option)
+            foreach (KeyValuePair<PropEditorNX.Define.OptionID, string> pair in s_option)
             {
                 if (rest.Contains(pair.Value))
                 {
@@ -182,29 +180,29 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNV
         /// <summary>圧縮方式の名称 (複数の場合は表示順で最初のもの)</summary>
         public static string GetCompressionWord(int compression)
         {
-            foreach (KeyValuePair<Define.CompressMode, string> pair in s_compress)
+            foreach (KeyValuePair<PropEditorNX.Define.CompressMode, string> pair in s_compress)
             {
                 if (0 != (compression & (int)pair.Key))
                 {
                     return pair.Value;
                 }
             }
-            return Define.CompressWord.None;
+            return PropEditorNX.Define.CompressWord.None;
         }
 
         /// <summary>オプションの名称</summary>
         public static string GetOptionWord(int optionID)
         {
-            if ((int)Define.OptionID.None == optionID)
+            if ((int)PropEditorNX.Define.OptionID.None == optionID)
             {
-                return Define.OptionWord.NONE;
+                return PropEditorNX.Define.OptionWord.NONE;
             }
-            if ((int)Define.OptionID.EMPTY == optionID)
+            if ((int)PropEditorNX.Define.OptionID.EMPTY == optionID)
             {
-                return Define.OptionWord.EMPTY_DISP;
+                return PropEditorNX.Define.OptionWord.EMPTY_DISP;
             }
             string word = string.Empty;
-            foreach (KeyValuePair<Define.OptionID, string> pair in s_option)
+            foreach (KeyValuePair<PropEditorNX.Define.OptionID, string> pair in s_option)
             {
                 if (0 != (optionID & (int)pair.Key))
                 {
