@@ -262,6 +262,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument {
             this.m_cam1Sequence = new Nw1Sequence[16];
             for (int i = 0; i < this.m_cam1Sequence.Length; ++i) {
                 this.m_cam1Sequence[i] = new Nw1Sequence();
+                // A step without a preset position has an empty preset text.
+                this.m_cam1Sequence[i].Preset = string.Empty;
             }
 
             // AC3,4 1画面順次

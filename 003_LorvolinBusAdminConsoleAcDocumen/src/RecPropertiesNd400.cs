@@ -15,6 +15,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected const int MenuLangTiming = 481;
         protected const int UsrAdminCode = 482;
         protected const int UsrAdminPassword = 483;
+
+        // Words of the camera sequence texts.
+        private const int WordSpotLiveSequence = 2253002;
+        private const int WordFourScreensLiveSequence = 2253007;
+        private const int WordNoScreen = 110000002;
+        private const int WordSeconds = 2253029;
+        // Cameras a sequence step can show.
+        private const int CamStepScreens = 64;
+        // Dwell times of a sequence step, in seconds (0: not set).
+        private static readonly int[] s_optCamStepInterval = { 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 15, 20, 25, 30 };
         protected const int CamStep1seqPreset = 208;
         protected const int CamStep1seqInterval = 209;
         protected const int CamStep1seqList = 210;
@@ -109,6 +119,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_fChkValue.Add((int)PropertyKind.CamSequenceMode, new ChkValInt(ChkValCamSequenceMode));
             m_fChkValue.Add((int)PropertyKind.CamStepScreen1seq, new ChkValInt(ChkValCamStepScreen1seq));
             m_fChkValue.Add(CamStep1seqPreset, new ChkValString_Cond(ChkValCamStep1seqPreset));
+            m_fChkValue.Add(CamStep1seqInterval, new ChkValInt(ChkValCamStep1seqInterval));
+            m_fChkValue.Add(CamStep4seqInterval, new ChkValInt(ChkValCamStep4seqInterval));
         }
 
         protected override void CreateGetOptionTable()
@@ -116,6 +128,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base.CreateGetOptionTable();
             m_fGetOption.Add((int)PropertyKind.CamSequenceMode, new GetOptNone(GetOptCamSequenceMode));
             m_fGetOption.Add((int)PropertyKind.CamStepScreen1seq, new GetOptNone(GetOptCamStepScreen1seq));
+            m_fGetOption.Add(CamStep1seqInterval, new GetOptNone(GetOptCamStepInterval));
+            m_fGetOption.Add(CamStep4seqInterval, new GetOptNone(GetOptCamStepInterval));
 
             CreateConvCamModelComp();
             CreateConvCamIfNo();
@@ -123,6 +137,33 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             CreateConvCamModel();
             CreateConvCamCompress();
             CreateSettableCamNetPort();
+        }
+
+        // Texts of the camera sequence settings: the sequence method, the screen of a step (0: none,
+        // otherwise the camera number) and the dwell times in seconds (0: not set).
+        protected override void CreateGetStringTable()
+        {
+            base.CreateGetStringTable();
+            Hashtable table = new Hashtable();
+            table.Add(0, m_wordCtrl.GetWord(WordSpotLiveSequence));
+            table.Add(1, m_wordCtrl.GetWord(WordFourScreensLiveSequence));
+            m_tblStrings.Add((int)PropertyKind.CamSequenceMode, table);
+
+            table = new Hashtable();
+            table.Add(0, m_wordCtrl.GetWord(WordNoScreen));
+            for (int camera = 1; camera <= CamStepScreens; camera++)
+            {
+                table.Add(camera, camera.ToString());
+            }
+            m_tblStrings.Add((int)PropertyKind.CamStepScreen1seq, table);
+
+            table = new Hashtable();
+            foreach (int seconds in s_optCamStepInterval)
+            {
+                table.Add(seconds, (0 == seconds) ? m_wordCtrl.GetWord(WordNoScreen) : string.Format(m_wordCtrl.GetWord(WordSeconds), seconds));
+            }
+            m_tblStrings.Add(CamStep1seqInterval, table);
+            m_tblStrings.Add(CamStep4seqInterval, table);
         }
 
         protected override void CreateGetTextPropTable()
@@ -288,9 +329,28 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             }
             return (int)SharedProc.Kind.NONE;
         }
+
+        /// <summary>
+        /// A dwell time must be one of the choices.
+        /// </summary>
+        protected virtual int ChkValCamStep1seqInterval(int value)
+        {
+            return CheckOption(CamStep1seqInterval, value);
+        }
+
+        protected virtual int ChkValCamStep4seqInterval(int value)
+        {
+            return CheckOption(CamStep4seqInterval, value);
+        }
         #endregion
 
         #region Options
+        protected virtual int GetOptCamStepInterval(ref int[] propOptions)
+        {
+            propOptions = s_optCamStepInterval;
+            return 0;
+        }
+
         // 0: one-screen sequence, 1: four-screen sequence.
         protected virtual int GetOptCamSequenceMode(ref int[] propOptions)
         {

@@ -180,6 +180,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             for (int index = 0; index < m_cam1Sequence.Length; ++index)
             {
                 m_cam1Sequence[index] = new Nw1Sequence();
+                // A step without a preset position has an empty preset text.
+                m_cam1Sequence[index].Preset = string.Empty;
             }
             m_cam4Sequence = new Nw4Sequence[16];
             for (int index = 0; index < m_cam4Sequence.Length; ++index)

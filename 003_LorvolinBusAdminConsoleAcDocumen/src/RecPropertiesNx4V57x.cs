@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 
 namespace Lorvolin.Bus.AdminConsole.AcDocument
@@ -19,9 +20,54 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             { 975, 976 },   // 安全シャットダウン、HDD省電力
         };
 
+        // The tables as RecPropertiesNx4V10x fills them, in the held numbering.
+        private Hashtable m_heldGetValue;
+        private Hashtable m_heldStrings;
+        private Hashtable m_heldChkValue;
+        private Hashtable m_heldGetOption;
+        private Hashtable m_heldGetTxtProp;
+
         public RecPropertiesNx4V57x()
             : base()
         {
+        }
+
+        private static bool IsPageKind(int kind)
+        {
+            for (int block = 0; block < s_pageKindBlocks.GetLength(0); block++)
+            {
+                if (s_pageKindBlocks[block, 0] <= kind && kind <= s_pageKindBlocks[block, 1])
+                {
+                    return true;
+                }
+            }
+            return false;
+        }
+
+        // A check that names the kinds it reads itself (the mail address checks read the text
+        // rule of 625 or 626) runs with the tables in the held numbering. The checks given their
+        // kind by the caller (ChkValIntEx, ChkValStringEx ...) get the page kind and keep the page
+        // numbering.
+        private int InHeldNumbering(Func<int> check)
+        {
+            Hashtable[] pageTables = { m_fGetValue, m_tblStrings, m_fChkValue, m_fGetOption, m_fGetTxtProp };
+            m_fGetValue = m_heldGetValue ?? m_fGetValue;
+            m_tblStrings = m_heldStrings ?? m_tblStrings;
+            m_fChkValue = m_heldChkValue;
+            m_fGetOption = m_heldGetOption ?? m_fGetOption;
+            m_fGetTxtProp = m_heldGetTxtProp ?? m_fGetTxtProp;
+            try
+            {
+                return check();
+            }
+            finally
+            {
+                m_fGetValue = pageTables[0];
+                m_tblStrings = pageTables[1];
+                m_fChkValue = pageTables[2];
+                m_fGetOption = pageTables[3];
+                m_fGetTxtProp = pageTables[4];
+            }
         }
 
         // Every entry of the held kind k - 1 is registered under the page kind k; the blocks are
@@ -47,6 +93,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetValueTable()
         {
             base.CreateGetValueTable();
+            m_heldGetValue = (Hashtable)m_fGetValue.Clone();
             ShiftBlocks(m_fGetValue);
         }
 
@@ -59,6 +106,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateGetStringTable()
         {
             base.CreateGetStringTable();
+            m_heldStrings = (Hashtable)m_tblStrings.Clone();
             ShiftBlocks(m_tblStrings);
             // The on/off settings of the blocks (SMTP authentication, network link check,
             // automatic time setting) show the On/Off texts.
@@ -70,18 +118,29 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         protected override void CreateCheckValueTable()
         {
             base.CreateCheckValueTable();
+            m_heldChkValue = (Hashtable)m_fChkValue.Clone();
             ShiftBlocks(m_fChkValue);
+            foreach (int kind in new ArrayList(m_fChkValue.Keys))
+            {
+                ChkValString check = m_fChkValue[kind] as ChkValString;
+                if (IsPageKind(kind) && null != check)
+                {
+                    m_fChkValue[kind] = new ChkValString(value => InHeldNumbering(() => check(value)));
+                }
+            }
         }
 
         protected override void CreateGetOptionTable()
         {
             base.CreateGetOptionTable();
+            m_heldGetOption = (Hashtable)m_fGetOption.Clone();
             ShiftBlocks(m_fGetOption);
         }
 
         protected override void CreateGetTextPropTable()
         {
             base.CreateGetTextPropTable();
+            m_heldGetTxtProp = (Hashtable)m_fGetTxtProp.Clone();
             ShiftBlocks(m_fGetTxtProp);
         }
     }

@@ -14,7 +14,7 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 	/// SetupVer bytes (0-5) the file holds the mark "RPLY", the length of the data (4 bytes) and
 	/// the setup data of the record, that is every item its property kinds read and write: the
 	/// model class name, then the fields of the model classes in declaration order (numbers,
-	/// texts, tables and records). A length of 0 means the record keeps its initial values, as a
+	/// texts, tables and records; whole numbers in 7-bit groups). A length of 0 means the record keeps its initial values, as a
 	/// default file gives them. The last 2 bytes stay free for the check sum word. A file without
 	/// the mark is not in this layout: nothing of its body is read, and it is written back as read.
 	/// </summary>
@@ -140,6 +140,43 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 			return type.Assembly == typeof(RecProperties).Assembly && !typeof(IEnumerable).IsAssignableFrom(type) && !typeof(Delegate).IsAssignableFrom(type);
 		}
 
+		// Whole numbers take 7 bits a byte, the low bits first and the top bit set while more bytes
+		// follow; a signed number is first folded so that small negative numbers stay short
+		// (0, -1, 1, -2 ... become 0, 1, 2, 3 ...).
+		private static void WriteNumber(BinaryWriter writer, ulong number)
+		{
+			while (0x80 <= number)
+			{
+				writer.Write((byte)(number | 0x80));
+				number >>= 7;
+			}
+			writer.Write((byte)number);
+		}
+
+		private static ulong ReadNumber(BinaryReader reader)
+		{
+			ulong number = 0;
+			for (int shift = 0; ; shift += 7)
+			{
+				byte b = reader.ReadByte();
+				number |= (ulong)(b & 0x7F) << shift;
+				if (0 == (b & 0x80))
+				{
+					return number;
+				}
+			}
+		}
+
+		private static ulong Signed(long number)
+		{
+			return (ulong)((number << 1) ^ (number >> 63));
+		}
+
+		private static long Unsigned(ulong number)
+		{
+			return (long)(number >> 1) ^ -(long)(number & 1);
+		}
+
 		private static void WriteValue(BinaryWriter writer, Type type, object value)
 		{
 			if (type.IsEnum)
@@ -154,13 +191,13 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 					case TypeCode.Boolean: writer.Write((bool)value); break;
 					case TypeCode.Byte: writer.Write((byte)value); break;
 					case TypeCode.SByte: writer.Write((sbyte)value); break;
-					case TypeCode.Char: writer.Write((ushort)(char)value); break;
-					case TypeCode.Int16: writer.Write((short)value); break;
-					case TypeCode.UInt16: writer.Write((ushort)value); break;
-					case TypeCode.Int32: writer.Write((int)value); break;
-					case TypeCode.UInt32: writer.Write((uint)value); break;
-					case TypeCode.Int64: writer.Write((long)value); break;
-					case TypeCode.UInt64: writer.Write((ulong)value); break;
+					case TypeCode.Char: WriteNumber(writer, (char)value); break;
+					case TypeCode.Int16: WriteNumber(writer, Signed((short)value)); break;
+					case TypeCode.UInt16: WriteNumber(writer, (ushort)value); break;
+					case TypeCode.Int32: WriteNumber(writer, Signed((int)value)); break;
+					case TypeCode.UInt32: WriteNumber(writer, (uint)value); break;
+					case TypeCode.Int64: WriteNumber(writer, Signed((long)value)); break;
+					case TypeCode.UInt64: WriteNumber(writer, (ulong)value); break;
 					case TypeCode.Single: writer.Write((float)value); break;
 					default: writer.Write((double)value); break;
 				}
@@ -179,10 +216,10 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 			Array array = value as Array;
 			if (null != array)
 			{
-				writer.Write(array.Rank);
+				WriteNumber(writer, (ulong)array.Rank);
 				for (int d = 0; d < array.Rank; d++)
 				{
-					writer.Write(array.GetLength(d));
+					WriteNumber(writer, (ulong)array.GetLength(d));
 				}
 				foreach (object element in array)
 				{
@@ -210,13 +247,13 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 					case TypeCode.Boolean: return reader.ReadBoolean();
 					case TypeCode.Byte: return reader.ReadByte();
 					case TypeCode.SByte: return reader.ReadSByte();
-					case TypeCode.Char: return (char)reader.ReadUInt16();
-					case TypeCode.Int16: return reader.ReadInt16();
-					case TypeCode.UInt16: return reader.ReadUInt16();
-					case TypeCode.Int32: return reader.ReadInt32();
-					case TypeCode.UInt32: return reader.ReadUInt32();
-					case TypeCode.Int64: return reader.ReadInt64();
-					case TypeCode.UInt64: return reader.ReadUInt64();
+					case TypeCode.Char: return (char)ReadNumber(reader);
+					case TypeCode.Int16: return (short)Unsigned(ReadNumber(reader));
+					case TypeCode.UInt16: return (ushort)ReadNumber(reader);
+					case TypeCode.Int32: return (int)Unsigned(ReadNumber(reader));
+					case TypeCode.UInt32: return (uint)ReadNumber(reader);
+					case TypeCode.Int64: return Unsigned(ReadNumber(reader));
+					case TypeCode.UInt64: return ReadNumber(reader);
 					case TypeCode.Single: return reader.ReadSingle();
 					default: return reader.ReadDouble();
 				}
@@ -231,10 +268,10 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 			}
 			if (type.IsArray)
 			{
-				int[] lengths = new int[reader.ReadInt32()];
+				int[] lengths = new int[(int)ReadNumber(reader)];
 				for (int d = 0; d < lengths.Length; d++)
 				{
-					lengths[d] = reader.ReadInt32();
+					lengths[d] = (int)ReadNumber(reader);
 				}
 				Array array = current as Array;
 				if (null == array || array.Rank != lengths.Length || Enumerable.Range(0, lengths.Length).Any(d => array.GetLength(d) != lengths[d]))

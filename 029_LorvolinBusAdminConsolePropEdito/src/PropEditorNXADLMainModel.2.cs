@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcUtil;
 using Lorvolin.Bus.AdminConsole.AcDocument;
+using static Lorvolin.Bus.AdminConsole.PropEditorNXADL.Define;
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
 {
@@ -1665,6 +1666,40 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                     // 上書き期間
                     case 653:
                         recProp.SetValue((int)RecInitKind.OVERWRITE_WRITING_PERIOD, (int)rowPageData.Value);
+                        break;
+
+                    // メール設定
+                    case ID_NetworkMail_KK:     // SMTPサーバー
+                    case ID_NetworkMail_TIT:    // POPサーバー
+                    case ID_NetworkMail_TITLE:  // ユーザー名
+                    case ID_NetworkMail_TITLE2: // パスワード
+                    case ID_NetworkMail_PASS:   // 送信元アドレス
+                        recProp.SetValue(GetNetworkMailKind(rowPageData.ItemID), (string)rowPageData.Value);
+                        break;
+                    case ID_NetworkMail_KEI:    // SMTPポート
+                    case ID_NetworkMail_SAN:    // 認証
+                    case ID_NetworkMail_TLS:    // セキュリティ
+                        recProp.SetValue(GetNetworkMailKind(rowPageData.ItemID), (int)rowPageData.Value);
+                        break;
+                    // 宛先1～4: the address, the error mail check and the alarm mail check of the
+                    // destination.
+                    case ID_NetworkMail_DAIP:
+                    case ID_NetworkMail_DAIP2:
+                    case ID_NetworkMail_DAIP3:
+                    case ID_NetworkMail_DAIP4:
+                        recProp.SetValue(PropConst.PropID_NetworkMailDestinationAddress, GetNetworkMailDestination(rowPageData.ItemID), (string)rowPageData.Value);
+                        break;
+                    case ID_NetworkMail_MAI:
+                    case ID_NetworkMail_MAI2:
+                    case ID_NetworkMail_MAI3:
+                    case ID_NetworkMail_MAI4:
+                        recProp.SetValue(PropConst.PropID_NetworkMailEnable, GetNetworkMailDestination(rowPageData.ItemID), (int)rowPageData.Value);
+                        break;
+                    case ID_NetworkMail_PUSH:
+                    case ID_NetworkMail_PUSH2:
+                    case ID_NetworkMail_PUSH3:
+                    case ID_NetworkMail_PUSH4:
+                        recProp.SetValue(PropConst.PropID_NetworkMailPush, GetNetworkMailDestination(rowPageData.ItemID), (int)rowPageData.Value);
                         break;
                     default:
                         break;

@@ -41,5 +41,31 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
         {
             MakeResolutionComboData(row, supportResol);
         }
+
+        /// <summary>
+        /// メール設定の項目の設定種別: the property kind a server, account, sender or option row of
+        /// the mail page shows (as GetPageData_PageNetworkMailView reads it).
+        /// </summary>
+        private static int GetNetworkMailKind(int itemID)
+        {
+            switch (itemID)
+            {
+                case Define.ID_NetworkMail_KK: return PropConst.PropID_NetworkMailTitle;
+                case Define.ID_NetworkMail_KEI: return PropConst.PropID_NetworkMailCommunicate;
+                case Define.ID_NetworkMail_TIT: return PropConst.PropID_NetworkMailMansion;
+                case Define.ID_NetworkMail_SAN: return PropConst.PropID_NetworkMailServer;
+                case Define.ID_NetworkMail_TITLE: return PropConst.PropID_NetworkMailHostname;
+                case Define.ID_NetworkMail_TITLE2: return PropConst.PropID_NetworkMailUsername;
+                case Define.ID_NetworkMail_PASS: return PropConst.PropID_NetworkMailPassword;
+                case Define.ID_NetworkMail_TLS: return PropConst.PropID_NetworkMailAuthentication;
+                default: throw new System.ArgumentOutOfRangeException("itemID");
+            }
+        }
+
+        /// <summary>メール設定の宛先番号 (0～3) of a destination row of the mail page.</summary>
+        private static int GetNetworkMailDestination(int itemID)
+        {
+            return (itemID - Define.ID_NetworkMail_DAIP) / (Define.ID_NetworkMail_DAIP2 - Define.ID_NetworkMail_DAIP);
+        }
     }
 }

@@ -4,6 +4,7 @@ using System.Linq;
 
 using Lorvolin.Bus.AdminConsole.dbAccess;
 using Lorvolin.Bus.AdminConsole.AcDocument;
+using static Lorvolin.Bus.AdminConsole.PropEditorNXADL.Define;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
@@ -304,6 +305,49 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                             errItemID = row.ItemID;
                             bRet = false;
                             break;
+                        }
+                        break;
+                    // メール設定: the server and account texts, each against the rule of its
+                    // property kind.
+                    case ID_NetworkMail_KK:     // SMTPサーバー
+                    case ID_NetworkMail_TIT:    // POPサーバー
+                    case ID_NetworkMail_TITLE:  // ユーザー名
+                    case ID_NetworkMail_TITLE2: // パスワード
+                        if (!row.Value.Equals(DBNull.Value))
+                        {
+                            strWork = (string)row.Value;
+                        }
+                        if (recProp.CheckValueEx(GetNetworkMailKind(row.ItemID), strWork) != 0)
+                        {
+                            errItemID = row.ItemID;
+                            bRet = false;
+                        }
+                        break;
+                    case ID_NetworkMail_PASS:   // 送信元アドレス
+                        if (!row.Value.Equals(DBNull.Value))
+                        {
+                            strWork = (string)row.Value;
+                        }
+                        if (recProp.CheckValue(PropConst.PropID_NetworkMailPassword, strWork) != 0)
+                        {
+                            errItemID = row.ItemID;
+                            bRet = false;
+                        }
+                        break;
+                    // メール設定 宛先1～4: the address rule, and at most 128 characters before the "@".
+                    case ID_NetworkMail_DAIP:
+                    case ID_NetworkMail_DAIP2:
+                    case ID_NetworkMail_DAIP3:
+                    case ID_NetworkMail_DAIP4:
+                        if (!row.Value.Equals(DBNull.Value))
+                        {
+                            strWork = (string)row.Value;
+                        }
+                        if (recProp.CheckValue(PropConst.PropID_NetworkMailDestinationAddress, strWork) != 0
+                            || 128 < strWork.IndexOf("@"))
+                        {
+                            errItemID = row.ItemID;
+                            bRet = false;
                         }
                         break;
                     case 488:  // 顔検知設定
