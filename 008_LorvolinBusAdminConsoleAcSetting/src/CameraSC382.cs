@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.AcSetting;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
@@ -10,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// overrides narrow the option lists, resolution tables and default values to what this model
     /// accepts.
     /// </summary>
-    public class CameraSC382 : CameraSC384
+    public partial class CameraSC382 : CameraSC384
     {
         // ---------------------- メンバ変数
 
@@ -38,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 設定値を初期化する
-            this.m_PropertyValue[(int)DeviceProperty.CameraTitle] = CAMERA_TITLE;
+            this.m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // base.PropertyValueInit runs first, so these assignments replace the SC384 defaults.
             // Running them before the base call would let the base overwrite them.
             this.m_PropertyValue[(int)DeviceProperty.JpegResolution] = eJpegResolution.JpegResolution640x480;

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	/// <summary>
 	/// カメラ情報を管理するクラスです。
 	/// </summary>
-	public class CameraSC588 : CameraSP509
+	public partial class CameraSC588 : CameraSP509
 	{
 		/// <summary>
 		/// デフォルトコンストラクタです。
@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// スタティック文言テーブルを作成します。文言IDは本メソッド内にて決定されます。
 		/// </summary>
 		/// <param name="wordCtrl">文言管理情報</param>
-		public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+		protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
 		{
 			#region チェック
 			if (null == wordCtrl)
@@ -1921,7 +1921,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// The base defaults are applied first, and only these two slots are then overridden
 			// for this model.
 			base.PropertyValueInit();
-			m_PropertyValue[(int)DeviceProperty.CameraModel] = "WV-SC588"; //カメラモデル
+			m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SC588"; //カメラモデル
 			m_PropertyValue[(int)DeviceProperty.JpegH264PlugIn] = 0; //JPEG・H.264のプラグインのON/OFF
 		}
 		/// <summary>

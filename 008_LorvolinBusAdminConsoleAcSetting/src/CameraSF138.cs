@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// choice-list table, the CGI text build, the dependent-setting checks and the scene, preset
     /// and demo command lists. Anything not overridden here comes from the base class.
     /// </summary>
-    public class CameraSF138 : CameraSP508
+    public partial class CameraSF138 : CameraSP508
     {
         /// <summary>
         /// Command group sent with item 18 and value 1 in every scene, preset and demo list below.
@@ -32,7 +32,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// -1. Every key may be added only once, because Dictionary.Add throws ArgumentException on
         /// a duplicate key. A new block must use a key not registered elsewhere in this method.
         /// </summary>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // Checked before the table is replaced, so a null argument throws and leaves the
             // previous table in place.
@@ -906,7 +906,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
                     case DeviceProperty.JpegQualitySelect2:
                         break;
-                    case DeviceProperty.JpegResolution2:
+                    case DeviceProperty.Jpeg2Resolution:
                         break;
                     case DeviceProperty.JpegQuality3:
                         break;
@@ -926,7 +926,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Resolution1:
                         retValue = H264Resolution1PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264Transmission1:
+                    case DeviceProperty.H264TransmissionPriority1:
                         retValue = H264Transmission1PropertyCheck(ref errlist);
                         break;
                     case DeviceProperty.H264Framerate1:
@@ -961,7 +961,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     case DeviceProperty.H264Resolution2:
                         retValue = H264Resolution2PropertyCheck(ref errlist);
                         break;
-                    case DeviceProperty.H264Transmission2:
+                    case DeviceProperty.H264TransmissionPriority2:
                         retValue = H264Transmission2PropertyCheck(ref errlist);
                         break;
                     case DeviceProperty.H264Framerate2:
@@ -992,7 +992,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             //m_PropertyValueにはすでに値が設定されている
-            m_PropertyValue[(int)DeviceProperty.BasicCameraModelName] = "WV-SF138";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = "WV-SF138";
 
             // 「SD再生画質調整」 ビットレート値
             m_PropertyValue[42] = "33004";

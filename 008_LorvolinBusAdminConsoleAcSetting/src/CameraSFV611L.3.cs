@@ -7,7 +7,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// Set to 1 once an image capture mode or image ratio parameter has been queued in the current
     /// build. CreateCgiTextH264_1 reads it to avoid queuing a second ratio change.
     /// </summary>
-    public class CameraSFV611L : CameraSW396 {
+    public partial class CameraSFV611L : CameraSW396 {
         protected int ImageRatioCGISendFlag;
         //==================================================================================================
         //  Check functions
@@ -58,7 +58,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
                 case DeviceProperty.H264Resolution1:                //H.264 Resolution1
                     ret = H264Resolution1PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission1:              //H.264 Transmission1
+                case DeviceProperty.H264TransmissionPriority1:              //H.264 Transmission1
                     ret = H264Transmission1PropertyCheck(ref errlist);
                     break;
                 case DeviceProperty.H264Framerate1:                 //H.264 Frame rate1
@@ -78,7 +78,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
                 case DeviceProperty.H264Resolution2:                //H.264 Resolution2
                     ret = H264Resolution2PropertyCheck(ref errlist);
                     break;
-                case DeviceProperty.H264Transmission2:              //H.264 Transmission2
+                case DeviceProperty.H264TransmissionPriority2:              //H.264 Transmission2
                     ret = H264Transmission2PropertyCheck(ref errlist);
                     break;
                 case DeviceProperty.H264Bandwidth2:                 //H.264 Bandwidth2
@@ -219,7 +219,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
         }
 
         // セットデータのＣＧＩ文字列を生成
-        public virtual int CreateCgiTextSetData() {
+        protected virtual int CreateCgiTextSetData() {
             bool modified = true;
             object item1 = null;
             string data = null;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcDocument;
-using Lorvolin.Bus.AdminConsole.AcFile;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using System.Runtime.InteropServices;
@@ -13,10 +12,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// </summary>
     public partial class CameraSFV631L : CameraSW396
     {
-        /// <summary>
-        /// CGI生成ステータス
-        /// </summary>
-        protected int ImageRatioCGISendFlag;
 
         #region ＣＧＩ送信文字列生成
         /// <summary>
@@ -494,20 +489,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // them.
             base.PropertyValueInit();
 
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ModelName] = "WV-SFV631L";                  // モデル名
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SFV631L";                  // モデル名
             m_PropertyValue[(int)CameraBase.DeviceProperty.ImageRatio16_9] = (int)eImageRatio16_9.ImageRatio16_9_7;    // 画像キャプチャーモード(16:9)
             // These three entries store the enum value itself. The other entries store an int
             // cast.
-            m_PropertyValue[(int)CameraBase.DeviceProperty.PlugIn] = ePlugIn.PlugInOn;    // プラグイン
+            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegH264PlugIn] = ePlugIn.PlugInOn;    // プラグイン
             m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution] = (int)eJpegResolution.JpegResolution1920x1080;    // ＪＰＥＧ解像度(1)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution2] = (int)eJpegResolution.JpegResolution640x360;    // ＪＰＥＧ解像度(2)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.JpegResolution3] = (int)eJpegResolution.JpegResolution320x180;    // ＪＰＥＧ解像度(3)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution] = (int)eH264Resolution.H264Resolution1920x1080;  // H264解像度(1)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.Jpeg2Resolution] = (int)eJpegResolution.JpegResolution640x360;    // ＪＰＥＧ解像度(2)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.Jpeg3Resolution] = (int)eJpegResolution.JpegResolution320x180;    // ＪＰＥＧ解像度(3)
+            m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution1] = (int)eH264Resolution.H264Resolution1920x1080;  // H264解像度(1)
             // The stream 2 default is a 16:9 size. If it is flagged as changed, it produces
             // aspect-ratio value 1 in CreateCgiTextH264_2.
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264Resolution2] = (int)eH264Resolution.H264Resolution640x360;  // H264解像度(2)
-            m_PropertyValue[(int)CameraBase.DeviceProperty.SuperDynamic] = eSuperDynamic.SuperDynamicOn;    // スーパーダイナミック
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BlackWhite] = eBlackWhite.BlackWhiteAuto2;    // 白黒選択
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.SuperDynamicOn;    // スーパーダイナミック
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto2;    // 白黒選択
         }
         #endregion
 
@@ -525,7 +520,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev.Add((int)eImageCaptureMode.ImageCaptureMode3m, "3m");
             // Dictionary.Add throws ArgumentException on a duplicate key, so each table builder
             // must run only once per m_DeviceValTable.
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageCaptureMode, localDev);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageCaptureMode] = localDev;
 
 
             // フレームレート
@@ -533,7 +528,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev5 = new Dictionary<int, object>();
             localDev5.Add((int)eFramesPerSecond.FramesPerSecond30, "30");
             localDev5.Add((int)eFramesPerSecond.FramesPerSecond60, "60");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmFramesPerSecond, localDev5);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmFramesPerSecond] = localDev5;
 
 
             // 縦横比
@@ -544,14 +539,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // The int chosen in CreateCgiTextH264_2 is looked up here: 0 for 4:3 and 1 for 16:9.
             // The lookup works only if eImageRatio.ImageRatio4_3 and ImageRatio16_9 have those
             // values.
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio, localDev6);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio] = localDev6;
 
             // 縦横比別画像キャプチャーモード
             Dictionary<int, object> localDev3;
             localDev3 = new Dictionary<int, object>();
             localDev3.Add((int)eImageRatio4_3.ImageRatio4_3_0, "0");
             localDev3.Add((int)eImageRatio4_3.ImageRatio4_3_1, "1");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio4_3, localDev3);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio4_3] = localDev3;
 
 
             // 縦横比別画像キャプチャーモード
@@ -567,7 +562,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_7, "7");
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_8, "8");
             localDev2.Add((int)eImageRatio16_9.ImageRatio16_9_9, "9");
-            m_DeviceValTable.Add((int)CameraBase.eCamParamKinds.CamParmImageRatio16_9, localDev2);
+            m_DeviceValTable[(int)CameraBase.eCamParamKinds.CamParmImageRatio16_9] = localDev2;
         }
         #endregion
         #region 各デバイスと表示文字列作成（JPEG配信間隔、圧縮選択系）

@@ -6,7 +6,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// SP105カメラ
     /// </summary>
     ///
-    public class CameraSP105 : CameraSW175
+    public partial class CameraSP105 : CameraSW175
     {
         /// <summary>カメラクラスコンストラクタ</summary>
         public CameraSP105()
@@ -16,7 +16,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         /// <summary>LANGUAGE共通文字列格納テーブル作成.</summary>
         /// <param name="wordCtrl">文言表示制御</param>
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // The check comes before m_PropertyString is replaced, so a null wordCtrl throws
             // ArgumentNullException and the previous table stays in place.
@@ -1406,7 +1406,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             //基本メニュー
             // カメラ名
-            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraName] = "WV-SP105";
+            m_PropertyValue[(int)CameraBase.DeviceProperty.BasicCameraTitle] = "WV-SP105";
 
             // プラグイン
             m_PropertyValue[(int)CameraBase.DeviceProperty.JpegH264PlugIn] = 1;
@@ -1428,7 +1428,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyValue[(int)CameraBase.DeviceProperty.H264UnicastAudioPort2] = "";
 
             /* スーパーダイナミック 属性設定*/
-            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD] = eSuperDynamic.Unknown;
+            m_PropertyValue[(int)CameraBase.DeviceProperty.ImageSD_WDR] = eSuperDynamic.Unknown;
 
             //ユーザー認証
             m_PropertyValue[(int)CameraBase.DeviceProperty.SecurityUserAuth] = eSecAuth.SecAuthOff;

@@ -8,7 +8,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// <summary>
     /// ネットワークカメラWV-SPN313Lの制御プロトコルクラスです。
     /// </summary>
-    public class CameraSPN313L : CameraSPW313L {
+    public partial class CameraSPN313L : CameraSPW313L {
         /// <summary>
         /// カメラ名称
         /// </summary>
@@ -36,7 +36,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             base.PropertyValueInit();
 
             // 本体名称
-            m_PropertyValue[15] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
 
             // 01-0360,0361,0362,0363(「照明制御モード」プロパティ)
             LightControlModeElcFlag = 1;

@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// from the base class; every property this model offers must be added in
     /// CreatePropertyStringTable.
     /// </summary>
-    public class CameraSPW311L : CameraSFN311
+    public partial class CameraSPW311L : CameraSFN311
     {
         #region 定数
         // カメラタイトル
@@ -41,7 +41,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
             // 商品タイトル
             m_PropertyValue[(int)(
-                DeviceProperty.DisplayCommodityName)] = CAMERA_TITLE;
+                DeviceProperty.BasicCameraTitle)] = CAMERA_TITLE;
             // 赤外線プロジェクタ
             m_PropertyValue[(int)(DeviceProperty.ImageIRLEDLight)] = eIrLed.IrLedAutoH;
             // 光量

@@ -1,14 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 {
 	#region CameraSPW531AL のコメント
 	// WV-SPW531Lの画質調整プロパティチェック
 	#endregion
-	public class CameraSPW531AL : CameraSPW531L
+	public partial class CameraSPW531AL : CameraSPW531L
 	{
 		#region ImageAdjustPropertyCheck
 		/// <summary>
@@ -31,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// correction. The sections run in a fixed order and later ones depend on what earlier
 			// ones forced. SD_WDR is settled first, so the FaceSD, dark revise, light control, fog
 			// and HLC checks all see the resulting SD_WDR state.
-			eImageCaptureMode gImageCaptureMode = (eImageCaptureMode)PropertyValue[(int)DeviceProperty.ImageCaptureMode];
+			eImageCaptureMode gImageCaptureMode = (eImageCaptureMode)PropertyValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			eSuperDynamic gSuperDynamic = (eSuperDynamic)PropertyValue[(int)DeviceProperty.ImageSD_WDR];
 			eFaceControl gFaceControl = (eFaceControl)PropertyValue[(int)DeviceProperty.ImageFaceSD];
 			eHLC gImageHLC = (eHLC)PropertyValue[(int)DeviceProperty.ImageHLC];
