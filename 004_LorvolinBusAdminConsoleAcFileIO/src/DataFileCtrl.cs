@@ -16,8 +16,8 @@ namespace Lorvolin.Bus.AdminConsole.AcFileIO
 	///   bytes 4-5     setup version word, big-endian ("SETUP_SetupVersion()")
 	///   last 2 bytes  check sum word, in the models with a check sum rule (NV300, NX)
 	/// The rest of the setup structure is not held here. The image read for a record is kept with
-	/// the record, and Save writes it back with the items that the record holds written over it;
-	/// a file in the layout of the record's kinds (RecPropertiesLayout) has them all.
+	/// the record, and Save writes it back with the items that the record holds written over it.
+	/// A file in the layout of the record's kinds (RecPropertiesLayout) holds them all.
 	/// </summary>
 	public abstract class DataFileCtrl
 	{
