@@ -58,5 +58,18 @@ namespace KmsApplication.Tests
             Assert.Equal("1A2B-3C4D-5E6F-7082", Tool.Cell(0, "dgvAkNo"));
             Assert.Equal("0000-0080-4500-0002", Tool.Cell(0, "dgvMprId"));
         }
+        [Fact]
+        public void AddressColumn_SortsAsUnsignedAddresses()
+        {
+            Tool.SignIn();
+            int order = Tool.OnUi(Tool.Main, () =>
+            {
+                var column = Tool.Field<System.Windows.Forms.DataGridViewColumn>(Tool.Main, "dgvIpAddr");
+                var args = new System.Windows.Forms.DataGridViewSortCompareEventArgs(column, "192.168.0.10", "10.0.0.1", 0, 1);
+                Tool.Call(Tool.Main, "dataGridView1_SortCompare", null, args);
+                return args.SortResult;
+            });
+            Assert.True(order > 0);
+        }
     }
 }

@@ -19,7 +19,10 @@ namespace KmsApplication.Tests
             var entry = Tool.WaitForm<EntryAppAccountForm>();
             Tool.Type(entry, Tool.User, Tool.Password, Tool.Password);
             Tool.Press(entry, "OK");
-            Tool.Press(Tool.WaitForm<Option>(), "OK");
+            // The LIMITED NIC setting ("0" in the shipped file) reads the same at start and in the options.
+            Option option = Tool.WaitForm<Option>();
+            Assert.Equal(Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance.LimitedNIC, Tool.OnUi(option, () => option.LimitedNIC));
+            Tool.Press(option, "OK");
             Assert.True(Tool.OnUi(Tool.Main, () => Tool.Main.Visible));
             Tool.Close();
             Assert.True(File.Exists(Path.Combine(Tool.Root, "start", @"Lorvolin\Extension Software Registration Tool2", AuthenticationDataClass.FILENAME)));
