@@ -334,6 +334,7 @@ namespace KmsApplication.Tests
             {
                 Tool.Close();
             }
+            try { Directory.Delete(Tool.Root, true); } catch (IOException) { }
         }
     }
 
