@@ -10,7 +10,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// 
     /// 説明                        : WJ-GXE100カメラの管理を行う。
     /// </summary>
-    public class CameraGXE100 : CameraSW396
+    public partial class CameraGXE100 : CameraSW396
     {
         #region コンストラクタ
         /// <summary>
@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// カメラごと表示文字列情報作成
         /// </summary>
         /// <param name="wordCtrl">WordingCtrlクラス</param>
-        public override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(Lorvolin.Bus.AdminConsole.AcCommon.WordingCtrl wordCtrl)
         {
             // A null wordCtrl is rejected before m_PropertyString is replaced, so the tables from
             // an earlier call stay in place when this throws.
@@ -75,7 +75,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『日本語』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_ja), (int)eLanguageSelect.Japanese));
             //『Français』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_fr), (int)eLanguageSelect.French));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_fr), (int)eLanguageSelect.Italian));
             //『Deutsch』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_de), (int)eLanguageSelect.German));
             //『Italiano』
@@ -83,11 +83,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『Español』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_es), (int)eLanguageSelect.Spanish));
             //『Português』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_pt), (int)eLanguageSelect.Portuguese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_pt), (int)eLanguageSelect.Chinese));
             //『繁體中文』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_tw), (int)eLanguageSelect.TraditionalChinese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_tw), (int)eLanguageSelect.Russian));
             //『简体中文』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_cn), (int)eLanguageSelect.SimplifiedChinese));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.LanguageSelect_cn), (int)eLanguageSelect.Auto));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：基本設定 -> 「Language」
@@ -144,9 +144,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「JPEG quality」
             lstitm = new List<LanguageItemInfo>();
             //『High』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_H), (int)eJpegQualitySelect.QualityHigh));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_H), (int)eJpegQualitySelect.JpegQualitySelect1));
             //『Standard』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_S), (int)eJpegQualitySelect.QualityStandard));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegQualitySelect_S), (int)eJpegQualitySelect.JpegQualitySelect2));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「JPEG quality」
@@ -159,9 +159,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //『1280x960』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1280x960), (int)eJpegResolution.JpegResolution1280x960));
             //『1920x1440』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1440), (int)eJpegResolution.JpegResolution1920x1440));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1440), (int)eJpegResolution.JpegResolution400x300));
             //『3264x2448』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_3264x2448), (int)eJpegResolution.JpegResolution3264x2448));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_3264x2448), (int)eJpegResolution.JpegResolution640x480));
             //『1920x1080』
             lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.JpegResolution_1920x1080), (int)eJpegResolution.JpegResolution1920x1080));
             //終端
@@ -304,9 +304,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Send」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.H264SendOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.H264SendOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Send」
@@ -315,9 +315,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Unicast Internet mode」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.H264InternetModeOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.H264InternetModeOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Unicast Internet mode」
@@ -343,13 +343,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Transmission priority」
             lstitm = new List<LanguageItemInfo>();
             //『Image quality』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.ImgQuality));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.H264TransmissionBitRate));
             //『Frame rate』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.FrameRate));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
             //『Camera priority 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.CameraPriority1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             //『Camera priority 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.CameraPriority2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.H264TransmissionAVBR));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Transmission priority」
@@ -394,13 +394,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Control time for burst image storage」
             lstitm = new List<LanguageItemInfo>();
             //『1 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Control_1sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Time1h));
             //『2 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Control_2sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Time6h));
             //『3 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Control_3sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Time24h));
             //『5 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Control_5sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Time1week));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Control time for burst image storage」
@@ -465,11 +465,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Quiality」
             lstitm = new List<LanguageItemInfo>();
             //『Up1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.Up1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.H264QualityLow));
             //『Up2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.Up2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.H264QualityNormal));
             //『Up3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.Up3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.H264QualityFine));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Quiality」
@@ -514,9 +514,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Send」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_Off), (int)eH264Send.H264SendOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264_Send_On), (int)eH264Send.H264SendOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Send」
@@ -525,9 +525,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Unicast Internet mode」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_Off), (int)eH264InternetMode.H264InternetModeOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264InternetMode_On), (int)eH264InternetMode.H264InternetModeOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Unicast Internet mode」
@@ -547,13 +547,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Transmission priority」
             lstitm = new List<LanguageItemInfo>();
             //『Image quality』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.ImgQuality));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_ImgQuality), (int)eH264TransmissionPriority.H264TransmissionBitRate));
             //『Frame rate』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.FrameRate));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_FramRate), (int)eH264TransmissionPriority.H264TransmissionFrameRate));
             //『Camera priority 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.CameraPriority1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority1), (int)eH264TransmissionPriority.H264TransmissionBestEffort));
             //『Camera priority 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.CameraPriority2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264TransmissionPriority_Priority2), (int)eH264TransmissionPriority.H264TransmissionAVBR));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Transmission priority」
@@ -598,13 +598,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Control time for burst image storage」
             lstitm = new List<LanguageItemInfo>();
             //『1 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Control_1sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_1sec), (int)eH264ControlTime.Time1h));
             //『2 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Control_2sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_2sec), (int)eH264ControlTime.Time6h));
             //『3 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Control_3sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_3sec), (int)eH264ControlTime.Time24h));
             //『5 sec.』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Control_5sec));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264ControlTime_5sec), (int)eH264ControlTime.Time1week));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Control time for burst image storage」
@@ -669,11 +669,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //マルチストリーム設定 -> 「Quiality」
             lstitm = new List<LanguageItemInfo>();
             //『Up1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.Up1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up1), (int)eH264Quality.H264QualityLow));
             //『Up2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.Up2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up2), (int)eH264Quality.H264QualityNormal));
             //『Up3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.Up3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.H264Quality_Up3), (int)eH264Quality.H264QualityFine));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：マルチストリーム設定 -> 「Quiality」
@@ -719,73 +719,73 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「Mode selection」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Normal), (int)eQualitySceneSelect.Normal));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Normal), (int)eQualitySceneSelect.Scene_InStore_50Hz));
             //『Indoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), (int)eQualitySceneSelect.Indoor1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor1), 1));
             //『Indoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), (int)eQualitySceneSelect.Indoor2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor2), 2));
             //『Indoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), (int)eQualitySceneSelect.Indoor3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor3), 3));
             //『Indoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), (int)eQualitySceneSelect.Indoor4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor4), 4));
             //『Indoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), (int)eQualitySceneSelect.Indoor5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Indoor5), 5));
             //『Outdoor 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), (int)eQualitySceneSelect.Outdoor1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor1), 6));
             //『Outdoor 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), (int)eQualitySceneSelect.Outdoor2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor2), 7));
             //『Outdoor 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), (int)eQualitySceneSelect.Outdoor3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor3), 8));
             //『Outdoor 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), (int)eQualitySceneSelect.Outdoor4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor4), 9));
             //『Outdoor 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), (int)eQualitySceneSelect.Outdoor5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Outdoor5), 10));
             //『Advanced 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), (int)eQualitySceneSelect.Advanced1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced1), 11));
             //『Advanced 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), (int)eQualitySceneSelect.Advanced2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced2), 12));
             //『Advanced 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), (int)eQualitySceneSelect.Advanced3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced3), 13));
             //『Advanced 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), (int)eQualitySceneSelect.Advanced4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced4), 14));
             //『Advanced 5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), (int)eQualitySceneSelect.Advanced5));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced5), 15));
             //『Advanced 6』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), (int)eQualitySceneSelect.Advanced6));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced6), 16));
             //『Advanced 7』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), (int)eQualitySceneSelect.Advanced7));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced7), 17));
             //『Advanced 8』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), (int)eQualitySceneSelect.Advanced8));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced8), 18));
             //『Advanced 9』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), (int)eQualitySceneSelect.Advanced9));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced9), 19));
             //『Advanced 10』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), (int)eQualitySceneSelect.Advanced10));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced10), 20));
             //『Advanced 11』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), (int)eQualitySceneSelect.Advanced11));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced11), 21));
             //『Advanced 12』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), (int)eQualitySceneSelect.Advanced12));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced12), 22));
             //『Advanced 13』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), (int)eQualitySceneSelect.Advanced13));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced13), 23));
             //『Advanced 14』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), (int)eQualitySceneSelect.Advanced14));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced14), 24));
             //『Advanced 15』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), (int)eQualitySceneSelect.Advanced15));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced15), 25));
             //『Advanced 16』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced16), (int)eQualitySceneSelect.Advanced16));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced16), (int)eQualitySceneSelect.H264Demo_IndoorDemo_50Hz));
             //『Advanced 17』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced17), (int)eQualitySceneSelect.Advanced17));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced17), (int)eQualitySceneSelect.H264Demo_IndoorDemo_60Hz));
             //『Advanced 18』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced18), (int)eQualitySceneSelect.Advanced18));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced18), (int)eQualitySceneSelect.H264Demo_OutdoorDemo));
             //『Advanced 19』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced19), (int)eQualitySceneSelect.Advanced19));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_Advanced19), (int)eQualitySceneSelect.H264Demo_LightCorrectionDemo));
             //『H.264 Demo 1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo1), (int)eQualitySceneSelect.H264Demo1));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo1), 26));
             //『H.264 Demo 2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo2), (int)eQualitySceneSelect.H264Demo2));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo2), 27));
             //『H.264 Demo 3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo3), (int)eQualitySceneSelect.H264Demo3));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo3), 28));
             //『H.264 Demo 4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo4), (int)eQualitySceneSelect.H264Demo4));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.QualitySceneSelect_H264Demo4), 29));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「Mode selection」
@@ -794,9 +794,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「S & D-WDR」
             lstitm = new List<LanguageItemInfo>();
             //『S-WDR』
-            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.S_WDR));
+            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.SuperDynamicOff));
             //『D-WDR』
-            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.D_WDR));
+            lstitm.Add(new LanguageItemInfo("", (int)eSuperDynamic.SuperDynamicOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「S & D-WDR」
@@ -805,11 +805,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.Off));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteOff));
             //『BW ON1』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BwOn1));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteOn));
             //『BW ON2』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BwOn2));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhite.BlackWhiteAuto1));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「BW」
@@ -818,11 +818,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW setting point change time」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Normal));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.High));
             //『Slightly bright』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.SlightlyBright));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Low));
             //『Bright』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Bright));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.Unknown));
             //『Slightly dark』
             lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteLevel.SlightlyDark));
             //『Dark』
@@ -835,11 +835,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「BW transition time」
             lstitm = new List<LanguageItemInfo>();
             //『Normal』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Normal));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time2));
             //『Slightly long』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.SlightlyLong));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time10));
             //『Long』
-            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Long));
+            lstitm.Add(new LanguageItemInfo("", (int)eBlackWhiteTime.Time30));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「BW transition time」
@@ -848,11 +848,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //イメージ画質設定 -> 「White balance」
             lstitm = new List<LanguageItemInfo>();
             //『AWC』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.AWC));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Atw1));
             //『Manual』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Manual));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Atw2));
             //『Sodium-vapor lamp』
-            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Sodium));
+            lstitm.Add(new LanguageItemInfo("", (int)eWhiteBalance.Awc));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：イメージ画質設定 -> 「White balance」
@@ -861,9 +861,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「Send alert」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「Send alert」
@@ -872,67 +872,67 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「Retry count」
             lstitm = new List<LanguageItemInfo>();
             //『0』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_0Time), (int)eNoticeRetry.Retry_0Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_0Time), (int)eNoticeRetry.NoticeRetry0));
             //『1』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_1Time), (int)eNoticeRetry.Retry_1Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_1Time), (int)eNoticeRetry.NoticeRetry1));
             //『2』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_2Time), (int)eNoticeRetry.Retry_2Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_2Time), (int)eNoticeRetry.NoticeRetry2));
             //『3』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_3Time), (int)eNoticeRetry.Retry_3Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_3Time), (int)eNoticeRetry.NoticeRetry3));
             //『4』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_4Time), (int)eNoticeRetry.Retry_4Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_4Time), (int)eNoticeRetry.NoticeRetry4));
             //『5』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_5Time), (int)eNoticeRetry.Retry_5Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_5Time), (int)eNoticeRetry.NoticeRetry5));
             //『6』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_6Time), (int)eNoticeRetry.Retry_6Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_6Time), (int)eNoticeRetry.NoticeRetry6));
             //『7』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_7Time), (int)eNoticeRetry.Retry_7Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_7Time), (int)eNoticeRetry.NoticeRetry7));
             //『8』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_8Time), (int)eNoticeRetry.Retry_8Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_8Time), (int)eNoticeRetry.NoticeRetry8));
             //『9』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_9Time), (int)eNoticeRetry.Retry_9Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_9Time), (int)eNoticeRetry.NoticeRetry9));
             //『10』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_10Time), (int)eNoticeRetry.Retry_10Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_10Time), (int)eNoticeRetry.NoticeRetry10));
             //『11』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_11Time), (int)eNoticeRetry.Retry_11Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_11Time), (int)eNoticeRetry.NoticeRetry11));
             //『12』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_12Time), (int)eNoticeRetry.Retry_12Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_12Time), (int)eNoticeRetry.NoticeRetry12));
             //『13』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_13Time), (int)eNoticeRetry.Retry_13Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_13Time), (int)eNoticeRetry.NoticeRetry13));
             //『14』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_14Time), (int)eNoticeRetry.Retry_14Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_14Time), (int)eNoticeRetry.NoticeRetry14));
             //『15』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_15Time), (int)eNoticeRetry.Retry_15Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_15Time), (int)eNoticeRetry.NoticeRetry15));
             //『16』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_16Time), (int)eNoticeRetry.Retry_16Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_16Time), (int)eNoticeRetry.NoticeRetry16));
             //『17』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_17Time), (int)eNoticeRetry.Retry_17Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_17Time), (int)eNoticeRetry.NoticeRetry17));
             //『18』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_18Time), (int)eNoticeRetry.Retry_18Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_18Time), (int)eNoticeRetry.NoticeRetry18));
             //『19』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_19Time), (int)eNoticeRetry.Retry_19Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_19Time), (int)eNoticeRetry.NoticeRetry19));
             //『20』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_20Time), (int)eNoticeRetry.Retry_20Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_20Time), (int)eNoticeRetry.NoticeRetry20));
             //『21』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_21Time), (int)eNoticeRetry.Retry_21Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_21Time), (int)eNoticeRetry.NoticeRetry21));
             //『22』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_22Time), (int)eNoticeRetry.Retry_22Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_22Time), (int)eNoticeRetry.NoticeRetry22));
             //『23』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_23Time), (int)eNoticeRetry.Retry_23Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_23Time), (int)eNoticeRetry.NoticeRetry23));
             //『24』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_24Time), (int)eNoticeRetry.Retry_24Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_24Time), (int)eNoticeRetry.NoticeRetry24));
             //『25』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_25Time), (int)eNoticeRetry.Retry_25Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_25Time), (int)eNoticeRetry.NoticeRetry25));
             //『26』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_26Time), (int)eNoticeRetry.Retry_26Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_26Time), (int)eNoticeRetry.NoticeRetry26));
             //『27』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_27Time), (int)eNoticeRetry.Retry_27Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_27Time), (int)eNoticeRetry.NoticeRetry27));
             //『28』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_28Time), (int)eNoticeRetry.Retry_28Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_28Time), (int)eNoticeRetry.NoticeRetry28));
             //『29』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_29Time), (int)eNoticeRetry.Retry_29Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_29Time), (int)eNoticeRetry.NoticeRetry29));
             //『30』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_30Time), (int)eNoticeRetry.Retry_30Time));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeRetry_30Time), (int)eNoticeRetry.NoticeRetry30));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「Retry count」
@@ -941,9 +941,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec motion detection area alarm output」
@@ -952,9 +952,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec motion detection area log output」
@@ -963,9 +963,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec2 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec2 motion detection area alarm output」
@@ -974,9 +974,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec2 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec2 motion detection area log output」
@@ -985,9 +985,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec3 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec3 motion detection area alarm output」
@@ -996,9 +996,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec3 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec3 motion detection area log output」
@@ -1007,9 +1007,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec4 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec4 motion detection area alarm output」
@@ -1018,9 +1018,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec4 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec4 motion detection area log output」
@@ -1029,9 +1029,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec5 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec5 motion detection area alarm output」
@@ -1040,9 +1040,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec5 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec5 motion detection area log output」
@@ -1051,9 +1051,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec6 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec6 motion detection area alarm output」
@@ -1062,9 +1062,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec6 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec6 motion detection area log output」
@@ -1073,9 +1073,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec7 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec7 motion detection area alarm output」
@@ -1084,9 +1084,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec7 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec7 motion detection area log output」
@@ -1095,9 +1095,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec8 motion detection area alarm output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec8 motion detection area alarm output」
@@ -1106,9 +1106,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //アラーム通知設定 -> 「SmartCodec8 motion detection area log output」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.Off));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_OFF), (int)eNoticeAlarm.NoticeAlarmOff));
             //『ON』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.On));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.NoticeAlarm_ON), (int)eNoticeAlarm.NoticeAlarmOn));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：アラーム通知設定 -> 「SmartCodec8 motion detection area log output」
@@ -1384,9 +1384,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Date display format」
             lstitm = new List<LanguageItemInfo>();
             //『24h』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_24h), (int)eTimeDisplayFormat.DispFormat24h));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_24h), (int)eTimeDisplayFormat.TimeDisplayFormatOff));
             //『12h』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_12h), (int)eTimeDisplayFormat.DispFormat12h));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.TimeDisplayFormat_12h), (int)eTimeDisplayFormat.TimeDisplayFormat24h));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Date display format」
@@ -1395,15 +1395,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Time display format」
             lstitm = new List<LanguageItemInfo>();
             //『YYYY/MM/DD』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYYMMDD), (int)eDateDisplayFormat.DispFormatYYYYMMDD));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYYMMDD), (int)eDateDisplayFormat.DateDisplayFormat1));
             //『YYYY.MM.DD』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYY_MM_DD), (int)eDateDisplayFormat.DispFormatYYYY_MM_DD));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_YYYY_MM_DD), (int)eDateDisplayFormat.DateDisplayFormat2));
             //『MM/DD/YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_MMDDYYYY), (int)eDateDisplayFormat.DispFormatMMDDYYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_MMDDYYYY), (int)eDateDisplayFormat.DateDisplayFormat3));
             //『DD/MM/YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DDMMYYYY), (int)eDateDisplayFormat.DispFormatDDMMYYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DDMMYYYY), (int)eDateDisplayFormat.DateDisplayFormat4));
             //『DD.MM.YYYY』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DD_MM_YYYY), (int)eDateDisplayFormat.DispFormatDD_MM_YYYY));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.DateDisplayFormat_DD_MM_YYYY), (int)eDateDisplayFormat.DateDisplayFormat5));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Time display format」
@@ -1412,11 +1412,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //時刻・日付設定 -> 「Daylight saving time」
             lstitm = new List<LanguageItemInfo>();
             //『OFF』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispOff), (int)eSummerTime.DispOff));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispOff), (int)eSummerTime.SummerTimeOut));
             //『Time acquired from PC』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispPC), (int)eSummerTime.DispPC));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispPC), (int)eSummerTime.SummerTimeIn));
             //『Time acquired from NTP』
-            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispNTP), (int)eSummerTime.DispNTP));
+            lstitm.Add(new LanguageItemInfo(wordCtrl.GetWord(Words.SummerTime_DispNTP), (int)eSummerTime.SummerTimeAuto));
             //終端
             lstitm.Add(new LanguageItemInfo("", -1));
             //デバイス：時刻・日付設定 -> 「Daylight saving time」
@@ -1999,7 +1999,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // Each failure branch sets its own error kind before returning, so the caller can
                 // tell which section failed from CgiCreateError alone.
-                CgiCreateError = (int)CgiCreateErrors.eCgiBasicError;
+                CgiCreateError = (int)eCGIError.CgiCreateBase;
                 return rt;
             }
             // Language commands are built after the basic settings and before capture mode, which
@@ -2007,7 +2007,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextLanguage();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiLanguageError;
+                CgiCreateError = (int)eCGIError.CgiCreateLanguage;
                 return rt;
             }
             // Capture mode is built before the JPEG section, so the mode and aspect commands come
@@ -2015,7 +2015,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextImageCaptureMode();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiImgModeError;
+                CgiCreateError = (int)eCGIError.CgiCreateImgMode;
                 return rt;
             }
             // If the JPEG section fails, the capture-mode command is already in the table when
@@ -2023,7 +2023,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextJPEG();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiJpegError;
+                CgiCreateError = (int)eCGIError.CgiCreateJpeg;
                 return rt;
             }
 
@@ -2031,21 +2031,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextH264_1();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiH264_1Error;
+                CgiCreateError = (int)eCGIError.CgiCreateH264_1;
                 return rt;
             }
 
             rt = CreateCgiTextH264_2();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiH264_2Error;
+                CgiCreateError = (int)eCGIError.CgiCreateH264_2;
                 return rt;
             }
             // Image adjustment settings follow both H.264 streams.
             rt = CreateCgiTextImageAdjust();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiImgAdjustError;
+                CgiCreateError = (int)eCGIError.CgiCreateImageAdjust;
                 return rt;
             }
 
@@ -2053,13 +2053,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextUserAuth();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiUserAuthError;
+                CgiCreateError = (int)eCGIError.CgiCreateUser;
                 return rt;
             }
             rt = CreateCgiTextAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateAlarm;
                 return rt;
             }
 
@@ -2068,40 +2068,40 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             rt = CreateCgiTextRegAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiRegAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateRegAlarm;
                 return rt;
             }
 
             rt = CreateCgiTextNoticeAlarm();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiNoticeAlarmError;
+                CgiCreateError = (int)eCGIError.CgiCreateNoticeAlarm;
                 return rt;
             }
             rt = CreateCgiTextFTPServer();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiFTPServerError;
+                CgiCreateError = (int)eCGIError.CgiCreateFTPServer;
                 return rt;
             }
             rt = CreateCgiTextEasyipset();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiEasyipsetError;
+                CgiCreateError = (int)eCGIError.CgiCreateEasyipset;
                 return rt;
             }
 
             rt = CreateCgiTextNTP();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiNTPError;
+                CgiCreateError = (int)eCGIError.CgiCreateNTP;
                 return rt;
             }
             // The plug-in section is built last, so its commands come last in the send table.
             rt = CreateCgiTextPlugIn();
             if (0 != rt)
             {
-                CgiCreateError = (int)CgiCreateErrors.eCgiPlugInError;
+                CgiCreateError = (int)eCGIError.CgiCreatePlugIn;
                 return rt;
             }
             // Reaching this line means every section returned 0 and CgiCreateError is still 0.
@@ -2121,7 +2121,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             /***基本設定***/
             // 型番
-            m_PropertyValue[(int)DeviceProperty.BasicProductType] = @"WJ-GXE100";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = @"WJ-GXE100";
             /***マルチストリーム設定***/
             // JPEG Resolution
             m_PropertyValue[(int)DeviceProperty.JpegResolution] = (int)eJpegResolution.JpegResolution640x480;
@@ -2139,13 +2139,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             /***イメージ画質設定***/
             // SuperDynamic
-            m_PropertyValue[(int)DeviceProperty.ImageSuperDynamic] = eSuperDynamic.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] = eSuperDynamic.Unknown;
             // BW
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhite] = eBlackWhite.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.Unknown;
             // BW setting point change time
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteLevel] = eBlackWhiteLevel.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.Unknown;
             // BW transition time
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteTime] = eBlackWhiteTime.Unknown;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Unknown;
             // White balance
             m_PropertyValue[(int)DeviceProperty.ImageWhiteBalance] = eWhiteBalance.Unknown;
         }
@@ -2168,12 +2168,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> m4_3 = new Dictionary<int, object>();	// 4:3
             m4_3.Add((int)eJpegResolution.JpegResolution320x240, @"320");
             m4_3.Add((int)eJpegResolution.JpegResolution640x480, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eJpegResolution4_3, m4_3);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmJpegResolution4_3, m4_3);
             // The 16:9 table holds only 320x180 and 640x360.
             jpegRsl = new Dictionary<int, object>();	// 16:9
             jpegRsl.Add((int)eJpegResolution.JpegResolution320x180, @"320");
             jpegRsl.Add((int)eJpegResolution.JpegResolution640x360, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eJpegResolution16_9, jpegRsl);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmJpegResolution16_9, jpegRsl);
         }
         #endregion
 
@@ -2190,18 +2190,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> h264Resolution1 = new Dictionary<int, object>();
             h264Resolution1.Add((int)eH264Resolution.H264Resolution320x240, @"320");
             h264Resolution1.Add((int)eH264Resolution.H264Resolution640x480, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264Resolution11, h264Resolution1);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution4_3, h264Resolution1);
             // The same dictionary instance is registered under the stream-2 key, so adding an
             // entry here changes both streams.
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264Resolution21, h264Resolution1);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution4_3_2, h264Resolution1);
 
             // The 16:9 dictionary is also shared by both streams: 320x180 → "320" and 640x360 →
             // "640".
             h264Resolution = new Dictionary<int, object>();
             h264Resolution.Add((int)eH264Resolution.H264Resolution320x180, @"320");
             h264Resolution.Add((int)eH264Resolution.H264Resolution640x360, @"640");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264ResolutionD11, h264Resolution);
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eH264ResolutionD21, h264Resolution);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution16_9, h264Resolution);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamParmH264Resolution16_9_2, h264Resolution);
         }
         #endregion
 
@@ -2218,7 +2218,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // an empty one, and only the scene value and its change flag are recorded.
             cgiList = new List<CameraCgiInfo>();
             // Scene 1 maps to Normal.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Normal);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Scene_InStore_50Hz);
 
             return true;
         }
@@ -2236,7 +2236,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Scene 2 maps to Indoor1. From here the scene number runs one ahead of the Indoor
             // number.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 1);
 
             return true;
         }
@@ -2253,7 +2253,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 3 maps to Indoor2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 2);
 
             return true;
         }
@@ -2270,7 +2270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 4 maps to Indoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 3);
 
             return true;
         }
@@ -2287,7 +2287,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 5 maps to Indoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 4);
 
             return true;
         }
@@ -2304,7 +2304,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 6 maps to Indoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Indoor5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 5);
 
             return true;
         }
@@ -2321,7 +2321,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Scene 7 maps to Outdoor1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 6);
 
             return true;
         }
@@ -2338,7 +2338,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 1 continues the outdoor series and maps to Outdoor2, not to Advanced1.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 7);
 
             return true;
         }
@@ -2355,7 +2355,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 2 maps to Outdoor3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 8);
 
             return true;
         }
@@ -2372,7 +2372,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 3 maps to Outdoor4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 9);
 
             return true;
         }
@@ -2389,7 +2389,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 4 maps to Outdoor5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Outdoor5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 10);
 
             return true;
         }
@@ -2407,7 +2407,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 5 is the first to map to an Advanced value, Advanced1. From here on the
             // target is always the method number minus 4, for example Advanced 19 → Advanced15.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 11);
 
             return true;
         }
@@ -2424,7 +2424,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 6 maps to Advanced2.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 12);
 
             return true;
         }
@@ -2441,7 +2441,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 7 maps to Advanced3.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 13);
 
             return true;
         }
@@ -2458,7 +2458,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 8 maps to Advanced4.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 14);
 
             return true;
         }
@@ -2475,7 +2475,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 9 maps to Advanced5.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced5);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 15);
 
             return true;
         }
@@ -2492,7 +2492,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 10 maps to Advanced6.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced6);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 16);
 
             return true;
         }
@@ -2509,7 +2509,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 11 maps to Advanced7.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced7);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 17);
 
             return true;
         }
@@ -2526,7 +2526,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 12 maps to Advanced8.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced8);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 18);
 
             return true;
         }
@@ -2543,7 +2543,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 13 maps to Advanced9.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced9);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 19);
 
             return true;
         }
@@ -2560,7 +2560,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 14 maps to Advanced10.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced10);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 20);
 
             return true;
         }
@@ -2577,7 +2577,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 15 maps to Advanced11.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced11);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 21);
 
             return true;
         }
@@ -2594,7 +2594,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 16 maps to Advanced12.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced12);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 22);
 
             return true;
         }
@@ -2611,7 +2611,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 17 maps to Advanced13.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced13);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 23);
 
             return true;
         }
@@ -2628,7 +2628,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             cgiList = new List<CameraCgiInfo>();
             // Advanced 18 maps to Advanced14.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced14);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 24);
 
             return true;
         }
@@ -2646,7 +2646,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             cgiList = new List<CameraCgiInfo>();
             // Advanced 19 maps to Advanced15. Advanced16 to Advanced19 are never set by any of
             // these methods.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.Advanced15);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 25);
 
             return true;
         }
@@ -2672,7 +2672,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // the caller's list is left as it was and false is returned.
             cgiList = new List<CameraCgiInfo>();
             // Demo 1 sets the scene value with its change flag, and no commands are added.
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo1);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 26);
 
             return true;
         }
@@ -2697,7 +2697,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Demo 2 follows the same rule: with no version nothing is recorded, otherwise only
             // the flag is set.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo2);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 27);
 
             return true;
         }
@@ -2721,7 +2721,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Demo 3 also records nothing when the version string is null or empty.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo3);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 28);
 
             return true;
         }
@@ -2745,7 +2745,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // Demo 4 also records nothing when the version string is null or empty.
             cgiList = new List<CameraCgiInfo>();
-            SetItemValueFlag(DeviceProperty.QualitySceneSelect, (int)eQualitySceneSelect.H264Demo4);
+            SetItemValueFlag(DeviceProperty.QualitySceneSelect, 29);
 
             return true;
         }
@@ -2761,9 +2761,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 「Image aspect information」
             Dictionary<int, object> imgAspectInf = new Dictionary<int, object>();
             // Aspect values are sent as the text "4_3" or "16_9".
-            imgAspectInf.Add((int)eImageRatio.eImageRatio4_3, "4_3");
-            imgAspectInf.Add((int)eImageRatio.eImageRatio16_9, "16_9");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageRatio, imgAspectInf);
+            imgAspectInf.Add((int)eImageRatio.ImageRatio4_3, "4_3");
+            imgAspectInf.Add((int)eImageRatio.ImageRatio16_9, "16_9");
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageRatio] = imgAspectInf;
 
             // 「Image size」
             Dictionary<int, object> imgSize = new Dictionary<int, object>();
@@ -2771,14 +2771,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // one of these two.
             imgSize.Add((int)eImageCaptureMode.vga, "vga");
             imgSize.Add((int)eImageCaptureMode.d1, "d1");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageCaptureMode, imgSize);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageCaptureMode] = imgSize;
 
             // 「Image switch channel select」
             Dictionary<int, object> imgSwChSel = new Dictionary<int, object>();
             // The channel select value is text: MJPEG is "0" and H.264 is "1".
-            imgSwChSel.Add((int)eImageSwChSel.MJpeg, "0");
-            imgSwChSel.Add((int)eImageSwChSel.H264, "1");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageChSelect, imgSwChSel);
+            imgSwChSel.Add(0, "0");
+            imgSwChSel.Add(1, "1");
+            m_DeviceValTable[(int)eCamParamKinds.CamParmImageChSelect] = imgSwChSel;
 
             // 「Image stream select」
             Dictionary<int, object> imgStreamSel = new Dictionary<int, object>();
@@ -2788,7 +2788,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             imgStreamSel.Add(1, @"2");
             imgStreamSel.Add(2, @"3");
             imgStreamSel.Add(3, @"4");
-            m_DeviceValTable.Add((int)CameraBase.CameraCgiKind.eImageStreamSelect, imgStreamSel);
+            m_DeviceValTable[(int)eCamParamKinds.CamParmStreamMode] = imgStreamSel;
         }
         #endregion
 
@@ -2856,7 +2856,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         sendCGI = null;
                         // This branch always sends a 4:3 aspect with the capture mode, so the mode
                         // and ratio reach the camera together.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio4_3, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio4_3, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2883,7 +2883,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         sendCGI = null;
                         // This pairs the vga mode with a 16:9 ratio, for example 640x360 → vga
                         // plus "16_9".
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio16_9, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio16_9, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2933,7 +2933,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // 本体設定毎のデータ設定
                         sendCGI = null;
                         // The 4:3 H.264 sizes send the 4:3 ratio.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio4_3, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio4_3, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2957,7 +2957,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // 本体設定毎のデータ設定
                         sendCGI = null;
                         // The 16:9 H.264 sizes send vga with the 16:9 ratio.
-                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.eImageRatio16_9, ref sendCGI);
+                        errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageRatio, (int)eImageRatio.ImageRatio16_9, ref sendCGI);
                         if (0 != errState)
                         {
                             return errState;
@@ -2972,7 +2972,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // Channel select is always MJPEG whenever any resolution changed, even when the
                 // mode came from an H.264 value. It is also added when no resolution matched, so
                 // this command can be the only one sent.
-                errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageChSelect, (int)eImageSwChSel.MJpeg, ref sendCGI);
+                errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmImageChSelect, 0, ref sendCGI);
                 if (0 != errState)
                 {
                     return errState;
@@ -2988,7 +2988,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 SendCGIText cgiText = new SendCGIText();
                 // The command type is the parent model's image-mode type, so this model is sent
                 // the same way as its parent.
-                cgiText.CGIType = (int)eSetCgiWoSession.SetImageModeSW396;
+                cgiText.CGIType = (int)eCGIKinds.CamCgiImgMode;
                 cgiText.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiImgMode);
                 cgiText.CGIParm = CombainCGIParms(sendCGIs);
 
@@ -3049,7 +3049,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         || (int)val == (int)eJpegResolution.JpegResolution640x480
                         || (int)val == (int)eJpegResolution.JpegResolutionD1
                         || (int)val == (int)eJpegResolution.JpegResolution1280x960
-                        || (int)val == (int)eJpegResolution.JpegResolution1920x1440)
+                        || (int)val == (int)eJpegResolution.JpegResolution400x300)
                     {
                         // 4:3 sizes, including D1, 1280x960 and 1920x1440, use the 4:3 parameter.
                         errState = CreateCGIParm(CameraBase.eCamParamKinds.CamParmJpegResolution4_3, (int)val, ref sendCGI);
@@ -3158,7 +3158,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 // 送信電文文字列保持クラスに、JPEG設定のCGIの文字列を追加する
                 cgiText = new SendCGIText();
-                cgiText.CGIType = (int)eSetCgiWoSession.SetAuxModeSW396;
+                cgiText.CGIType = (int)eCGIKinds.CamCgiJpeg;
                 cgiText.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiJpeg);
                 cgiText.CGIParm = CombainCGIParms(sendCGIs);
                 CgiSendTable.Add(cgiText);

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using CameraBase;
 
 namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
     /// <summary>
@@ -20,7 +19,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             List<DeviceProperty> dataNotSetList = new List<DeviceProperty>();
            //[007.01-001] Start
             // カメラ名称.Ch1_
-            dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh1);
+            dataNotSetList.Add(DeviceProperty.BasicCameraTitle);
             // カメラ名称.Ch2_
             dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh2);
             // カメラ名称.Ch3_
@@ -29,7 +28,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             dataNotSetList.Add(DeviceProperty.BasicCameraTitleCh4);
 
             // カメラID.Ch1_
-            dataNotSetList.Add(DeviceProperty.BasicCameraIDCh1);
+            dataNotSetList.Add(DeviceProperty.BasicCameraID);
             // カメラID.Ch2_
             dataNotSetList.Add(DeviceProperty.BasicCameraIDCh2);
             // カメラID.Ch3_
@@ -38,13 +37,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             dataNotSetList.Add(DeviceProperty.BasicCameraIDCh4);
 
             // ユニキャスト 画像ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1UnicastImagePort1);
+            dataNotSetList.Add(DeviceProperty.H264UnicastImagePort1);
             // ユニキャスト 音声ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1UnicastAudioPort1);
+            dataNotSetList.Add(DeviceProperty.H264UnicastAudioPort1);
             // IPアドレス.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1MulticastAddr1);
+            dataNotSetList.Add(DeviceProperty.H264MulticastAddr1);
             // ポート番号.第1ストリーム
-            dataNotSetList.Add(DeviceProperty.H264Ch1MulticastPort1);
+            dataNotSetList.Add(DeviceProperty.H264MulticastPort1);
             // 第１動画ストリーム
             dataNotSetList.Add(DeviceProperty.H264UnicastAudioPort1);
             // 第２動画ストリーム
@@ -86,7 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             md3.Add(0, "1.3m");
             // If m_DeviceValTable is a Dictionary, Add throws when the key already exists, so this
             // method must run only once per table unless the entries are cleared first.
-            m_DeviceValTable.Add(18, md3);
+            m_DeviceValTable[18] = md3;
 
             Dictionary<int, object> md5;
             md5 = new Dictionary<int, object>();
@@ -94,19 +93,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // carries, not the rate itself.
             md5.Add(0, "30");
             md5.Add(1, "60");
-            m_DeviceValTable.Add(26, md5);
+            m_DeviceValTable[26] = md5;
 
             Dictionary<int, object> md2;
             md2 = new Dictionary<int, object>();
             md2.Add(0, "4_3");
             md2.Add(1, "16_9");
-            m_DeviceValTable.Add(19, md2);
+            m_DeviceValTable[19] = md2;
 
             Dictionary<int, object> md1;
             md1 = new Dictionary<int, object>();
             md1.Add(0, "0");
             md1.Add(1, "1");
-            m_DeviceValTable.Add(21, md1);
+            m_DeviceValTable[21] = md1;
 
             Dictionary<int, object> md;
             md = new Dictionary<int, object>();
@@ -114,7 +113,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // table. Only 24 and 25 resolve, to "0" and "2".
             md.Add(24, "0");
             md.Add(25, "2");
-            m_DeviceValTable.Add(290, md);
+            m_DeviceValTable[290] = md;
 
             // This is set after the tables are filled and turns the frame-rate mode flag off for
             // this model.
@@ -142,18 +141,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             md.Add(7, "20");
             md.Add(8, "30");
             //[AM1208.01-001] Start H.264/JPEGベースレートテーブルKeyが間違っているので修正
-            m_DeviceValTable.Add(84, md);
+            m_DeviceValTable[84] = md;
             // Keys 84, 117, 137 and 157 must each be distinct from the others and from 335–338. A
             // repeated key makes the Dictionary Add throw.
-            m_DeviceValTable.Add(117, md);
-            m_DeviceValTable.Add(137, md);
-            m_DeviceValTable.Add(157, md);
+            m_DeviceValTable[117] = md;
+            m_DeviceValTable[137] = md;
+            m_DeviceValTable[157] = md;
             //[AM1208.01-001] End
-            m_DeviceValTable.Add(335, md);
+            m_DeviceValTable[335] = md;
             // Keys 335 to 338 share the same rate list as the keys above.
-            m_DeviceValTable.Add(336, md);
-            m_DeviceValTable.Add(337, md);
-            m_DeviceValTable.Add(338, md);
+            m_DeviceValTable[336] = md;
+            m_DeviceValTable[337] = md;
+            m_DeviceValTable[338] = md;
         }
 
         /// <summary>

@@ -510,10 +510,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // That result alone sets IsSave.
                     case CameraBase.DeviceProperty.H264Binary:
                     case CameraBase.DeviceProperty.H264PacketSizeMax:
-                    case CameraBase.DeviceProperty.H264Ch1UnicastImagePort1:
-                    case CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1:
-                    case CameraBase.DeviceProperty.H264Ch1MulticastAddr1:
-                    case CameraBase.DeviceProperty.H264Ch1MulticastPort1:
+                    case CameraBase.DeviceProperty.H264UnicastImagePort1:
+                    case CameraBase.DeviceProperty.H264UnicastAudioPort1:
+                    case CameraBase.DeviceProperty.H264MulticastAddr1:
+                    case CameraBase.DeviceProperty.H264MulticastPort1:
                         IsSave = NotSupportPropertyCheck(type, ref errlist);
                         break;
 
@@ -1712,10 +1712,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_PropertyString.Add(CameraBase.DeviceProperty.H264PacketSize, _Work);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264Binary, _Work);
             m_PropertyString.Add(CameraBase.DeviceProperty.H264PacketSizeMax, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1UnicastImagePort1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1MulticastAddr1, _Work);
-            m_PropertyString.Add(CameraBase.DeviceProperty.H264Ch1MulticastPort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264UnicastImagePort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264UnicastAudioPort1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264MulticastAddr1, _Work);
+            m_PropertyString.Add(CameraBase.DeviceProperty.H264MulticastPort1, _Work);
 
             // 映像補正使用（手動）
             _Work = new List<LanguageItemInfo>();
@@ -2497,18 +2497,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Properties in this list are never written to the camera. The per-channel titles and
             // IDs, the unicast and multicast ports, and the combined capture mode are all in it.
             List<CameraBase.DeviceProperty> list = new List<CameraBase.DeviceProperty>();
-            list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh1);
+            list.Add(CameraBase.DeviceProperty.BasicCameraTitle);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh2);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh3);
             list.Add(CameraBase.DeviceProperty.BasicCameraTitleCh4);
-            list.Add(CameraBase.DeviceProperty.BasicCameraIDCh1);
+            list.Add(CameraBase.DeviceProperty.BasicCameraID);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh2);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh3);
             list.Add(CameraBase.DeviceProperty.BasicCameraIDCh4);
-            list.Add(CameraBase.DeviceProperty.H264Ch1UnicastImagePort1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1UnicastAudioPort1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1MulticastAddr1);
-            list.Add(CameraBase.DeviceProperty.H264Ch1MulticastPort1);
+            list.Add(CameraBase.DeviceProperty.H264UnicastImagePort1);
+            list.Add(CameraBase.DeviceProperty.H264UnicastAudioPort1);
+            list.Add(CameraBase.DeviceProperty.H264MulticastAddr1);
+            list.Add(CameraBase.DeviceProperty.H264MulticastPort1);
             list.Add(CameraBase.DeviceProperty.JpegH264ImageCaptureMode);
             SetDataNotSetList = list;
         }
@@ -2527,19 +2527,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             deviceValTable.Add(0, "1.3m");
             // m_DeviceValTable.Add throws if key 18, 19 or 21 is already present, so this method
             // must run only once per table.
-            m_DeviceValTable.Add(18, deviceValTable);
+            m_DeviceValTable[18] = deviceValTable;
 
             // In table 19, index 0 is "4_3" and index 1 is "16_9". This matches the ratio indexes
             // 0 and 1 chosen in the capture-mode command.
             deviceValTable = new Dictionary<int, object>();
             deviceValTable.Add(0, "4_3");
             deviceValTable.Add(1, "16_9");
-            m_DeviceValTable.Add(19, deviceValTable);
+            m_DeviceValTable[19] = deviceValTable;
 
             deviceValTable = new Dictionary<int, object>();
             deviceValTable.Add(0, "0");
             deviceValTable.Add(1, "1");
-            m_DeviceValTable.Add(21, deviceValTable);
+            m_DeviceValTable[21] = deviceValTable;
 
             // Frame-rate-based image modes are turned off for this model.
             ImageFpsMode = false;
@@ -2989,7 +2989,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             if (0 < _SendParmTable.Count)
             {
                 SendCGIText sendtext = new SendCGIText();
-                sendtext.CGIType = (int)CameraBase.eCGIExecType.eCGIType_Put;
+                sendtext.CGIType = (int)eCGIKinds.CamCgiImgMode;
                 sendtext.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiImgMode);
                 sendtext.CGIParm = CombainCGIParms(_SendParmTable);
                 CgiSendTable.Add(sendtext);

@@ -94,18 +94,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             List<DeviceProperty> dps = new List<DeviceProperty>();                                              // 反映確認不要項目
             // Titles, IDs and ch1 H.264 ports/addresses appear only in this list and not in the
             // no-check list above. The two lists are not mirror images at the top.
-            dps.Add(DeviceProperty.BasicCameraTitleCh1);                                                        // カメラタイトル ch1
+            dps.Add(DeviceProperty.BasicCameraTitle);                                                        // カメラタイトル ch1
             dps.Add(DeviceProperty.BasicCameraTitleCh2);                                                        // カメラタイトル ch2
             dps.Add(DeviceProperty.BasicCameraTitleCh3);                                                        // カメラタイトル ch3
             dps.Add(DeviceProperty.BasicCameraTitleCh4);                                                        // カメラタイトル ch4
-            dps.Add(DeviceProperty.BasicCameraIDCh1);                                                           // カメラID ch1
+            dps.Add(DeviceProperty.BasicCameraID);                                                           // カメラID ch1
             dps.Add(DeviceProperty.BasicCameraIDCh2);                                                           // カメラID ch2
             dps.Add(DeviceProperty.BasicCameraIDCh3);                                                           // カメラID ch3
             dps.Add(DeviceProperty.BasicCameraIDCh4);                                                           // カメラID ch4
-            dps.Add(DeviceProperty.H264Ch1UnicastImagePort1);                                                   // H264ユニキャストポート(映像)ch1
-            dps.Add(DeviceProperty.H264Ch1UnicastAudioPort1);                                                   // H264ユニキャストポート(音声)ch1
-            dps.Add(DeviceProperty.H264Ch1MulticastAddr1);                                                      // H264マルチキャストアドレス ch1
-            dps.Add(DeviceProperty.H264Ch1MulticastPort1);                                                      // H264マルチキャストポート ch1
+            dps.Add(DeviceProperty.H264UnicastImagePort1);                                                   // H264ユニキャストポート(映像)ch1
+            dps.Add(DeviceProperty.H264UnicastAudioPort1);                                                   // H264ユニキャストポート(音声)ch1
+            dps.Add(DeviceProperty.H264MulticastAddr1);                                                      // H264マルチキャストアドレス ch1
+            dps.Add(DeviceProperty.H264MulticastPort1);                                                      // H264マルチキャストポート ch1
             // From here down the entries follow the same order as the no-check list, item for
             // item, so the two can be compared line by line.
             dps.Add(DeviceProperty.Jpeg3Resolution);                                                            // Jpeg3解像度
@@ -174,15 +174,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             // DeviceProperty and NwDeviceProperty keys are both cast to int and share
             // m_DeviceValTable. Their int values must stay distinct, or the two properties would
             // land on one key.
-            m_DeviceValTable.Add((int)DeviceProperty.ImageCaptureModeCh1, IMAGE_CAPTURE_MODE_ALL_SIZE);
-            m_DeviceValTable.Add((int)DeviceProperty.ImageCaptureModeCh4, IMAGE_CAPTURE_MODE_ALL_SIZE);
+            m_DeviceValTable[(int)DeviceProperty.ImageCaptureModeCh1] = IMAGE_CAPTURE_MODE_ALL_SIZE;
+            m_DeviceValTable[(int)DeviceProperty.ImageCaptureModeCh4] = IMAGE_CAPTURE_MODE_ALL_SIZE;
 
             // Mount position: 1 is ceiling and 2 is wall. There is no entry for 0.
             Dictionary<int, object> MULTI_MOUNT_POS_ALL = new Dictionary<int, object>();
             MULTI_MOUNT_POS_ALL.Add(1, "ceiling");                          // 天井
             MULTI_MOUNT_POS_ALL.Add(2, "wall");                             // 壁面
-            m_DeviceValTable.Add((int)DeviceProperty.MountPositionCh1, MULTI_MOUNT_POS_ALL);
-            m_DeviceValTable.Add((int)DeviceProperty.MountPositionCh4, MULTI_MOUNT_POS_ALL);
+            m_DeviceValTable[(int)DeviceProperty.MountPositionCh1] = MULTI_MOUNT_POS_ALL;
+            m_DeviceValTable[(int)DeviceProperty.MountPositionCh4] = MULTI_MOUNT_POS_ALL;
  
             // This ch1 table differs from the ch2/ch3 table below only at key 18, which is
             // "3m_fisheye" here and "fisheye" there. Keys 19 to 26 send the same strings in both.
@@ -196,7 +196,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             IMAGE_CAPPTURE_MODE_A1.Add(24, "double_1_f");                   // ダブル 1分割
             IMAGE_CAPPTURE_MODE_A1.Add(25, "double_f_4");                   // ダブル 4分割
             IMAGE_CAPPTURE_MODE_A1.Add(26, "4stream");                      // 4ストリーム配信
-            m_DeviceValTable.Add((int)NwDeviceProperty.ImageCapModeCh1, IMAGE_CAPPTURE_MODE_A1);
+            m_DeviceValTable[(int)NwDeviceProperty.ImageCapModeCh1] = IMAGE_CAPPTURE_MODE_A1;
 
             // This one instance is shared by ch2 and ch3.
             Dictionary<int, object> IMAGE_CAPPTURE_MODE = new Dictionary<int, object>();
@@ -209,8 +209,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             IMAGE_CAPPTURE_MODE.Add(24, "double_1_f");                      // ダブル 1分割
             IMAGE_CAPPTURE_MODE.Add(25, "double_f_4");                      // ダブル 4分割
             IMAGE_CAPPTURE_MODE.Add(26, "4stream");                         // 4ストリーム配信
-            m_DeviceValTable.Add((int)NwDeviceProperty.ImageCapModeCh2, IMAGE_CAPPTURE_MODE);
-            m_DeviceValTable.Add((int)NwDeviceProperty.ImageCapModeCh3, IMAGE_CAPPTURE_MODE);
+            m_DeviceValTable[(int)NwDeviceProperty.ImageCapModeCh2] = IMAGE_CAPPTURE_MODE;
+            m_DeviceValTable[(int)NwDeviceProperty.ImageCapModeCh3] = IMAGE_CAPPTURE_MODE;
 
             // Aspect ratio keys 0, 1 and 2 are also the suffixes used by the CapMode0/1/2
             // resolution tables: 0 is 4:3, 1 is 16:9 and 2 is 1:1.
@@ -218,13 +218,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
             IMAGE_ASPECT_RATIO.Add(0, "4_3");                               // 4:3
             IMAGE_ASPECT_RATIO.Add(1, "16_9");                              // 16:9
             IMAGE_ASPECT_RATIO.Add(2, "1_1");                               // 1:1
-            m_DeviceValTable.Add((int)DeviceProperty.ImageAspectRatioCh1, IMAGE_ASPECT_RATIO);
-            m_DeviceValTable.Add((int)DeviceProperty.ImageAspectRatioCh4, IMAGE_ASPECT_RATIO);
+            m_DeviceValTable[(int)DeviceProperty.ImageAspectRatioCh1] = IMAGE_ASPECT_RATIO;
+            m_DeviceValTable[(int)DeviceProperty.ImageAspectRatioCh4] = IMAGE_ASPECT_RATIO;
 
             // Registered with no entries, so every index looked up under this property finds no
             // camera value.
             Dictionary<int, object> BASIC_CAMERA_MOUNT_POSITION = new Dictionary<int, object>();
-            m_DeviceValTable.Add((int)DeviceProperty.BasicCamera4MountPosition, BASIC_CAMERA_MOUNT_POSITION);
+            m_DeviceValTable[(int)DeviceProperty.BasicCamera4MountPosition] = BASIC_CAMERA_MOUNT_POSITION;
         }
 
         /// <summary>
