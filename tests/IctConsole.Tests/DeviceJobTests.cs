@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Net;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
@@ -156,6 +157,23 @@ namespace IctConsole.Tests
                 Assert.Equal((int)DevSettingData.ConstUserAuthState.Fail, data.UserAuthState);
                 Assert.Equal(DeviceCtrl.MakeDllRetCode(200, 28031), dev.Result);
             }
+        }
+
+        [Fact]
+        public void ADeviceThatDoesNotAnswerThePingOrWaitsAfterACancelFails()
+        {
+            // TEST-NET-2 (RFC 5737): nothing answers there
+            TargetDeviceInfo gone = new TargetDeviceInfo { Id = 1, IpAddress = IPAddress.Parse("198.51.100.77"), HttpPort = 80, DevType = 1, ModelNo = (int)ModelCamera.MC_UNKNOWN };
+            SetDataRequestModel model = new SetDataRequestModel();
+            model.InitializeSetDataRequestModel(true, new Dictionary<int, DevSettingData>(), StandIn.NewFolder());
+
+            List<eProgressDeviceStates> states = StandIn.Run(model, gone);
+            Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);
+            Assert.Equal(DeviceCtrl.MakeDllRetCode(18006, 18004), gone.Result);
+
+            states = StandIn.Run(model, gone, true);
+            Assert.Equal(eProgressDeviceStates.Error, Assert.Single(states));
+            Assert.Equal(DeviceCtrl.MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, (int)eDllRetArgErr.CM_SEND_CANCEL), gone.Result);
         }
     }
 }

@@ -50,13 +50,18 @@ namespace IctConsole.Tests
 
         /// <summary>
         /// Runs a job model as the controller does (state and end callbacks, then ProcessStart) and returns the
-        /// states the devices were reported in, in order.
+        /// states the device was reported in, in order (cancel: the run is cancelled before it starts).
         /// </summary>
-        public static List<eProgressDeviceStates> Run(ProcessBaseModel model, params TargetDeviceInfo[] devices)
+        public static List<eProgressDeviceStates> Run(ProcessBaseModel model, TargetDeviceInfo device, bool cancel = false)
         {
             List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
             TaskCompletionSource<bool> done = new TaskCompletionSource<bool>();
-            model.InitializeBasic(new List<TargetDeviceInfo>(devices), 4, new System.Threading.CancellationTokenSource());
+            System.Threading.CancellationTokenSource cancelTokenSrc = new System.Threading.CancellationTokenSource();
+            if (cancel)
+            {
+                cancelTokenSrc.Cancel();
+            }
+            model.InitializeBasic(new List<TargetDeviceInfo> { device }, 4, cancelTokenSrc);
             model.CallbackChangedExecuteState = dev => { lock (states) states.Add(dev.DeviceState); };
             model.CallbackEndProcess = () => done.TrySetResult(true);
             model.ProcessStart();
