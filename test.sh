@@ -4,7 +4,7 @@
 set -o pipefail
 cd "$(dirname "$0")"
 if [ -z "$DISPLAY" ] && [ -z "$TEST_SH_IN_XVFB" ]; then
-    TEST_SH_IN_XVFB=1 exec xvfb-run -a -s "-screen 0 1280x1024x24" "$0" "$@"
+    TEST_SH_IN_XVFB=1 exec xvfb-run -a -s "-screen 0 1280x1024x24 -noreset" "$0" "$@"
 fi
 dotnet build Lorvolin.sln -nologo -v q -clp:ErrorsOnly || { echo "build failed"; echo "0 passed, 1 failed"; exit 1; }
 XUNIT=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
