@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// class's choice lists, default values, black-and-white device strings and quick image
     /// adjustment command lists with this model's own.
     /// </summary>
-    public class CameraSP306 : CameraSF346
+    public partial class CameraSP306 : CameraSF346
     {
         // コンストラクタ
         #region Constructor
@@ -33,7 +33,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         /// <param name="wordCtrl">ワードコントロールへの参照</param>
         //=====================================================================================
-        public override void CreatePropertyStringTable(WordingCtrl wordCtrl)
+        protected override void CreatePropertyStringTable(WordingCtrl wordCtrl)
         {
             // A null word control is rejected before anything is built, so m_PropertyString is
             // never left half filled because of a missing argument.
@@ -1027,14 +1027,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             base.PropertyValueInit();
 
             // 基本設定
-            m_PropertyValue[(int)DeviceProperty.BasicCameraName] = @"WV-SP306";
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = @"WV-SP306";
 
             // 白黒切換
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhite] = eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
 
             // The level and time defaults go with the BlackWhiteAuto1 default set just above.
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteLevel] = eBlackWhiteLevel.High;
-            m_PropertyValue[(int)DeviceProperty.ImageBlackWhiteTime] = eBlackWhiteTime.Time10;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNightLevel] = eBlackWhiteLevel.High;
+            m_PropertyValue[(int)DeviceProperty.ImageDwellTime] = eBlackWhiteTime.Time10;
         }
 
         // カメラ固有機能(白黒切換)の値をテーブルに追加
@@ -1043,14 +1043,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // This maps each black-and-white mode value to the string used for that item in the
             // device value table.
             Dictionary<int, object> tmp = new Dictionary<int, object>();
-            tmp.Add((int)CameraDefine.eBlackWhite.Off, "off");
-            tmp.Add((int)CameraDefine.eBlackWhite.On, "on");
-            tmp.Add((int)CameraDefine.eBlackWhite.BlackWhiteAuto1, "auto1");
-            tmp.Add((int)CameraDefine.eBlackWhite.BlackWhiteAuto2, "auto2");
-            tmp.Add((int)CameraDefine.eBlackWhite.BlackWhiteAuto3, "auto3");
+            tmp.Add((int)eBlackWhite.BlackWhiteOff, "off");
+            tmp.Add((int)eBlackWhite.BlackWhiteOn, "on");
+            tmp.Add((int)eBlackWhite.BlackWhiteAuto1, "auto1");
+            tmp.Add((int)eBlackWhite.BlackWhiteAuto2, "auto2");
+            tmp.Add((int)eBlackWhite.BlackWhiteAuto3, "auto3");
             // m_DeviceValTable.Add throws if the black-and-white item number is already in the
             // table, so this method may add it only once per table.
-            m_DeviceValTable.Add((int)eCgiChangeconfigItemNo.ECCCIBlackWhite, tmp);
+            m_DeviceValTable.Add((int)eCamParamKinds.CamCgiBlackWhite, tmp);
         }
 
         //-------------------------------------------------------------------------
@@ -1069,25 +1069,25 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // Each entry holds a message mode, an item number and a third number. Only that third
             // number varies from entry to entry, for example 3 on the R gain entry and 1 and 2 on
             // the last two entries.
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeCapture, (int)eCgiChangecaptureItemNo.ECCISceneFile, 0));                  // 撮像モード
+            tmpCgiList.Add(new CameraCgiInfo(19, 200, 0));                  // 撮像モード
 
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIColorMatrix, 0));                       // 色マトリクス
+            tmpCgiList.Add(new CameraCgiInfo(18, 175, 0));                       // 色マトリクス
 
             // ホワイトバランス
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbMode, 0));                            // ホワイトバランス
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbSensor, 0));                          // Wbセンサ
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbCwMode, 0));                          // Wb明度設定
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbCwR, 0));                             // Wb明度設定R
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbCwB, 0));                             // Wb明度設定B
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbRGain, 3));                           // Wbタイムチューニング機能R
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbRGainSetting, 0));                    // Wbタイムチューニング機能R設定値
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbBGain, 0));                           // Wbタイムチューニング機能B
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbBGainSetting, 0));                    // Wbタイムチューニング機能B設定値
+            tmpCgiList.Add(new CameraCgiInfo(18, 177, 0));                            // ホワイトバランス
+            tmpCgiList.Add(new CameraCgiInfo(18, 178, 0));                          // Wbセンサ
+            tmpCgiList.Add(new CameraCgiInfo(18, 179, 0));                          // Wb明度設定
+            tmpCgiList.Add(new CameraCgiInfo(18, 182, 0));                             // Wb明度設定R
+            tmpCgiList.Add(new CameraCgiInfo(18, 183, 0));                             // Wb明度設定B
+            tmpCgiList.Add(new CameraCgiInfo(18, 185, 3));                           // Wbタイムチューニング機能R
+            tmpCgiList.Add(new CameraCgiInfo(18, 186, 0));                    // Wbタイムチューニング機能R設定値
+            tmpCgiList.Add(new CameraCgiInfo(18, 187, 0));                           // Wbタイムチューニング機能B
+            tmpCgiList.Add(new CameraCgiInfo(18, 188, 0));                    // Wbタイムチューニング機能B設定値
 
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeConfig, (int)eCgiChangeconfigItemNo.ECCCISatCorrect, 1));           // 彩度補正機能
+            tmpCgiList.Add(new CameraCgiInfo(17, 18, 1));           // 彩度補正機能
             // This entry uses the ChangeCamera mode together with an item number taken from the
             // change-config item enum.
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeCamera, (int)eCgiChangeconfigItemNo.ECCCILowLuxCorrect, 2));        // 低照度補正機能
+            tmpCgiList.Add(new CameraCgiInfo(16, 199, 2));        // 低照度補正機能
 
             // The caller's list is replaced as a whole, not appended to.
             cgiList = tmpCgiList;
@@ -1113,22 +1113,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // entries.
             List<CameraCgiInfo> tmpCgiList = new List<CameraCgiInfo>();
 
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeCapture, (int)eCgiChangecaptureItemNo.ECCISceneFile, 0));          // 撮像モード
+            tmpCgiList.Add(new CameraCgiInfo(19, 200, 0));          // 撮像モード
 
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIColorMatrix, 0));               // 色マトリクス
+            tmpCgiList.Add(new CameraCgiInfo(18, 175, 0));               // 色マトリクス
 
             // ホワイトバランス
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbMode, 0));                    // ホワイトバランス
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbSensor, 0));                  // Wbセンサ
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbCwMode, 0));                  // Wb明度設定
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbRGain, 3));                   // Wbタイムチューニング機能R
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbRGainSetting, 0));            // Wbタイムチューニング機能R設定値
+            tmpCgiList.Add(new CameraCgiInfo(18, 177, 0));                    // ホワイトバランス
+            tmpCgiList.Add(new CameraCgiInfo(18, 178, 0));                  // Wbセンサ
+            tmpCgiList.Add(new CameraCgiInfo(18, 179, 0));                  // Wb明度設定
+            tmpCgiList.Add(new CameraCgiInfo(18, 185, 3));                   // Wbタイムチューニング機能R
+            tmpCgiList.Add(new CameraCgiInfo(18, 186, 0));            // Wbタイムチューニング機能R設定値
             // Here the B gain entry has 3 as its third number, where version 16 has 0.
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbBGain, 3));                   // Wbタイムチューニング機能B
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMConfig, (int)eCgiConfigItemNo.ECCIWbBGainSetting, 0));            // Wbタイムチューニング機能B設定値
+            tmpCgiList.Add(new CameraCgiInfo(18, 187, 3));                   // Wbタイムチューニング機能B
+            tmpCgiList.Add(new CameraCgiInfo(18, 188, 0));            // Wbタイムチューニング機能B設定値
 
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeConfig, (int)eCgiChangeconfigItemNo.ECCCISatCorrect, 1));   // 彩度補正機能
-            tmpCgiList.Add(new CameraCgiInfo((int)eCgiMsgMode.ECMChangeCamera, (int)eCgiChangeconfigItemNo.ECCCILowLuxCorrect, 2)); // 低照度補正機能
+            tmpCgiList.Add(new CameraCgiInfo(17, 18, 1));   // 彩度補正機能
+            tmpCgiList.Add(new CameraCgiInfo(16, 199, 2)); // 低照度補正機能
 
             // The caller's list is replaced as a whole.
             cgiList = tmpCgiList;
@@ -1140,5 +1140,22 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             return true;
         }
         #endregion
+
+        /// <summary>
+        /// セキュリティ-アクセスレベル1～18の表示文言テーブルを作成する
+        /// </summary>
+        /// <param name="wordCtrl">表示文字列管理クラスオブジェクト</param>
+        private void CreatePropertyStringTable_SecurityAccessControl(WordingCtrl wordCtrl)
+        {
+            for (int i = 0; i < 18; i++)
+            {
+                List<LanguageItemInfo> prop = new List<LanguageItemInfo>();
+                prop.Add(new LanguageItemInfo(wordCtrl.GetWord(77000682), 1));
+                prop.Add(new LanguageItemInfo(wordCtrl.GetWord(77000683), 2));
+                prop.Add(new LanguageItemInfo(wordCtrl.GetWord(77000684), 3));
+                prop.Add(new LanguageItemInfo("", -1));
+                m_PropertyString.Add(DeviceProperty.SecurityAccess1 + 3 * i, prop);
+            }
+        }
     }
 }

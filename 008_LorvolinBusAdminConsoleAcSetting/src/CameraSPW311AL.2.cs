@@ -264,20 +264,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			Dictionary<int, object> dictionary = new Dictionary<int, object>();
 			dictionary.Add(0, "1.3m");
 			dictionary.Add(1, "2m");
-			this.m_DeviceValTable.Add(18, dictionary);
+			this.m_DeviceValTable[18] = dictionary;
 			Dictionary<int, object> dictionary2 = new Dictionary<int, object>();
 			dictionary2.Add(0, "30");
 			dictionary2.Add(1, "60");
-			this.m_DeviceValTable.Add(26, dictionary2);
+			this.m_DeviceValTable[26] = dictionary2;
 			Dictionary<int, object> dictionary3 = new Dictionary<int, object>();
 			dictionary3.Add(0, "4_3");
 			dictionary3.Add(1, "16_9");
-			this.m_DeviceValTable.Add(19, dictionary3);
-			this.m_DeviceValTable.Add(22, dictionary3);
+			this.m_DeviceValTable[19] = dictionary3;
+			this.m_DeviceValTable[22] = dictionary3;
 			Dictionary<int, object> dictionary4 = new Dictionary<int, object>();
 			dictionary4.Add(0, "0");
 			dictionary4.Add(1, "1");
-			this.m_DeviceValTable.Add(21, dictionary4);
+			this.m_DeviceValTable[21] = dictionary4;
 			Dictionary<int, object> dictionary5 = new Dictionary<int, object>();
 			dictionary5.Add(0, "0");
 			dictionary5.Add(1, "1");
@@ -291,7 +291,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			dictionary5.Add(13, "7");
 			dictionary5.Add(16, "8");
 			dictionary5.Add(17, "9");
-			this.m_DeviceValTable.Add(290, dictionary5);
+			this.m_DeviceValTable[290] = dictionary5;
 			// This switches on the frame-rate-based capture mode handling for this model.
 			this.ImageFpsMode = true;
 		}
@@ -399,7 +399,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			// compared with the value before editing so that the automatic adjustments run only
 			// when the mode actually changes.
 			eImageCaptureMode eImageCaptureMode = (eImageCaptureMode)propertyValue[28];
-			eImageCaptureMode eImageCaptureMode2 = (eImageCaptureMode)this.m_PropertyBeforeValue[28];
+			eImageCaptureMode eImageCaptureMode2 = (eImageCaptureMode)this.m_PropertyBeforeValue[(int)DeviceProperty.JpegH264ImageCaptureMode];
 			// Index 58 holds the H.264 stream 1 frame rate code, and -1 means it is not set, so
 			// the frame rate is left alone.
 			int num = (int)propertyValue[58];
@@ -481,7 +481,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 					// Indexes 139 and 140 hold the wide-dynamic-range and face settings. In 60fps
 					// mode wide dynamic range is forced off, and face detection is cleared only
 					// when wide dynamic range was on.
-					if ((int)this.m_PropertyValue[139] != 0)
+					if ((int)this.m_PropertyValue[(int)DeviceProperty.ImageSD_WDR] != 0)
 					{
 						base.SetItemValueFlag(CameraBase.DeviceProperty.ImageSD_WDR, 0);
 						// Each property is recorded only once in errlist, so an entry added by an
@@ -490,7 +490,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 						{
 							errlist.Add(CameraBase.DeviceProperty.ImageSD_WDR, 3);
 						}
-						if ((int)this.m_PropertyValue[140] != 0)
+						if ((int)this.m_PropertyValue[(int)DeviceProperty.ImageFaceSD] != 0)
 						{
 							base.SetItemValueFlag(CameraBase.DeviceProperty.ImageFaceSD, 0);
 							if (!errlist.ContainsKey(CameraBase.DeviceProperty.ImageFaceSD))

@@ -5,7 +5,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     /// <summary>
     /// CameraSPW531L第二代机型队列机种
     /// </summary>
-    public class CameraSPW531AL : CameraSPW531L
+    public partial class CameraSPW531AL : CameraSPW531L
     {
         /// <summary>
         /// These four lists start out null and are filled only by the two overridden init methods
@@ -401,7 +401,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             Dictionary<int, object> deviceval = new Dictionary<int, object>();
             deviceval.Add(1, "2m");
             deviceval.Add(2, "3m");
-            m_DeviceValTable.Add(18, deviceval);
+            m_DeviceValTable[18] = deviceval;
 
             // The frame rate keys are not in rate order: 0 is "30", 1 is "60", 3 is "25" and 4 is
             // "50". Key 2 is absent, so a lookup for 2 finds nothing here.
@@ -410,20 +410,20 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             fpsVal.Add(0, "30");
             fpsVal.Add(4, "50");
             fpsVal.Add(1, "60");
-            m_DeviceValTable.Add(26, fpsVal);
+            m_DeviceValTable[26] = fpsVal;
 
             // One dictionary instance is registered under both 19 and 22. A change to it applies
             // to both settings.
             Dictionary<int, object> psp = new Dictionary<int, object>();
             psp.Add(0, "4_3");
             psp.Add(1, "16_9");
-            m_DeviceValTable.Add(19, psp);
-            m_DeviceValTable.Add(22, psp);
+            m_DeviceValTable[19] = psp;
+            m_DeviceValTable[22] = psp;
 
             Dictionary<int, object> noiseReduce = new Dictionary<int, object>();
             noiseReduce.Add(0, "0");
             noiseReduce.Add(1, "1");
-            m_DeviceValTable.Add(21, noiseReduce);
+            m_DeviceValTable[21] = noiseReduce;
 
             // The keys are sparse and unordered. 0, 1, 4, 5, 8, 10, 12, 13, 16 and 17 map to "0"
             // through "9", while 7, 9, 11, 15 and 14 map to "21" to "24" and "26". No key yields
@@ -444,7 +444,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             dv.Add(11, "23");
             dv.Add(15, "24");
             dv.Add(14, "26");
-            m_DeviceValTable.Add(290, dv);
+            m_DeviceValTable[290] = dv;
 
             // This flag is set only after all capture mode tables are in place.
             ImageFpsMode = true;
@@ -510,14 +510,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             voldic.Add(16, "50");	    
 
             // The same instance backs eight keys, so a change to it affects all of them.
-            m_DeviceValTable.Add(84, voldic);
-            m_DeviceValTable.Add(117, voldic);
-            m_DeviceValTable.Add(137, voldic);
-            m_DeviceValTable.Add(157, voldic);
-            m_DeviceValTable.Add(335, voldic);
-            m_DeviceValTable.Add(336, voldic);
-            m_DeviceValTable.Add(337, voldic);
-            m_DeviceValTable.Add(338, voldic);
+            m_DeviceValTable[84] = voldic;
+            m_DeviceValTable[117] = voldic;
+            m_DeviceValTable[137] = voldic;
+            m_DeviceValTable[157] = voldic;
+            m_DeviceValTable[335] = voldic;
+            m_DeviceValTable[336] = voldic;
+            m_DeviceValTable[337] = voldic;
+            m_DeviceValTable[338] = voldic;
         }
 
         /// <summary>

@@ -21,10 +21,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             base.PropertyValueInit();
             // Both assignments follow the base call so they replace the values it sets.
-            m_PropertyValue[(int)ePropertyName.CameraTitle] = CAMERA_TITLE;
+            m_PropertyValue[(int)DeviceProperty.BasicCameraTitle] = CAMERA_TITLE;
             // This model defaults to automatic black-and-white mode instead of the inherited
             // value.
-            m_PropertyValue[(int)ePropertyName.BlackWhite] = eBlackWhite.BlackWhiteAuto1;
+            m_PropertyValue[(int)DeviceProperty.ImageDayNight] = eBlackWhite.BlackWhiteAuto1;
         }
     }
 }

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows;
 using System.Windows.Controls;
 using Lorvolin.Bus.AdminConsole.AcCommon;
-using Lorvolin.Bus.AdminConsole.AcForms.Common;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -825,6 +824,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 //Save Extファイルボタン押下時のイベント発行
                 GenerateAdminConsoleEvent((int)Define.EventCode.ExtensionSaveFile);
             }
+        }
+
+        /// <summary>
+        /// ログイン情報が変わった: ボタンの活性状態を確認し直す
+        /// </summary>
+        public void LoginInfoSettingChanged()
+        {
+            CheckConfirmBtnEnable();
+            CheckStartBtnEnable();
         }
 
         /// <summary>

@@ -2,8 +2,7 @@ using System.Collections.Generic;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
-using Lorvolin.Bus.AdminConsole.Wording;
+using Lorvolin.Bus.AdminConsole.dbAccess;
 using System;
 using Microsoft.Win32;
 using System.Data;
@@ -13,8 +12,6 @@ using System.Threading;
 using System.IO;
 using System.Collections.Concurrent;
 using System.Windows.Controls;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.ViewModel;
-using Lorvolin.Bus.AdminConsole.AcWpfControl.ViewModel;
 using System.Windows;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using System.Drawing;
@@ -256,7 +253,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ValueType lineType = 0;
                 // captureRate is passed on as the mode used to scale plate points in DrawMarkLine.
                 // It is also used for the area points.
-                Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl.LoadLprResultFileBaseInfo(_currentLprResultPath, ref captureRate, ref compareAreaSize, ref areaDimension, ref lineType);
+                Lorvolin.Bus.AdminConsole.AcRecCamCtrl.DeviceCtrl.LoadLprResultFileBaseInfo(_currentLprResultPath, out captureRate, out compareAreaSize, out areaDimension, out lineType);
                 // The transmittance setting becomes the alpha channel of the background brush.
                 // FromArgb throws for values outside 0–255, and the catch turns that into an empty
                 // result.

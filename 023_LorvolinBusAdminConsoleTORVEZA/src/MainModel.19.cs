@@ -7,7 +7,7 @@ using Lorvolin.Bus.AdminConsole.dbAccess;
 using System.Data;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance;
+using static Lorvolin.Bus.AdminConsole.AcCommon.SharedInstance;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
@@ -836,7 +836,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// ウィンドウを閉じたときにログ残し
         /// </summary>
         /// <param name="winName"></param>
-        public void LogWinClose(string winName, string method)
+        public void LogWinClose(string winName, string method = "")
         {
             AppLog.Write(AppLogCtrl.LogLevel.Debug, string.Empty, string.Empty, winName, method, "closed", string.Empty, string.Empty);
         }

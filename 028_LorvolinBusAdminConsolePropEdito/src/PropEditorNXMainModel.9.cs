@@ -7,8 +7,8 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.DBAccess;
+using Lorvolin.Bus.AdminConsole.dbAccess;
+using Lorvolin.Bus.AdminConsole.PropEditorNV;
 
 
 namespace Lorvolin.Bus.AdminConsole.PropEditorNX
@@ -21,27 +21,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
     /// values. Each model has its own threshold, and the same number means a different release on
     /// different models.
     /// </summary>
-    public class PropEditorNXMainModel
+    public partial class PropEditorNXMainModel
     {
-        #region ---- 表示機種、対象バージョン情報 ----
-
-        /// <summary>
-        /// 接続機種
-        /// </summary>
-        public Define.NvRecType RecType;
-
-        /// <summary>
-        /// ファームウェアバージョン情報
-        /// </summary>
-        public Define.NvRecVersion RecVersion;
-
-        /// <summary>
-        /// 端末またはASMのどちらが呼び出しているか
-        /// </summary>
-        public Define.ActionMode ActMode;
-
-        #endregion
-
         #region ---- 表示可否判定 ----
 
         /// <summary>
@@ -144,7 +125,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// Thresholds are NX400 7, NX300 5, NX200 6 and NX100 2. IsSupportedMntOthMaintainAspect
         /// uses the same table, and IsSupportedHighImageMode uses it without NX400.
         /// </summary>
-        private bool IsSupportedEmergencyRec()
+        protected bool IsSupportedEmergencyRec()
         {
             bool IsSupported = false;
             switch (RecType)
@@ -180,7 +161,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         /// <summary>
         /// Thresholds are NX400 15, NX300 13, NX200 14 and NX100 9. A model not listed gets false.
         /// </summary>
-        private bool IsSupportedEveRecExtend()
+        protected bool IsSupportedEveRecExtend()
         {
             bool IsSupported = false;
             switch (RecType)

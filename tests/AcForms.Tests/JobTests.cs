@@ -28,8 +28,8 @@ namespace AcForms.Tests
         [Fact]
         public void Ping_ThisPcAnswers_UnusedAndInvalidAddressesFail()
         {
-            // Loopback is no device address (CheckParam), so this PC's own card stands for the
-            // device that answers; 203.0.113.5 is a documentation address that nothing uses.
+            // This PC's own card stands for the device that answers; 203.0.113.5 is a
+            // documentation address that nothing uses.
             string pc = PingControl.GetPCIPv4AddrString().Split('/')[0].Trim();
             var devs = new[]
             {

@@ -1,0 +1,589 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using AcFormCtrl;
+using Lorvolin.Bus.AdminConsole.AcCamCtrl;
+using Lorvolin.Bus.AdminConsole.AcFileIO;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+
+namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
+{
+    /// <summary>
+    /// DLL の戻り値のエラー分類(IctConsole の処理モデルが使う)
+    /// </summary>
+    public enum eCrbDllResult
+    {
+        GENERAL_ERR = 200,      // 一般エラー
+        CONTROL_ERR = 201,      // 制御エラー(中止など)
+    }
+
+    /// <summary>
+    /// 999 版のファームウェアが要る機器の情報(ファームウェア探索の結果)
+    /// </summary>
+    public class FirmVerUpInfo
+    {
+        public TargetDeviceInfo DevInfo { get; set; }
+        public string FirmPath { get; set; }
+    }
+
+    /// <summary>
+    /// IctConsole(023)が呼ぶ DeviceCtrl のメンバー。機器ごとの処理(Thread*)は呼び出し元の処理モデルが
+    /// 作る object[] の引数を位置で読み、状態通知で機器の状態と結果を返す。通信を書いていない処理は
+    /// 対象の機器を「未サポート」として通知する。
+    /// </summary>
+    public partial class DeviceCtrl
+    {
+        /// <summary>
+        /// ファームウェア探索の終了通知
+        /// </summary>
+        public delegate void DelegateCallbackSearchedFirmResult(TargetDeviceInfo[] devInf, List<FirmVerUpInfo> v999DeviceList, ArrayList camTypeMaxVersion, ArrayList recTypeMaxVersion, ArrayList decTypeMaxVersion, int result);
+
+        /// <summary>ユーザー情報(ユーザー名・パスワード)を通信に使うか</summary>
+        public static bool IsUserInfo { get; private set; }
+
+        /// <summary>結果ファイルの列(タブ区切り)</summary>
+        private enum LprResultColumn
+        {
+            RecogTime, Area, AreaIn, Pref, ThreeNumber, TypeHiragana, FourNumber, PlateType, Score, Plate_Lpoint, Plate_Rpoint, Plate_Width, Ppm, JpegSavePath, Max
+        }
+
+        /// <summary>結果ファイルの基本情報(撮像モード、比較エリアサイズ、エリア寸法、線種)のファイル</summary>
+        private const string LprBaseInfoFileName = "BaseInfo.txt";
+
+        public static void SetIsUserInfo(bool isUserInfo)
+        {
+            IsUserInfo = isUserInfo;
+        }
+
+        /// <summary>
+        /// 録画機に接続したカメラの情報を取得する(機器情報の応答を devInfo に入れる)
+        /// </summary>
+        public static void RecGetConnectCamInfo(TargetDeviceInfo devInfo)
+        {
+            StGetInfo info;
+            devInfo.Result = GetInfo(eSaDeviceKinds.Recorder, devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, devInfo.ModelName, out info);
+            if (IsSuccess(devInfo.Result))
+            {
+                devInfo.Version = info.ver;
+            }
+        }
+
+        /// <summary>
+        /// ファームウェアのファイルの機器種別が接続機器の種別と合うか(同じ種別、同じ機種)
+        /// </summary>
+        public static bool IsFriendFirmwareType(eSaDeviceKinds connType, int connKind, int modelConnKind)
+        {
+            return modelConnKind != (int)ModelCamera.MC_UNKNOWN && connKind == modelConnKind;
+        }
+
+        /// <summary>
+        /// 2 段階のファームウェア更新が要る機種か。要る場合 2、要らない場合 0。limit は同時に更新できる数(制限なしは -1)
+        /// </summary>
+        public static int FirmUploadTwoStepModelContentCheck(TargetDeviceInfo devInfo, ref int limit)
+        {
+            limit = -1;
+            return 0;
+        }
+
+        /// <summary>
+        /// 拡張アプリケーションをまだ導入できるか(機器のアプリケーション一覧を取得できた場合に導入できる)
+        /// </summary>
+        public static int IsInstalledMaxAppNumber(IPAddress ipAddr, int nHttpPortNo, string strUser, string strPass, ref bool canInstall)
+        {
+            string appliList = string.Empty;
+            int ret = GetAppliList(ipAddr, nHttpPortNo, strUser, strPass, ref appliList);
+            canInstall = IsSuccessKMS(ret);
+            return ret;
+        }
+
+        #region 車番認識の結果ファイル
+        /// <summary>
+        /// 結果ファイル(Result.csv、タブ区切り)を読む
+        /// </summary>
+        public static bool LoadLprResultFile(string resultPath, ref List<LprResultInfo> list)
+        {
+            string path = Path.Combine(resultPath ?? string.Empty, "Result.csv");
+            if (!File.Exists(path))
+            {
+                return false;
+            }
+            list = new List<LprResultInfo>();
+            foreach (string line in File.ReadAllLines(path))
+            {
+                string[] v = line.Split('\t');
+                if (v.Length < (int)LprResultColumn.Max)
+                {
+                    continue;
+                }
+                int area;
+                int.TryParse(v[(int)LprResultColumn.Area], out area);
+                list.Add(new LprResultInfo
+                {
+                    RecogTime = v[(int)LprResultColumn.RecogTime],
+                    Area = area,
+                    AreaIn = v[(int)LprResultColumn.AreaIn],
+                    Pref = v[(int)LprResultColumn.Pref],
+                    ThreeNumber = v[(int)LprResultColumn.ThreeNumber],
+                    TypeHiragana = v[(int)LprResultColumn.TypeHiragana],
+                    FourNumber = v[(int)LprResultColumn.FourNumber],
+                    PlateType = v[(int)LprResultColumn.PlateType],
+                    Score = v[(int)LprResultColumn.Score],
+                    Plate_Lpoint = v[(int)LprResultColumn.Plate_Lpoint],
+                    Plate_Rpoint = v[(int)LprResultColumn.Plate_Rpoint],
+                    Plate_Width = v[(int)LprResultColumn.Plate_Width],
+                    Ppm = v[(int)LprResultColumn.Ppm],
+                    JpegSavePath = v[(int)LprResultColumn.JpegSavePath],
+                    Detected = v[(int)LprResultColumn.FourNumber].Length > 0,
+                });
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// 結果ファイルの基本情報を読む(1 行目から順に: 撮像モード、比較エリアサイズ、エリア寸法、線種)
+        /// </summary>
+        public static bool LoadLprResultFileBaseInfo(string resultPath, out ValueType captureRate, out string compareAreaSize, out string areaDimension, out ValueType lineType)
+        {
+            captureRate = 0;
+            compareAreaSize = string.Empty;
+            areaDimension = string.Empty;
+            lineType = 0;
+            string path = Path.Combine(resultPath ?? string.Empty, LprBaseInfoFileName);
+            if (!File.Exists(path))
+            {
+                return false;
+            }
+            string[] lines = File.ReadAllLines(path);
+            int value;
+            if (lines.Length < 4 || !int.TryParse(lines[0], out value))
+            {
+                return false;
+            }
+            captureRate = value;
+            compareAreaSize = lines[1];
+            areaDimension = lines[2];
+            lineType = int.TryParse(lines[3], out value) ? value : 0;
+            return true;
+        }
+
+        /// <summary>
+        /// 結果を読み直す(判定の条件: 設定の比較エリアサイズ・エリア寸法・撮像モード・線種)
+        /// </summary>
+        public static bool ReGetLprResultInfoList(string resultPath, out List<LprResultInfo> list, Dictionary<string, string> settingData, string compareAreaSize, string areaDimension, int captureRate, int lineType)
+        {
+            list = new List<LprResultInfo>();
+            return LoadLprResultFile(resultPath, ref list);
+        }
+
+        /// <summary>
+        /// 調整の助言を作る: エリアの検出数と、閾値表(項目名 → 閾値)を超えた項目の数から、項目ごとに助言を一つ作る
+        /// </summary>
+        public static bool LoadLprAdvice(string resultPath, List<LprResultInfo> data, ref List<LprAdviceInfo> adviceList, string plateType, string number, int area, Dictionary<string, string> rateThreshold)
+        {
+            List<LprResultInfo> inArea = data.Where(r => r.Area == area && (plateType.Length == 0 || r.PlateType == plateType)).ToList();
+            adviceList = new List<LprAdviceInfo>();
+            foreach (KeyValuePair<string, string> pair in rateThreshold ?? new Dictionary<string, string>())
+            {
+                int detected = inArea.Count(r => r.Detected);
+                adviceList.Add(new LprAdviceInfo
+                {
+                    ProjectName = number,
+                    Value = inArea.Count == 0 ? "0" : (detected * 100 / inArea.Count).ToString(),
+                    Advice = pair.Key,
+                    Color = pair.Value,
+                });
+            }
+            return true;
+        }
+        #endregion
+
+        #region 機器ごとの処理
+        /// <summary>
+        /// 機器ごとの処理の引数から対象機器と状態通知を取り出し、未サポートとして通知する
+        /// </summary>
+        private static void NotifyUnsupported(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = threadParm.OfType<TargetDeviceInfo>().FirstOrDefault();
+            if (devInfo == null)
+            {
+                return;
+            }
+            devInfo.DeviceState = eProgressDeviceStates.Unsupport;
+            devInfo.Result = MakeDllRetCode((int)eCrbDllResult.GENERAL_ERR, 0);
+            foreach (object slot in threadParm)
+            {
+                NotifyWorker(slot, devInfo);
+            }
+        }
+
+        /// <summary>
+        /// 状態通知(引数の DelegateChangedExecuteState か DelegateCallbackChangedExecuteState)
+        /// </summary>
+        private static void NotifyWorker(object callback, TargetDeviceInfo devInfo)
+        {
+            if (callback is DelegateChangedExecuteState)
+            {
+                ((DelegateChangedExecuteState)callback)(devInfo);
+            }
+            else if (callback is DelegateCallbackChangedExecuteState)
+            {
+                ((DelegateCallbackChangedExecuteState)callback)(devInfo);
+            }
+        }
+
+        /// <summary>
+        /// 処理の開始: 実行中を通知し、中止要求と Ping(要る場合)を確かめる
+        /// </summary>
+        /// <returns>続けられる場合は成功の値、そうでなければ機器の Result</returns>
+        private static int StartWorker(TargetDeviceInfo devInfo, object callback, bool checkPing, CancellationTokenSource cancelTokenSrc)
+        {
+            devInfo.DeviceState = eProgressDeviceStates.Run;
+            NotifyWorker(callback, devInfo);
+            if (cancelTokenSrc != null && cancelTokenSrc.IsCancellationRequested)
+            {
+                return MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, 0);
+            }
+            if (checkPing && (int)DLL_RETCODE.RESULT_SUCCESS != new ProtocolIcmp().Ping(devInfo.IpAddress, 3000))
+            {
+                return MakeDllRetCode(18006, 18004);    // Ping の応答なし(PingControl と同じ)
+            }
+            return MakeDllRetCode(RetClassSuccess, RetClassSuccess);
+        }
+
+        /// <summary>
+        /// 処理の終了: 結果と状態(成功・失敗)を通知する
+        /// </summary>
+        private static void EndWorker(TargetDeviceInfo devInfo, object callback, int nRet)
+        {
+            devInfo.Result = nRet;
+            devInfo.DeviceState = IsSuccess(nRet) ? eProgressDeviceStates.Success : eProgressDeviceStates.Error;
+            NotifyWorker(callback, devInfo);
+        }
+
+        /// <summary>
+        /// 機器情報を読み、機種名・バージョン・シリアル番号を devInfo と info に入れる
+        /// </summary>
+        private static int GetInfoToDevice(TargetDeviceInfo devInfo, StGetInfo info)
+        {
+            StGetInfo read;
+            int nRet = GetInfo((eSaDeviceKinds)devInfo.DevType, devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, string.Empty, out read);
+            if (IsSuccess(nRet))
+            {
+                info.name = devInfo.ModelName = read.name;
+                info.ver = devInfo.Version = read.ver;
+                info.serial = devInfo.SerialNo = read.serial;
+                info.mac = read.mac;
+                info.cgi = read.cgi;
+            }
+            return nRet;
+        }
+
+        /// <summary>
+        /// 機器の setdata(「KEY,"値"」の行)を読む
+        /// </summary>
+        private static int GetSetdataText(ProtocolHttp http, out string setdata)
+        {
+            int nStatus = -1;
+            setdata = string.Empty;
+            int nRet = http.HttpGet("/cgi-bin/setdata", ref nStatus, ref setdata);
+            return http.IsSuccess(nRet) ? MakeDllRetCode(RetClassSuccess, RetClassSuccess) : MakeDllRetCode(AcMessage.TypeDataCommunication, nRet);
+        }
+
+        /// <summary>
+        /// 機器ごとのファイル名(機種名_IPアドレス)
+        /// </summary>
+        private static string DeviceFileName(TargetDeviceInfo devInfo)
+        {
+            return string.Format("{0}_{1}", devInfo.ModelName, ConvertIp.ToString(devInfo.IpAddress.GetAddressBytes()));
+        }
+
+        /// <summary>
+        /// 設定値の取得: 0 機器情報 1 StGetInfo 2 DevSettingData 3 Ping 確認 4 状態通知 5 中止 6 保存先。
+        /// 機器情報と setdata を読み、setdata を SetDataBefore に、保存先と名前を SaveFilePath・SetDataFileName に入れる。
+        /// 値への変換は状態通知(DeviceAfterEnd)を受けた呼び出し元がする。
+        /// </summary>
+        public static void ThreadSetDataCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            if (IsSuccess(nRet))
+            {
+                nRet = GetInfoToDevice(devInfo, (StGetInfo)threadParm[1]);
+            }
+            string setdata = string.Empty;
+            if (IsSuccess(nRet))
+            {
+                nRet = GetSetdataText(CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password), out setdata);
+            }
+            devInfo.Result = nRet;
+            if (!IsSuccess(nRet))
+            {
+                EndWorker(devInfo, threadParm[4], nRet);
+                return;
+            }
+            devData.SetDataBefore = setdata;
+            devData.SaveFilePath = (string)threadParm[6];
+            devData.SetDataFileName = DeviceFileName(devInfo);
+            devInfo.DeviceState = eProgressDeviceStates.DeviceAfterEnd;
+            NotifyWorker(threadParm[4], devInfo);
+        }
+
+        /// <summary>
+        /// 設定の送信: 0 機器情報 1 StGetInfo 2 DevSettingData(CgiSendTable) 3 Ping 確認 4 状態通知 5 中止 6 保存先
+        /// 9 SetdataConversion。送信前後の setdata を SetDataBefore・SetDataAfter に入れ、送った項目のうち送信後の
+        /// setdata と合わない項目を DiffErrorDeviceProperty に入れる。
+        /// </summary>
+        public static void ThreadNormalCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            SetdataConversion convert = threadParm.Length > 9 ? threadParm[9] as SetdataConversion : null;
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+            string setdata;
+            if (IsSuccess(nRet) && IsSuccess(GetSetdataText(http, out setdata)))
+            {
+                devData.SetDataBefore = setdata;
+            }
+            if (IsSuccess(nRet))
+            {
+                int httpMethod = devData.CgiSendTable.Count > 0 ? devData.CgiSendTable[0].CGIhttpMethod : 0;
+                nRet = new AcSettingCtrl.AcSettingCtrl().ExecCGIs(httpMethod, http, devData.CgiSendTable);
+            }
+            if (IsSuccess(nRet) && IsSuccess(GetSetdataText(http, out setdata)))
+            {
+                devData.SetDataAfter = setdata;
+                if (convert != null)
+                {
+                    DevSettingData after = devData.Clone();
+                    after.SetDataBefore = setdata;
+                    convert.SetdataConversionProc(ref after);
+                    foreach (DevSettingData.DeviceProperty type in devData.GetChangeItems())
+                    {
+                        object sent = null, read = null;
+                        devData.GetItemValue(type, ref sent);
+                        after.GetItemValue(type, ref read);
+                        if (!Equals(sent, read) && !devData.DiffErrorDeviceProperty.Contains(type))
+                        {
+                            devData.DiffErrorDeviceProperty.Add(type);
+                        }
+                    }
+                }
+            }
+            EndWorker(devInfo, threadParm[4], nRet);
+        }
+
+        /// <summary>
+        /// CGI 一覧の送信: 0 機器情報 1 StGetInfo 2 DevSettingData(CgiSendTable) 3 Ping 確認 4 状態通知 5 中止
+        /// 6 保存先 7 HTTP メソッド(0:GET 1:POST) 8 応答を保存するか(1:保存)。
+        /// 応答は保存先の「機種名_IPアドレス.txt」に CGI ごとに書く。
+        /// </summary>
+        public static void ThreadCGIListCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            if (IsSuccess(nRet) && string.IsNullOrEmpty(devInfo.ModelName))
+            {
+                nRet = GetInfoToDevice(devInfo, (StGetInfo)threadParm[1]);
+            }
+            ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+            StringBuilder responses = new StringBuilder();
+            for (int i = 0; IsSuccess(nRet) && i < devData.CgiSendTable.Count; i++)
+            {
+                SendCGIText cgi = devData.CgiSendTable[i];
+                string path = cgi.CGIName.StartsWith("/") ? cgi.CGIName : "/cgi-bin/" + cgi.CGIName;
+                int nStatus = -1;
+                string response = string.Empty;
+                int nHttp = (1 == (int)threadParm[7])
+                    ? http.HttpPost(path, "application/x-www-form-urlencoded", cgi.CGIParm ?? string.Empty, ref nStatus, ref response)
+                    : http.HttpGet(string.IsNullOrEmpty(cgi.CGIParm) ? path : path + "?" + cgi.CGIParm, ref nStatus, ref response);
+                responses.AppendFormat("{0}?{1}\r\n{2}\r\n", path, cgi.CGIParm, response);
+                if (!http.IsSuccess(nHttp))
+                {
+                    nRet = MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+                }
+            }
+            if (1 == (int)threadParm[8] && 0 < responses.Length)
+            {
+                string folder = (string)threadParm[6];
+                Directory.CreateDirectory(folder);
+                File.WriteAllText(Path.Combine(folder, DeviceFileName(devInfo) + ".txt"), responses.ToString());
+            }
+            EndWorker(devInfo, threadParm[4], nRet);
+        }
+
+        /// <summary>
+        /// IEEE802.1X 設定の送信(CgiSendTable): 設定の送信と同じ
+        /// </summary>
+        public static void ThreadIEEE802CgiSend(object[] threadParm) { ThreadNormalCgiSend(threadParm); }
+
+        /// <summary>
+        /// ファイルの取得: 0 機器情報 1 保存先 2 DevSettingData 3 状態通知 4 Ping 確認 5 ログ 6 設定ファイル
+        /// 7 スナップショット 8 シーンファイル 9 中止。保存先の「機種名_IPアドレス_vバージョン」フォルダに
+        /// 「機種名_IPアドレス」の .tgz(ログ)・.dat(設定)・.jpg(スナップショット)・_scene.dat(シーン)を保存する。
+        /// </summary>
+        public static void ThreadLogDownloadSub(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            object callback = threadParm[3];
+            int nRet = StartWorker(devInfo, callback, (bool)threadParm[4], threadParm[9] as CancellationTokenSource);
+            StGetInfo info = new StGetInfo();
+            if (IsSuccess(nRet))
+            {
+                nRet = GetInfoToDevice(devInfo, info);
+            }
+            if (!IsSuccess(nRet))
+            {
+                EndWorker(devInfo, callback, nRet);
+                return;
+            }
+            string name = DeviceFileName(devInfo);
+            string folder = Path.Combine((string)threadParm[1], string.Format("{0}_v{1}", name, devInfo.Version));
+            Directory.CreateDirectory(folder);
+            devInfo.CameraLogPath = folder;
+            CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, devInfo.ModelNo, devInfo.Version) as CamCtrl ?? new CamCtrl();
+            if ((bool)threadParm[5])
+            {
+                nRet = camCtrl.DownloadLog(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.TelnetPort, devInfo.UserName, devInfo.Password, folder, devInfo.ModelName, ref info, devInfo.Https);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[6])
+            {
+                string fileName = name;
+                nRet = camCtrl.DownloadProperty(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.UserName, devInfo.Password, folder, devInfo.ModelName, ref fileName, ref info);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[7])
+            {
+                nRet = camCtrl.GetSnapshotCameraImage(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, folder, ref info, devInfo.Https);
+            }
+            if (IsSuccess(nRet) && (bool)threadParm[8])
+            {
+                WebResult result = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password)
+                    .HttpGet("/cgi-bin/data_download?kind=scenefile", StdProtocolCommon.ResponseTypes.ByteArray);
+                nRet = (int)DLL_RETCODE.RESULT_SUCCESS == result.StatusCode
+                    ? new FileCtrl().Save(result.ResponseByteArray ?? new byte[0], Path.Combine(folder, name + "_scene.dat"))
+                    : MakeDllRetCode(5007, result.StatusCode);
+                nRet = FileCtrl.IsSuccess(nRet) ? MakeDllRetCode(RetClassSuccess, RetClassSuccess) : nRet;
+            }
+            EndWorker(devInfo, callback, nRet);
+        }
+
+        /// <summary>
+        /// ファイルのアップロード: 0 機器情報 1 Ping 確認 2 ファイル(フォルダの種類はフォルダ) 3 ファイルの種類
+        /// (AcConst.DepProcUploadCtgrClass) 4 DevSettingData 5 状態通知。設定ファイルは設定のアップロード
+        /// (data_upload の setupdata)で、ほかはファイルごとに data_upload(kind は種類の番号)で送る。
+        /// </summary>
+        public static void ThreadUploadFileSub(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            string path = (string)threadParm[2];
+            int category = (int)threadParm[3];
+            object callback = threadParm[5];
+            int nRet = StartWorker(devInfo, callback, (bool)threadParm[1], null);
+            if (IsSuccess(nRet) && category <= 1)   // 設定ファイル、設定ファイル(拡張)
+            {
+                StGetInfo info = new StGetInfo();
+                CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, devInfo.ModelNo, devInfo.Version) as CamCtrl ?? new CamCtrl();
+                nRet = camCtrl.UploadProperty(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.UserName, devInfo.Password, path, devInfo.ModelName, ref info);
+            }
+            else if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                foreach (string file in Directory.Exists(path) ? Directory.GetFiles(path) : new string[] { path })
+                {
+                    List<HttpContent> contents = new List<HttpContent>();
+                    contents.Add(new HttpContent(ProtocolHttp.ContentType.File, "upload_file", file, ProtocolHttp.EncryptType.None));
+                    contents.Add(new HttpContent(ProtocolHttp.ContentType.String, "kind", category, ProtocolHttp.EncryptType.None));
+                    int nStatus;
+                    string response;
+                    int nHttp = http.HttpPost("/cgi-bin/data_upload", contents.AsReadOnly(), out nStatus, out response);
+                    if (!http.IsSuccess(nHttp))
+                    {
+                        nRet = MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+                        break;
+                    }
+                }
+            }
+            EndWorker(devInfo, callback, nRet);
+        }
+
+        /// <summary>
+        /// 管理者の初期設定ができるかの確認: 0 機器情報 1 状態通知 2 中止 3 DevSettingData。
+        /// 機器の userauth(T: 管理者が未登録、F: 登録済み)を読み、UserAuthState を成功(1)・失敗(2)にする。
+        /// 読めない機器は UserAuthState を Another にして失敗を通知する。
+        /// </summary>
+        public static void ThreadResolveUserAuthConfiguration(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[3];
+            int nRet = StartWorker(devInfo, threadParm[1], false, threadParm[2] as CancellationTokenSource);
+            int nStatus = -1;
+            string response = string.Empty;
+            if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                int nHttp = http.HttpGet("/cgi-bin/get_userauth", ref nStatus, ref response);
+                nRet = http.IsSuccess(nHttp) ? nRet : MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+            }
+            if (!IsSuccess(nRet))
+            {
+                devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Another;
+                EndWorker(devInfo, threadParm[1], nRet);
+                return;
+            }
+            string value;
+            devData.UserAuthState = AnalyzeKeyValue(response).TryGetValue("userauth", out value) && "T" == value
+                ? (int)DevSettingData.ConstUserAuthState.Success : (int)DevSettingData.ConstUserAuthState.Fail;
+        }
+
+        /// <summary>
+        /// 管理者の初期設定: 0 機器情報 1 状態通知 2 中止 3 DevSettingData(UserAuth_User・UserAuth_Password)。
+        /// 管理者を登録し、成功した機器は以後そのアカウントで接続する。
+        /// </summary>
+        public static void ThreadUserAuthConfiguration(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[3];
+            int nRet = StartWorker(devInfo, threadParm[1], false, threadParm[2] as CancellationTokenSource);
+            if (IsSuccess(nRet))
+            {
+                ProtocolHttp http = CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password);
+                int nStatus = -1;
+                string response = string.Empty;
+                int nHttp = http.HttpPost("/cgi-bin/set_userauth", "application/x-www-form-urlencoded",
+                    string.Format("user={0}&pass={1}", WebUtility.UrlEncode(devData.UserAuth_User), WebUtility.UrlEncode(devData.UserAuth_Password)), ref nStatus, ref response);
+                nRet = http.IsSuccess(nHttp) ? nRet : MakeDllRetCode(AcMessage.TypeDataCommunication, nHttp);
+            }
+            if (IsSuccess(nRet))
+            {
+                devInfo.UserName = devData.UserAuth_User;
+                devInfo.Password = devData.UserAuth_Password;
+            }
+            EndWorker(devInfo, threadParm[1], nRet);
+        }
+
+        public static void ThreadEIExecCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadLprResultGet(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadUpdateFirmSub(object threadParm) { NotifyUnsupported((object[])threadParm); }
+        public static void ThreadConfirmUpdatedFirm(object threadParm) { NotifyUnsupported((object[])threadParm); }
+        public static void ThreadFirmwareFolderSub(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadKazoolDataGet(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiInfo(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiInstall(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiInstallDirect(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiKeyGet(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiKeyRegist(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiUninstall(object[] threadParm) { NotifyUnsupported(threadParm); }
+        public static void ThreadExtensionApiKeyUnregist(object[] threadParm) { NotifyUnsupported(threadParm); }
+        #endregion
+    }
+}

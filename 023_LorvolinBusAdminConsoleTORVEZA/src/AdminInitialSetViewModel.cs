@@ -1,0 +1,17 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
+
+namespace Lorvolin.Bus.AdminConsole.TORVEZA
+{
+    /// <summary>
+    /// 管理者初期設定画面の ViewModel
+    /// </summary>
+    public class AdminInitialSetViewModel : ItemDataViewModel
+    {
+
+    }
+}
