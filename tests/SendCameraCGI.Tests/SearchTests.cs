@@ -22,18 +22,17 @@ namespace SendCameraCGI.Tests
         }
 
         /// <summary>
-        /// Two stand-ins answer the search (the first passes the request on to the second): the
-        /// single-channel NP502 and the four-channel encoder GXE500. Each device gets a row with its
-        /// model, MAC, IP and HTTP port; the encoder's channels 2 to 4 follow it in rows of their own.
-        /// Then the tool asks whether to get the setting data; the test says No.
+        /// Two stand-ins answer the search (the first passes the request on to the second). When the
+        /// search ends the tool asks whether to get the setting data; the test says No and returns the
+        /// grid's rows as "model camera-no MAC IP port".
         /// </summary>
-        [Fact]
-        public void Search_FillsARowPerDeviceAndPerEncoderChannel_ThenAsksToGetTheSettings()
+        private static List<string> Search(string firstModel, string secondModel)
         {
             ToolHost host = new ToolHost();
-            BootpDevice.BootpDevice second = Device("00-80-45-00-00-02", "127.0.0.12", 8082, "WV-NP502", 0);
-            BootpDevice.BootpDevice first = Device("00-80-45-00-00-01", "127.0.0.11", 8081, "WV-GXE500", second.Port);
+            BootpDevice.BootpDevice second = Device("00-80-45-00-00-02", "127.0.0.12", 8082, secondModel, 0);
+            BootpDevice.BootpDevice first = Device("00-80-45-00-00-01", "127.0.0.11", 8081, firstModel, second.Port);
             ProtocolBootP.SearchPort = first.Port;
+            List<string> rows;
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
                 host.Start();
@@ -46,16 +45,8 @@ namespace SendCameraCGI.Tests
                 Assert.Equal(CmnForm.GetWord(77403101), ToolHost.MessageText(box));
 
                 DataGridView grid = MainApp.MainForm.dataGridView1;
-                List<string> rows = host.OnUi(() => grid.Rows.Cast<DataGridViewRow>()
+                rows = host.OnUi(() => grid.Rows.Cast<DataGridViewRow>()
                     .Select(r => string.Join(" ", new[] { 4, 5, 6, 3, 13 }.Select(c => r.Cells[c].Value))).ToList());
-                Assert.Equal(new[]
-                {
-                    "WV-NP502  00-80-45-00-00-02 127.0.0.12 8082",
-                    "WV-GXE500  00-80-45-00-00-01 127.0.0.11 8081",
-                    "WV-GXE500 2   ",
-                    "WV-GXE500 3   ",
-                    "WV-GXE500 4   ",
-                }, rows);
 
                 box.Invoke(new System.Action(() => box.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick()));
                 Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(box), 10000), "the question stays open");
@@ -64,6 +55,31 @@ namespace SendCameraCGI.Tests
             }
             first.Stop();
             second.Stop();
+            return rows;
+        }
+
+        [Fact]
+        public void Search_FillsOneRowPerCameraWithModelMacIpAndPort()
+        {
+            Assert.Equal(new[]
+            {
+                "WV-SFV110  00-80-45-00-00-01 127.0.0.11 8081",
+                "WV-SFV310  00-80-45-00-00-02 127.0.0.12 8082",
+            }, Search("WV-SFV110", "WV-SFV310").OrderBy(row => row));
+        }
+
+        /// <summary>The four-channel encoder GXE500 gets its row, then one row for each of its channels 2 to 4.</summary>
+        [Fact]
+        public void Search_GivesAnEncodersChannelsRowsOfTheirOwn()
+        {
+            Assert.Equal(new[]
+            {
+                "WV-NP502  00-80-45-00-00-02 127.0.0.12 8082",
+                "WV-GXE500  00-80-45-00-00-01 127.0.0.11 8081",
+                "WV-GXE500 2   ",
+                "WV-GXE500 3   ",
+                "WV-GXE500 4   ",
+            }, Search("WV-GXE500", "WV-NP502"));
         }
     }
 }

@@ -65,7 +65,17 @@ namespace SendCameraCGI.Tests
         public void Stop()
         {
             MainApp.MainForm.BeginInvoke(new Action(() => MainApp.MainForm.Close()));
-            Assert.True(m_Thread.Join(30000), "Main did not end: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
+            // With devices in the list the tool asks whether to save the camera list; No closes without saving.
+            SpinWait.SpinUntil(() =>
+            {
+                Form box = OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible && MessageText(f) == CmnForm.GetWord(140000016));
+                if (box != null)
+                {
+                    box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick()));
+                }
+                return !m_Thread.IsAlive;
+            }, 30000);
+            Assert.True(m_Thread.Join(1000), "Main did not end: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + f.Text + ":" + MessageText(f))));
         }
 
         /// <summary>The open windows (the list is read from the test's thread while the tool's thread changes it)</summary>
