@@ -5378,7 +5378,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             HardwareVersion = 0x403,
             HlcLevelInstruction = 0x404,
             HlcLevelValue = 0x405,
-            HttpPort = 0x406,
+            HttpPort = MachineHttp,
             HttpsServerCertificateStatus = 0x407,
             ICCardNumber = 0x408,
             IFrameInsertEnabled = 0x409,

@@ -13,8 +13,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         #endregion
 
         #region 公開プロパティ
+        /// <summary>レコーダ機種の一覧の値の起点(一覧の値がカメラの機種番号と重ならないように)</summary>
+        public const int RecorderModelValueBase = 0x10000;
+
         /// <summary>
-        /// レコーダ機種の一覧(機種名と機種番号)
+        /// レコーダ機種の一覧(機種名と、機種番号 + RecorderModelValueBase)
         /// </summary>
         public List<LanguageItemInfo> RecorderModelProperty
         {
@@ -28,7 +31,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         string strName = SharedInstance.GetModelName(SystemAdmin.eSaDeviceKinds.Recorder, i);
                         if (!string.IsNullOrEmpty(strName))
                         {
-                            m_RecorderModelPropertyString.Add(new LanguageItemInfo(strName, i));
+                            m_RecorderModelPropertyString.Add(new LanguageItemInfo(strName, RecorderModelValueBase + i));
                         }
                     }
                 }

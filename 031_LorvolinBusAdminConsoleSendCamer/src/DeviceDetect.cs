@@ -1144,8 +1144,6 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             detDevInfo.IpAddr = ConvertIp.ToInt(authTarget.IpAddress);
                             detDevInfo.HttpsState = authTarget.Https;
                             detDevInfo.HttpPortNo = authTarget.HttpPort;
-                            detDevInfo.GatewayIpAddr = ConvertIp.ToInt("192.168.0.1");
-                            detDevInfo.SubnetIpAddr = ConvertIp.ToInt("255.255.255.0");
                             detDevInfo.UserAuthState = (int)UserAuthState.Unable;
                             // Credentials are stored only when the MAC is new, so authInfo rows
                             // are written in the order of the Devices.Add calls.

@@ -406,7 +406,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             this.SetComboItems(CameraBase.DeviceProperty.Secure_AccessList18, this.cmbSecAccess18);
 
             //FTP access level
-            this.SetComboItems(CameraBase.DeviceProperty.MaximumTtlNo, this.cmbFTPAccess);
+            this.SetComboItems(CameraBase.DeviceProperty.FTPAccess, this.cmbFTPAccess);
 
             //D-EasySet
             this.SetComboItems(CameraBase.DeviceProperty.EasySetEffect, this.cmbEasySetEffect);

@@ -160,7 +160,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             else
                             {
                                 // レコーダー（NX、5000）の場合、DNSサーバーの初期化を行う
-                                if (classValue == (int)DeviceInfoBasic.eDeviceClass.CAMERA)
+                                if (classValue == (int)DeviceInfoBasic.eDeviceClass.RECORDER)
                                 {
                                     // レコーダー（NX、5000）のチェック
                                     if (((DeviceInfoBasic.IsModelRecorderNx((SystemAdmin.ModelRecorder)modelValue) == true) || (DeviceInfoBasic.IsModelDecoder((SystemAdmin.ModelRecorder)modelValue) == true)))

@@ -390,7 +390,6 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             this.cmbImageHLC.SelectedIndexChanged += new EventHandler(this.CmbItemDeliverySelectedIndexChanged);
             this.cmbImageIRLEDLight.SelectedIndexChanged += new EventHandler(this.CmbItemDeliverySelectedIndexChanged);
             this.cmbImageIntensityControl.SelectedIndexChanged += new EventHandler(this.CmbItemDeliverySelectedIndexChanged);
-            this.cmbImageHLC.SelectedIndexChanged += new EventHandler(this.CmbItemDeliverySelectedIndexChanged);
             this.cmbVmd.SelectedIndexChanged += new EventHandler(this.CmbItemDeliverySelectedIndexChanged);
 
             // Transmission priority and delivery type for each of the four H.264 streams get
