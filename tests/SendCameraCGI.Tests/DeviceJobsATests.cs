@@ -12,6 +12,18 @@ namespace SendCameraCGI.Tests
     /// <summary>The device jobs of the IP page, the setting pages and the image adjust page, against stand-in cameras</summary>
     public class DeviceJobsATests
     {
+        /// <summary>Empties the camera list: it is static, and the next test starts the tool again in this process</summary>
+        private static void Stop(ToolHost host)
+        {
+            host.OnUi(() =>
+            {
+                MainApp.DeviceDetect.ClearDetectCameraTable();
+                MainApp.MainForm.DataGridViewAllUpDate();
+                return 0;
+            });
+            host.Stop();
+        }
+
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
@@ -109,7 +121,7 @@ namespace SendCameraCGI.Tests
                 Answer("Yes");
                 WaitRows(host, 2);
                 Assert.Equal(new[] { "127.0.0.21", "127.0.0.23" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr));
-                host.Stop();
+                Stop(host);
             }
         }
     }
