@@ -87,7 +87,9 @@ namespace BootpDevice
             Settings["cam_title"] = Title;
             RegisterCameraCgis();
             m_Http = new HttpListener();
-            m_Http.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", nPort));
+            // A device on a loopback address of its own (127.0.0.x) answers there, else on 127.0.0.1
+            IPAddress ip;
+            m_Http.Prefixes.Add(string.Format("http://{0}:{1}/", IPAddress.TryParse(IpAddr, out ip) && IPAddress.IsLoopback(ip) ? IpAddr : "127.0.0.1", nPort));
             m_Http.Start();
             new Thread(RunHttp) { IsBackground = true }.Start();
             return nPort;

@@ -12,8 +12,8 @@ namespace SendCameraCGI.Tests
     /// <summary>The device jobs of the IP page, the setting pages and the image adjust page, against stand-in cameras</summary>
     public class DeviceJobsATests
     {
-        /// <summary>Empties the camera list: it is static, and the next test starts the tool again in this process</summary>
-        private static void Stop(ToolHost host)
+        /// <summary>The camera list is static: the tests start and end with it empty, as other tests run the tool in this process</summary>
+        private static void Clear(ToolHost host)
         {
             host.OnUi(() =>
             {
@@ -21,6 +21,17 @@ namespace SendCameraCGI.Tests
                 MainApp.MainForm.DataGridViewAllUpDate();
                 return 0;
             });
+        }
+
+        private static void Start(ToolHost host)
+        {
+            host.Start();
+            Clear(host);
+        }
+
+        private static void Stop(ToolHost host)
+        {
+            Clear(host);
             host.Stop();
         }
 
@@ -53,10 +64,11 @@ namespace SendCameraCGI.Tests
             return text;
         }
 
-        private static BootpDevice.BootpDevice Camera(string ip, string mac, string password = "12345")
+        /// <summary>A stand-in camera answering on its own loopback address (port 0: a free one)</summary>
+        private static BootpDevice.BootpDevice Camera(string ip, string title, int port = 0, string password = "12345")
         {
-            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = mac, IpAddr = ip, Model = "WV-NP502", Password = password };
-            device.StartHttp(0);
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-" + ip.Split('.')[3], IpAddr = ip, Model = "WV-NP502", Title = title, Password = password };
+            device.StartHttp(port);
             device.Start();
             return device;
         }
@@ -107,7 +119,7 @@ namespace SendCameraCGI.Tests
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                host.Start();
+                Start(host);
                 Add("127.0.0.21", "127.0.0.23", 8080);
                 WaitRows(host, 3);
                 Assert.Equal(new[] { "127.0.0.21 8080", "127.0.0.22 8080", "127.0.0.23 8080" },
@@ -123,6 +135,28 @@ namespace SendCameraCGI.Tests
                 Assert.Equal(new[] { "127.0.0.21", "127.0.0.23" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr));
                 Stop(host);
             }
+        }
+    
+
+        [Fact(Skip = "the run ends OK, but CmnSetdata (17) is not the ExecuteInfo 3 that ThreadUploadProperties applies the setdata for")]
+        public void GetSettings_TheCellsShowTheStandInsValues()
+        {
+            BootpDevice.BootpDevice gate = Camera("127.0.0.31", "Gate");
+            BootpDevice.BootpDevice yard = Camera("127.0.0.32", "Yard", gate.HttpPort);
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                Start(host);
+                Add("127.0.0.31", "127.0.0.32", gate.HttpPort);
+                WaitRows(host, 2);
+                Click(1, "buttonGetSetData");
+                Answer("Yes");
+                Answer("OK");
+                Assert.Equal(new[] { "127.0.0.31 Gate", "127.0.0.32 Yard" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr, CameraBase.DeviceProperty.BasicCameraTitle));
+                Stop(host);
+            }
+            gate.StopHttp();
+            yard.StopHttp();
         }
     }
 }
