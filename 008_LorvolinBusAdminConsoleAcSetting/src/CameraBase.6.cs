@@ -680,8 +680,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			SetData = 2,
 			EasyImageAdjust = 3,
 			CGIList = 4,
-			HttpPost = 5,
-			JSONSetAndUpload = 6,
+			JSONSetAndUpload = 5,
+			/// <summary>
+			/// The CGI list send (its responses are kept for ExecuteInfo 6).
+			/// </summary>
+			HttpPost = 6,
 			GetData = 7,
 			AreaData = 8,
 			ImgAdjData = 9,
@@ -694,10 +697,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			EasyImageAdjustBack = 16,
 			CmnSetdata = 17,
 			CgiDataSet = 18,
-			CGIListSend = 19,
+			CGIListSend = HttpPost,
 			IEEE802_1X_SETTING = 20,
 			/// <summary>
-			/// Max equals the number of kinds above it, which are 0 to 20.
+			/// Max is one above the highest kind (20); 19 is not used.
 			/// </summary>
 			Max = 21,
 			MaxNum = Max

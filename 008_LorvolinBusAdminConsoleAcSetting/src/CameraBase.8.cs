@@ -183,6 +183,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_CgiNameTable.Add(eCGIKinds.CamCgiH264_4, "set_h264_4");
             m_CgiNameTable.Add(eCGIKinds.CamCgiImageAdjust, "set_camfunc");
             m_CgiNameTable.Add(eCGIKinds.CamCgiSetData, "setdata");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiInitial, "initial");
         }
 
         /// <summary>

@@ -300,9 +300,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     }
                     OptionXml.SetXmlText(XML_PATH_LANGUAGE, System.Convert.ToString(nLangId));
                 }
-                // Overwrites any language taken from the second argument, so the option file or
-                // culture decides the final language.
-                SharedInstance.Language = (WordingCtrl.LanguageType)nLangId; // 0:Jpn 1:Eng;
+                // A language given as the second argument wins over the option file and culture.
+                SharedInstance.Language = (1 < args.Length) ? SharedInstance.Language : (WordingCtrl.LanguageType)nLangId; // 0:Jpn 1:Eng;
 
                 //Loading dictionary
                 SharedInstance.Wording = new WordingCtrl();
@@ -605,7 +604,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // gives Japan.
             if(ConfigXml.GetXmlText(XML_PATH_COUNTRYDESTINATION, ref strCountryDestination))
             {
-                if(string.Compare(strCountryDestination, CountryDestinationTypes.Europe.ToString(), true) == 0)
+                if(string.Compare(strCountryDestination, nameof(CountryDestinationTypes.Europe), true) == 0)
                 {
                     SharedInstance.CountryDestinationType = CountryDestinationTypes.Europe;
                 }

@@ -36,10 +36,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			// without writing that value into the grid.
 			this.dataGridView1.EndEdit();
 
-			// The dialog edits the search time in units of ErrorListCountMax. Both values are
-			// ints, so the division truncates: with a factor of 5, a stored 12 shows as 2 and
-			// comes back as 10 on OK.
-			this.m_SearchDeviceTime = MainApp.DeviceDetect.SearchDeviceTime / ErrorListCountMax;
+			// The dialog edits the search time in seconds; the detectors keep milliseconds.
+			this.m_SearchDeviceTime = MainApp.DeviceDetect.SearchDeviceTime / MilliSecondsPerSecond;
 
 			Option frm = new Option(this.m_ProcessNumber, this.m_ChkBoxPing, this.m_ND400Detect, this.m_ND400DetectAddrStart, this.m_ND400DetectAddrEnd, this.m_ND400DetectAddrStart_Base, this.m_ND400DetectAddrEnd_Base, this.m_SearchDeviceTime, this.m_JpegSize, this.AuthUserIdDef, this.AuthPasswordDef, MainApp.ConfigXml, MainApp.OptionXml, this.m_ForceBrowseIE, this.m_DirectLaunch, this.m_LimitedNIC_Flg, this.m_ChangeReportPath, this.m_SetDataPath, this.m_SendCGIPath, this.m_HttpMethods, this.m_CGIListResponseSave, this.m_CGIListResponsePath, this.m_TreeViewString, this.m_ReportSettingData.StringLenLimit, this.m_InitialVerup);
 
@@ -64,10 +62,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			this.m_ProcessNumber = frm.ProcessNum;
 
 			this.m_SearchDeviceTime = frm.SearchDeviceTime;
-			// Both detectors store the dialog value multiplied back by ErrorListCountMax, which
-			// reverses the division made before the dialog opened.
-			MainApp.DeviceDetect.SearchDeviceTime = this.m_SearchDeviceTime * MainForm.ErrorListCountMax;
-			MainApp.DeviceControl.SearchDeviceTime = this.m_SearchDeviceTime * MainForm.ErrorListCountMax;
+			// Both detectors store the dialog's seconds back as milliseconds.
+			MainApp.DeviceDetect.SearchDeviceTime = this.m_SearchDeviceTime * MilliSecondsPerSecond;
+			MainApp.DeviceControl.SearchDeviceTime = this.m_SearchDeviceTime * MilliSecondsPerSecond;
 
 			this.m_ChangeReportPath = frm.SavePath;
 			this.m_SetDataPath = frm.SavePath2;

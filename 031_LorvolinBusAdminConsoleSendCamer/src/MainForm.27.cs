@@ -738,7 +738,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
 
             //出力先フォルダのパスを作成
-            string savePath = m_ReportSettingData.SavePath;
+            string savePath = m_download_SavePath;
             DateTime localDate = DateTime.Now;
             savePath = Path.Combine(savePath, "Log", localDate.ToString("yyyyMMdd_HHmmss"));
             DirectoryInfo saveDir = null;

@@ -565,9 +565,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         List<string> values = new List<string>();
                         for (int col = 0; col < dataGridView1.Columns.Count; col++)
                         {
-                            string value = string.Empty;
+                            object value = null;
                             camera.GetItemValue(GetGridProperty(col), ref value);
-                            values.Add(value ?? string.Empty);
+                            values.Add((value == null) ? string.Empty : value.ToString());
                         }
                         sw.WriteLine(string.Join("\t", values));
                     }
@@ -679,28 +679,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 DeviceCtrl.DownloadSnapshotCameraImage(targetList.ToArray(), savePath, DownloadProgressChanged);
             }
-            foreach (TargetDeviceInfo dev in targetList)
+            if (m_download_LogFilesCheck || m_download_ConfigFilesCheck)
             {
-                string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
-                ProtocolHttp http = new ProtocolHttp(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password);
-                foreach (KeyValuePair<string, bool> kind in new Dictionary<string, bool> { { "systemlog", m_download_LogFilesCheck }, { "setdata", m_download_ConfigFilesCheck } })
-                {
-                    int status = -1;
-                    string text = string.Empty;
-                    if (!kind.Value)
-                    {
-                        continue;
-                    }
-                    dev.Result = http.HttpGet("/cgi-bin/data_download?kind=" + kind.Key, ref status, ref text);
-                    if (http.IsSuccess(dev.Result))
-                    {
-                        File.WriteAllText(Path.Combine(savePath, string.Format("{0}_{1}_{2}.txt", dev.ModelName, ip, kind.Key)), text);
-                    }
-                    else
-                    {
-                        MainApp.ErrorInfo.Add(CmnDefine.TaskCode.PC_GET_DEVICE_INFO, dev.Result);
-                    }
-                }
+                DeviceCtrl.DownloadLogAndSetting(targetList.ToArray(), savePath, m_download_LogFilesCheck, m_download_ConfigFilesCheck, DownloadProgressChanged);
             }
         }
 

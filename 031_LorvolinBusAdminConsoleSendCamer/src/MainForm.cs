@@ -29,6 +29,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         // エラーリストの最大表示数
         public const int ErrorListCountMax = 1000;
 
+        // 1 秒のミリ秒数(検索時間の換算)
+        private const int MilliSecondsPerSecond = 1000;
+
         // エラー情報の増減数
         public const int ErrorInfoCount = 7;
 

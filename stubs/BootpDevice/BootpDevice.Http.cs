@@ -109,6 +109,7 @@ namespace BootpDevice
             Cgis["/cgi-bin/adam.cgi"] = Adam;
             RegisterLiveCgis();
             RegisterTorvezaCgis();
+            RegisterSendCgiBCgis();
         }
 
         private void RunHttp()

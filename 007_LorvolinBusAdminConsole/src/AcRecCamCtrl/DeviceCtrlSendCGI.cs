@@ -116,12 +116,12 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 KeepSetdata(http, dev.Id, ip, ItemSettingBefore, IPAddrSettingBefore);
 
                 int errState = 0;
-                int nRet = camera.CreateCgiTexts(ref errState);
+                int nRet = CreateCgiTexts(camera, ref errState);
                 if (0 != nRet)
                 {
                     return MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCreateUploadCgiParameter);
                 }
-                nRet = new AcSettingCtrl.AcSettingCtrl().ExecCGIs(camera.HttpMethodsType, http, camera.CgiSendTable);
+                nRet = ExecCGIs(camera, http, ip);
                 if (!IsSuccess(nRet))
                 {
                     return nRet;

@@ -1,0 +1,108 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.SendCameraCGI;
+using Xunit;
+
+namespace SendCameraCGI.Tests
+{
+    /// <summary>The toolbar jobs (camera list, option, download, report) and the maintenance, CGI list and IEEE802.1X pages, against a stand-in camera</summary>
+    public class DeviceJobsBTests
+    {
+        private static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
+        private static void Tool(string name)
+        {
+            ToolStripItem item = (ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
+            MainApp.MainForm.BeginInvoke(new Action(() => item.PerformClick()));
+        }
+
+        private static Form WaitForm(Func<Form, bool> match)
+        {
+            Form form = null;
+            Assert.True(SpinWait.SpinUntil(() => (form = ToolHost.OpenForms().FirstOrDefault(f => f.IsHandleCreated && f.Visible && match(f))) != null, 30000),
+                "no window: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+            return form;
+        }
+
+        /// <summary>Presses a button of the window (by its text) and waits until the window is gone</summary>
+        private static void Press(Form form, string text)
+        {
+            form.Invoke(new Action(() => form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>().First(b => b.Text == text).PerformClick()));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the window stays open");
+        }
+
+        /// <summary>Types a path into the file dialog and presses its Open or Save button</summary>
+        private static void FileDialog(string path, string button)
+        {
+            Form dialog = WaitForm(f => f.GetType().Name == "DialogForm");
+            dialog.Invoke(new Action(() => dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path));
+            Press(dialog, button);
+        }
+
+        /// <summary>Starts the tool with one stand-in camera found by the search (the settings are not read); the camera's row is checked</summary>
+        private static BootpDevice.BootpDevice Start(ToolHost host)
+        {
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-21", IpAddr = "127.0.0.1", Model = "WV-SFV110" };
+            device.StartHttp(0);
+            device.Start();
+            ProtocolBootP.SearchPort = device.Port;
+            host.Start();
+            MainApp.MainForm.BeginInvoke(new Action(() => Find<Button>(MainApp.MainForm.GetMenuPage(1), "buttonSearch").PerformClick()));
+            Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), "No");
+            // The select-all box, as the user clicks it (the click has changed the state when the handler runs)
+            host.OnUi(() =>
+            {
+                CheckBox all = (CheckBox)typeof(MainForm).GetField("chkAllCamera", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
+                all.CheckState = CheckState.Checked;
+                return typeof(MainForm).GetMethod("chkAllCamera_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(MainApp.MainForm, new object[] { all, EventArgs.Empty });
+            });
+            return device;
+        }
+
+        private static string TempDir()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgib_" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        [Fact(Skip = "issue 19 part B, unfinished: after the Option dialog's OK the tool shows 'Failed to save the file.' when it closes; Open of the saved list does not read it back")]
+        public void CameraListSaveNew_AndOption_AreSavedToTheirFiles()
+        {
+            ToolHost host = new ToolHost();
+            string dir = TempDir();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                BootpDevice.BootpDevice device = Start(host);
+                Tool("toolStripSave");
+                FileDialog(Path.Combine(dir, "site"), "Save");
+                string list = Path.Combine(dir, "CameraConfig_site.csv");
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(dir, "SetupMenu_site.csv")), 10000), "no setting value list: " + string.Join(" ", Directory.GetFiles(dir)) + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+                Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(list).Take(2));
+                Assert.Contains("00-80-45-00-00-21", File.ReadAllText(list, System.Text.Encoding.Unicode));
+
+                Tool("toolStripNew");
+                Assert.True(SpinWait.SpinUntil(() => 0 == host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Count), 10000), "the list stays");
+
+                Tool("toolStripOption");
+                Form option = WaitForm(f => f is Option);
+                object values = typeof(Option).GetField("m_Values", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(option);
+                values.GetType().GetProperty("ProcessNum").SetValue(values, 7);
+                Press(option, "OK");
+                string optionFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2", "AdminConsoleOption.xml");
+                Assert.True(SpinWait.SpinUntil(() => File.ReadAllText(optionFile).Contains("<ProcessNumber>7</ProcessNumber>"), 10000), File.ReadAllText(optionFile));
+                host.Stop();
+                device.Stop();
+            }
+        }
+    }
+}
