@@ -12,6 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             COMBO_SINGLE = 0,
             INPUT_TEXT = 1,
+            CHECK = 2,          // チェック(値は bool)
             SPIN_NONSIGN = 5,
             SPIN_SIGN = 6,
             SLIDER = 7,

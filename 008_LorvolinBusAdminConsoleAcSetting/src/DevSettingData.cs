@@ -141,12 +141,26 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         #region 値の取得・設定
         /// <summary>
-        /// 値を格納する形にする。選択項目(ParamRange のある項目)に数字の文字列が来たら数値にする
+        /// 値を格納する形にする。選択項目(ParamRange のある項目)と数値入力の項目(入力種別がスピン・スライダー)に
+        /// 数字の文字列が来たら数値に、チェックの項目に "True"/"False" が来たら bool にする(DB の初期値は文字列)
         /// </summary>
-        private static object StoreValue(List<int> range, object value)
+        private static object StoreValue(List<int> range, object value, Dictionary<int, int> dataTypes = null, int type = -1)
         {
             int number;
-            if (range != null && value is string && int.TryParse((string)value, out number))
+            bool flag;
+            int inputType = -1;
+            string text = value as string;
+            if (dataTypes != null)
+            {
+                dataTypes.TryGetValue(type, out inputType);
+            }
+            if (text != null && inputType == (int)AcLibDefine.InputUIType.CHECK && bool.TryParse(text, out flag))
+            {
+                return flag;
+            }
+            bool isNumberItem = range != null || inputType == (int)AcLibDefine.InputUIType.SPIN_NONSIGN
+                || inputType == (int)AcLibDefine.InputUIType.SPIN_SIGN || inputType == (int)AcLibDefine.InputUIType.SLIDER;
+            if (isNumberItem && text != null && int.TryParse(text, out number))
             {
                 return number;
             }
@@ -185,7 +199,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private bool SetValue(DeviceProperty type, object value, bool raiseFlag)
         {
             List<int> range = RangeOf((int)type);
-            value = StoreValue(range, value);
+            value = StoreValue(range, value, PropertyDataType, (int)type);
             if (!InRange(range, value))
             {
                 return false;
@@ -197,7 +211,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             PropertyStore store = ChannelStore(ch, true);
             List<int> range = RangeOf(type, ch);
-            value = StoreValue(range, value);
+            value = StoreValue(range, value, PropertyDataTypeCh, (int)type);
             if (store == null || !InRange(range, value))
             {
                 return false;
@@ -242,14 +256,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>変更前の値を設定する</summary>
         public bool SetItemBeforeValue(DeviceProperty type, object value)
         {
-            return StoreSetBefore((int)type, StoreValue(RangeOf((int)type), value));
+            return StoreSetBefore((int)type, StoreValue(RangeOf((int)type), value, PropertyDataType, (int)type));
         }
 
         /// <summary>チャンネルの変更前の値を設定する</summary>
         public bool SetItemBeforeValue(DevicePropertyCh type, object value, int ch)
         {
             PropertyStore store = ChannelStore(ch, true);
-            return store != null && store.StoreSetBefore((int)type, StoreValue(RangeOf(type, ch), value));
+            return store != null && store.StoreSetBefore((int)type, StoreValue(RangeOf(type, ch), value, PropertyDataTypeCh, (int)type));
         }
 
         /// <summary>値を取得する</summary>

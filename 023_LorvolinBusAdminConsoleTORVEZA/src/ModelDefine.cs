@@ -43,7 +43,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>仕向け</summary>
     public enum eSupportSystemKind
     {
-        EAST_ASIA = 0,
+        EAST_ASIA = 1,              // t_model_info.destination of the models the tool lists (DBfromWordsTableCreate)
     }
     /// <summary>ライセンス</summary>
     public enum TorvezaLicense

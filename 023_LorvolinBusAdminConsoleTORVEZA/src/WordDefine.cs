@@ -118,9 +118,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             WORD_NO_PSS_VERSION_VERSION,
             WORD_NO_PSS_VERSION_REGKEY,
             WORD_NO_TARGET,
-            WORD_NO_ENABLE,
-            WORD_NO_DISABLE,
-            WORD_NO_CAM_HOUR,
+            WORD_NO_ENABLE = 11130014,      // 有効/無効: 機器一覧の読み込み(MainModel.Load)が比べる文言
+            WORD_NO_DISABLE = 11130015,
+            WORD_NO_CAM_HOUR = 19060012,
             WORD_NO_OUTPUTCOMPLETE,
             WORD_NO_OUTPUTERR,
         }

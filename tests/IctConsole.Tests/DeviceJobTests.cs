@@ -23,15 +23,15 @@ namespace IctConsole.Tests
             using (StandIn cam = new StandIn())
             {
                 cam.Device.Settings["brightness"] = "5";
+                cam.Device.Settings["back_light"] = "1";
                 TargetDeviceInfo dev = cam.Target(1);
-                DevSettingData data = new DevSettingData();
+                // the device's settings and the tables of the tool's database (ICT_*.sql): setdata item <-> setting,
+                // and the CGI that sets it
+                MainModel tool = StartDataTests.StartedModel();
+                DevSettingData data = tool.DevSettingDataInstanceCreate((int)DevSettingData.DeviceType.Camera, (int)ModelCamera.MC_NT304_3, "");
                 Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData> { { 1, data } };
-                // the tables the tool's database gives: setdata item <-> setting, and the CGI that sets it
-                CgiParamInfo title = new CgiParamInfo { CgiParamName = "cam_title", DeviceProperty = (int)DeviceProperty.CAM_TITLE, CgiParamKinds = 3 };
-                Dictionary<int, List<CgiParamInfo>> table = new Dictionary<int, List<CgiParamInfo>> { { 1, new List<CgiParamInfo> { title } } };
-                SetdataConversion convert = new SetdataConversion { CgiParamNameGetTable = table };
-                CgiCreate create = new CgiCreate { CgiParamNameSetTable = table };
-                create.CgiKindTable[3] = "set_basic";
+                SetdataConversion convert = tool.ObjSetdataConversion;
+                CgiCreate create = tool.ObjCgiCreate;
 
                 SetDataRequestModel request = new SetDataRequestModel();
                 request.InitializeSetDataRequestModel(false, dic, StandIn.NewFolder());
@@ -45,7 +45,10 @@ namespace IctConsole.Tests
                 object value = null;
                 data.GetItemValue(DeviceProperty.CAM_TITLE, ref value);
                 Assert.Equal("Entrance", value);
+                data.GetItemValue(DeviceProperty.ImageBackLight, ref value);
+                Assert.Equal(1, value);
                 data.SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby");
+                data.SetItemValueFlag(DeviceProperty.ImageBackLight, 0);
                 create.CgiCreateProc_Maintenance(ref data);
 
                 SendCameraCGIModel send = new SendCameraCGIModel();
@@ -56,6 +59,7 @@ namespace IctConsole.Tests
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
                 Assert.Equal("Lobby", cam.Device.Settings["cam_title"]);
+                Assert.Equal("0", cam.Device.Settings["back_light"]);
                 Assert.Contains("cam_title,\"Lobby\"", data.SetDataAfter);
                 Assert.Empty(data.DiffErrorDeviceProperty);
             }

@@ -1,0 +1,39 @@
+-- Rows of the tool's in-memory database (a line with a semicolon ends a statement, comments have none).
+-- Models: the common table (cWV_S8132), the table for models the tool does not know (None) and the model
+-- the device stand-in presents (WV-S1131, the number AcRecCamCtrl's CameraTable gives it).
+-- model_types 1 = camera, destination 1, supportlevel 1 = the model's own table.
+INSERT INTO t_model_info VALUES (1, 1, 'WV-S8132', 'ModelCamera::cWV_S8132', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
+INSERT INTO t_model_info VALUES (2, 1, '', 'ModelCamera::None', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
+INSERT INTO t_model_info VALUES (3, 1, 'WV-S1131', 'ModelCamera::MC_NT304_3', 0, 0, 1020, 1020, 0, 1, 1, 1, 13300001);
+-- Settings: itemtype is AcLibDefine.InputUIType (0 choice, 1 text, 2 check, 5 number).
+INSERT INTO t_deviceproperty_id VALUES (1, 'DeviceProperty::CAM_TITLE', 1);
+INSERT INTO t_deviceproperty_id VALUES (2, 'DeviceProperty::ImageBackLight', 0);
+INSERT INTO t_deviceproperty_id VALUES (3, 'DeviceProperty::BmpIdx', 5);
+INSERT INTO t_deviceproperty_id VALUES (4, 'DeviceProperty::ValidFlg', 2);
+-- The camera's basic settings CGI and the setting each of its parameters carries.
+INSERT INTO t_cgiparamkinds_id VALUES (1, 'eCGIKinds::CamCgiBase');
+INSERT INTO t_cgiparamkinds_id VALUES (2, 'eCGIKinds::CamCgiBase');
+INSERT INTO t_cgi_kinds VALUES ('eCGIKinds::CamCgiBase', 'set_basic');
+INSERT INTO t_item_relevance VALUES (1, 'eCamParamKinds::CamParmCamTitle', 1);
+INSERT INTO t_item_relevance VALUES (2, 'eCamParamKinds::CamParmLightingCompen', 2);
+INSERT INTO t_cgi_param VALUES (1, 'cam_title', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::Off', '0');
+INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::On', '1');
+INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
+INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
+INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);
+-- Choices, their words and the initial values per model table.
+INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 13300002);
+INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 13300003);
+INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::Off', 0);
+INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::On', 0);
+INSERT INTO t_param_range VALUES (3, 2, 'eOnOffKinds::Off', 0);
+INSERT INTO t_param_range VALUES (3, 2, 'eOnOffKinds::On', 0);
+INSERT INTO t_initialdata VALUES (1, 2, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 2, '0', 0);
+INSERT INTO t_initialdata VALUES (1, 3, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 3, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 3, '0', 0);
+INSERT INTO t_initialdata VALUES (1, 4, 'True', 0);
+INSERT INTO t_initialdata VALUES (2, 4, 'True', 0);
+INSERT INTO t_initialdata VALUES (3, 4, 'True', 0);
