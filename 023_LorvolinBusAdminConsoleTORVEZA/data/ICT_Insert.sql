@@ -4,7 +4,7 @@
 -- model_types 1 = camera, destination 1, supportlevel 1 = the model's own table.
 INSERT INTO t_model_info VALUES (1, 1, 'WV-S8132', 'ModelCamera::cWV_S8132', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
 INSERT INTO t_model_info VALUES (2, 1, '', 'ModelCamera::None', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
-INSERT INTO t_model_info VALUES (3, 1, 'WV-S1131', 'ModelCamera::MC_NT304_3', 0, 0, 1020, 1020, 0, 1, 1, 1, 13300001);
+INSERT INTO t_model_info VALUES (3, 1, 'WV-S1131', 'ModelCamera::MC_NT304_3', 0, 0, 1020, 1020, 0, 1, 1, 1, 13990001);
 -- Settings: itemtype is AcLibDefine.InputUIType (0 choice, 1 text, 2 check, 5 number).
 INSERT INTO t_deviceproperty_id VALUES (1, 'DeviceProperty::CAM_TITLE', 1);
 INSERT INTO t_deviceproperty_id VALUES (2, 'DeviceProperty::ImageBackLight', 0);
@@ -23,8 +23,8 @@ INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);
 -- Choices, their words and the initial values per model table.
-INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 13300002);
-INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 13300003);
+INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 11130015);
+INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 11130014);
 INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::Off', 0);
 INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::On', 0);
 INSERT INTO t_param_range VALUES (3, 2, 'eOnOffKinds::Off', 0);
