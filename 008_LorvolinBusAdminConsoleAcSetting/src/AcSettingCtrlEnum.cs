@@ -22,6 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Rate5fps = 2,
 		H264Rate3fps = 1,
 		H264Rate1fps = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -33,6 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		H264InternetModeOn = 1,
 		H264InternetModeOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 		ModeOff = H264InternetModeOff,
 		ModeOn = H264InternetModeOn,
@@ -58,6 +60,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264HighQuality = 13,
 		H264QualityNormal = 1,
 		H264QualityLow = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 		H264NormalQuality = H264QualityNormal,
 		QualityHigh = H264QualityFine,
@@ -83,6 +86,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264RefreshCycle0_33 = 2,
 		H264RefreshCycle0_25 = 1,
 		H264RefreshCycle0_2 = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 	
@@ -111,6 +115,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264Resolution400x300 = 2,
 		H264Resolution320x240 = 1,
 		H264Resolution160x120 = 0,
+		EtcResolution = Unknown,
+		Unselected = Unknown,
 		Unknown = -1,
 		H264Resolution320x320 = 14,
 		H264Resolution640x640 = 15,
@@ -141,6 +147,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		H264SendOn = 1,
 		H264SendOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 		SendOff = H264SendOff,
 		SendOn = H264SendOn,
@@ -157,6 +164,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		H264TransmissionBestEffort = 2,
 		H264TransmissionFrameRate = 1,
 		H264TransmissionBitRate = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 		H264TransmissionVBR = 4,
 		BandwidthPriority = H264TransmissionBestEffort,
@@ -284,6 +292,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eIrLed
 	{
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		IrLedAutoH = 3,
 		IrLedAutoM = 2,
@@ -325,6 +334,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegInterval0_33fps = 2,
 		JpegInterval0_2fps = 1,
 		JpegInterval0_1fps = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -347,6 +357,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegQuality2 = 2,
 		JpegHighQuality = 1,
 		JpegTopQuality = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 		JpegQuality0 = JpegTopQuality,
 		JpegQuality1 = JpegHighQuality,
@@ -364,6 +375,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Manual = 2,
 		Preset = 3,
 		JpegQualitySelect1 = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 	
@@ -387,6 +399,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		JpegResolution400x300 = 2,
 		JpegResolution320x240 = 1,
 		JpegResolution160x120 = 0,
+		EtcResolution = Unknown,
+		Unselected = Unknown,
 		Unknown = -1,
 		JpegResolution320x320 = 14,
 		JpegResolution640x640 = 15,
@@ -435,6 +449,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		Italian = 2,
 		Japanese = 1,
 		English = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -461,6 +476,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// by casting the number. Elc1_8000 has no Shutter counterpart.
 		/// </summary>
 		NoOfKinds = 65,
+		Unselected = Unknown,
 		Unknown = -1,
 		Elc1_10000 = 31,
 		Elc1_8000 = 30,
@@ -546,6 +562,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNetEasySetEffect
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		NetEasySetEffectUnlimit = 1,
 		NetEasySetEffect20Min = 0,
@@ -557,6 +574,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNetFTPAccess
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		NetFTPAccessOn = 1,
 		NetFTPAccessOff = 0,
@@ -568,6 +586,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeAlarm
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeAlarmOn = 1,
 		NoticeAlarmOff = 0,
@@ -581,6 +600,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeDiag
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeDiagOn = 1,
 		NoticeDiagOff = 0,
@@ -592,6 +612,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eNoticeRegAlarm
 	{
 		NoOfKinds = 2,
+		None = Unknown,
 		Unknown = -1,
 		NoticeRegAlarmOn = 1,
 		NoticeRegAlarmOff = 0,
@@ -606,6 +627,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// The code equals the retry count, 0 to 30.
 		/// </summary>
 		NoOfKinds = 62,
+		None = Unknown,
 		Unknown = -1,
 		NoticeRetry30 = 30,
 		Min1 = 31,
@@ -681,6 +703,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Manual is 1 here but 2 in eNtpSet, so a cast between the two changes the meaning.
 		/// </summary>
 		Manual = 1,
+		NONE = Unknown,
 		Unknown = -1,
 		Synchro = 2,
 	}
@@ -693,6 +716,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// <summary>
 		/// The code equals the hours, 1 to 24. Zero has no member.
 		/// </summary>
+		Unselected = Unknown,
 		Unknown = -1,
 		Hour24 = 24,
 		Hour23 = 23,
@@ -727,6 +751,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	{
 		Manual = 2,
 		Auto = 1,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -739,6 +764,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Codes run in order of offset, from GMT-12:00 at 1 to GMT+13:00 at 74. There is no zero
 		/// member and no NoOfKinds.
 		/// </summary>
+		Unselected = Unknown,
 		Unknown = -1,
 		GmtPlus1300_Nukualofa = 74,
 		GmtPlus1200_Fiji_Kamchatka_Marshall = 73,
@@ -824,6 +850,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		NoOfKinds = 2,
 		PlugInOn = 1,
 		PlugInOff = 0,
+		Unselected = Unknown,
 		Unknown = -1,
 	}
 
@@ -914,6 +941,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eQualitySceneSelectLarge
 	{
 		NoOfKinds = 6,
+		Unselected = Unknown,
 		Unknown = -1,
 		/// <summary>
 		/// Declared out of numeric order: Scene is 0, Advanced 1 and H264Demo 2.
@@ -937,6 +965,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// 7.
 		/// </summary>
 		Color = 6,
+		Unselected = Unknown,
 		Unknown = -1,
 		LightCorrectionDemo = 14,
 		City = 15,
@@ -974,6 +1003,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eQualitySceneSelectSmall
 	{
 		NoOfKinds = 49,
+		Unselected = Unknown,
 		Unknown = -1,
 		Hyphen = 21,
 		IInaFhdW2012 = 22,
@@ -1160,6 +1190,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// by NoOfKinds leaves index 0 unused, and a default value of 0 has no name.
 		/// </summary>
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		SecAccessLive = 3,
 		SecAccessCamera = 2,
@@ -1172,6 +1203,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSecAuth
 	{
 		NoOfKinds = 2,
+		Unselected = Unknown,
 		Unknown = -1,
 		SecAuthOn = 1,
 		SecAuthOff = 0,
@@ -1227,6 +1259,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// Codes rise with exposure length, from Off at 0 and 1/1000 at 1 up to 16/30 at 13.
 		/// </summary>
 		NoOfKinds = 29,
+		Unselected = Unknown,
 		Unknown = -1,
 		SlowShutter16_30 = 13,
 		SLOWSHUTTER_1_15 = 14,
@@ -1294,6 +1327,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSummerTime
 	{
 		NoOfKinds = 6,
+		NONE = Unknown,
 		Unknown = -1,
 		SummerTimeAuto = 2,
 		Off = 3,
@@ -1309,6 +1343,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eSuperDynamic
 	{
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		SuperDynamicOnHigh = 2,
 		SD_OFF = 3,
@@ -1345,6 +1380,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 	public enum eTimeDisplayFormat
 	{
 		NoOfKinds = 4,
+		Unselected = Unknown,
 		Unknown = -1,
 		TimeDisplayFormat12h = 2,
 		TimeDisplayFormat24h = 1,
@@ -1449,6 +1485,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 		/// </summary>
 		NoOfKinds = 6,
 		Auto = 3,
+		Unselected = Unknown,
 		Unknown = -1,
 		Hold = 4,
 		Awc = 2,

@@ -37,6 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         public enum eImageCaptureMode
         {
             Unknown = -1,
+            Unselected = Unknown,
             Image1_3MegaPixel = 0,
             Image2MegaPixel,
             Image3MegaPixel,
@@ -170,7 +171,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         public enum DevicePropertyCh
         {
+            /// <summary>該当なし</summary>
+            None = -1,
             Select,
+            /// <summary>選択(SendCameraCGI の名前)</summary>
+            Check = Select,
             BasicCameraDisplay,
             BasicDisplayPlace,
             BasicCameraTitle,
@@ -206,8 +211,52 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             ImageFogCompensationLevel,
             ImageHLC,
             ImageHLCLevel,
+            // SendCameraCGI (031) が使う項目
+            Registration_Check,
+            DuplicationCheck,
+            ChNo,
+            OPE_ON_OFF_CH,
+            MonitoringImagePatternCh,
+            Scene1ChangeStateCh,
+            WhiteBalance,
+            WTWhiteBalanceKind,
+            WTAdjWhitePanel_R,
+            WTAdjWhitePanel_G,
+            WTAdjWhitePanel_B,
+            WBSetting,
+            WBMemoryBselect,
+            WBJudge,
+            WBADjAxisAPlus,
+            TintMB,
+            TintGB,
+            SuperDynamic,
+            SlowShutterStatus,
+            SlowShutterSpeedView,
+            SlowShutterSpeedSevereHundred,
+            SlowShutterSpeed,
+            ShutterSpeedView,
+            ShutterMode,
+            SetupManualTempView,
+            SetupManualTemp,
+            NightMode,
+            MasterGain,
+            IrisMode,
+            GainMode,
+            DetailCoreGain,
+            DetailBalance,
+            DefaultTempView,
+            ColorbalanceRed,
+            ColorbalanceBlue,
+            ColorTemperature,
+            AutomaticRecognitionTempView,
+            AutomaticRecognitionTemp,
+            AutomaticLowTempView,
+            AutomaticHighTempView,
+            AFCMode,
             /// <summary>最大</summary>
-            Max
+            Max,
+            /// <summary>最大(SendCameraCGI の名前)</summary>
+            DEV_END_CH = Max
         }
         #endregion
 

@@ -30,6 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         UpperRight = 2,	// 2:右上
         LowerLeft = 1,	// 1:左下
         UpperLeft = 0,	// 0:左上
+        NONE = Unknown,
         Unknown = -1,
     }
     #endregion DisplayPlace型定義
@@ -43,6 +44,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはDateDisplayFormat；18-07-003
         NoOfKinds = 10,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// The names run in the opposite order to the values; for example DateDisplayFormat1 is 0.
         /// </summary>
@@ -70,6 +72,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         DisplayOn = 1,	// 1:"オン"
         DisplayOff = 0,	// 0:"オフ"
         Unknown = -1,
+        Unselected = Unknown,
     }
     #endregion eCameraDisplay型定義
 
@@ -89,6 +92,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         Dark = 4,
         Low = 0,	// 0:低
         Unknown = -1,
+        Unselected = Unknown,
     }
     #endregion BlackWhiteLevel型定義
 
@@ -101,6 +105,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはBlackWhiteTime；13-058-065
         NoOfKinds = 5,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// Each value is an index, not the time itself; for example Time60 is index 3.
         /// </summary>
@@ -168,6 +173,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         NoOfKinds = 2,
         High = 1,	// 1:高
         Low = 0,	// 0:低
+        Unselected = Unknown,
         Unknown = -1
     }
     #endregion DigitalNoiseReduction型定義
@@ -196,6 +202,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eGain
     {
         NoOfKinds = 6,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The values rise with the gain, from GainOff at 0 to GainHigh at 3.
@@ -237,6 +244,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         // コメントはBlackWhite；16 - 111 - 142
         NoOfKinds = 6,	       
         Unknown = -1, 
+        Unselected = Unknown,
         /// <summary>
         /// The values 3 to 5 select speeds for automatic switching, while 0 to 2 are the basic
         /// modes.
@@ -262,6 +270,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Values -1, 0 and 1 with a count of 2.
         /// </summary>
         Unknown = -1,
+        Unselected = Unknown,
         BLCOn = 1,  // BLCオン
         BLCOff = 0,  // BLCオフ    
     }
@@ -275,6 +284,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     {
         NoOfKinds = 2,
         Unknown = -1,
+        Unselected = Unknown,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
         /// </summary>
@@ -290,6 +300,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eFogCompensation
     {
         NoOfKinds = 2,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
@@ -306,6 +317,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eFaceControl
     {
         NoOfKinds = 2,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Values -1, 0 and 1 with a count of 2.
@@ -347,6 +359,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// The count of 20 takes in the 19 fixed limits plus the unlimited value at index 19.
         /// </summary>
         NoOfKinds = 20,
+        UNSELECTED = Unknown,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The values after this one count up from 0 in order, so inserting an entry shifts every
@@ -382,6 +396,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// Low starts at 0 and the others follow in order.
         /// </summary>
         NoOfKinds = 3,
+        None = Unknown,
         Unknown = -1,
         Low = 0,
         Middle,
@@ -394,6 +409,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eH264DeliveryTypes
     {
         NoOfKinds = 3,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// The implicit numbering starts at 0 because Unknown is -1.
@@ -408,6 +424,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
     public enum eH264ControlTime
     {
         NoOfKinds = 4,
+        Unselected = Unknown,
         Unknown = -1,
         /// <summary>
         /// Indexes 0 to 3 follow in order, so NoOfKinds is 4.

@@ -12,9 +12,7 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using static Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
-using Lorvolin.Bus.AdminConsole.SendCameraCGI.Factory;
-using Lorvolin.Bus.AdminConsole.SendCameraCGI.Common;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using static Lorvolin.Bus.AdminConsole.AcForms.CmnForm;
 using static Lorvolin.Bus.AdminConsole.SendCameraCGI.CommonDefine;
 
@@ -109,7 +107,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			SharedInstance.UseNicNo = frm.NicNo;
 
 			NetworkInterfaceInfo[] nwInfo = null;
-			Network.GetNetworkCardInfo(out nwInfo);
+			Network.GetNetworkCardInfo(ref nwInfo);
 			// If no adapter info comes back, the addresses and detector objects stay as they were,
 			// and the title below is built from the old address.
 			if ((nwInfo != null) && (nwInfo.Length > 0))
@@ -388,7 +386,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				if (nDeviceId != nPreviousDeviceId)
 				{
 					nPreviousDeviceId = nDeviceId;
-					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera))
+					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera))
 					{
 						// Modelを取得してBB・ValueCam・NPは除外
 						object modelName = new object();
@@ -400,7 +398,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 						if (!string.IsNullOrEmpty((string)modelName))
 						{
 							string tempModelName = MainApp.CameraModel.ChangeModelName(modelName.ToString());
-							DeviceInfoBasic.ChangeModelNo(tempModelName, out modelSeries, out modelNo);
+							DeviceInfoBasic.ChangeModelNo(tempModelName, ref modelSeries, ref modelNo);
 						}
 
 						if (!DeviceInfoBasic.IsModelCameraBB((ModelCamera)modelNo)
@@ -521,7 +519,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				if (nDeviceId != nPreviousDeviceId)
 				{
 					nPreviousDeviceId = nDeviceId;
-					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera))
+					if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera))
 					{
 						// Modelを取得
 						object modelName = new object();
@@ -531,7 +529,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 						if (!string.IsNullOrEmpty((string)modelName))
 						{
 							string tempModelName = MainApp.CameraModel.ChangeModelName(modelName.ToString());
-							DeviceInfoBasic.ChangeModelNo(tempModelName, out modelSeries, out modelNo);
+							DeviceInfoBasic.ChangeModelNo(tempModelName, ref modelSeries, ref modelNo);
 						}
 
 						// NP以外が対象
@@ -540,7 +538,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							// カメラシリーズはBB以外のUniPhier機種のみ対象
 							if (modelSeries != (int)SystemAdmin.ModelSeries.Camera
 								|| (!DeviceInfoBasic.IsModelCameraBB((ModelCamera)modelNo)
-									&& DeviceInfoBasic.IsModelUniphierS((ModelCamera)modelNo) != ModelUniphierS.None))
+									&& DeviceInfoBasic.IsModelUniphierS((ModelCamera)modelNo) != (int)ModelUniphierS.None))
 							{
 								TargetDeviceInfo deviceInfo = this.MakeTargetDeviceInfo(clsCamera);
 								csvList.Add(deviceInfo);
@@ -782,7 +780,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			{
 				int nDeviceId = (int)dataGridView1.Rows[ii].Cells[0].Value;
 
-				if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, out clsCamera)
+				if (MainApp.DeviceDetect.GetCameraInstance(nDeviceId, ref clsCamera)
 					&& clsCamera.CheckChangeItem())
 				{
 					bChangeItem = true;
@@ -854,10 +852,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 		public void CgiSendError2()
 		{
 			List<CameraBase> cmrList = new List<CameraBase>();
-			Dictionary<int, CameraBase> cams;
+			Dictionary<int, CameraBase> cams = null;
 
 			// CGI結果をリストに反映
-			if (MainApp.DeviceDetect.GetDetectCameraTable(out cams))
+			if (MainApp.DeviceDetect.GetDetectCameraTable(ref cams))
 			{
 				foreach (KeyValuePair<int, CameraBase> pair in cams)
 				{
@@ -901,10 +899,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							// 値が入っているエラー項目のセルを赤にする
 							if (0 <= (int)prop
 								&& 268 >= (int)prop
-								&& (string)dataGridView1.Rows[rowIndex].Cells[(int)prop].Value != ""
+								&& (string)dataGridView1.Rows[rowIndex].Cells[GetGridColumn(prop)].Value != ""
 							)
 							{
-								this.dataGridView1.Rows[rowIndex].Cells[(int)prop].Style.BackColor = Color.Red;
+								this.dataGridView1.Rows[rowIndex].Cells[GetGridColumn(prop)].Style.BackColor = Color.Red;
 							}
 						}
 					}

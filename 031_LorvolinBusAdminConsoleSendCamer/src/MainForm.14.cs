@@ -9,7 +9,6 @@ using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
-using Lorvolin.Bus.AdminConsole.AcProtocol.CorrectMetaData;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
@@ -234,7 +233,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // CameraListから選択されているIDを収集し、未選択の場合はキャンセル
             List<int> id_list = null;
-            if (GetSelectID(ref id_list, true) == false)
+            if (GetSelectID(out id_list, true) == false)
             {
                 return;
             }
@@ -388,7 +387,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // CameraListから選択されているIDを収集し、未選択の場合はキャンセル
             List<int> id_list = null;
-            if (GetSelectID(ref id_list, true) == false)
+            if (GetSelectID(out id_list, true) == false)
             {
                 return;
             }
@@ -524,11 +523,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         public void DataGridViewDisplay(CameraBase.DeviceProperty propTyp, bool state)
         {
             // 表示対象外の項目
-            if ((int)propTyp >= 287)
+            if (GetGridColumn(propTyp) < 0)
             {
                 return;
             }
-            dataGridView1.Columns[(int)propTyp].Visible = state;
+            dataGridView1.Columns[GetGridColumn(propTyp)].Visible = state;
         }
 
         /// <summary>カメラリスト取得</summary>
@@ -777,7 +776,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         private int GetChNoFromDataGridView(int rowIndex)
         {
             int chNo = (int)CameraBase.eCamUICh.ch00;
-            string chNoStr =(string)dataGridView1[(int)CameraBase.DeviceProperty.DivideType, rowIndex].Value;
+            string chNoStr =(string)dataGridView1[GetGridColumn(CameraBase.DeviceProperty.DivideType), rowIndex].Value;
             int chNoInt = 0;
             if (!String.IsNullOrEmpty(chNoStr))
             {

@@ -8,7 +8,6 @@ using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcFileIO;
-using ReportGenerator;
 using Lorvolin.Bus.AdminConsole.AcDocument;
 
 
@@ -53,7 +52,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     convertData = cgiValue[kv.Key];
                     // A key that GetCameraInstance cannot resolve to a camera is skipped.
-                    if (MainApp.DeviceDetect.GetCameraInstance(kv.Key, out cameBase))
+                    if (MainApp.DeviceDetect.GetCameraInstance(kv.Key, ref cameBase))
                     {
                         // A null or empty sent string skips the camera.
                         if (!string.IsNullOrEmpty(convertData))

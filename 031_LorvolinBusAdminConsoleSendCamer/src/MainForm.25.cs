@@ -11,7 +11,6 @@ using System.Linq;
 using System.Net.Security;
 using System.Windows.Media;
 using System.Windows.Threading;
-using static Lorvolin.Bus.AdminConsole.AcForms.ReportSetting;
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 {
@@ -1117,7 +1116,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     {
                         MainApp.MainForm.ClearFinishedCountOnProgressForm();
                         MainApp.MainForm.SetProgressMsgText(ReportingProgressMessage(77501250, cnt++, cntTotal));
-                        reportCtrl.ReportFileType = ReportController.FileType.EXCEL;
+                        reportCtrl.ReportFileType = ReportController.FileType.Excel;
                         this.Invoke((Action)(() =>
                         {
                             reportCtrl.SaveReportFile();

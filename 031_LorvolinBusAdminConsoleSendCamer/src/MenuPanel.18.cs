@@ -3,11 +3,10 @@ using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
+using static Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.CameraSetDataBase.ImageSettingInformation;
 #endregion
 
 namespace Lorvolin.Bus.AdminConsole.SendCameraCGI

@@ -1,6 +1,7 @@
 using System.IO;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.KmsApplication;
+using Option = Lorvolin.Bus.AdminConsole.KmsApplication.Option;
 using Xunit;
 
 namespace KmsApplication.Tests

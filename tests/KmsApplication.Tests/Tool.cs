@@ -10,6 +10,7 @@ using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.KmsApplication;
+using Option = Lorvolin.Bus.AdminConsole.KmsApplication.Option;
 using Xunit;
 
 namespace KmsApplication.Tests
