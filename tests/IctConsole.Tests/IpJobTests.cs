@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
@@ -22,8 +23,11 @@ namespace IctConsole.Tests
         public void DeviceSearch_ThenIpSettingChangesTheDevicesAddress()
         {
             using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
             {
                 cam.Device.IpAddr = "192.168.0.10";
+                other.Device.IpAddr = "192.168.0.11";
+                cam.Device.NextPort = other.Device.Port;
                 ProtocolBootP.SearchPort = cam.Device.Port;
                 DeviceDetectModel detect = new DeviceDetectModel(0) { DetectionTime = 1 };
                 ManualResetEvent found = new ManualResetEvent(false);
@@ -33,8 +37,8 @@ namespace IctConsole.Tests
                 Assert.Equal(0, detect.ProcessStart());
                 Assert.True(found.WaitOne(10000));
                 Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
-                DetectedDeviceInfoCamera device = (DetectedDeviceInfoCamera)Assert.Single(detect.DetectDeviceList.Values);
-                Assert.Equal("192.168.0.10", ConvertIp.ToString(device.IpAddr));
+                Assert.Equal(new[] { "192.168.0.10", "192.168.0.11" }, detect.DetectDeviceList.Values.Cast<DetectedDeviceInfoCamera>().Select(d => ConvertIp.ToString(d.IpAddr)).OrderBy(ip => ip));
+                DetectedDeviceInfoCamera device = detect.DetectDeviceList.Values.Cast<DetectedDeviceInfoCamera>().First(d => ConvertIp.ToString(d.IpAddr) == "192.168.0.10");
 
                 // the IP setting screen: new address for the found device, marked as a change target
                 DevSettingData data = new DevSettingData();
