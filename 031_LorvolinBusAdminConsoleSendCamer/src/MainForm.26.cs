@@ -105,7 +105,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
 					// モデル名から機器種類、製品番号(共通部)、製品番号(個別部)を取得
 					checkModelName = getData[Array.IndexOf(getFileItem,
-						getItemName[(int)CameraBase.DeviceProperty.MODEL_NAME])];
+						Enum.GetName(typeof(CameraBase.DeviceProperty), CameraBase.DeviceProperty.MODEL_NAME))];
 
 					// The sheet's model name is normalised before it is turned into a device kind
 					// and model number. The unchanged name is still what gets stored in
@@ -180,13 +180,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
 							for (int cnt = 0; cnt < getData.GetLength(0); cnt++)
 							{
-								// fileIndex is the header name's position in Enum.GetNames, and it
-								// is cast straight back to DeviceProperty. This only names the
-								// right member while the enum values run 0, 1, 2 and so on in
-								// declaration order. A header with no matching name gives -1. A
+								// fileIndex is the value of the DeviceProperty the header names.
+								// A header with no matching name gives -1. A
 								// row with more cells than the header throws when indexing
 								// getFileItem, and the outer catch returns false.
-								fileIndex = Array.IndexOf(getItemName, getFileItem[cnt]);
+								fileIndex = (Array.IndexOf(getItemName, getFileItem[cnt]) < 0) ? -1 : (int)Enum.Parse(typeof(CameraBase.DeviceProperty), getFileItem[cnt]);
 								// The per-channel property is worked out for every column. It is
 								// only used by the cases below that store through chNo_.
 								CameraBase.DevicePropertyCh proPerty =
@@ -433,7 +431,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							{
 								// Same lookup as in the per-channel branch. The header position,
 								// not the cell content, decides which case handles the cell.
-								fileIndex = Array.IndexOf(getItemName, getFileItem[cnt]);
+								fileIndex = (Array.IndexOf(getItemName, getFileItem[cnt]) < 0) ? -1 : (int)Enum.Parse(typeof(CameraBase.DeviceProperty), getFileItem[cnt]);
 
 								switch ((CameraBase.DeviceProperty)fileIndex)
 								{

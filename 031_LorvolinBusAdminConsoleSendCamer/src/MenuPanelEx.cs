@@ -57,18 +57,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 string internalValue = "";
                 int  t  = -1;
             
-                // name[t] picks a name by the enum's numeric value. GetNames orders names by
-                // value, so this matches only while DeviceProperty values run from 0 upward with
-                // no gaps or duplicates.
-                string[] name = Enum.GetNames(typeof(DeviceProperty));
-
                 // The header marks the file format and version. Every line ends with "\n" alone,
                 // not CR LF.
                 sw.Write("SetupMenu" + "\t" + "1" + "\n"); // AdminConsoleが出力するセットファイルと区別するため、ヘッダを"SetupMenu"に変更、バージョンを1に
 
                 foreach (DeviceProperty eDevice in Enum.GetValues(typeof(DeviceProperty)))
                 {
-                    // The enum's numeric value doubles as the index into name.
+                    // The line is named by the enum value t.
                     t = (int)eDevice;
                     CheckBox ctlCheck = null;
                     ComboBoxExt ctlCombo = null;
@@ -226,9 +221,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         case DeviceProperty.PerimeterDetectionAbnormalSound:
                         case DeviceProperty.CameraDetectionIgnoreTargetBlockFilter:
                         case DeviceProperty.AudioDetectionMelody:
-                            // A missing entry or a control of another type throws here. The catch
-                            // below then ends the loop, the lines already written stay in the
-                            // file, and the method still returns true.
+                            // A property with no control on this panel writes no line. A control
+                            // of another type throws here; the catch below then ends the loop, the
+                            // lines already written stay in the file, and the method still returns true.
+                            if (!this.m_ItemInputControl.ContainsKey(eDevice)) continue;
                             ctlCombo = (ComboBoxExt)this.m_ItemInputControl[eDevice];
                             value = ctlCombo.Text;
                             int t_value = ((ComboBoxExt)ctlCombo).GetInternalVal();
@@ -302,6 +298,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         case DeviceProperty.ScheduleEndTime:
                         case DeviceProperty.ScheduleWeekTime:
                             // Text boxes have no internal value, so the last column stays empty.
+                            if (!this.m_ItemInputControl.ContainsKey(eDevice)) continue;
                             ctlTextbox = (TextBoxExt)this.m_ItemInputControl[eDevice];
                             value = ctlTextbox.Text;
                             break;
@@ -323,6 +320,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         case DeviceProperty.User16Password:
                         case DeviceProperty.User17Password:
                         case DeviceProperty.User18Password:
+                            if (!this.m_ItemInputControl.ContainsKey(eDevice)) continue;
                             ctlTextbox = (TextBoxExt)this.m_ItemInputControl[eDevice];
                             // The password goes into the displayed-value column encoded with
                             // ENC_ADMINCONSOLE_KEY and is never written as entered. The internal
@@ -334,7 +332,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             DayTimeInfo info = null;
                             // When no start time is stored, value is a lone tab so the line still
                             // keeps empty value and internal columns.
-                            if (m_BunchPropertyValue[DeviceProperty.PowerSaveTimer] != null)
+                            if (GetBunchPropertyValue(DeviceProperty.PowerSaveTimer) != null)
                             {
                                 info = (DayTimeInfo)m_BunchPropertyValue[DeviceProperty.PowerSaveTimer];
                                 value = labelStartTimeDisplay.Text + "\t";
@@ -352,7 +350,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             // The start-time line is written here because the shared write below
                             // serves the stop time. Its value already ends with its tab, since the
                             // shared append of the tab only runs for the stop-time line.
-                            sw.Write(name[t] + "\t" + item + check + value + internalValue + "\n");
+                            sw.Write(Enum.GetName(typeof(DeviceProperty), t) + "\t" + item + check + value + internalValue + "\n");
                             // Switching t makes the shared write below emit the PowerSaveStopTime
                             // line, so this one case writes two lines. PowerSaveStopTime has no
                             // case of its own and falls to default, which keeps it from being
@@ -361,7 +359,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             // check is not reassigned, so the stop-time line repeats the check
                             // column read for PowerSaveTimer.
                             item = labelEndTime.Text + "\t";
-                            if (m_BunchPropertyValue[DeviceProperty.PowerSaveStopTime] != null)
+                            if (GetBunchPropertyValue(DeviceProperty.PowerSaveStopTime) != null)
                             {
                                 info = (DayTimeInfo)m_BunchPropertyValue[DeviceProperty.PowerSaveStopTime];
                                 // No tab is added here because the shared append below adds it for
@@ -396,7 +394,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     // This tab separates value from internalValue, which is always the last
                     // column.
                     value += "\t";
-                    sw.Write(name[t] + "\t" + item + check + value + internalValue + "\n");
+                    sw.Write(Enum.GetName(typeof(DeviceProperty), t) + "\t" + item + check + value + internalValue + "\n");
                     // The reset makes the next property start with empty columns. Branches that
                     // leave a column untouched and the ref call above depend on it.
                     item = "";

@@ -53,7 +53,7 @@ namespace SendCameraCGI.Tests
         /// <summary>Starts the tool with one stand-in camera found by the search (the settings are not read); the camera's row is checked</summary>
         private static BootpDevice.BootpDevice Start(ToolHost host)
         {
-            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-21", IpAddr = "127.0.0.1", Model = "WV-SFV110" };
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-21", IpAddr = "127.0.0.1", Model = "WV-NP502" };
             device.StartHttp(0);
             device.Start();
             ProtocolBootP.SearchPort = device.Port;
@@ -75,7 +75,7 @@ namespace SendCameraCGI.Tests
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgib_" + Guid.NewGuid().ToString("N"))).FullName;
         }
 
-        [Fact(Skip = "issue 19 part B, unfinished: after the Option dialog's OK the tool shows 'Failed to save the file.' when it closes; Open of the saved list does not read it back")]
+        [Fact]
         public void CameraListSaveNew_AndOption_AreSavedToTheirFiles()
         {
             ToolHost host = new ToolHost();
