@@ -14,9 +14,9 @@ for proj in $(grep -o 'tests[\\/][^"]*\.csproj' Lorvolin.sln | tr '\\' '/'); do
     name=$(basename "$proj" .csproj)
     dll=$(dirname "$proj")/bin/Debug/net48/$name.dll
     MONO_REGISTRY_PATH=$(mktemp -d)
-    # Mono now and then spins at exit on a loaded machine: a run that times out is run once more.
-    for try in 1 2; do
-        out=$(cd "$(dirname "$dll")" && timeout 600 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
+    # Mono now and then spins at exit on a loaded machine: a run that times out (3 min) is run again, up to 3 tries.
+    for try in 1 2 3; do
+        out=$(cd "$(dirname "$dll")" && timeout 180 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
         rc=$?
         [ $rc -ne 124 ] && break
     done
