@@ -104,5 +104,25 @@ namespace SendCameraCGI.Tests
                 device.Stop();
             }
         }
+
+        /// <summary>Report: with no Excel on the PC the report dialog offers no Excel file</summary>
+        [Fact]
+        public void Report_WithoutExcel_OffersNoExcelFile()
+        {
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                BootpDevice.BootpDevice device = Start(host);
+                Tool("toolStripRepoWiz");
+                // the settings were not read since the search: the tool says the report data is not the latest
+                Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), "OK");
+                Form report = WaitForm(f => f is ReportingStartForm);
+                CheckBox excel = Find<CheckBox>(report, "chkExcel");
+                Assert.Equal("False False", host.OnUi(() => excel.Enabled + " " + excel.Checked));
+                report.Invoke(new Action(() => report.DialogResult = DialogResult.Cancel));
+                host.Stop();
+                device.Stop();
+            }
+        }
     }
 }

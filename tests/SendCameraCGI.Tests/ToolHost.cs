@@ -61,9 +61,10 @@ namespace SendCameraCGI.Tests
             return (T)MainApp.MainForm.Invoke(func);
         }
 
-        /// <summary>Closes the main window; Main returns.</summary>
+        /// <summary>Empties the camera list (it is static, and the next test starts the tool again in this process) and closes the main window; Main returns.</summary>
         public void Stop()
         {
+            MainApp.MainForm.Invoke(new Action(() => { MainApp.DeviceDetect.ClearDetectCameraTable(); MainApp.MainForm.DataGridViewAllUpDate(); }));
             MainApp.MainForm.BeginInvoke(new Action(() => MainApp.MainForm.Close()));
             // With devices in the list the tool asks whether to save the camera list; No closes without saving.
             SpinWait.SpinUntil(() =>
