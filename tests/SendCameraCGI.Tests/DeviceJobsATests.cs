@@ -136,27 +136,5 @@ namespace SendCameraCGI.Tests
                 Stop(host);
             }
         }
-    
-
-        [Fact(Skip = "the run ends OK, but CmnSetdata (17) is not the ExecuteInfo 3 that ThreadUploadProperties applies the setdata for")]
-        public void GetSettings_TheCellsShowTheStandInsValues()
-        {
-            BootpDevice.BootpDevice gate = Camera("127.0.0.31", "Gate");
-            BootpDevice.BootpDevice yard = Camera("127.0.0.32", "Yard", gate.HttpPort);
-            ToolHost host = new ToolHost();
-            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
-            {
-                Start(host);
-                Add("127.0.0.31", "127.0.0.32", gate.HttpPort);
-                WaitRows(host, 2);
-                Click(1, "buttonGetSetData");
-                Answer("Yes");
-                Answer("OK");
-                Assert.Equal(new[] { "127.0.0.31 Gate", "127.0.0.32 Yard" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr, CameraBase.DeviceProperty.BasicCameraTitle));
-                Stop(host);
-            }
-            gate.StopHttp();
-            yard.StopHttp();
-        }
     }
 }
