@@ -12,29 +12,6 @@ namespace SendCameraCGI.Tests
     /// <summary>The device jobs of the IP page, the setting pages and the image adjust page, against stand-in cameras</summary>
     public class DeviceJobsATests
     {
-        /// <summary>The camera list is static: the tests start and end with it empty, as other tests run the tool in this process</summary>
-        private static void Clear(ToolHost host)
-        {
-            host.OnUi(() =>
-            {
-                MainApp.DeviceDetect.ClearDetectCameraTable();
-                MainApp.MainForm.DataGridViewAllUpDate();
-                return 0;
-            });
-        }
-
-        private static void Start(ToolHost host)
-        {
-            host.Start();
-            Clear(host);
-        }
-
-        private static void Stop(ToolHost host)
-        {
-            Clear(host);
-            host.Stop();
-        }
-
         private static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
@@ -119,7 +96,7 @@ namespace SendCameraCGI.Tests
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                Start(host);
+                host.Start();
                 Add("127.0.0.21", "127.0.0.23", 8080);
                 WaitRows(host, 3);
                 Assert.Equal(new[] { "127.0.0.21 8080", "127.0.0.22 8080", "127.0.0.23 8080" },
@@ -133,7 +110,7 @@ namespace SendCameraCGI.Tests
                 Answer("Yes");
                 WaitRows(host, 2);
                 Assert.Equal(new[] { "127.0.0.21", "127.0.0.23" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr));
-                Stop(host);
+                host.Stop();
             }
         }
     }
