@@ -678,7 +678,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			Normal = 0,
 			Execute = 1,
 			SetData = 2,
-			EasyImageAdjust = 3,
+			/// <summary>
+			/// The quality scene run and its undo: ExecuteInfo 4 shows the before/after images.
+			/// </summary>
+			EasyImageAdjust = 4,
 			CGIList = 4,
 			JSONSetAndUpload = 5,
 			/// <summary>
@@ -694,8 +697,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			TimeRecSetData = 13,
 			StartMaintenance = 14,
 			StartMaintenanceMulti = 15,
-			EasyImageAdjustBack = 16,
-			CmnSetdata = 17,
+			EasyImageAdjustBack = EasyImageAdjust,
+			/// <summary>
+			/// Getting the settings (setdata): ExecuteInfo 3 puts them in the grid.
+			/// </summary>
+			CmnSetdata = 3,
 			CgiDataSet = 18,
 			CGIListSend = HttpPost,
 			IEEE802_1X_SETTING = 20,

@@ -100,7 +100,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// <summary>
         /// カメラ設定の送信：機器ごとに送信前の setdata を読み、カメラ設定の変更を CreateCgiTexts で CGI にして
         /// AcSettingCtrl.ExecCGIs で送り、送信後の setdata を読む。カメラ設定と機器は DeviceProperty.ID と Id で
-        /// 対応づけ、送信前後の setdata と IP アドレスを ItemSetting*・IPAddrSetting* に Id ごとに残す。
+        /// 対応づけ、送信前後の setdata と IP アドレスを ItemSetting*・IPAddrSetting* に、保存名を SetDataFileName に Id ごとに残す。
         /// </summary>
         public static int UploadPropertyForSendCameraCGI(TargetDeviceInfo[] devices, CameraBase[] cameras, DelegateCallbackChangedExecuteState callback)
         {
@@ -114,6 +114,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 ProtocolHttp http = new ProtocolHttp(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password);
                 string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
                 KeepSetdata(http, dev.Id, ip, ItemSettingBefore, IPAddrSettingBefore);
+                SetDataFileName[dev.Id] = DeviceFileName(dev);
 
                 int errState = 0;
                 int nRet = CreateCgiTexts(camera, ref errState);
