@@ -1,0 +1,93 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.SendCameraCGI;
+using Xunit;
+
+namespace SendCameraCGI.Tests
+{
+    /// <summary>What the device job tests do as the user does: clicks, answers, stand-in cameras, the grid's rows</summary>
+    internal static class Jobs
+    {
+        internal static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        /// <summary>Clicks a button of a menu page as the user does (the click may open modal windows)</summary>
+        internal static void Click(int page, string button)
+        {
+            MainApp.MainForm.BeginInvoke(new Action(() => Find<Button>(MainApp.MainForm.GetMenuPage(page), button).PerformClick()));
+        }
+
+        internal static T WaitForm<T>(Func<T, bool> match = null) where T : Form
+        {
+            T form = null;
+            Assert.True(SpinWait.SpinUntil(() => (form = ToolHost.OpenForms().OfType<T>().FirstOrDefault(f => f.IsHandleCreated && f.Visible && (match == null || match(f)))) != null, 30000),
+                "no " + typeof(T).Name + ": " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+            return form;
+        }
+
+        /// <summary>Waits for a message box, answers it with the button and returns its text</summary>
+        internal static string Answer(string button)
+        {
+            Form box = WaitForm<Form>(f => f.GetType().Name == "MessageBoxForm");
+            string text = ToolHost.MessageText(box);
+            box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick()));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(box), 10000), "the box stays open");
+            return text;
+        }
+
+        /// <summary>A stand-in camera answering on its own loopback address (port 0: a free one)</summary>
+        internal static BootpDevice.BootpDevice Camera(string ip, string title, int port = 0, string password = "12345")
+        {
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-" + ip.Split('.')[3], IpAddr = ip, Model = "WV-NP502", Title = title, Password = password };
+            device.StartHttp(port);
+            device.Start();
+            return device;
+        }
+
+        /// <summary>Adds cameras by IP range (the offline mode of DeviceInfoForm)</summary>
+        internal static void Add(string from, string to, int port)
+        {
+            Click(1, "buttonAdd");
+            DeviceInfoForm form = WaitForm<DeviceInfoForm>();
+            form.Invoke(new Action(() =>
+            {
+                Find<RadioButton>(form, "rbOffline").Checked = true;
+                ComboBox model = Find<ComboBox>(form, "cmbModel");
+                model.SelectedIndex = model.FindStringExact("WV-NP502");
+                Find<TextBox>(form, "txtIpAddrFrom").Text = from;
+                Find<TextBox>(form, "txtIpAddrTo").Text = to;
+                Find<TextBox>(form, "txtHttp").Text = port.ToString();
+                Find<TextBox>(form, "txtUser").Text = "admin";
+                Find<TextBox>(form, "txtPassword").Text = "12345";
+            }));
+            form.BeginInvoke(new Action(() => Find<Button>(form, "btnAddSave").PerformClick()));
+        }
+
+        /// <summary>The grid's rows as the cells of the given settings, joined by blanks</summary>
+        internal static string[] Rows(ToolHost host, params CameraBase.DeviceProperty[] columns)
+        {
+            MainForm main = MainApp.MainForm;
+            return host.OnUi(() => main.dataGridView1.Rows.Cast<DataGridViewRow>()
+                .Select(r => string.Join(" ", columns.Select(c => r.Cells[main.GetGridColumn(c)].Value))).ToArray());
+        }
+
+        internal static void WaitRows(ToolHost host, int count)
+        {
+            Assert.True(SpinWait.SpinUntil(() => Rows(host, CameraBase.DeviceProperty.MachineIPAdr).Length == count, 10000),
+                string.Join(",", Rows(host, CameraBase.DeviceProperty.MachineIPAdr)) + " / " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+        }
+
+        /// <summary>Checks the given rows and unchecks the others (added and found cameras come checked)</summary>
+        internal static void Check(ToolHost host, params int[] rows)
+        {
+            host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>()
+                .Select(r => r.Cells[MainApp.MainForm.GetGridColumn(CameraBase.DeviceProperty.Select)].Value = rows.Contains(r.Index)).Count());
+        }
+    }
+}
