@@ -9,17 +9,13 @@ using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 using Xunit;
+using static SendCameraCGI.Tests.Jobs;
 
 namespace SendCameraCGI.Tests
 {
     /// <summary>The toolbar jobs (camera list, option, download, report) and the maintenance, CGI list and IEEE802.1X pages, against a stand-in camera</summary>
     public class DeviceJobsBTests
     {
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
         /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
         private static void Tool(string name)
         {
@@ -123,6 +119,52 @@ namespace SendCameraCGI.Tests
                 host.Stop();
                 device.Stop();
             }
+        }
+
+        /// <summary>Adds the stand-in by its address and gets its settings (the tool then counts it as connected)</summary>
+        private static void AddAndGetSettings(ToolHost host, BootpDevice.BootpDevice device)
+        {
+            Add(device.IpAddr, string.Empty, device.HttpPort);
+            WaitRows(host, 1);
+            Click(1, "buttonGetSetData");
+            Answer("Yes");
+            Finish();
+        }
+
+        /// <summary>Answers the job's end message and closes its progress window</summary>
+        private static void Finish()
+        {
+            Answer("OK");
+            Press(WaitForm(f => f is ProgressFormExtCancel), "Close");
+        }
+
+        [Fact]
+        public void Ieee802_1x_TheStandInHoldsTheSentSetting()
+        {
+            BootpDevice.BootpDevice gate = Camera("127.0.0.51", "Gate");
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                host.Start();
+                AddAndGetSettings(host, gate);
+                Click(11, "buttonIEEE802");
+                IEEE802Setting form = WaitForm<IEEE802Setting>();
+                // the dialog is loaded (its Load sets the radio buttons from the last values) once a control has the focus
+                Assert.True(SpinWait.SpinUntil(() => (bool)form.Invoke(new Func<bool>(() => null != form.ActiveControl)), 10000));
+                form.Invoke(new Action(() =>
+                {
+                    Find<RadioButton>(form, "radioOn").PerformClick();
+                    Find<TextBox>(form, "txtUser").Text = "dot1x";
+                    Find<TextBox>(form, "txtPassword").Text = "Secret12";
+                    Find<TextBox>(form, "txtRePassword").Text = "Secret12";
+                }));
+                form.BeginInvoke(new Action(() => Find<Button>(form, "btnSend").PerformClick()));
+                Answer("Yes");
+                Finish();
+                Assert.Equal("1 dot1x Secret12", gate.Settings["IEEE802_1x_Setting"] + " " + gate.Settings["UserId"] + " " + gate.Settings["Password"]);
+                host.Stop();
+            }
+            gate.StopHttp();
         }
     }
 }
