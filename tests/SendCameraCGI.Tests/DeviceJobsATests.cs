@@ -37,7 +37,7 @@ namespace SendCameraCGI.Tests
             }
         }
 
-        [Fact(Skip = "the camera classes have no setdata table yet")]
+        [Fact]
         public void GetSettings_TheCellsShowTheStandInsValues()
         {
             BootpDevice.BootpDevice gate = Camera("127.0.0.31", "Gate");
@@ -51,6 +51,7 @@ namespace SendCameraCGI.Tests
                 Click(1, "buttonGetSetData");
                 Answer("Yes");
                 Answer("OK");
+                CloseProgress();
                 Assert.Equal(new[] { "127.0.0.31 Gate", "127.0.0.32 Yard" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr, CameraBase.DeviceProperty.BasicCameraTitle));
                 host.Stop();
             }

@@ -89,5 +89,13 @@ namespace SendCameraCGI.Tests
             host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>()
                 .Select(r => r.Cells[MainApp.MainForm.GetGridColumn(CameraBase.DeviceProperty.Select)].Value = rows.Contains(r.Index)).Count());
         }
+
+        /// <summary>Closes the progress window of a finished run (its result box answered) with its Close button; the grid is drawn again</summary>
+        internal static void CloseProgress()
+        {
+            ProgressFormExtCancel progress = WaitForm<ProgressFormExtCancel>();
+            progress.Invoke(new Action(() => Find<Button>(progress, "btnClose").PerformClick()));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(progress), 10000), "the progress window stays open");
+        }
     }
 }
