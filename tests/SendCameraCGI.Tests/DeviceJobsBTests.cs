@@ -46,8 +46,8 @@ namespace SendCameraCGI.Tests
             Press(dialog, button);
         }
 
-        /// <summary>Starts the tool with one stand-in camera found by the search (the settings are not read); the camera's row is checked</summary>
-        private static BootpDevice.BootpDevice Start(ToolHost host)
+        /// <summary>Starts the tool with one stand-in camera found by the search, answering the question to get its settings; the camera's row is checked</summary>
+        private static BootpDevice.BootpDevice Start(ToolHost host, string getSettings = "No")
         {
             BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-21", IpAddr = "127.0.0.1", Model = "WV-NP502" };
             device.StartHttp(0);
@@ -55,7 +55,11 @@ namespace SendCameraCGI.Tests
             ProtocolBootP.SearchPort = device.Port;
             host.Start();
             MainApp.MainForm.BeginInvoke(new Action(() => Find<Button>(MainApp.MainForm.GetMenuPage(1), "buttonSearch").PerformClick()));
-            Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), "No");
+            Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), getSettings);
+            if ("Yes" == getSettings)
+            {
+                Finish();
+            }
             // The select-all box, as the user clicks it (the click has changed the state when the handler runs)
             host.OnUi(() =>
             {
@@ -121,32 +125,20 @@ namespace SendCameraCGI.Tests
             }
         }
 
-        /// <summary>Adds the stand-in by its address and gets its settings (the tool then counts it as connected)</summary>
-        private static void AddAndGetSettings(ToolHost host, BootpDevice.BootpDevice device)
-        {
-            Add(device.IpAddr, string.Empty, device.HttpPort);
-            WaitRows(host, 1);
-            Click(1, "buttonGetSetData");
-            Answer("Yes");
-            Finish();
-        }
-
         /// <summary>Answers the job's end message and closes its progress window</summary>
         private static void Finish()
         {
             Answer("OK");
-            Press(WaitForm(f => f is ProgressFormExtCancel), "Close");
+            CloseProgress();
         }
 
         [Fact]
         public void Ieee802_1x_TheStandInHoldsTheSentSetting()
         {
-            BootpDevice.BootpDevice gate = Camera("127.0.0.51", "Gate");
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                host.Start();
-                AddAndGetSettings(host, gate);
+                BootpDevice.BootpDevice gate = Start(host, "Yes");
                 Click(11, "buttonIEEE802");
                 IEEE802Setting form = WaitForm<IEEE802Setting>();
                 // the dialog is loaded (its Load sets the radio buttons from the last values) once a control has the focus
@@ -163,8 +155,27 @@ namespace SendCameraCGI.Tests
                 Finish();
                 Assert.Equal("1 dot1x Secret12", gate.Settings["IEEE802_1x_Setting"] + " " + gate.Settings["UserId"] + " " + gate.Settings["Password"]);
                 host.Stop();
+                gate.Stop();
+                gate.StopHttp();
             }
-            gate.StopHttp();
+        }
+
+        [Fact]
+        public void DataInitialization_ResetsTheStandInAndRestartsIt()
+        {
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                BootpDevice.BootpDevice gate = Start(host, "Yes");
+                gate.Settings["cam_title"] = "Lobby";
+                Click(9, "buttonDataInitial");
+                Answer("Yes");
+                Finish();
+                Assert.Equal("Camera1 1", gate.Settings["cam_title"] + " " + gate.Restarts);
+                host.Stop();
+                gate.Stop();
+                gate.StopHttp();
+            }
         }
     }
 }

@@ -65,11 +65,11 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 	/// </summary>
 	public enum eAuthDeviceType
 	{
-		CMN		= 0,	// 共通.
-		CAM		= 1,	// カメラ.
-		BBCAM	= 2,	// BBカメラ.
-		NX		= 3,	// NXレコーダ.
-		SW		= 4		// スイッチ.
+		CAM		= 0,	// カメラ・エンコーダー.
+		BBCAM	= 1,	// BBカメラ(HCM).
+		NX		= 2,	// NXレコーダ.
+		CMN		= 3,	// その他のレコーダ.
+		SW		= 4		// スイッチ(ストレージ).
 	}
 
 	/// <summary>
