@@ -177,5 +177,35 @@ namespace SendCameraCGI.Tests
                 gate.StopHttp();
             }
         }
+
+        [Fact]
+        public void CgiListFromATextFile_SkipsTheCommentAndSavesTheResponses()
+        {
+            ToolHost host = new ToolHost();
+            string dir = TempDir();
+            string list = Path.Combine(dir, "list.txt");
+            File.WriteAllText(list, "#set_basic?cam_title=Wrong\r\nset_basic?cam_title=Lobby\r\ngetinfo\r\n");
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                BootpDevice.BootpDevice gate = Start(host, "Yes");
+                Click(10, "buttonCGIListSend");
+                CGIListSend form = WaitForm<CGIListSend>();
+                form.BeginInvoke(new Action(() => Find<Button>(form, "btnCGIListFolder").PerformClick()));
+                FileDialog(list, "Open");
+                // the response folder, as chosen in the folder dialog
+                form.Invoke(new Action(() => Find<Label>(form, "labelCGIListResponsePath").Text = Path.Combine(dir, "responses")));
+                form.BeginInvoke(new Action(() => Find<Button>(form, "btnOK").PerformClick()));
+                Answer("Yes");
+                Finish();
+                Assert.Equal("Lobby", gate.Settings["cam_title"]);
+                string responses = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "responses")).Single());
+                Assert.Contains("/cgi-bin/set_basic?cam_title=Lobby", responses);
+                Assert.Contains("MODEL=WV-NP502", responses);
+                Assert.DoesNotContain("Wrong", responses);
+                host.Stop();
+                gate.Stop();
+                gate.StopHttp();
+            }
+        }
     }
 }
