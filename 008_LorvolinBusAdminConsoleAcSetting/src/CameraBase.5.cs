@@ -2509,7 +2509,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             RESOLUTION_6_MOBILE_AUDIO_TALK = 0xBA1,
             RESOLUTION_FOR_ACCUMULATE = 0xBA2,
             RESOLUTION_FOR_ACCUMULATE_PLAIN = 0xBA3,
-            Registration_Check = 0xBA4,
+            Registration_Check = Select,
             RestartTime = 0xBA5,
             SCALE = 0xBA6,
             SD_MULTICAST_ADDRESS = 0xBA7,

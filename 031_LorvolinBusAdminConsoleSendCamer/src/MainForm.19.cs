@@ -440,8 +440,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // Forced to 10000 because the truncated per-device increments can stop short of the
             // end.
             MainApp.MainForm.SetProgressBarPos(10000);//プログレスバーを100％にする
-            MainApp.MainForm.EnableControl( CmnDefine.eControls.BTN_CANCEL , true );
-            MainApp.MainForm.EnableControl(CmnDefine.eControls.BTN_EXIT, false);
+            MainApp.MainForm.EnableControl( CmnDefine.eControls.BTN_CANCEL , false );
+            MainApp.MainForm.EnableControl(CmnDefine.eControls.BTN_EXIT, true);
 
 			if (IsUploadSuccess && (0 >= MainApp.ErrorInfo.GetCount()))
 			{

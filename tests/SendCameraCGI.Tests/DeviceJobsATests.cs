@@ -57,5 +57,49 @@ namespace SendCameraCGI.Tests
             gate.StopHttp();
             yard.StopHttp();
         }
+
+        [Fact]
+        public void BulkEdit_ReflectedOntoTheSelected_SendSetsThem_ARefusedPasswordIsNG()
+        {
+            BootpDevice.BootpDevice gate = Camera("127.0.0.41", "Gate");
+            BootpDevice.BootpDevice yard = Camera("127.0.0.43", "Yard", gate.HttpPort);
+            BootpDevice.BootpDevice dock = Camera("127.0.0.44", "Dock", gate.HttpPort, "0ther");
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                host.Start();
+                Add("127.0.0.41", "127.0.0.44", gate.HttpPort);
+                WaitRows(host, 4);
+                Check(host, 0, 2, 3);
+                // the setting pages: a title typed in, a title display chosen (its box ticks itself)
+                host.OnUi(() =>
+                {
+                    Find<CheckBox>(MainApp.MenuPanel, "chkCameraTitle").Checked = true;
+                    Find<TextBox>(MainApp.MenuPanel, "txtCameraTitle").Text = "Lobby";
+                    return Find<ComboBoxExt>(MainApp.MenuPanel, "cmbCameraDisplay").SetInternalVal(1);
+                });
+                Click(6, "buttonReflect");
+                Assert.True(SpinWait.SpinUntil(() => Rows(host, CameraBase.DeviceProperty.BasicCameraTitle).Count(t => t == "Lobby") == 3, 10000),
+                    string.Join(",", Rows(host, CameraBase.DeviceProperty.BasicCameraTitle)));
+                Assert.Equal(new[] { true, false, true, true }, host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>()
+                    .Select(r => r.Cells[MainApp.MainForm.GetGridColumn(CameraBase.DeviceProperty.BasicCameraTitle)].Style.Font?.Bold == true).ToArray()));
+
+                Click(7, "buttonStart");
+                Answer("Yes");
+                // one camera refused: the tool says so over the progress window, whose rows show each result
+                Form progress = WaitForm<ProgressForm>();
+                Answer("OK");
+                ListView list = Find<ListView>(progress, "listVwDevice");
+                Assert.Equal(new[] { "127.0.0.41 OK", "127.0.0.43 OK", "127.0.0.44 NG" }, host.OnUi(() => list.Items.Cast<ListViewItem>().OrderBy(i => i.Text)
+                    .Select(i => i.Text + " " + ((ProgressForm.DeviceStates)i.SubItems[0].Tag == ProgressForm.DeviceStates.OK ? "OK" : "NG")).ToArray()));
+                Assert.Equal(new[] { "cam_title=Lobby camid_display=1", "cam_title=Lobby camid_display=1", "cam_title=Dock" },
+                    new[] { gate, yard, dock }.Select(d => string.Join(" ", d.Settings.OrderBy(s => s.Key).Select(s => s.Key + "=" + s.Value))));
+                progress.Invoke(new Action(() => Find<Button>(progress, "btnClose").PerformClick()));
+                host.Stop();
+            }
+            gate.StopHttp();
+            yard.StopHttp();
+            dock.StopHttp();
+        }
     }
 }

@@ -83,11 +83,14 @@ namespace SendCameraCGI.Tests
                 string.Join(",", Rows(host, CameraBase.DeviceProperty.MachineIPAdr)) + " / " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
         }
 
-        /// <summary>Checks the given rows and unchecks the others (added and found cameras come checked)</summary>
+        /// <summary>Checks the given rows and unchecks the others (added and found cameras come checked), clicking the check boxes as the user does</summary>
         internal static void Check(ToolHost host, params int[] rows)
         {
-            host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>()
-                .Select(r => r.Cells[MainApp.MainForm.GetGridColumn(CameraBase.DeviceProperty.Select)].Value = rows.Contains(r.Index)).Count());
+            DataGridView grid = MainApp.MainForm.dataGridView1;
+            int column = host.OnUi(() => MainApp.MainForm.GetGridColumn(CameraBase.DeviceProperty.Select));
+            System.Reflection.MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            host.OnUi(() => grid.Rows.Cast<DataGridViewRow>().Where(r => (bool)r.Cells[column].Value != rows.Contains(r.Index))
+                .Select(r => click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, r.Index) })).ToArray());
         }
     }
 }
