@@ -92,5 +92,13 @@ namespace SendCameraCGI.Tests
             host.OnUi(() => grid.Rows.Cast<DataGridViewRow>().Where(r => (bool)r.Cells[column].Value != rows.Contains(r.Index))
                 .Select(r => click.Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, r.Index) })).ToArray());
         }
+
+        /// <summary>Closes the progress window of a finished run (its result box answered) with its Close button; the grid is drawn again</summary>
+        internal static void CloseProgress()
+        {
+            ProgressFormExtCancel progress = WaitForm<ProgressFormExtCancel>();
+            progress.Invoke(new Action(() => Find<Button>(progress, "btnClose").PerformClick()));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(progress), 10000), "the progress window stays open");
+        }
     }
 }
