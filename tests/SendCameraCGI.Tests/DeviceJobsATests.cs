@@ -95,7 +95,7 @@ namespace SendCameraCGI.Tests
                     .Select(i => i.Text + " " + ((ProgressForm.DeviceStates)i.SubItems[0].Tag == ProgressForm.DeviceStates.OK ? "OK" : "NG")).ToArray()));
                 Assert.Equal(new[] { "cam_title=Lobby camid_display=1", "cam_title=Lobby camid_display=1", "cam_title=Dock" },
                     new[] { gate, yard, dock }.Select(d => string.Join(" ", d.Settings.OrderBy(s => s.Key).Select(s => s.Key + "=" + s.Value))));
-                progress.Invoke(new Action(() => Find<Button>(progress, "btnClose").PerformClick()));
+                CloseProgress();
                 host.Stop();
             }
             gate.StopHttp();
