@@ -514,7 +514,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         }
         #endregion
 
-        #region カメラ一覧ファイル(UTF-16、タブ区切り：種別と版、項目名、列名、カメラごとの行)
+        #region カメラ一覧ファイル(UTF-16、タブ区切り：種別と版、表示している列の項目名、列名、カメラごとの行)
         /// <summary>1 行目の種別:カメラ一覧は 1、設定値一覧は 0、それ以外は -1</summary>
         private int ReadFileTypeCheck(StreamReader sr)
         {
@@ -552,10 +552,16 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     List<string> names = new List<string>();
                     List<string> captions = new List<string>();
+                    // 表示している列(オプションで表示にした項目)を保存する
+                    List<int> columns = new List<int>();
                     for (int col = 0; col < dataGridView1.Columns.Count; col++)
                     {
-                        names.Add(Enum.GetName(typeof(CameraBase.DeviceProperty), GetGridProperty(col)));
-                        captions.Add(dataGridView1.Columns[col].HeaderText);
+                        if (dataGridView1.Columns[col].Visible)
+                        {
+                            columns.Add(col);
+                            names.Add(Enum.GetName(typeof(CameraBase.DeviceProperty), GetGridProperty(col)));
+                            captions.Add(dataGridView1.Columns[col].HeaderText);
+                        }
                     }
                     sw.WriteLine(CAMERALIST_FILE_TYPE + "\t" + CAMERALIST_FILE_VERSION);
                     sw.WriteLine(string.Join("\t", names));
@@ -563,11 +569,15 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     foreach (CameraBase camera in (table ?? new Dictionary<int, CameraBase>()).Values)
                     {
                         List<string> values = new List<string>();
-                        for (int col = 0; col < dataGridView1.Columns.Count; col++)
+                        foreach (int col in columns)
                         {
                             object value = null;
-                            camera.GetItemValue(GetGridProperty(col), ref value);
-                            values.Add((value == null) ? string.Empty : value.ToString());
+                            CameraBase.DeviceProperty property = GetGridProperty(col);
+                            camera.GetItemValue(property, ref value);
+                            string text = (value == null) ? string.Empty : value.ToString();
+                            // ユーザ名・パスワードは暗号化して保存する(読み込みで復号する)
+                            bool account = property == CameraBase.DeviceProperty.USER_NAME || property == CameraBase.DeviceProperty.PASSWORD;
+                            values.Add((account && text.Length > 0) ? CryptographyCtrl.Encode(ENC_ADMINCONSOLE_KEY, text) : text);
                         }
                         sw.WriteLine(string.Join("\t", values));
                     }

@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 using Xunit;
@@ -20,12 +21,71 @@ namespace SendCameraCGI.Tests
             return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
         }
 
+        /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
+        private static void Tool(string name)
+        {
+            MainApp.MainForm.BeginInvoke(new Action(() => Tool<ToolStripItem>(name).PerformClick()));
+        }
+
+        /// <summary>Types a path into the file dialog and presses its Open or Save button</summary>
+        private static void FileDialog(string path, string button)
+        {
+            Form dialog = WaitForm<Form>(f => f.GetType().Name == "DialogForm");
+            dialog.Invoke(new Action(() =>
+            {
+                Control[] controls = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
+                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            }));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(dialog), 10000), "the dialog stays open");
+        }
+
+        private static string TempDir()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgic_" + Guid.NewGuid().ToString("N"))).FullName;
+        }
+
+        [Fact]
+        public void CameraListOpen_GivesBackTheSavedRows()
+        {
+            BootpDevice.BootpDevice gate = Camera("127.0.0.63", "Gate");
+            BootpDevice.BootpDevice yard = Camera("127.0.0.64", "Yard", gate.HttpPort);
+            gate.NextPort = yard.Port;
+            ProtocolBootP.SearchPort = gate.Port;
+            string dir = TempDir();
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                host.Start();
+                Click(1, "buttonSearch");
+                Answer("No");
+                WaitRows(host, 2);
+                CameraBase.DeviceProperty[] columns = { CameraBase.DeviceProperty.ID, CameraBase.DeviceProperty.MachineIPAdr, CameraBase.DeviceProperty.ModelName, CameraBase.DeviceProperty.MachineHttp };
+                string[] rows = Rows(host, columns).OrderBy(r => r).ToArray();
+                Tool("toolStripSave");
+                FileDialog(Path.Combine(dir, "site"), "Save");
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(dir, "SetupMenu_site.csv")), 10000), "not saved");
+                Tool("toolStripNew");
+                WaitRows(host, 0);
+
+                Tool("toolStripOpen");
+                FileDialog(Path.Combine(dir, "CameraConfig_site.csv"), "Open");
+                WaitRows(host, 2);
+                Assert.Equal(rows, Rows(host, columns).OrderBy(r => r));
+                host.Stop();
+            }
+            gate.Stop();
+            yard.Stop();
+            gate.StopHttp();
+            yard.StopHttp();
+        }
+
         [Fact]
         public void Download_SavesEachCamerasLogAndSnapshotIntoTheChosenFolder()
         {
             BootpDevice.BootpDevice gate = Camera("127.0.0.61", "Gate");
             BootpDevice.BootpDevice yard = Camera("127.0.0.62", "Yard", gate.HttpPort);
-            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgic_" + Guid.NewGuid().ToString("N"))).FullName;
+            string dir = TempDir();
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
