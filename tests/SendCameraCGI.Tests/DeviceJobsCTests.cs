@@ -102,11 +102,12 @@ namespace SendCameraCGI.Tests
                     form.SavePath = dir;
                     form.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
                 }));
-                // <folder>\Log\<time>\<model>_<IP>_v<version>\<model>_<IP>.jpg and .tgz (a camera added by IP range has no model or version yet)
-                Func<string[]> files = () => Directory.GetFiles(dir, "*.*", SearchOption.AllDirectories).Select(f => f.Substring(Directory.GetDirectories(Path.Combine(dir, "Log"))[0].Length + 1)).OrderBy(f => f).ToArray();
+                // <folder>/Log/<time>/<model>_<IP>_v<version>/<model>_<IP>.jpg and .tgz (a camera added by IP range has no model or version yet)
+                Func<string[]> files = () => Directory.GetFiles(dir, "*.*", SearchOption.AllDirectories).Select(f => f.Substring(dir.Length + 1).Split('/')).Select(f => f[0] + "/" + f[2] + "/" + f[3]).OrderBy(f => f).ToArray();
                 Assert.True(SpinWait.SpinUntil(() => files().Length == 4, 20000), string.Join(" ", files()));
-                Assert.Equal(new[] { "_127.0.0.61_v/_127.0.0.61.jpg", "_127.0.0.61_v/_127.0.0.61.tgz", "_127.0.0.62_v/_127.0.0.62.jpg", "_127.0.0.62_v/_127.0.0.62.tgz" }, files());
-                string camera = Directory.GetDirectories(Path.Combine(dir, "Log"))[0] + "/_127.0.0.61_v/_127.0.0.61";
+                Assert.Equal(new[] { "Log/_127.0.0.61_v/_127.0.0.61.jpg", "Log/_127.0.0.61_v/_127.0.0.61.tgz", "Log/_127.0.0.62_v/_127.0.0.62.jpg", "Log/_127.0.0.62_v/_127.0.0.62.tgz" }, files());
+                string camera = Path.Combine(Directory.GetDirectories(Path.Combine(dir, "Log"))[0], "_127.0.0.61_v", "_127.0.0.61");
+                // the log is the stand-in's own request log, which holds the snapshot taken before it
                 Assert.True(SpinWait.SpinUntil(() => File.ReadAllText(camera + ".tgz").Contains("GET /cgi-bin/camera 200"), 10000), File.ReadAllText(camera + ".tgz"));
                 using (System.Drawing.Image image = System.Drawing.Image.FromFile(camera + ".jpg"))
                 {
@@ -114,6 +115,8 @@ namespace SendCameraCGI.Tests
                 }
                 host.Stop();
             }
+            gate.Stop();
+            yard.Stop();
             gate.StopHttp();
             yard.StopHttp();
         }
