@@ -1886,6 +1886,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 default:
                     break;
             }
+            // 文字列表に無いプロパティは、文字列で持つ値をそのまま返す
+            if (!bAnser && m_PropertyValue[(int)type] is string)
+            {
+                strValue = (string)m_PropertyValue[(int)type];
+                bAnser = true;
+            }
             return bAnser;
         }
         /// <summary>

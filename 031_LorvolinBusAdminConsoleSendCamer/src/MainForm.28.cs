@@ -62,7 +62,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             CameraBase.DeviceProperty.MachineConnectMode,
             CameraBase.DeviceProperty.MachineSubnetMask,
             CameraBase.DeviceProperty.IpAddrRecPc,   // 10
-            CameraBase.DeviceProperty.SubnetMask,
+            CameraBase.DeviceProperty.SubnetMaskPc,
             CameraBase.DeviceProperty.MachineGateway,
             CameraBase.DeviceProperty.MachineHttp,
             CameraBase.DeviceProperty.MachineDns,

@@ -119,7 +119,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[3].Value = "";
             }
             // The duplicate-address colour goes to the columns whose index equals the DHCP and
-            // DefaultGateway enum values. It does not go to the literal column numbers used for
+            // IpAddressPc enum values. It does not go to the literal column numbers used for
             // the text. Both branches write a colour, so once the error clears the cells return to
             // white on the next refresh.
             if( camera.DeviceError == (int)CameraBase.CameraDeviceError.IpDuplicate )
@@ -129,7 +129,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 // holds. For other cameras its background is left as it was in both branches.
                 if(MainApp.IsIpAddrChangeableRec(camera))
                 {
-                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DefaultGateway)].Style.BackColor = Color.Pink;
+                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.IpAddressPc)].Style.BackColor = Color.Pink;
                 }
             }
             else
@@ -137,11 +137,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DHCP)].Style.BackColor = Color.White;
                 if(MainApp.IsIpAddrChangeableRec(camera))
                 {
-                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.DefaultGateway)].Style.BackColor = Color.White;
+                    dataGridView1.Rows[index].Cells[GetGridColumn(CameraBase.DeviceProperty.IpAddressPc)].Style.BackColor = Color.White;
                 }
             }
             // The four address cells are not filled in column order. The head address goes to 9,
-            // the default gateway to 10, the subnet mask to 11 and the gateway head to 12.
+            // the PC port address to 10, the PC port mask to 11 and the gateway head to 12.
             camera.GetItemValue( CameraBase.DeviceProperty.IPAddress_Head16bit, out value );
             DataGridViewFontChange( camera, CameraBase.DeviceProperty.IPAddress_Head16bit, index, GetGridColumn(CameraBase.DeviceProperty.IPAddress_Head16bit));
             if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
@@ -162,8 +162,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 dataGridView1.Rows[index].Cells[12].Value = "";
             }
-            camera.GetItemValue( CameraBase.DeviceProperty.DefaultGateway, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.DefaultGateway, index, GetGridColumn(CameraBase.DeviceProperty.DefaultGateway));
+            camera.GetItemValue( CameraBase.DeviceProperty.IpAddressPc, out value );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.IpAddressPc, index, GetGridColumn(CameraBase.DeviceProperty.IpAddressPc));
             if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[10].Value = value.ToString();
@@ -172,8 +172,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 dataGridView1.Rows[index].Cells[10].Value = "";
             }
-            camera.GetItemValue( CameraBase.DeviceProperty.SubnetMask, out value );
-            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SubnetMask, index, GetGridColumn(CameraBase.DeviceProperty.SubnetMask));
+            camera.GetItemValue( CameraBase.DeviceProperty.SubnetMaskPc, out value );
+            DataGridViewFontChange( camera, CameraBase.DeviceProperty.SubnetMaskPc, index, GetGridColumn(CameraBase.DeviceProperty.SubnetMaskPc));
             if( !String.IsNullOrEmpty( Convert.ToString( value ) ) )
             {
                 dataGridView1.Rows[index].Cells[11].Value = value.ToString();

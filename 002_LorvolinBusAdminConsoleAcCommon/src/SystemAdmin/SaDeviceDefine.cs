@@ -61,14 +61,15 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 	}
 
 	/// <summary>
-	/// 認証情報の機器種別(認証情報テーブルのインデックス)
+	/// 認証情報の機器種別(既定アカウント表 AuthUserIdDef/AuthPasswordDef のインデックス：
+	/// カメラ・エンコーダー、HCM、レコーダ、レコーダ(0x26以下)、ストレージの順)
 	/// </summary>
 	public enum eAuthDeviceType
 	{
-		CMN		= 0,	// 共通.
-		CAM		= 1,	// カメラ.
-		BBCAM	= 2,	// BBカメラ.
-		NX		= 3,	// NXレコーダ.
+		CAM		= 0,	// カメラ.
+		BBCAM	= 1,	// BBカメラ(HCM).
+		NX		= 2,	// NXレコーダ.
+		CMN		= 3,	// 共通(NX以外のレコーダ).
 		SW		= 4		// スイッチ.
 	}
 
