@@ -306,6 +306,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_CgiNameTable.Add(eCGIKinds.CamCgiH264_3, "set_h264_3");
             m_CgiNameTable.Add(eCGIKinds.CamCgiH264_4, "set_h264_4");
             m_CgiNameTable.Add(eCGIKinds.CamCgiImageAdjust, "set_camfunc");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiCameraDetail, "set_cameradetail");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiPlugIn, "set_plugin");
             m_CgiNameTable.Add(eCGIKinds.CamCgiSetData, "setdata");
             m_CgiNameTable.Add(eCGIKinds.CamCgiInitial, "initial");
         }

@@ -545,7 +545,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 if ((bool)Display && EffectDeviceCheck(camera))
                 {
                     Object strIpAddr = null;
-                    camera.GetItemValue(CameraBase.DeviceProperty.IP, ref strIpAddr);
+                    camera.GetItemValue(CameraBase.DeviceProperty.IPADDRESS, ref strIpAddr);
 
                     if (IPAddrAllCheck((string)strIpAddr))
                     {

@@ -455,6 +455,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							camera.SetItemValue(
 								CameraBase.DeviceProperty.DeviceState,
 								(CameraBase.eState.GetError));
+							camera.SetItemValue(CameraBase.DeviceProperty.ConnectState, false);
 
 							MainApp.MainForm.SetDeviceStateOnProgressForm(ProgressForm.DeviceStates.GetError, devInf,
 								this.ChangeErrorText(devInf.Result));
@@ -464,6 +465,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 							camera.SetItemValue(
 								CameraBase.DeviceProperty.DeviceState,
 								(CameraBase.eState.OK));
+							// 通信でき、登録機種が機器の機種と一致した(または機器の機種で紐付け直した)
+							camera.SetItemValue(CameraBase.DeviceProperty.ConnectState, true);
+							camera.SetItemValue(CameraBase.DeviceProperty.ModelMatch, true);
 
 							MainApp.MainForm.SetDeviceStateOnProgressForm(ProgressForm.DeviceStates.Successconnection, devInf);
                         }

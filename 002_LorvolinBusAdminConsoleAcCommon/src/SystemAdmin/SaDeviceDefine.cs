@@ -62,14 +62,14 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 
 	/// <summary>
 	/// 認証情報の機器種別(既定アカウント表 AuthUserIdDef/AuthPasswordDef のインデックス：
-	/// カメラ・エンコーダー、HCM、レコーダ、レコーダ(0x26以下)、ストレージの順)
+	/// カメラ・エンコーダー、HCM(BBカメラ)、レコーダ、NXレコーダ・デコーダ、ストレージの順。MainForm.UserAuthStart と同じ)
 	/// </summary>
 	public enum eAuthDeviceType
 	{
 		CAM		= 0,	// カメラ.
-		BBCAM	= 1,	// BBカメラ(HCM).
-		NX		= 2,	// NXレコーダ.
-		CMN		= 3,	// 共通(NX以外のレコーダ).
+		BBCAM	= 1,	// BBカメラ.
+		CMN		= 2,	// 共通(NX以外のレコーダ).
+		NX		= 3,	// NXレコーダ.
 		SW		= 4		// スイッチ.
 	}
 

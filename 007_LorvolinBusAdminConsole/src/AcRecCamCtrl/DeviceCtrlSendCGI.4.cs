@@ -43,12 +43,15 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
 
         /// <summary>
         /// 処理の種類ごとの CGI を作る：メンテナンスは初期化・再起動の CGI(CreateCgiTexts2)、CGI 一覧は一覧の行、
-        /// IEEE802.1X は認証の設定、それ以外は設定の変更(CreateCgiTexts)
+        /// IEEE802.1X は認証の設定、簡単画質調整は選んだ画質シーンの CGI(CreateCgiTexts3、機器のバージョン別)、
+        /// それ以外は設定の変更(CreateCgiTexts)
         /// </summary>
-        private static int CreateCgiTexts(CameraBase camera, ref int errState)
+        private static int CreateCgiTexts(CameraBase camera, string version, ref int errState)
         {
             switch ((CameraBase.eSendCGIExecuteType)camera.ExecuteInfo)
             {
+                case CameraBase.eSendCGIExecuteType.EasyImageAdjust:
+                    return camera.CreateCgiTexts3(version, ref errState);
                 case CameraBase.eSendCGIExecuteType.StartMaintenance:
                 case CameraBase.eSendCGIExecuteType.StartMaintenanceMulti:
                     return camera.CreateCgiTexts2(ref errState);

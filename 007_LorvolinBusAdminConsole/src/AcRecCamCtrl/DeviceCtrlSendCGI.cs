@@ -98,7 +98,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         /// <summary>
-        /// カメラ設定の送信：機器ごとに送信前の setdata を読み、カメラ設定の変更を CreateCgiTexts で CGI にして
+        /// カメラ設定の送信：機器ごとに(バージョンが分からなければ機器情報と)送信前の setdata を読み、カメラ設定の変更を CreateCgiTexts で CGI にして
         /// AcSettingCtrl.ExecCGIs で送り、送信後の setdata を読む。カメラ設定と機器は DeviceProperty.ID と Id で
         /// 対応づけ、送信前後の setdata と IP アドレスを ItemSetting*・IPAddrSetting* に、保存名を SetDataFileName に Id ごとに残す。
         /// </summary>
@@ -111,13 +111,20 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 {
                     return MakeDllRetCode((int)CameraBase.eErrClasses.ErrDecideDevice, (int)CameraBase.eErrDetails.ErrDeviceNotFound);
                 }
+                // 機器のバージョン(一覧の表示と、画質シーンの CGI の選択に使う)が分からなければ機器情報から読む
+                StGetInfo info;
+                if (string.IsNullOrEmpty(dev.Version) && IsSuccess(GetInfo((eSaDeviceKinds)dev.DevType, dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, dev.ModelName, out info)))
+                {
+                    dev.Version = info.ver;
+                    camera.SetItemValue(CameraBase.DeviceProperty.MachineVersion, info.ver);
+                }
                 ProtocolHttp http = new ProtocolHttp(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password);
                 string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
                 KeepSetdata(http, dev.Id, ip, ItemSettingBefore, IPAddrSettingBefore);
                 SetDataFileName[dev.Id] = DeviceFileName(dev);
 
                 int errState = 0;
-                int nRet = CreateCgiTexts(camera, ref errState);
+                int nRet = CreateCgiTexts(camera, dev.Version, ref errState);
                 if (0 != nRet)
                 {
                     return MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCreateUploadCgiParameter);
