@@ -116,7 +116,8 @@ namespace KmsApplication.Tests
                 answer.Set();
                 Tool.Answer("Could not get the camera data.", "OK");
                 Assert.True(cancel.IsDisposed || !cancel.Visible);
-                Assert.Contains("Cancelled by the user", Tool.ProgressRows(progress).Select(r => r[5]));
+                // the cancelled row may be marked after the message closes
+                Tool.Wait(() => Tool.ProgressRows(progress).Any(r => r[5] == "Cancelled by the user"));
                 Assert.Equal(new[] { 1, 2 }, Tool.Main.DeviceList.Select(d => d.ComState).OrderBy(c => c).ToArray());
                 Tool.CloseProgress(progress);
             }
