@@ -16,13 +16,6 @@ namespace SendCameraCGI.Tests
     /// <summary>The toolbar jobs (camera list, option, download, report) and the maintenance, CGI list and IEEE802.1X pages, against a stand-in camera</summary>
     public class DeviceJobsBTests
     {
-        /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
-        private static void Tool(string name)
-        {
-            ToolStripItem item = (ToolStripItem)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
-            MainApp.MainForm.BeginInvoke(new Action(() => item.PerformClick()));
-        }
-
         private static Form WaitForm(Func<Form, bool> match)
         {
             Form form = null;
@@ -36,14 +29,6 @@ namespace SendCameraCGI.Tests
         {
             form.Invoke(new Action(() => form.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<Button>().First(b => b.Text == text).PerformClick()));
             Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the window stays open");
-        }
-
-        /// <summary>Types a path into the file dialog and presses its Open or Save button</summary>
-        private static void FileDialog(string path, string button)
-        {
-            Form dialog = WaitForm(f => f.GetType().Name == "DialogForm");
-            dialog.Invoke(new Action(() => dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path));
-            Press(dialog, button);
         }
 
         /// <summary>Starts the tool with one stand-in camera found by the search, answering the question to get its settings; the camera's row is checked</summary>
@@ -68,11 +53,6 @@ namespace SendCameraCGI.Tests
                 return typeof(MainForm).GetMethod("chkAllCamera_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(MainApp.MainForm, new object[] { all, EventArgs.Empty });
             });
             return device;
-        }
-
-        private static string TempDir()
-        {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgib_" + Guid.NewGuid().ToString("N"))).FullName;
         }
 
         [Fact]

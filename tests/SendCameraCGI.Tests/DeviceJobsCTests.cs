@@ -16,35 +16,6 @@ namespace SendCameraCGI.Tests
     /// <summary>The toolbar's download (logs and a snapshot into the chosen folder) and the camera list's Open, against stand-in cameras</summary>
     public class DeviceJobsCTests
     {
-        private static T Tool<T>(string name) where T : ToolStripItem
-        {
-            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
-        }
-
-        /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
-        private static void Tool(string name)
-        {
-            MainApp.MainForm.BeginInvoke(new Action(() => Tool<ToolStripItem>(name).PerformClick()));
-        }
-
-        /// <summary>Types a path into the file dialog and presses its Open or Save button</summary>
-        private static void FileDialog(string path, string button)
-        {
-            Form dialog = WaitForm<Form>(f => f.GetType().Name == "DialogForm");
-            dialog.Invoke(new Action(() =>
-            {
-                Control[] controls = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
-                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                controls.OfType<Button>().First(b => b.Text == button).PerformClick();
-            }));
-            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(dialog), 10000), "the dialog stays open");
-        }
-
-        private static string TempDir()
-        {
-            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgic_" + Guid.NewGuid().ToString("N"))).FullName;
-        }
-
         [Fact]
         public void CameraListOpen_GivesBackTheSavedRows()
         {

@@ -1,5 +1,7 @@
 using System;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
@@ -99,6 +101,35 @@ namespace SendCameraCGI.Tests
             ProgressFormExtCancel progress = WaitForm<ProgressFormExtCancel>();
             progress.Invoke(new Action(() => Find<Button>(progress, "btnClose").PerformClick()));
             Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(progress), 10000), "the progress window stays open");
+        }
+
+        internal static T Tool<T>(string name) where T : ToolStripItem
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(MainApp.MainForm);
+        }
+
+        /// <summary>Clicks a toolbar button of the main window as the user does (it may open modal windows)</summary>
+        internal static void Tool(string name)
+        {
+            MainApp.MainForm.BeginInvoke(new Action(() => Tool<ToolStripItem>(name).PerformClick()));
+        }
+
+        /// <summary>Types a path into the file dialog and presses its Open or Save button</summary>
+        internal static void FileDialog(string path, string button)
+        {
+            Form dialog = WaitForm<Form>(f => f.GetType().Name == "DialogForm");
+            dialog.Invoke(new Action(() =>
+            {
+                Control[] controls = dialog.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(c.Controls.Cast<Control>())).ToArray();
+                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                controls.OfType<Button>().First(b => b.Text == button).PerformClick();
+            }));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(dialog), 10000), "the dialog stays open");
+        }
+
+        internal static string TempDir()
+        {
+            return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "sendcgi_" + Guid.NewGuid().ToString("N"))).FullName;
         }
     }
 }
