@@ -22,10 +22,8 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         {
             return ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
             {
-                string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
-                string folder = Path.Combine(path, string.Format("{0}_{1}_v{2}", dev.ModelName, ip, dev.Version));
-                Directory.CreateDirectory(folder);
-                CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, dev.ModelNo, dev.Version) as CamCtrl ?? new CamCtrl();
+                string folder;
+                CamCtrl camCtrl = DeviceFolderAndCtrl(dev, path, out folder);
                 StGetInfo info = new StGetInfo { name = dev.ModelName, ver = dev.Version };
                 int nRet = MakeDllRetCode(RetClassSuccess, RetClassSuccess);
                 if (bLog)

@@ -88,10 +88,8 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         {
             return ExecuteDevices(devices, delegate (TargetDeviceInfo dev)
             {
-                string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
-                string folder = Path.Combine(path, string.Format("{0}_{1}_v{2}", dev.ModelName, ip, dev.Version));
-                Directory.CreateDirectory(folder);
-                CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, dev.ModelNo, dev.Version) as CamCtrl ?? new CamCtrl();
+                string folder;
+                CamCtrl camCtrl = DeviceFolderAndCtrl(dev, path, out folder);
                 StGetInfo info = new StGetInfo { name = dev.ModelName, ver = dev.Version };
                 return camCtrl.GetSnapshotCameraImage(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, folder, ref info, dev.Https);
             }, callback, MakeDllRetCode(AcMessage.TypeCheckCamSearch, AcMessage.DllStatusStringOperationFail), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
@@ -137,6 +135,16 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 KeepSetdata(http, dev.Id, ip, ItemSettingAfter, IPAddrSettingAfter);
                 return MakeDllRetCode(RetClassSuccess, RetClassSuccess);
             }, callback, MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCGISendCancel), IsSuccess, MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+        }
+
+        /// <summary>
+        /// 機器の保存先 path\&lt;機種名&gt;_&lt;IP&gt;_v&lt;バージョン&gt; を作り、機器の制御クラス(登録表に無ければ CamCtrl)を返す
+        /// </summary>
+        private static CamCtrl DeviceFolderAndCtrl(TargetDeviceInfo dev, string path, out string folder)
+        {
+            folder = Path.Combine(path, string.Format("{0}_v{1}", DeviceFileName(dev), dev.Version));
+            Directory.CreateDirectory(folder);
+            return CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, dev.ModelNo, dev.Version) as CamCtrl ?? new CamCtrl();
         }
 
         /// <summary>
