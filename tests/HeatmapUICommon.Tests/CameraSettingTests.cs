@@ -1,9 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
-using System.Text;
-using System.Threading;
 using Heatmap.Common;
 using Heatmap.Common.Utility;
 using Heatmap.Data;
@@ -13,62 +9,6 @@ using static Heatmap.Common.SystemEnum;
 
 namespace HeatmapUICommon.Tests
 {
-    /// <summary>
-    /// An HttpListener on 127.0.0.1 plays the camera's setdata CGI (Basic authentication admin/12345):
-    /// summer time from the last Sunday of March 2:00 to the last Sunday of October 3:00.
-    /// </summary>
-    public sealed class SetdataCamera : IDisposable
-    {
-        private readonly HttpListener m_Listener = new HttpListener();
-
-        public SetdataCamera()
-        {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            m_Listener.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", Port));
-            m_Listener.AuthenticationSchemes = AuthenticationSchemes.Basic;
-            m_Listener.Start();
-            new Thread(Run) { IsBackground = true }.Start();
-        }
-
-        public int Port { get; private set; }
-
-        private void Run()
-        {
-            while (m_Listener.IsListening)
-            {
-                HttpListenerContext context;
-                try
-                {
-                    context = m_Listener.GetContext();
-                }
-                catch (Exception)
-                {
-                    return;
-                }
-                HttpListenerBasicIdentity identity = (HttpListenerBasicIdentity)context.User.Identity;
-                string reply = "TIMEZONE,+01:00\r\nSTIME,2\r\nSTIMES_MON,3\r\nSTIMES_WEEK,5\r\nSTIMES_DOTW,0\r\nSTIMES_HOUR,2\r\nSTIMES_AMPM,0\r\n"
-                    + "STIMEE_MON,10\r\nSTIMEE_WEEK,5\r\nSTIMEE_DOTW,0\r\nSTIMEE_HOUR,3\r\nSTIMEE_AMPM,0\r\n";
-                if ("admin" != identity.Name || "12345" != identity.Password || "/cgi-bin/setdata" != context.Request.RawUrl)
-                {
-                    context.Response.StatusCode = 401;
-                    context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"camera\"");
-                    reply = "Unauthorized";
-                }
-                byte[] body = Encoding.UTF8.GetBytes(reply);
-                context.Response.OutputStream.Write(body, 0, body.Length);
-                context.Response.Close();
-            }
-        }
-
-        public void Dispose()
-        {
-            m_Listener.Close();
-        }
-    }
-
     public class CameraSettingTests
     {
         internal static CHeatmapOperation NewOperation(int no)
@@ -86,23 +26,48 @@ namespace HeatmapUICommon.Tests
             return operation;
         }
 
+        /// <summary>
+        /// The device stand-in (stubs/BootpDevice) plays the camera on 127.0.0.1 (admin/12345); its setdata answers
+        /// KEY,"value" lines. Summer time from the last Sunday of March 2:00 to the last Sunday of October 3:00.
+        /// </summary>
+        internal static BootpDevice.BootpDevice Camera()
+        {
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { UserName = "admin", Password = "12345" };
+            string[] rules = { "TIMEZONE", "+01:00", "STIME", "2", "STIMES_MON", "3", "STIMES_WEEK", "5", "STIMES_DOTW", "0", "STIMES_HOUR", "2",
+                "STIMES_AMPM", "0", "STIMEE_MON", "10", "STIMEE_WEEK", "5", "STIMEE_DOTW", "0", "STIMEE_HOUR", "3", "STIMEE_AMPM", "0" };
+            for (int i = 0; i < rules.Length; i += 2)
+            {
+                device.Settings[rules[i]] = rules[i + 1];
+            }
+            device.StartHttp(0);
+            return device;
+        }
+
+        internal static void Stop(BootpDevice.BootpDevice device)
+        {
+            device.StopHttp();
+            device.Stop();
+        }
+
         [Fact]
         public void InitSettingReadsTheCameraSummerTimeAndFallsBackToTheSavedSettings()
         {
             CHeatmapOperation operation = NewOperation(911);
             AppManager app = new AppManager().Instance;
             DateTime start = new DateTime(2023, 10, 28);
-            using (SetdataCamera camera = new SetdataCamera())
-            {
-                operation.CameraInfo.Port = camera.Port;
-                Assert.Equal(PsaipResultCode.Ok, operation.HeatmapInitSetting(start, start.AddDays(2)));
-            }
+            BootpDevice.BootpDevice camera = Camera();
+            operation.CameraInfo.Port = camera.HttpPort;
+            Assert.Equal(PsaipResultCode.Ok, operation.HeatmapInitSetting(start, start.AddDays(2)));
+            Stop(camera);
             Assert.Equal("2", operation.CameraInfo.CgiStime);
             Assert.Equal("10", operation.CameraInfo.CgiStimeeMon);
             Assert.Equal(ErrorType.None, app.ErrType);
             // Summer time ends on 2023-10-29 at 3:00, so the range 10/28-10/30 runs out of it.
             Assert.True(operation.DownloadInOutCheack(start, start.AddDays(2)));
             Assert.False(operation.DownloadInOutCheack(start.AddDays(2), start.AddDays(3)));
+            // The slots of the range carry the camera's summer time (no files here: NoData).
+            Assert.Equal(PsaipResultCode.NoData, operation.HeatmapGetListActualData(start, start.AddDays(2)));
+            Assert.True(operation.GetHeatmapManagerData(0, TimeIntervalType.min_15).DataList[0].SummerTime);
 
             // The camera is gone: the settings saved in Camera.xml stand in.
             Assert.Equal(PsaipResultCode.Ok, operation.HeatmapInitSetting(start, start.AddDays(2)));
@@ -115,11 +80,10 @@ namespace HeatmapUICommon.Tests
         {
             CHeatmapOperation operation = NewOperation(912);
             operation.CameraInfo.Pass = "wrong";
-            using (SetdataCamera camera = new SetdataCamera())
-            {
-                operation.CameraInfo.Port = camera.Port;
-                Assert.Equal(PsaipResultCode.CommunicationErr, operation.HeatmapInitSetting(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2)));
-            }
+            BootpDevice.BootpDevice camera = Camera();
+            operation.CameraInfo.Port = camera.HttpPort;
+            Assert.Equal(PsaipResultCode.CommunicationErr, operation.HeatmapInitSetting(new DateTime(2023, 6, 1), new DateTime(2023, 6, 2)));
+            Stop(camera);
             Assert.Equal(ErrorType.ConnErr_Unauthorized, new AppManager().Instance.ErrType);
         }
 

@@ -9,7 +9,7 @@ namespace Heatmap.Common.Utility
 {
     /// <summary>
     /// カメラへのCGI送信(AcProtocolのHTTP/HTTPS)と応答解析
-    /// 応答は1行1項目の「項目名,値」
+    /// 応答は1行1項目の「項目名,"値"」
     /// サマータイム項目: STIME(0:しない 1:する 2:開始・終了日時指定)、
     /// STIMES_*(開始)/STIMEE_*(終了): MON 月(1-12)、WEEK 第n週(1-4、5:最終週)、DOTW 曜日(0:日曜-6:土曜)、
     /// HOUR 時(1-12)、AMPM(0:午前 1:午後)
@@ -68,7 +68,7 @@ namespace Heatmap.Common.Utility
         }
 
         /// <summary>
-        /// 応答解析(項目名→値、同じ項目は後の値)
+        /// 応答解析(項目名→引用符を外した値、同じ項目は後の値)
         /// </summary>
         public static Dictionary<string, string> Analyze(string response)
         {
@@ -78,7 +78,7 @@ namespace Heatmap.Common.Utility
                 int index = line.IndexOf(',');
                 if (index > 0)
                 {
-                    result[line.Substring(0, index).Trim()] = line.Substring(index + 1).Trim();
+                    result[line.Substring(0, index).Trim()] = line.Substring(index + 1).Trim().Trim('"');
                 }
             }
             return result;
