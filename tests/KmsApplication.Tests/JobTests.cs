@@ -16,6 +16,13 @@ namespace KmsApplication.Tests
         const string AkNo = "1A2B-3C4D-5E6F-7081";
         const string RegKey = "1234-5678-9012-3456";
 
+        /// <summary>The serial number column of the camera row of the one result log on the desktop that fits the pattern.</summary>
+        static string LogSerial(string pattern)
+        {
+            string[] lines = File.ReadAllLines(Assert.Single(Directory.GetFiles(Tool.Desktop, pattern)), Encoding.Unicode);
+            return lines[1].Split('\t')[Array.IndexOf(lines[0].Split('\t'), "SerialNo")];
+        }
+
         [Fact]
         public void Step1Get_FillsModelVersionMac_PicksTheApplicationFile()
         {
@@ -80,12 +87,14 @@ namespace KmsApplication.Tests
                 Assert.Equal(Path.GetFileName(Tool.AppFile), Assert.Single(camera.Device.Applications).Key);
                 Assert.Equal(RegKey.Replace("-", ""), camera.Device.KmsKeys[0]);
                 Tool.CloseProgress(progress);
-                Assert.Single(Directory.GetFiles(Tool.Desktop, "RegisterLog_*.txt"));
+                // The logs and the list keep the serial number the list held.
+                Assert.Equal("X0001", LogSerial("RegisterLog_*.txt"));
 
                 progress = Tool.RunJob("btnRelease", "Release the registration key on the selected cameras?", "Processing completed.");
                 Assert.Equal(string.Empty, camera.Device.KmsKeys[0]);
                 Tool.CloseProgress(progress);
-                Assert.Single(Directory.GetFiles(Tool.Desktop, "ReleaseLog_*.txt"));
+                Assert.Equal("X0001", LogSerial("ReleaseLog_*.txt"));
+                Assert.Equal("X0001", Tool.Cell(0, "dgvSerialNo"));
             }
         }
         [Fact]

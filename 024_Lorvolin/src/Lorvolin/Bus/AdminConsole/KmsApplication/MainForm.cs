@@ -3410,6 +3410,13 @@ namespace Lorvolin.Bus.AdminConsole.KmsApplication
                     dev.Version = verStr;
                 }
 
+                // シリアル番号 (結果ログとリストへの書き戻しはこの値を読む)
+                string serialStr = dviDataList[i].SerialNo;
+                if (!string.IsNullOrEmpty(serialStr))
+                {
+                    dev.SerialNo = serialStr;
+                }
+
                 // sslNone or ssl
                 dev.Https = dviDataList[i].Https;
                 string hpotStr = dviDataList[i].HttpNo;
