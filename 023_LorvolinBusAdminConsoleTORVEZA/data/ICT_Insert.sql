@@ -10,6 +10,7 @@ INSERT INTO t_deviceproperty_id VALUES (1, 'DeviceProperty::CAM_TITLE', 1);
 INSERT INTO t_deviceproperty_id VALUES (2, 'DeviceProperty::ImageBackLight', 0);
 INSERT INTO t_deviceproperty_id VALUES (3, 'DeviceProperty::BmpIdx', 5);
 INSERT INTO t_deviceproperty_id VALUES (4, 'DeviceProperty::ValidFlg', 2);
+INSERT INTO t_deviceproperty_id VALUES (5, 'DeviceProperty::IsUxFlg', 2);
 -- The camera's basic settings CGI and the setting each of its parameters carries.
 INSERT INTO t_cgiparamkinds_id VALUES (1, 'eCGIKinds::CamCgiBase');
 INSERT INTO t_cgiparamkinds_id VALUES (2, 'eCGIKinds::CamCgiBase');
@@ -37,3 +38,6 @@ INSERT INTO t_initialdata VALUES (3, 3, '0', 0);
 INSERT INTO t_initialdata VALUES (1, 4, 'True', 0);
 INSERT INTO t_initialdata VALUES (2, 4, 'True', 0);
 INSERT INTO t_initialdata VALUES (3, 4, 'True', 0);
+INSERT INTO t_initialdata VALUES (1, 5, 'False', 0);
+INSERT INTO t_initialdata VALUES (2, 5, 'False', 0);
+INSERT INTO t_initialdata VALUES (3, 5, 'False', 0);

@@ -116,14 +116,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
 
             string ipAddr = devInfo.IpAddress.ToString();
-            devData.SetItemValue(DevSettingData.DeviceProperty.IpAddr, ipAddr);
-            devData.SetItemValue(DevSettingData.DeviceProperty.MacAddr, info.mac);
-            devData.SetItemValue(DevSettingData.DeviceProperty.ModelName, info.name);
+            devData.SetItemValue(DevSettingData.DeviceProperty.IpAddress, ipAddr);
+            devData.SetItemValue(DevSettingData.DeviceProperty.MacAddress, info.mac);
+            devData.SetItemValue(DevSettingData.DeviceProperty.ModelNo, info.name);
             devData.SetItemValue(DevSettingData.DeviceProperty.VERSION, info.ver);
             devData.SetItemValue(DevSettingData.DeviceProperty.SerialNo, info.serial);
-            devData.SetItemValue(DevSettingData.DeviceProperty.HTTP_PORTNO, devInfo.HttpPort);
-            devData.SetItemValue(DevSettingData.DeviceProperty.USERNAME, user);
-            devData.SetItemValue(DevSettingData.DeviceProperty.PASSWORD, pass);
+            devData.SetItemValue(DevSettingData.DeviceProperty.PortNo, devInfo.HttpPort.ToString());
+            devData.SetItemValue(DevSettingData.DeviceProperty.UserName, user);
+            devData.SetItemValue(DevSettingData.DeviceProperty.UserPass, pass);
             devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Success;
             DetectDeviceList[ipAddr] = devData;
 

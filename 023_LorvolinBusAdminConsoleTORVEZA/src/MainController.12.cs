@@ -83,7 +83,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (KeyValuePair<int, DevSettingData> pair in _mainModel.DevDataDic)
             {
                 object mac = null;
-                pair.Value.GetItemValue(DevSettingData.DeviceProperty.MacAddr, ref mac);
+                pair.Value.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref mac);
                 if (mac != null && macList.Contains((string)mac))
                 {
                     idList.Add(pair.Key);

@@ -299,7 +299,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 tdi.MacAddr = ConvertMAC.ToByteArry(value.ToString());
             }//機器名
-            devData.GetItemValue(DevSettingData.DeviceProperty.ModelName, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref value);
             if (!string.IsNullOrEmpty((string)value))
             {
                 tdi.ModelName = value.ToString();
@@ -309,7 +309,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             tdi.DevType = devData.ModelType;
 
             //Httpポート番号
-            devData.GetItemValue(DevSettingData.DeviceProperty.CgiPortNo, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref value);
             if (!string.IsNullOrEmpty((string)value))
             {
                 tdi.HttpPort = int.Parse(value.ToString());
@@ -320,22 +320,22 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 tdi.UserName = value.ToString();
             }//パスワード
-            devData.GetItemValue(DevSettingData.DeviceProperty.UserPassword, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.UserPass, ref value);
             if (!string.IsNullOrEmpty((string)value))
             {
                 tdi.Password = value.ToString();
             }//ファーム番号
-            devData.GetItemValue(DevSettingData.DeviceProperty.Firmware, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref value);
             if (!string.IsNullOrEmpty((string)value))
             {
                 tdi.Version = value.ToString();
             }//シリアル番号
-            devData.GetItemValue(DevSettingData.DeviceProperty.Serial_Version, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.SerialNo, ref value);
             if (!string.IsNullOrEmpty((string)value))
             {
                 tdi.SerialNo = value.ToString();
             }//設定の機器ID
-            devData.GetItemValue(DevSettingData.DeviceProperty.DeviceID, ref value);
+            devData.GetItemValue(DevSettingData.DeviceProperty.ID, ref value);
             // DeviceID is unboxed as an int.
             tdi.Id = (int)value;
             //Httpsの有無
@@ -405,7 +405,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 return;
             }
             object value = null;
-            settingData.GetItemValue(DevSettingData.DeviceProperty.ModelName, ref value);
+            settingData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref value);
             // The stored model name is converted before the suffix is added, so the lookup uses
             // the converted name plus the suffix.
             string modelName = _objDeviceModel.ChangeModelName((string)value);
@@ -446,14 +446,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 settingData.SetItemValue(DevSettingData.DeviceProperty.MacAddress, ConvertMAC.ToString(devInfo.MacAddr, "-"));
             }
             //ファーム番号
-            settingData.SetItemValue(DevSettingData.DeviceProperty.Firmware, devInfo.Version);
+            settingData.SetItemValue(DevSettingData.DeviceProperty.VERSION, devInfo.Version);
             //シリアル番号
             if (!string.IsNullOrEmpty(devInfo.SerialNo))
             {
-                settingData.SetItemValue(DevSettingData.DeviceProperty.Serial_Version, devInfo.SerialNo);
+                settingData.SetItemValue(DevSettingData.DeviceProperty.SerialNo, devInfo.SerialNo);
             }
             //機器名
-            settingData.SetItemValue(DevSettingData.DeviceProperty.ModelName, devInfo.ModelName);
+            settingData.SetItemValue(DevSettingData.DeviceProperty.ModelNo, devInfo.ModelName);
             //冗長化設定フラグ
             settingData.FailOverState = devInfo.FailOverState;
             //最新機器か
@@ -518,7 +518,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // same IP is tried.
                         if (((string)mac).Length <= 0)
                         {
-                            pair.Value.GetItemValue(DevSettingData.DeviceProperty.DeviceID, ref devKey);
+                            pair.Value.GetItemValue(DevSettingData.DeviceProperty.ID, ref devKey);
                             if (_tmpDevDataDic.ContainsKey((int)devKey))
                             {
                                 continue;
@@ -528,7 +528,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         else if (macAddr.Length <= 0)
                         {
-                            pair.Value.GetItemValue(DevSettingData.DeviceProperty.DeviceID, ref devKey);
+                            pair.Value.GetItemValue(DevSettingData.DeviceProperty.ID, ref devKey);
                             if (!_tmpDevDataDic.ContainsKey((int)devKey))//見つかった機器がまだ捜したことない機器
                             {
                                 devData = pair.Value;   //IPアドレスのみで判断
@@ -723,7 +723,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 object ipPort = null;
                 // ipAddr is read again before the IP and port entry is added.
                 settingData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref ipAddr);
-                settingData.GetItemValue(DevSettingData.DeviceProperty.CgiPortNo, ref ipPort);
+                settingData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref ipPort);
                 _ipDuplicateMgr.AddIpAndPortData((string)ipAddr, (string)ipPort, key);
             }
         }
@@ -752,7 +752,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ipPort = null;
 
                 devDataDic[id].GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref ipAddr);
-                devDataDic[id].GetItemValue(DevSettingData.DeviceProperty.CgiPortNo, ref ipPort);
+                devDataDic[id].GetItemValue(DevSettingData.DeviceProperty.PortNo, ref ipPort);
                 // IsPortCheck selects the rule. When it is false, the same IP is enough to count
                 // as a duplicate. When it is true, both the IP and the CGI port must match.
                 if (!IsPortCheck)

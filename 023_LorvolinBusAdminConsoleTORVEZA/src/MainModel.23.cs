@@ -665,8 +665,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             DevSettingData devData;
             if (DevDataDic.TryGetValue(devInfo.Id, out devData) && devInfo.DeviceState == SystemAdmin.eProgressDeviceStates.Success)
             {
-                devData.SetItemValue(DevSettingData.DeviceProperty.USERNAME, devData.UserAuth_User);
-                devData.SetItemValue(DevSettingData.DeviceProperty.PASSWORD, devData.UserAuth_Password);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserName, devData.UserAuth_User);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserPass, devData.UserAuth_Password);
                 devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Success;
                 SetDevDataState(devData);
             }

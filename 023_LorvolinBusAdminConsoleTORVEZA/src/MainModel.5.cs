@@ -913,8 +913,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
                     }
 
-                    settingData.SetItemValue(DevSettingData.DeviceProperty.USERNAME, user);
-                    settingData.SetItemValue(DevSettingData.DeviceProperty.PASSWORD, pass);
+                    settingData.SetItemValue(DevSettingData.DeviceProperty.UserName, user);
+                    settingData.SetItemValue(DevSettingData.DeviceProperty.UserPass, pass);
                 }
             }
             

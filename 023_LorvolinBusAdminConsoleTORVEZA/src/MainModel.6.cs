@@ -46,8 +46,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 macAddr = null;
                 ipAddr = null;
                 
-                detectData.GetItemValue(DevSettingData.DeviceProperty.MacAddr, ref macAddr);
-                detectData.GetItemValue(DevSettingData.DeviceProperty.IpAddr, ref ipAddr);
+                detectData.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref macAddr);
+                detectData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref ipAddr);
                 macStr = (string)macAddr;
 
                 // レコーダーかつ、MACアドレスの数値を-1（MACアドレスは各機種毎に-1数値が異なるため）
@@ -74,9 +74,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     }
                     else
                     {
-                        devData.GetItemValue(DevSettingData.DeviceProperty.Index, ref ids);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.ID, ref ids);
                         id = (int)ids;
-                        detectData.SetItemValueFlag(DevSettingData.DeviceProperty.Index, id);
+                        detectData.SetItemValueFlag(DevSettingData.DeviceProperty.ID, id);
                         DevDataDic.Remove(id);
                         DevDataDic.Add(id, detectData);
                     }
@@ -92,7 +92,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // temporary list, so a later SetTmpToOfficial cannot overwrite one of
                         // these entries with temporary data.
                         id = GetMaxNextIndex(true);
-                        detectData.SetItemValueFlag(DevSettingData.DeviceProperty.Index, id);
+                        detectData.SetItemValueFlag(DevSettingData.DeviceProperty.ID, id);
                         DevDataDic.Add(id, detectData);
                     }
                 }
@@ -215,23 +215,23 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // loop. Reusing devSetBase would make every registered entry share one
                         // object.
                         devSet = devSetBase.Clone();
-                        devSet.SetItemValue(DevSettingData.DeviceProperty.DevModelName, _itemValue.ManualDevModelName);
+                        devSet.SetItemValue(DevSettingData.DeviceProperty.ModelNo, _itemValue.ManualDevModelName);
                         devSet.SetItemValue(DevSettingData.DeviceProperty.CreateDevData, true);
-                        devSet.SetItemValue(DevSettingData.DeviceProperty.IpAddr, ConvertIp.ToString(ipVal));
-                        devSet.SetItemValue(DevSettingData.DeviceProperty.Port, port);
+                        devSet.SetItemValue(DevSettingData.DeviceProperty.IpAddress, ConvertIp.ToString(ipVal));
+                        devSet.SetItemValue(DevSettingData.DeviceProperty.PortNo, port);
                         if (devType == 1)
                         {
-                            devSet.SetItemValue(DevSettingData.DeviceProperty.CameraAuthUsername, _itemValue.ManualCamUserName);
-                            devSet.SetItemValue(DevSettingData.DeviceProperty.CameraAuthPassword, _itemValue.ManualCamPassword);
+                            devSet.SetItemValue(DevSettingData.DeviceProperty.UserName, _itemValue.ManualCamUserName);
+                            devSet.SetItemValue(DevSettingData.DeviceProperty.UserPass, _itemValue.ManualCamPassword);
                         }
                         else
                         {
-                            devSet.SetItemValue(DevSettingData.DeviceProperty.CameraAuthUsername, _itemValue.ManualRecUserName);
-                            devSet.SetItemValue(DevSettingData.DeviceProperty.CameraAuthPassword, _itemValue.ManualRecPassword);
+                            devSet.SetItemValue(DevSettingData.DeviceProperty.UserName, _itemValue.ManualRecUserName);
+                            devSet.SetItemValue(DevSettingData.DeviceProperty.UserPass, _itemValue.ManualRecPassword);
                         }
                         //設定前情報も作成する
-                        devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.IpAddr, ConvertIp.ToString(ipVal));
-                        devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.Port, port);
+                        devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.IpAddress, ConvertIp.ToString(ipVal));
+                        devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.PortNo, port);
 
                         //実務者権限対応
                         if (devSet.SupportedLevel == (int)AcCommon.MultiPermissionSetting.ConstOperationAuthority.Supported)
@@ -301,7 +301,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // into both duplicate registers. Otherwise, later duplicate checks in this
                         // same loop would not see the address just registered.
                         int id = GetMaxNextIndex();
-                        devSet.SetItemValueFlag(DevSettingData.DeviceProperty.Index, id);
+                        devSet.SetItemValueFlag(DevSettingData.DeviceProperty.ID, id);
                         _ipDuplicateMgr.AddIPData(strIp, id);
                         _ipDuplicateMgr.AddIpAndPortData(strIp, port, id);
                         DevDataDic.Add(id, devSet);

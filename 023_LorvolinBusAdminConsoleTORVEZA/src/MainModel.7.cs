@@ -85,7 +85,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 object tmpModelName = null;
                 // The stored model name is read back from the existing entry; if that entry has no
                 // model name, tmpModelName stays null and the ToString call below throws.
-                tmpDevSettingData.GetItemValue(DevSettingData.DeviceProperty.MODEL_NAME, ref tmpModelName);
+                tmpDevSettingData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref tmpModelName);
 
                 string modelName = _objDeviceModel.ChangeModelName(tmpModelName.ToString());
 
@@ -140,33 +140,33 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     devSettingData = DevSettingDataInstanceCreate((devInfo).DevType, (devInfo).ModelNo, string.Empty);
 
                     //IDを取得する
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.DEVICE_ID, (devInfo).Id);
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.ID, (devInfo).Id);
 
                     //IPアドレスをセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.IP_ADDRESS, ConvertIp.ToString((devInfo).IpAddress.GetAddressBytes()));
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.IpAddress, ConvertIp.ToString((devInfo).IpAddress.GetAddressBytes()));
 
                     //MACアドレスをセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.MAC_ADDRESS, ConvertMAC.ToString((devInfo).MacAddr, "-"));
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.MacAddress, ConvertMAC.ToString((devInfo).MacAddr, "-"));
 
                     //機種情報をIctuxSetDataを使用し、文字列メッセージ配列に変換からとった内容をセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.MODEL_NAME, (devInfo).ModelName);
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.ModelNo, (devInfo).ModelName);
 
                     //HTTP公開ポートをセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.HTTP_PORT, (devInfo).HttpPort.ToString());
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.PortNo, (devInfo).HttpPort.ToString());
 
                     //ユーザー名をセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.HTTP_ID, (devInfo).UserName);
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.UserName, (devInfo).UserName);
 
                     //パスワードをセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.HTTP_PASS, (devInfo).Password);
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.UserPass, (devInfo).Password);
 
                     //TLMファイル情報をDeviceInfoから取得してセットする
-                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.TLM_VERSION, (devInfo).Version);
+                    devSettingData.SetItemValue(DevSettingData.DeviceProperty.VERSION, (devInfo).Version);
 
                     //シリアル番号をセットする
                     if (!string.IsNullOrEmpty((devInfo).SerialNo))
                     {
-                        devSettingData.SetItemValue(DevSettingData.DeviceProperty.SERIAL_NUMBER, (devInfo).SerialNo);
+                        devSettingData.SetItemValue(DevSettingData.DeviceProperty.SerialNo, (devInfo).SerialNo);
                     }
 
                     //機器情報がセットされていることを示すフラグを変更する

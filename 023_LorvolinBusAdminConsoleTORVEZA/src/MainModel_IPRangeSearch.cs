@@ -486,7 +486,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				{
 					//--- 機種が既に登録済みの機器だった場合 ---
 					object index = null;
-					devData.GetItemValue(DeviceProperty.Index, ref index);
+					devData.GetItemValue(DeviceProperty.ID, ref index);
 
 					// When the detected model differs from the stored one, a new settings object
 					// of the right type is created, and it keeps the old index so references by
@@ -495,7 +495,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 					{
 						//デバイス一覧設定情報を実体化する。
 						devData = DevSettingDataInstanceCreate(modeltype, modelNo, "");
-						devData.SetItemValue(DeviceProperty.Index, index);
+						devData.SetItemValue(DeviceProperty.ID, index);
 					}
 					nextIndex = (int)index;
 				}
@@ -515,28 +515,28 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
 					//一時登録リストで利用するインデックスを取得
 					nextIndex = GetMaxNextIndex(true);
-					devData.SetItemValueFlag(DeviceProperty.Index, nextIndex);
+					devData.SetItemValueFlag(DeviceProperty.ID, nextIndex);
 				}
 
 				//Index以外の値を代入する
 				//機種毎の属性取得コマンドがあるため、型の確定をここで行う。
-				devData.SetItemValue(DeviceProperty.ModelName, detectDevice.ModelName);
-				devData.SetItemValue(DeviceProperty.IPAddressV4, deviceIpAddr);
+				devData.SetItemValue(DeviceProperty.ModelNo, detectDevice.ModelName);
+				devData.SetItemValue(DeviceProperty.IpAddress, deviceIpAddr);
 				devData.SetItemValue(DeviceProperty.MacAddress, deviceMac);
-				devData.SetItemValue(DeviceProperty.PortNumberHttp, detectDevice.HttpPortNo.ToString());
+				devData.SetItemValue(DeviceProperty.PortNo, detectDevice.HttpPortNo.ToString());
 				devData.SetItemValue(DeviceProperty.DeviceName, detectDevice.CamTitle); //空はSet出来ない
 				devData.SetItemValue(DeviceProperty.CameraProtocolVer, Utility.ConvertIPProtocolVer(detectDevice.CamVersion));
-				devData.SetItemValue(DeviceProperty.SerialNumber, detectDevice.SerialNumber);
+				devData.SetItemValue(DeviceProperty.SerialNo, detectDevice.SerialNumber);
 				devData.InfoIpAddress = detectDevice;
 
 				// 段階的設定処理
 				GetIpAddressInfo(devData, detectDevice, modelNo, modeltype);
 
 				//初期値として、変更前の値を取る
-				devData.SetItemBeforeValue(DeviceProperty.IPAddressV4, deviceIpAddr);
-				devData.SetItemBeforeValue(DeviceProperty.PortNumberHttp, detectDevice.HttpPortNo.ToString());
-				devData.ClearValueChangeFlag(DeviceProperty.IPAddressV4);
-				devData.ClearValueChangeFlag(DeviceProperty.PortNumberHttp);
+				devData.SetItemBeforeValue(DeviceProperty.IpAddress, deviceIpAddr);
+				devData.SetItemBeforeValue(DeviceProperty.PortNo, detectDevice.HttpPortNo.ToString());
+				devData.ClearValueChangeFlag(DeviceProperty.IpAddress);
+				devData.ClearValueChangeFlag(DeviceProperty.PortNo);
 
 				devData.UserAuthState = detectDevice.UserAuthState;
 				devData.HttpsState = detectDevice.HttpsState;
@@ -544,8 +544,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				if (!isExistData)
 				{
 					//初期登録の場合は値を設定しない。
-					devData.SetItemValue(DeviceProperty.User, string.Empty);
-					devData.SetItemValue(DeviceProperty.Password, string.Empty);
+					devData.SetItemValue(DeviceProperty.UserName, string.Empty);
+					devData.SetItemValue(DeviceProperty.UserPass, string.Empty);
 					devData.SetItemValueFlag(DeviceProperty.ChangeFlag, true);
 				}
 

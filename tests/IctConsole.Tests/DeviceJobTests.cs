@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
+using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
@@ -24,38 +25,33 @@ namespace IctConsole.Tests
             {
                 cam.Device.Settings["brightness"] = "5";
                 cam.Device.Settings["back_light"] = "1";
-                TargetDeviceInfo dev = cam.Target(1);
-                // the device's settings and the tables of the tool's database (ICT_*.sql): setdata item <-> setting,
-                // and the CGI that sets it
-                MainModel tool = StartDataTests.StartedModel();
-                DevSettingData data = tool.DevSettingDataInstanceCreate((int)DevSettingData.DeviceType.Camera, (int)ModelCamera.MC_NT304_3, "");
-                Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData> { { 1, data } };
-                SetdataConversion convert = tool.ObjSetdataConversion;
-                CgiCreate create = tool.ObjCgiCreate;
+                // the device list opened from its file; the tables of the tool's database (ICT_*.sql): setdata
+                // item <-> setting, and the CGI that sets it
+                MainModel tool = StandIn.DeviceList(cam);
 
-                SetDataRequestModel request = new SetDataRequestModel();
-                request.InitializeSetDataRequestModel(false, dic, StandIn.NewFolder());
-                List<eProgressDeviceStates> states = StandIn.Run(request, dev);
+                // MainController.StartSetDataRequest: the chosen devices, each converted (SetDataConvert) as it ends
+                SetDataRequestModel request = tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false);
+                List<eProgressDeviceStates> states = StandIn.Run(request, tool.SetDataConvert)[1];
 
                 Assert.Equal(eProgressDeviceStates.DeviceAfterEnd, states[states.Count - 1]);
+                DevSettingData data = tool.DevDataDic[1];
                 Assert.Contains("brightness,\"5\"", data.SetDataBefore);
                 Assert.Equal("WV-S1131_127.0.0.1", data.SetDataFileName);
-                // MainModel.SetDataConvert on DeviceAfterEnd, then the camera setting screen changes the title
-                Assert.True(convert.Clone().SetdataConversionProc(ref data));
                 object value = null;
                 data.GetItemValue(DeviceProperty.CAM_TITLE, ref value);
                 Assert.Equal("Entrance", value);
                 data.GetItemValue(DeviceProperty.ImageBackLight, ref value);
                 Assert.Equal(1, value);
+                // the camera setting screen changes the title and the backlight
                 data.SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby");
                 data.SetItemValueFlag(DeviceProperty.ImageBackLight, 0);
+                CgiCreate create = tool.ObjCgiCreate;
                 create.CgiCreateProc_Maintenance(ref data);
 
-                SendCameraCGIModel send = new SendCameraCGIModel();
-                send.InitializeSendCameraCGIModel(false, dic, StandIn.NewFolder());
-                send.SetdataConvert = convert;
+                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(StandIn.Targets(tool), new CancellationTokenSource());
+                send.SetdataConvert = tool.ObjSetdataConversion;
                 send.CgiCreate = create;
-                states = StandIn.Run(send, dev);
+                states = StandIn.Run(send)[1];
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
                 Assert.Equal("Lobby", cam.Device.Settings["cam_title"]);

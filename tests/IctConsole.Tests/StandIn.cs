@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
+using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
@@ -46,6 +48,65 @@ namespace IctConsole.Tests
             string dir = Path.Combine(Path.GetTempPath(), "IctConsole.Tests." + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             return dir;
+        }
+
+        /// <summary>
+        /// The console's own device list as the list toolbar's Open makes it (MainModel.LoadCameraList): a
+        /// DeviceConfig_*.csv with one row per stand-in (ID from 1, model, address, HTTP port, MAC, and the account
+        /// encoded as the file keeps it), loaded into a started MainModel.
+        /// </summary>
+        public static MainModel DeviceList(params StandIn[] cams)
+        {
+            MainModel tool = StartDataTests.StartedModel();
+            StringBuilder csv = new StringBuilder("CameraConfig2\t1\n");
+            csv.Append("ID\tModelNo\tIpAddress\tSubnetMask\tPortNo\tMacAddress\tUserName\tUserPass\n");
+            csv.Append("ID\tModel\tIP address\tSubnet mask\tHTTP port\tMAC address\tUser name\tPassword\n");
+            for (int i = 0; i < cams.Length; i++)
+            {
+                BootpDevice.BootpDevice dev = cams[i].Device;
+                csv.AppendFormat("{0}\t{1}\t127.0.0.1\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
+                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password));
+            }
+            string file = Path.Combine(NewFolder(), "DeviceConfig_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv");
+            File.WriteAllText(file, csv.ToString(), Encoding.Unicode);
+            Assert.True(tool.LoadCameraList(file));
+            Assert.Equal(cams.Length, tool.DevDataDic.Count);
+            return tool;
+        }
+
+        static string Encode(AESCryptographyManager.KeyTypes key, string text)
+        {
+            return string.IsNullOrEmpty(text) ? string.Empty : new AESCryptographyManager((int)key).EncodeHash(text);
+        }
+
+        /// <summary>The devices of the list as MainController hands them to a job when they are chosen: MakeTargetDeviceList of their IDs</summary>
+        public static List<TargetDeviceInfo> Targets(MainModel tool)
+        {
+            return tool.MakeTargetDeviceList(tool.DevDataDic.Keys.ToList());
+        }
+
+        /// <summary>
+        /// Runs a job model MainModel made for its targets (MainModel.Make*Model) as the controller does: the state
+        /// callback (then the controller's own step, if given), the end callback, ProcessStart. Returns the states
+        /// each device was reported in, in order, by device ID.
+        /// </summary>
+        public static Dictionary<int, List<eProgressDeviceStates>> Run(ProcessBaseModel model, Action<TargetDeviceInfo> step = null)
+        {
+            Dictionary<int, List<eProgressDeviceStates>> states = new Dictionary<int, List<eProgressDeviceStates>>();
+            TaskCompletionSource<bool> done = new TaskCompletionSource<bool>();
+            model.CallbackChangedExecuteState = dev =>
+            {
+                lock (states)
+                {
+                    if (!states.ContainsKey(dev.Id)) states[dev.Id] = new List<eProgressDeviceStates>();
+                    states[dev.Id].Add(dev.DeviceState);
+                }
+                step?.Invoke(dev);
+            };
+            model.CallbackEndProcess = () => done.TrySetResult(true);
+            model.ProcessStart();
+            Assert.True(done.Task.Wait(60000));
+            return states;
         }
 
         /// <summary>
