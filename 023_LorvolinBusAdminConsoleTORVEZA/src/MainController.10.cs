@@ -72,6 +72,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // ReflectResult runs on a worker thread so the UI stays responsive. The temporary
                 // extension-software list below must be built after it finishes, so the await
                 // comes first.
+                // The found devices go to the temporary list, which ReflectResult moves into the device list.
+                _mainModel.SetDetectData(detectModel.DetectDeviceList);
                 _mainModel.ReflectResult(true);
             });
 

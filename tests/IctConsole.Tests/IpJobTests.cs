@@ -58,6 +58,44 @@ namespace IctConsole.Tests
         }
 
         [Fact]
+        public void DeviceSearch_PutsBothDevicesInTheListAndASetDataRequestReachesBoth()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                // new cameras: no administrator yet, so they answer without an account
+                cam.Device.UserName = other.Device.UserName = null;
+                other.Device.Settings["cam_title"] = "Yard";
+
+                MainModel tool = StandIn.SearchedList(cam, other);
+
+                Assert.Equal(2, tool.DevDataDic.Count);
+                foreach (StandIn device in new[] { cam, other })
+                {
+                    DevSettingData data = tool.DevDataDic.Values.Single(d => Item(d, DeviceProperty.MacAddress) == device.Device.Mac);
+                    Assert.Equal("127.0.0.1", Item(data, DeviceProperty.IpAddress));
+                    Assert.Equal(device.Device.HttpPort.ToString(), Item(data, DeviceProperty.PortNo));
+                    Assert.Equal(device.Device.Model, Item(data, DeviceProperty.ModelNo));
+                }
+
+                SetDataRequestModel request = tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false);
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(request, tool.SetDataConvert);
+
+                Assert.Equal(2, states.Count);
+                Assert.All(states.Values, s => Assert.Equal(eProgressDeviceStates.DeviceAfterEnd, s.Last()));
+                Assert.All(tool.DevDataDic.Values, d => Assert.Contains("cam_title,", d.SetDataBefore));
+                Assert.Contains(tool.DevDataDic.Values, d => d.SetDataBefore.Contains("cam_title,\"Yard\""));
+            }
+        }
+
+        static string Item(DevSettingData data, DeviceProperty property)
+        {
+            object value = null;
+            data.GetItemValue(property, ref value);
+            return (string)value;
+        }
+
+        [Fact]
         public void AutoAssign_GivesEachDeviceAFreeAddressFromTheStartAddress()
         {
             // TEST-NET-2 (RFC 5737) stands for the PC's segment: nothing answers a ping there

@@ -74,6 +74,34 @@ namespace IctConsole.Tests
             return tool;
         }
 
+        /// <summary>
+        /// The console's own device list made by a device search, as MainController.ReflectResultEndProcess takes it:
+        /// BootP search (MainModel.MakeDeviceDetect) of the stand-ins, each passing the request on to the next and
+        /// answering with the address 127.0.0.1, then SetDetectData, ReflectResult and SetTmpToOfficial.
+        /// </summary>
+        public static MainModel SearchedList(params StandIn[] cams)
+        {
+            MainModel tool = StartDataTests.StartedModel();
+            for (int i = 0; i < cams.Length; i++)
+            {
+                cams[i].Device.IpAddr = "127.0.0.1";
+                cams[i].Device.NextPort = i + 1 < cams.Length ? cams[i + 1].Device.Port : 0;
+            }
+            Lorvolin.Bus.AdminConsole.AcProtocol.ProtocolBootP.SearchPort = cams[0].Device.Port;
+            DeviceDetectModel detect = tool.MakeDeviceDetect();
+            detect.DetectionTime = 1;
+            System.Threading.ManualResetEvent found = new System.Threading.ManualResetEvent(false);
+            detect.DeviceDetectionCompleted += (sender, e) => found.Set();
+            System.Threading.SynchronizationContext.SetSynchronizationContext(null);
+            Assert.Equal(0, detect.ProcessStart());
+            Assert.True(found.WaitOne(10000));
+            Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
+            tool.SetDetectData(detect.DetectDeviceList);
+            tool.ReflectResult(true);
+            tool.SetTmpToOfficial();
+            return tool;
+        }
+
         static string Encode(AESCryptographyManager.KeyTypes key, string text)
         {
             return string.IsNullOrEmpty(text) ? string.Empty : new AESCryptographyManager((int)key).EncodeHash(text);
