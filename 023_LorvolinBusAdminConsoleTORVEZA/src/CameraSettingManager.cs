@@ -423,7 +423,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (DevSettingData data in devDataMaster.Values)
             {
                 value = null;
-                data.GetItemValue(DevSettingData.DeviceProperty.DEVICE_ID, ref value);
+                data.GetItemValue(DevSettingData.DeviceProperty.ID, ref value);
 
                 if ((int)value == devId)
                 {
@@ -788,7 +788,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             InputLimitSettings inpLimit = null;
             object devId = null;
             object value = null;
-            devData.GetItemValue(DevSettingData.DeviceProperty.DEVICE_ID, ref devId);
+            devData.GetItemValue(DevSettingData.DeviceProperty.ID, ref devId);
 
             // An input type that matches none of the cases leaves ctrl null, and no entry is added
             // for that property.

@@ -503,7 +503,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             SendCameraCGIModel model = new SendCameraCGIModel();
             model.InitializeBasic(devList, _optionData.ParallelCnt, cancelTokenSrc);
-            model.InitializeSendCameraCGIModel(_optionData.PingCheck, DevDataDic, WorkLogPath);
+            model.InitializeSendCameraCGIModel(_optionData.PingCheck, _tmpDevDataDic, WorkLogPath);
             return model;
         }
 
@@ -673,22 +673,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// カメラ設定画面の項目データ(指定の機器の設定データ)
+        /// カメラ設定画面の項目データ(指定の機器の設定データ)。画面は一時リストの複製を編集し、
+        /// 送信後に正規データになる(取消しは一時リストを消す)
         /// </summary>
         public List<ViewItemData> GetItemData_CameraSettingMainView(ref bool isDispDevExist, List<int> targetIDList)
         {
-            List<ViewItemData> list = new List<ViewItemData>();
-            Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData>();
+            DeleteAllTmpDevData();
             foreach (int id in targetIDList ?? DevDataDic.Keys.ToList())
             {
                 if (DevDataDic.ContainsKey(id))
                 {
-                    dic.Add(id, DevDataDic[id]);
+                    _tmpDevDataDic.Add(id, DevDataDic[id].Clone());
                 }
             }
-            isDispDevExist = dic.Count > 0;
-            new DGDataManager().MakeDgData(_objItemWordCtrl, DevListColumns, dic, ref list);
-            return list;
+            isDispDevExist = _tmpDevDataDic.Count > 0;
+            return new List<ViewItemData>
+            {
+                new ViewItemData() { ItemID = 10001, Value = new Dictionary<int, DevSettingData>(_tmpDevDataDic) },
+                new ViewItemData() { ItemID = 10002, Value = _objItemWordCtrl },
+                new ViewItemData() { ItemID = 10274, Value = false },
+                new ViewItemData() { ItemID = 10275, Value = ThemeLorD },
+            };
         }
 
         /// <summary>
@@ -699,7 +704,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (int id in targetIDList)
             {
                 DevSettingData devData;
-                if (DevDataDic.TryGetValue(id, out devData) && devData.CheckChangeItem())
+                if ((_tmpDevDataDic.TryGetValue(id, out devData) || DevDataDic.TryGetValue(id, out devData)) && devData.CheckChangeItem())
                 {
                     _objCgiCreate.CgiCreateProc_Maintenance(ref devData);
                 }
@@ -711,7 +716,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void SendCameraCGIDiffCheck()
         {
-            foreach (DevSettingData devData in DevDataDic.Values)
+            foreach (DevSettingData devData in _tmpDevDataDic.Values)
             {
                 foreach (DevSettingData.DeviceProperty type in devData.DiffErrorDeviceProperty)
                 {

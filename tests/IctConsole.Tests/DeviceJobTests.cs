@@ -1,11 +1,13 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
@@ -42,16 +44,25 @@ namespace IctConsole.Tests
                 Assert.Equal("Entrance", value);
                 data.GetItemValue(DeviceProperty.ImageBackLight, ref value);
                 Assert.Equal(1, value);
-                // the camera setting screen changes the title and the backlight
-                data.SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby");
-                data.SetItemValueFlag(DeviceProperty.ImageBackLight, 0);
-                CgiCreate create = tool.ObjCgiCreate;
-                create.CgiCreateProc_Maintenance(ref data);
-
-                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(StandIn.Targets(tool), new CancellationTokenSource());
+                // MainController.OpenSubwindowCamCollectiveSet: the camera setting window gets the devices to edit
+                bool isDispDevExist = false;
+                List<ViewItemData> window = tool.GetItemData_CameraSettingMainView(ref isDispDevExist, null);
+                Assert.True(isDispDevExist);
+                Dictionary<int, DevSettingData> shown = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
+                Assert.IsType<ItemWordCtrl>(window.Single(i => i.ItemID == 10002).Value);
+                shown[1].SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby");
+                shown[1].SetItemValueFlag(DeviceProperty.ImageBackLight, 0);
+                // StartSendCameraCGI with the window's TargetSendDevIDList (the devices with a change), then on OK
+                // SendCameraCGIDiffCheck and SetTmpToOfficial
+                List<int> ids = shown.Keys.Where(id => shown[id].CheckChangeItem()).ToList();
+                tool.MakeCameraSettingCGI(ids);
+                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
                 send.SetdataConvert = tool.ObjSetdataConversion;
-                send.CgiCreate = create;
+                send.CgiCreate = tool.ObjCgiCreate;
                 states = StandIn.Run(send)[1];
+                tool.SendCameraCGIDiffCheck();
+                tool.SetTmpToOfficial();
+                data = tool.DevDataDic[1];
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
                 Assert.Equal("Lobby", cam.Device.Settings["cam_title"]);
