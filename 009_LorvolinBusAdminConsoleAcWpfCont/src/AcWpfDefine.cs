@@ -355,9 +355,9 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             NaviMenuView_18,                    // キー登録
             NaviMenuView_19,                    // 拡張ソフト設定
             NaviMenuView_20,                    // アンインストール
-            AdminInitSettingMenuView,           // 管理者初期設定
-            CameraCollectiveSettingMenuView,    // カメラ共通設定
-            MenuSelectView,                     // デバイス検出(メニュー選択)
+            AdminInitSettingMenuView = NaviMenuDataClass.NavigationMenuID.AdminUser,            // 管理者初期設定
+            CameraCollectiveSettingMenuView = NaviMenuDataClass.NavigationMenuID.CamSetting,    // カメラ共通設定
+            MenuSelectView = NaviMenuDataClass.NavigationMenuID.Home,                           // デバイス検出(メニュー選択)
         }
 
         /// <summary>

@@ -159,9 +159,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void Initialize_NaviMenu()
         {
+            // 画面とコントローラの処理がある頁(拡張ソフトウェアの子メニューは親の直後)
             _navigationIDList = new List<int>
             {
+                (int)AcWpfDefine.PageId.MenuSelectView,
                 (int)AcWpfDefine.PageId.NaviMenuView_01,
+                (int)AcWpfDefine.PageId.AdminInitSettingMenuView,
+                (int)AcWpfDefine.PageId.CameraCollectiveSettingMenuView,
                 (int)AcWpfDefine.PageId.NaviMenuView_05,
                 (int)AcWpfDefine.PageId.NaviMenuView_06,
                 (int)AcWpfDefine.PageId.NaviMenuView_07,
@@ -169,8 +173,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 (int)AcWpfDefine.PageId.NaviMenuView_09,
                 (int)AcWpfDefine.PageId.NaviMenuView_10,
                 (int)AcWpfDefine.PageId.NaviMenuView_11,
+                (int)AcWpfDefine.PageId.NaviMenuView_12,
                 (int)AcWpfDefine.PageId.NaviMenuView_13,
                 (int)AcWpfDefine.PageId.NaviMenuView_14,
+                (int)AcWpfDefine.PageId.NaviMenuView_16,
+                (int)AcWpfDefine.PageId.NaviMenuView_17,
+                (int)AcWpfDefine.PageId.NaviMenuView_18,
+                (int)AcWpfDefine.PageId.NaviMenuView_19,
+                (int)AcWpfDefine.PageId.NaviMenuView_20,
                 (int)AcWpfDefine.PageId.NaviMenuView_15,
             };
         }
