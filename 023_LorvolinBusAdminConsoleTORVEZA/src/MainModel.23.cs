@@ -66,8 +66,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int DownloadIsSetupFile = 10302;
             public const int DownloadIsJpeg1Shot = 10303;
             public const int DownloadIsSceneFile = 10304;
-            public const int UploadFilePath = 10311;
-            public const int UploadCategory = 10312;
+            public const int UploadFilePath = 10149;       // UploadFileViewModel の番号
+            public const int UploadCategory = 10145;
             public const int CgiListFilePath = 10321;
             public const int CgiListHttpMethod = 10322;
             public const int CgiListIsSaveResp = 10323;
@@ -383,8 +383,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             return new List<ViewItemData>
             {
-                new ViewItemData() { ItemID = ViewItemId.UploadFilePath, Value = _uploadFilePath },
                 new ViewItemData() { ItemID = ViewItemId.UploadCategory, Value = _uploadCategory },
+                new ViewItemData() { ItemID = ViewItemId.UploadFilePath, Value = _uploadFilePath },
             };
         }
 

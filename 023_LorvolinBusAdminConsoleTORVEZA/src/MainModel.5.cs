@@ -65,10 +65,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 
                 //ThumbnailDataClassのデータ登録
                 ThumbnailDataClass thumData = new ThumbnailDataClass();
-                data.GetItemValue(DevSettingData.DeviceProperty.MODEL, ref model);
-                data.GetItemValue(DevSettingData.DeviceProperty.IP, ref ip);
-                data.GetItemValue(DevSettingData.DeviceProperty.POPUP_PORT, ref httpPort);
-                data.GetItemValue(DevSettingData.DeviceProperty.MAC, ref mac);
+                data.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref model);
+                data.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref ip);
+                data.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref httpPort);
+                data.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref mac);
                 data.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref title);
                 data.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref version);
                 data.GetItemValue(DevSettingData.DeviceProperty.ID, ref id);

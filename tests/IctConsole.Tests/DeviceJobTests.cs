@@ -77,20 +77,27 @@ namespace IctConsole.Tests
         {
             using (StandIn cam = new StandIn())
             {
-                DevSettingData data = new DevSettingData();
-                // MainModel.ReadSetCGIList: one "CGI?parameters" line per CGI
-                data.CgiSendTable = new List<SendCGIText> { new SendCGIText("set_basic", "cam_title=Hall"), new SendCGIText("get_nothing", "x=1") };
-                string folder = StandIn.NewFolder();
-                SendCGIListModel model = new SendCGIListModel();
-                model.InitializeSendCGIListModel(false, new Dictionary<int, DevSettingData> { { 1, data } }, folder, 1, 1);
-                TargetDeviceInfo dev = cam.Target(1);
+                MainModel tool = StandIn.DeviceList(cam);
+                // the CGI list page (MainController.StartSendCGIList): the file, one "CGI?parameters" line per CGI,
+                // POST, the answers kept; ReadSetCGIList gives each device the table
+                string file = Path.Combine(StandIn.NewFolder(), "cgilist.txt");
+                File.WriteAllText(file, "set_basic?cam_title=Hall\r\nget_nothing?x=1\r\n");
+                tool.SetItemData_SendCgiListView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = MainModel.ViewItemId.CgiListFilePath, Value = file },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.CgiListHttpMethod, Value = 1 },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.CgiListIsSaveResp, Value = 1 },
+                });
+                string message = null;
+                Assert.True(tool.ReadSetCGIList(ref message));
+                List<TargetDeviceInfo> targets = StandIn.Targets(tool);
 
-                List<eProgressDeviceStates> states = StandIn.Run(model, dev);
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeSendCGIListModel(targets, new CancellationTokenSource()))[1];
 
                 Assert.Equal("Hall", cam.Device.Settings["cam_title"]);
                 Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);    // the second CGI is unknown
-                Assert.Equal(404, DeviceCtrl.GetDllErrDetail(dev.Result));
-                string answers = File.ReadAllText(Path.Combine(folder, "WV-S1131_127.0.0.1.txt"));
+                Assert.Equal(404, DeviceCtrl.GetDllErrDetail(targets[0].Result));
+                string answers = File.ReadAllText(Path.Combine(tool.OptionData.OutputDirPath, "WV-S1131_127.0.0.1.txt"));
                 Assert.Contains("/cgi-bin/set_basic?cam_title=Hall\r\nOK", answers);
                 Assert.Contains("Not Found", answers);
             }
@@ -101,20 +108,42 @@ namespace IctConsole.Tests
         {
             using (StandIn cam = new StandIn())
             {
-                string folder = StandIn.NewFolder();
-                string logFolder = StandIn.NewFolder();
-                LogDownloadModel model = new LogDownloadModel();
-                model.InitializeLogDownload(folder, true, true, true, true, true, logFolder, "127.0.0.1", new Dictionary<int, DevSettingData>());
+                MainModel tool = StandIn.DeviceList(cam);
+                // the download page's four kinds (MainController.StartLogDownload), saved into the output folder
+                tool.SetItemData_DownloadConfigView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = MainModel.ViewItemId.DownloadIsLogFile, Value = true },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.DownloadIsSetupFile, Value = true },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.DownloadIsJpeg1Shot, Value = true },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.DownloadIsSceneFile, Value = true },
+                });
+                string[] logs = Directory.GetFiles(tool.OptionData.OutputDirPath, "*.log", SearchOption.AllDirectories);
 
-                List<eProgressDeviceStates> states = StandIn.Run(model, cam.Target(1));
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeLogDownloadModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
-                string device = Path.Combine(folder, "WV-S1131_127.0.0.1_v2.10");
+                string device = Path.Combine(tool.OptionData.OutputDirPath, "WV-S1131_127.0.0.1_v2.10");
                 Assert.Contains("GET /cgi-bin/getinfo 200", File.ReadAllText(Path.Combine(device, "WV-S1131_127.0.0.1.tgz")));
                 Assert.Contains("cam_title,\"Entrance\"", File.ReadAllText(Path.Combine(device, "WV-S1131_127.0.0.1.dat")));
                 Assert.True(new FileInfo(Path.Combine(device, "WV-S1131_127.0.0.1.jpg")).Length > 0);
                 Assert.True(File.Exists(Path.Combine(device, "WV-S1131_127.0.0.1_scene.dat")));
-                Assert.Single(Directory.GetFiles(logFolder, "*.log"));
+                Assert.Single(Directory.GetFiles(tool.OptionData.OutputDirPath, "*.log", SearchOption.AllDirectories).Except(logs));
+            }
+        }
+
+        [Fact]
+        public void Thumbnails_TheDevicesSnapshotIsSavedForTheThumbnailView()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = StandIn.DeviceList(cam);
+
+                // MainController.StartThumbnail: the checked devices' snapshots into the thumbnail folder
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
+
+                Assert.Equal(eProgressDeviceStates.OK, states[states.Count - 1]);
+                string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_127.0.0.1_v2.10", "WV-S1131_127.0.0.1.jpg");
+                Assert.True(new FileInfo(snapshot).Length > 0);
             }
         }
 
@@ -123,68 +152,86 @@ namespace IctConsole.Tests
         {
             using (StandIn cam = new StandIn())
             {
+                MainModel tool = StandIn.DeviceList(cam);
                 string file = Path.Combine(StandIn.NewFolder(), "setup.dat");
                 File.WriteAllText(file, "cam_title,\"Gate\"\r\n");
-                FileUploadModel model = new FileUploadModel();
-                model.InitializeFileUploadModel(false, new Dictionary<int, DevSettingData>(), file, (int)Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile);
+                // the upload page's kind and file (MainController.StartUploadFile takes UploadFileViewModel's items)
+                foreach (var kind in new[] { Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile, Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.Doc })
+                {
+                    tool.SetItemData_UploadFileView(new List<ViewItemData>
+                    {
+                        new ViewItemData { ItemID = MainModel.ViewItemId.UploadCategory, Value = (int)kind },
+                        new ViewItemData { ItemID = MainModel.ViewItemId.UploadFilePath, Value = file },
+                    });
+                    List<eProgressDeviceStates> states = StandIn.Run(tool.MakeFileUploadModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
+                    Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                }
 
-                List<eProgressDeviceStates> states = StandIn.Run(model, cam.Target(1));
-                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
                 Assert.Equal("Gate", cam.Device.Settings["cam_title"]);
-
-                model.InitializeFileUploadModel(false, new Dictionary<int, DevSettingData>(), file, (int)Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.Doc);
-                StandIn.Run(model, cam.Target(1));
                 Assert.Equal("cam_title,\"Gate\"\r\n", System.Text.Encoding.UTF8.GetString(cam.Device.Files["setup.dat"]));
             }
         }
 
         [Fact]
-        public void AdminInitialSetting_RegistersTheAdministratorOnceOnly()
+        public void AdminInitialSetting_RegistersTheAdministratorOnceOnlyAndTheListUsesIt()
         {
             using (StandIn cam = new StandIn())
             {
                 cam.Device.UserName = null;     // a new camera: no user registered yet
-                TargetDeviceInfo dev = cam.Target(1);
-                DevSettingData data = new DevSettingData();
-                // MainModel.SetAdminUserToData
-                data.UserAuth_User = "admin2";
-                data.UserAuth_Password = "Passw0rd";
-                data.UserAuthState = (int)DevSettingData.UserAuthStatus.UNACQUIRED;
-                UserAuthConfigModel model = new UserAuthConfigModel();
-                model.InitializeUserAuthConfigModel(false, new Dictionary<int, DevSettingData> { { 1, data } });
+                MainModel tool = StandIn.DeviceList(cam);
+                // MainController.OpenSubwindowAdminInitialSet / StartUserAuthConfig: the chosen devices, the page's
+                // account given to them, each device's end handled by PostProcessUserAuth
+                List<TargetDeviceInfo> devices = tool.MakeAdminInitialSetDevList(tool.DevDataDic.Keys.ToList());
+                tool.SetItemData_AdminInitialSetView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = MainModel.ViewItemId.AdminUserName, Value = "admin2" },
+                    new ViewItemData { ItemID = MainModel.ViewItemId.AdminPassword, Value = "Passw0rd" },
+                });
+                tool.SetAdminUserToData(devices);
 
-                List<eProgressDeviceStates> states = StandIn.Run(model, dev);
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeUserAuthConfigModel(devices, new CancellationTokenSource()), tool.PostProcessUserAuth)[1];
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                DevSettingData data = tool.DevDataDic[1];
                 Assert.Equal((int)DevSettingData.ConstUserAuthState.Success, data.UserAuthState);
                 Assert.Equal("admin2", cam.Device.UserName);
                 Assert.Equal("Passw0rd", cam.Device.Password);
+                // the next jobs log in with the new account
+                TargetDeviceInfo next = Assert.Single(StandIn.Targets(tool));
+                Assert.Equal("admin2", next.UserName);
+                Assert.Equal("Passw0rd", next.Password);
 
                 // a camera that has its administrator already is refused
-                data.UserAuthState = (int)DevSettingData.UserAuthStatus.UNACQUIRED;
-                states = StandIn.Run(model, dev);
+                tool.SetAdminUserToData(devices);
+                states = StandIn.Run(tool.MakeUserAuthConfigModel(devices, new CancellationTokenSource()), tool.PostProcessUserAuth)[1];
 
                 Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);
                 Assert.Equal((int)DevSettingData.ConstUserAuthState.Fail, data.UserAuthState);
-                Assert.Equal(DeviceCtrl.MakeDllRetCode(200, 28031), dev.Result);
+                Assert.Equal(DeviceCtrl.MakeDllRetCode(200, 28031), devices[0].Result);
             }
         }
 
         [Fact]
         public void ADeviceThatDoesNotAnswerThePingOrWaitsAfterACancelFails()
         {
-            // TEST-NET-2 (RFC 5737): nothing answers there
-            TargetDeviceInfo gone = new TargetDeviceInfo { Id = 1, IpAddress = IPAddress.Parse("198.51.100.77"), HttpPort = 80, DevType = 1, ModelNo = (int)ModelCamera.MC_UNKNOWN };
-            SetDataRequestModel model = new SetDataRequestModel();
-            model.InitializeSetDataRequestModel(true, new Dictionary<int, DevSettingData>(), StandIn.NewFolder());
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = StandIn.DeviceList(cam);
+                // the list's device moved to TEST-NET-2 (RFC 5737), where nothing answers
+                tool.DevDataDic[1].SetItemValue(DeviceProperty.IpAddress, "198.51.100.77");
+                List<TargetDeviceInfo> targets = StandIn.Targets(tool);
+                Assert.True(tool.OptionData.PingCheck);
 
-            List<eProgressDeviceStates> states = StandIn.Run(model, gone);
-            Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);
-            Assert.Equal(DeviceCtrl.MakeDllRetCode(18006, 18004), gone.Result);
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeSetDataRequestModel(targets, new CancellationTokenSource(), false))[1];
+                Assert.Equal(eProgressDeviceStates.Error, states[states.Count - 1]);
+                Assert.Equal(DeviceCtrl.MakeDllRetCode(18006, 18004), targets[0].Result);
 
-            states = StandIn.Run(model, gone, true);
-            Assert.Equal(eProgressDeviceStates.Error, Assert.Single(states));
-            Assert.Equal(DeviceCtrl.MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, (int)eDllRetArgErr.CM_SEND_CANCEL), gone.Result);
+                CancellationTokenSource cancelled = new CancellationTokenSource();
+                cancelled.Cancel();
+                states = StandIn.Run(tool.MakeSetDataRequestModel(targets, cancelled, false))[1];
+                Assert.Equal(eProgressDeviceStates.Error, Assert.Single(states));
+                Assert.Equal(DeviceCtrl.MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, (int)eDllRetArgErr.CM_SEND_CANCEL), targets[0].Result);
+            }
         }
     }
 }
