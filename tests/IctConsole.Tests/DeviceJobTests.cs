@@ -148,6 +148,22 @@ namespace IctConsole.Tests
         }
 
         [Fact]
+        public void CameraStatus_ReadsEachDeviceNotYetUpdated()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = StandIn.DeviceList(cam);
+                // MainController.StartCamStatusDisp: the devices whose active time is not known yet
+                List<TargetDeviceInfo> targets = tool.NarrowDownData_CamStatusDisp(StandIn.Targets(tool));
+
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeCamStatusDispModel(targets, new CancellationTokenSource()), tool.ReflectMaintenanceData)[1];
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.True(DeviceCtrl.IsSuccess(targets[0].Result));
+            }
+        }
+
+        [Fact]
         public void FileUpload_SettingsFileIsAppliedOtherKindsAreKept()
         {
             using (StandIn cam = new StandIn())
