@@ -66,8 +66,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int DownloadIsSetupFile = 10302;
             public const int DownloadIsJpeg1Shot = 10303;
             public const int DownloadIsSceneFile = 10304;
-            public const int UploadFilePath = 10311;
-            public const int UploadCategory = 10312;
+            public const int UploadFilePath = 10149;       // UploadFileViewModel の番号
+            public const int UploadCategory = 10145;
             public const int CgiListFilePath = 10321;
             public const int CgiListHttpMethod = 10322;
             public const int CgiListIsSaveResp = 10323;
@@ -159,9 +159,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void Initialize_NaviMenu()
         {
+            // 画面とコントローラの処理がある頁(拡張ソフトウェアの子メニューは親の直後)
             _navigationIDList = new List<int>
             {
+                (int)AcWpfDefine.PageId.MenuSelectView,
                 (int)AcWpfDefine.PageId.NaviMenuView_01,
+                (int)AcWpfDefine.PageId.AdminInitSettingMenuView,
+                (int)AcWpfDefine.PageId.CameraCollectiveSettingMenuView,
                 (int)AcWpfDefine.PageId.NaviMenuView_05,
                 (int)AcWpfDefine.PageId.NaviMenuView_06,
                 (int)AcWpfDefine.PageId.NaviMenuView_07,
@@ -169,8 +173,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 (int)AcWpfDefine.PageId.NaviMenuView_09,
                 (int)AcWpfDefine.PageId.NaviMenuView_10,
                 (int)AcWpfDefine.PageId.NaviMenuView_11,
+                (int)AcWpfDefine.PageId.NaviMenuView_12,
                 (int)AcWpfDefine.PageId.NaviMenuView_13,
                 (int)AcWpfDefine.PageId.NaviMenuView_14,
+                (int)AcWpfDefine.PageId.NaviMenuView_16,
+                (int)AcWpfDefine.PageId.NaviMenuView_17,
+                (int)AcWpfDefine.PageId.NaviMenuView_18,
+                (int)AcWpfDefine.PageId.NaviMenuView_19,
+                (int)AcWpfDefine.PageId.NaviMenuView_20,
                 (int)AcWpfDefine.PageId.NaviMenuView_15,
             };
         }
@@ -373,8 +383,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             return new List<ViewItemData>
             {
-                new ViewItemData() { ItemID = ViewItemId.UploadFilePath, Value = _uploadFilePath },
                 new ViewItemData() { ItemID = ViewItemId.UploadCategory, Value = _uploadCategory },
+                new ViewItemData() { ItemID = ViewItemId.UploadFilePath, Value = _uploadFilePath },
             };
         }
 
@@ -503,7 +513,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             SendCameraCGIModel model = new SendCameraCGIModel();
             model.InitializeBasic(devList, _optionData.ParallelCnt, cancelTokenSrc);
-            model.InitializeSendCameraCGIModel(_optionData.PingCheck, DevDataDic, WorkLogPath);
+            model.InitializeSendCameraCGIModel(_optionData.PingCheck, _tmpDevDataDic, WorkLogPath);
             return model;
         }
 
@@ -665,30 +675,35 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             DevSettingData devData;
             if (DevDataDic.TryGetValue(devInfo.Id, out devData) && devInfo.DeviceState == SystemAdmin.eProgressDeviceStates.Success)
             {
-                devData.SetItemValue(DevSettingData.DeviceProperty.USERNAME, devData.UserAuth_User);
-                devData.SetItemValue(DevSettingData.DeviceProperty.PASSWORD, devData.UserAuth_Password);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserName, devData.UserAuth_User);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserPass, devData.UserAuth_Password);
                 devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Success;
                 SetDevDataState(devData);
             }
         }
 
         /// <summary>
-        /// カメラ設定画面の項目データ(指定の機器の設定データ)
+        /// カメラ設定画面の項目データ(指定の機器の設定データ)。画面は一時リストの複製を編集し、
+        /// 送信後に正規データになる(取消しは一時リストを消す)
         /// </summary>
         public List<ViewItemData> GetItemData_CameraSettingMainView(ref bool isDispDevExist, List<int> targetIDList)
         {
-            List<ViewItemData> list = new List<ViewItemData>();
-            Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData>();
+            DeleteAllTmpDevData();
             foreach (int id in targetIDList ?? DevDataDic.Keys.ToList())
             {
                 if (DevDataDic.ContainsKey(id))
                 {
-                    dic.Add(id, DevDataDic[id]);
+                    _tmpDevDataDic.Add(id, DevDataDic[id].Clone());
                 }
             }
-            isDispDevExist = dic.Count > 0;
-            new DGDataManager().MakeDgData(_objItemWordCtrl, DevListColumns, dic, ref list);
-            return list;
+            isDispDevExist = _tmpDevDataDic.Count > 0;
+            return new List<ViewItemData>
+            {
+                new ViewItemData() { ItemID = 10001, Value = new Dictionary<int, DevSettingData>(_tmpDevDataDic) },
+                new ViewItemData() { ItemID = 10002, Value = _objItemWordCtrl },
+                new ViewItemData() { ItemID = 10274, Value = false },
+                new ViewItemData() { ItemID = 10275, Value = ThemeLorD },
+            };
         }
 
         /// <summary>
@@ -699,7 +714,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (int id in targetIDList)
             {
                 DevSettingData devData;
-                if (DevDataDic.TryGetValue(id, out devData) && devData.CheckChangeItem())
+                if ((_tmpDevDataDic.TryGetValue(id, out devData) || DevDataDic.TryGetValue(id, out devData)) && devData.CheckChangeItem())
                 {
                     _objCgiCreate.CgiCreateProc_Maintenance(ref devData);
                 }
@@ -711,7 +726,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void SendCameraCGIDiffCheck()
         {
-            foreach (DevSettingData devData in DevDataDic.Values)
+            foreach (DevSettingData devData in _tmpDevDataDic.Values)
             {
                 foreach (DevSettingData.DeviceProperty type in devData.DiffErrorDeviceProperty)
                 {
