@@ -22,6 +22,37 @@ INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::On', '1');
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);
+-- The initialize kinds (MainModel.SetMaintenanceMode sets one maintenance item to 1) go to the camera's initial CGI.
+-- These items have no eCamParamKinds member: their own DeviceProperty names stand as the CGI parameter ids.
+INSERT INTO t_deviceproperty_id VALUES (5, 'DeviceProperty::SecondaryBox_refer_control', 5);
+INSERT INTO t_deviceproperty_id VALUES (6, 'DeviceProperty::SecondaryBox_downloadStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (7, 'DeviceProperty::SecondaryBox_downloadStop', 5);
+INSERT INTO t_deviceproperty_id VALUES (8, 'DeviceProperty::SecondaryBox_sdViewStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (9, 'DeviceProperty::SecondaryBox_sdViewStop', 5);
+INSERT INTO t_deviceproperty_id VALUES (10, 'DeviceProperty::SecondaryBox_diskIniStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (11, 'DeviceProperty::SecondaryBox_diskCheckStart', 5);
+INSERT INTO t_cgiparamkinds_id VALUES (3, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (4, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (5, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (6, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (7, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (8, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (9, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgi_kinds VALUES ('eCGIKinds::CamCgiInitial', 'initial');
+INSERT INTO t_item_relevance VALUES (5, 'DeviceProperty::SecondaryBox_refer_control', 3);
+INSERT INTO t_item_relevance VALUES (6, 'DeviceProperty::SecondaryBox_downloadStart', 4);
+INSERT INTO t_item_relevance VALUES (7, 'DeviceProperty::SecondaryBox_downloadStop', 5);
+INSERT INTO t_item_relevance VALUES (8, 'DeviceProperty::SecondaryBox_sdViewStart', 6);
+INSERT INTO t_item_relevance VALUES (9, 'DeviceProperty::SecondaryBox_sdViewStop', 7);
+INSERT INTO t_item_relevance VALUES (10, 'DeviceProperty::SecondaryBox_diskIniStart', 8);
+INSERT INTO t_item_relevance VALUES (11, 'DeviceProperty::SecondaryBox_diskCheckStart', 9);
+INSERT INTO t_cgi_param VALUES (3, 'refer_control', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (4, 'downloadStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (5, 'downloadStop', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (6, 'sdViewStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (7, 'sdViewStop', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (8, 'diskIniStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (9, 'diskCheckStart', 'NONE', '');
 -- Choices, their words and the initial values per model table.
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 11130015);
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 11130014);

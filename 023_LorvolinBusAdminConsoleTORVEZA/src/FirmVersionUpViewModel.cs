@@ -19,6 +19,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>ファームウェアの場所</summary>
         public string FirmSelectFolderPath { get; set; } = string.Empty;
 
+        /// <summary>受け取ったファームウェアの場所(MainModel の FirmFolderPath)を探す場所にする</summary>
+        protected override void ItemChanged(int itemId)
+        {
+            if (itemId == MainModel.ViewItemId.FirmFolderPath)
+            {
+                FirmSelectFolderPath = GetItem<string>(itemId);
+            }
+        }
+
         public FirmVersionUpViewModel()
         {
             StartCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)FirmVersionup.FirmViewCommandManager.CommandButton.Start));

@@ -549,7 +549,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 #region ファームウェア
                 // ファームウェア確認画面 起動ボタン押下
                 case (int)FirmVersionup.FirmViewCommandManager.CommandButton.Start:
-                    FirmVersionupConfirm(null);
+                    StartFirValUp(null);
                     break;
                 // 確認画面のフォルダ参照
                 case (int)FirmVersionup.FirmViewCommandManager.CommandButton.FirmViewUpdate:

@@ -715,25 +715,25 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 switch (_itemValue.InitSetMode)
                 {
                     case 0://0:参照初期化
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_refer_control, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_refer_control, 1);
                         break;
                     case 1://1:参照ダウンロード開始
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_downloadStart, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_downloadStart, 1);
                         break;
                     case 2://2:参照ダウンロード停止
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_downloadStop, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_downloadStop, 1);
                         break;
                     case 3:
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_sdViewStart, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_sdViewStart, 1);
                         break;
                     case 4:
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_sdViewStop, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_sdViewStop, 1);
                         break;
                     case 5:
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_diskIniStart, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_diskIniStart, 1);
                         break;
                     case 6:
-                        devData.SetItemValue(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_diskCheckStart, 1);
+                        devData.SetItemValueFlag(AcSettingCtrl.DevSettingData.DeviceProperty.SecondaryBox_diskCheckStart, 1);
                         break;
                 }
                 // This runs once per known device, after its flag is set to 1.

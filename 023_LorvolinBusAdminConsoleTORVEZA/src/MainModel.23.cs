@@ -561,7 +561,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public FirmVerupModel MakeFirmVerupModel(List<TargetDeviceInfo> devList, CancellationTokenSource cancelTokenSrc, int parallelCnt)
         {
             FirmVerupModel model = new FirmVerupModel();
-            model.InitializeBasic(devList, parallelCnt, cancelTokenSrc);
+            // 0: 同時更新数の制限なし(オプションの同時処理数)
+            model.InitializeBasic(devList, parallelCnt > 0 ? parallelCnt : _optionData.ParallelCnt, cancelTokenSrc);
             model.InitializeFirmVerup(WorkLogPath, _optionData.PingCheck, _itemValue.Logging, ConvertIp.ToString(_itemValue.MyIPAddr));
             return model;
         }

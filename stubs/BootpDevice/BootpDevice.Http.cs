@@ -112,6 +112,7 @@ namespace BootpDevice
             RegisterLiveCgis();
             RegisterTorvezaCgis();
             RegisterSendCgiBCgis();
+            RegisterFirmwareCgis();
         }
 
         private void RunHttp()
@@ -150,6 +151,10 @@ namespace BootpDevice
 
         private CgiReply Handle(HttpListenerRequest request)
         {
+            if (Restarting)
+            {
+                return CgiReply.Text("Restarting", 503);
+            }
             string auth = request.Headers["Authorization"] ?? string.Empty;
             string expected = "Basic " + Convert.ToBase64String(Encoding.UTF8.GetBytes(UserName + ":" + Password));
             if (null != UserName && auth != expected)

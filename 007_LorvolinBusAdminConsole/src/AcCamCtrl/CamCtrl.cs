@@ -176,11 +176,41 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
         }
 
         /// <summary>
-        /// ファームウェア更新：基底では対象外
+        /// ファームウェア更新：ファームウェアファイルを data_upload(kind=firmware)で送る。カメラは受け取ったファームウェアを
+        /// 書き込んで再起動する(再起動と更新後のバージョンの確認は呼び出し元がする)
         /// </summary>
         public virtual int UpdateFirmware(IPAddress iPAddr, int nHttpPortNo, string strUserName, string strPassword, string strCurFirmVer, string strFirmDataFile, string strBinDataFile, string modelName, bool bHttps, bool bAuth)
         {
-            return DeviceCtrl.MakeDllRetCode(AcMessage.TypeCheckCamSearch, AcMessage.DllErrNotSupported);
+            int nRet;
+            try
+            {
+                HttpCtrl = new ProtocolHttp(iPAddr, nHttpPortNo, strUserName, strPassword);
+                HttpCtrl.TimeoutSend = CalculateVersionUpSendTimeout(strFirmDataFile);
+                HttpCtrl.TimeoutRecv = HttpCtrl.TimeoutSend;
+
+                List<HttpContent> contents = new List<HttpContent>();
+                contents.Add(new HttpContent(ProtocolHttp.ContentType.File, "firmware", strFirmDataFile, ProtocolHttp.EncryptType.None));
+                contents.Add(new HttpContent(ProtocolHttp.ContentType.String, "kind", "firmware", ProtocolHttp.EncryptType.None));
+                int nStatus;
+                string strResponse;
+                nRet = HttpCtrl.HttpPost("/cgi-bin/data_upload", contents.AsReadOnly(), out nStatus, out strResponse);
+                if (!HttpCtrl.IsSuccess(nRet))
+                {
+                    throw new AdminConsoleException(DeviceCtrl.MakeDllRetCode(AcMessage.TypeDataCommunication, nRet));
+                }
+                nRet = DeviceCtrl.MakeDllRetCode(AcMessage.TypeNone, AcMessage.DllPropertyOk);
+            }
+            catch (AdminConsoleException e)
+            {
+                WriteAppLog(e);
+                nRet = e.ErrorCode;
+            }
+            catch (Exception e)
+            {
+                WriteAppLog(e);
+                nRet = DeviceCtrl.MakeDllRetCode(AcMessage.TypeDataCommunication, AcMessage.DllStatusStringOperationFail);
+            }
+            return nRet;
         }
 
         protected virtual int DownloadFile_S2(IPAddress ipAddr, int nHttpPortNo, string strUserName, string strPassword, string strWinSavePath, string strWinSaveFileName, int nType)

@@ -85,12 +85,20 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         /// <summary>
-        /// 2 段階のファームウェア更新が要る機種か。要る場合 2、要らない場合 0。limit は同時に更新できる数(制限なしは -1)
+        /// 2 段階のファームウェア更新が要る機種(UniPhier 第 2 世代)か。要る場合 2、要らない場合 0。
+        /// limit は同時に更新できる数: 2 段階の機種は 1 台ずつ(CheckFirmVerUpNumLimitFlg が確かめる制限)、ただし機器の
+        /// バージョンが分からない場合は 0(どちらの段階か分からないので 999 版から当てる)。要らない機種は制限なし(-1)
         /// </summary>
         public static int FirmUploadTwoStepModelContentCheck(TargetDeviceInfo devInfo, ref int limit)
         {
-            limit = -1;
-            return 0;
+            if (!DeviceInfoBasic.IsModelUniphierS2((ModelCamera)devInfo.ModelNo))
+            {
+                limit = -1;
+                return 0;
+            }
+            int major = 0, minor = 0;
+            limit = SplitVersion(devInfo.Version, ref major, ref minor) ? 1 : 0;
+            return 2;
         }
 
         /// <summary>
@@ -517,6 +525,227 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         /// <summary>
+        /// 設定の初期化: 0 機器情報 1 StGetInfo 2 DevSettingData(CgiSendTable: MainModel.SetMaintenanceMode が選んだ
+        /// 初期化の種類のメンテナンス項目の CGI) 3 Ping 確認 4 状態通知 5 中止 6 保存先(使わない)。CgiSendTable を順に送る。
+        /// </summary>
+        public static void ThreadEIExecCgiSend(object[] threadParm)
+        {
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)threadParm[0];
+            DevSettingData devData = (DevSettingData)threadParm[2];
+            int nRet = StartWorker(devInfo, threadParm[4], (bool)threadParm[3], threadParm[5] as CancellationTokenSource);
+            if (IsSuccess(nRet))
+            {
+                int httpMethod = devData.CgiSendTable.Count > 0 ? devData.CgiSendTable[0].CGIhttpMethod : 0;
+                nRet = new AcSettingCtrl.AcSettingCtrl().ExecCGIs(httpMethod, CreateHttpCtrl(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password), devData.CgiSendTable);
+            }
+            EndWorker(devInfo, threadParm[4], nRet);
+        }
+
+        #region ファームウェア更新
+        /// <summary>再起動した機器の応答を確かめる間隔(ms)と、待つ最大時間(ms)</summary>
+        private const int FirmRebootPollingTime = 2000;
+        private const int FirmRebootWaitTime = 1200000;
+
+        /// <summary>
+        /// ファームウェアのファイル名(機種名_バージョン。バージョン部の先頭 3 桁が主番号 1 桁と副番号 2 桁で、
+        /// WV-S1131_240.img は 2.40、999 で始まるものは 9.99 版)から機種名とバージョンを取り出す
+        /// </summary>
+        /// <returns>この形の名前でない場合は false</returns>
+        private static bool SplitFirmFileName(string path, out string model, out string version)
+        {
+            string[] parts = Path.GetFileNameWithoutExtension(path ?? string.Empty).Split('_');
+            int number;
+            model = parts[0];
+            version = string.Empty;
+            if (2 > parts.Length || 3 > parts[1].Length || !int.TryParse(parts[1].Substring(0, 3), out number))
+            {
+                return false;
+            }
+            version = string.Format("{0}.{1}", parts[1].Substring(0, 1), parts[1].Substring(1, 2));
+            return true;
+        }
+
+        /// <summary>
+        /// バージョンを比べる(主番号、副番号の順。読めないバージョンはどれよりも古い)
+        /// </summary>
+        private static int CompareVersion(string version1, string version2)
+        {
+            int major1 = -1, minor1 = -1, major2 = -1, minor2 = -1;
+            SplitVersion(version1, ref major1, ref minor1);
+            SplitVersion(version2, ref major2, ref minor2);
+            return (major1 != major2) ? major1.CompareTo(major2) : minor1.CompareTo(minor2);
+        }
+
+        /// <summary>
+        /// ファームウェアフォルダの探索: 0 機器情報の配列 1 フォルダ 2/3/4 カメラ・レコーダ・デコーダの機種ごとの最大バージョン
+        /// 5 終了通知(DelegateCallbackSearchedFirmResult) 6 中止。フォルダ(下のフォルダを含む。ZIP は展開前なので除く)から
+        /// 機器の機種のファームウェア(機種名_バージョンのファイル、機種は名前か機種番号で合わせる)を探し、機器より新しいものを
+        /// 古い順に FirmwarePath1～5 に入れる(6 個以上は新しい 5 個)。AfterVersion は最も新しいもの。
+        /// 9.99 版のファイルは 2 段階の機種の v999 の一覧に入れ、機器のバージョンが分からない場合は先頭に当てる。
+        /// 機種ごとの最大バージョンはフォルダにある最も新しいもの。見つからない機器のパスは空のまま。
+        /// </summary>
+        public static void ThreadFirmwareFolderSub(object[] threadParm)
+        {
+            TargetDeviceInfo[] devInfos = (TargetDeviceInfo[])threadParm[0];
+            string folder = (string)threadParm[1];
+            // eSaDeviceKinds の順(レコーダ・カメラ・デコーダ)
+            ArrayList[] maxVersions = new ArrayList[] { (ArrayList)threadParm[3], (ArrayList)threadParm[2], (ArrayList)threadParm[4] };
+            CancellationTokenSource cancelTokenSrc = threadParm[6] as CancellationTokenSource;
+            List<FirmVerUpInfo> v999DeviceList = new List<FirmVerUpInfo>();
+            string[] files = Directory.Exists(folder)
+                ? Directory.GetFiles(folder, "*", SearchOption.AllDirectories).Where(f => !".zip".Equals(Path.GetExtension(f), StringComparison.OrdinalIgnoreCase)).ToArray()
+                : new string[0];
+            foreach (TargetDeviceInfo devInfo in devInfos)
+            {
+                if (cancelTokenSrc != null && cancelTokenSrc.IsCancellationRequested)
+                {
+                    break;
+                }
+                SortedList<string, string> newer = new SortedList<string, string>(Comparer<string>.Create(CompareVersion));
+                string maxVersion = null, v999Path = null;
+                foreach (string file in files)
+                {
+                    string model, version;
+                    int devType = -1, modelNo = -1;
+                    DeviceInfoBasic.ChangeModelNo(SplitFirmFileName(file, out model, out version) ? model : string.Empty, ref devType, ref modelNo);
+                    if (0 == version.Length || !(string.Equals(model, devInfo.ModelName, StringComparison.OrdinalIgnoreCase)
+                        || IsFriendFirmwareType((eSaDeviceKinds)devInfo.DevType, devInfo.ModelNo, modelNo)))
+                    {
+                        continue;
+                    }
+                    if ("9.99" == version)
+                    {
+                        v999Path = file;
+                        continue;
+                    }
+                    maxVersion = (null == maxVersion || 0 < CompareVersion(version, maxVersion)) ? version : maxVersion;
+                    if (0 < CompareVersion(version, devInfo.Version))
+                    {
+                        newer[version] = file;
+                    }
+                }
+                int limit = -1;
+                List<string> paths = newer.Values.Skip(Math.Max(0, newer.Count - 5)).ToList();
+                if (null != v999Path && 2 == FirmUploadTwoStepModelContentCheck(devInfo, ref limit))
+                {
+                    v999DeviceList.Add(new FirmVerUpInfo { DevInfo = devInfo, FirmPath = v999Path });
+                    if (0 == limit)
+                    {
+                        paths.Insert(0, v999Path);
+                        paths = paths.Take(5).ToList();
+                    }
+                }
+                paths.AddRange(Enumerable.Repeat(string.Empty, 5 - paths.Count));
+                devInfo.FirmwarePath1 = paths[0];
+                devInfo.FirmwarePath2 = paths[1];
+                devInfo.FirmwarePath3 = paths[2];
+                devInfo.FirmwarePath4 = paths[3];
+                devInfo.FirmwarePath5 = paths[4];
+                devInfo.AfterVersion = 0 < newer.Count ? newer.Keys[newer.Count - 1] : devInfo.AfterVersion;
+                ArrayList maxList = (0 <= devInfo.DevType && devInfo.DevType < maxVersions.Length) ? maxVersions[devInfo.DevType] : null;
+                if (null != maxVersion && null != maxList && 0 <= devInfo.ModelNo && devInfo.ModelNo < maxList.Count)
+                {
+                    maxList[devInfo.ModelNo] = maxVersion;
+                }
+            }
+            ((DelegateCallbackSearchedFirmResult)threadParm[5])(devInfos, v999DeviceList, maxVersions[1], maxVersions[0], maxVersions[2], MakeDllRetCode(RetClassSuccess, RetClassSuccess));
+        }
+
+        /// <summary>
+        /// ファームウェアの更新: 0 機器情報 1 ファームウェアファイル 2 状態通知 3 Ping 確認 4 中止 5 ログの取得。
+        /// 機器情報(更新前のバージョン)を読み、ログの取得が要る場合はカメラログの保存先(CameraLogPath)に機器のログを
+        /// 取得してから、ファームウェアを送る(CamCtrl.UpdateFirmware)。機器はその後書き込んで再起動する。
+        /// 送れた機器は AfterVersion をファイルのバージョンにし、再起動の確認(ThreadConfirmUpdatedFirm)をすぐ始められるよう
+        /// RebootConfirm を今にする。送れなかった機器は失敗を通知し、RebootConfirm を既定値に戻して確認も次のファイルも
+        /// しない(FirmUpdate は立ったまま)。
+        /// </summary>
+        public static void ThreadUpdateFirmSub(object threadParm)
+        {
+            object[] parm = (object[])threadParm;
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)parm[0];
+            string firmPath = (string)parm[1];
+            int nRet = StartWorker(devInfo, parm[2], (bool)parm[3], parm[4] as CancellationTokenSource);
+            StGetInfo info = new StGetInfo();
+            if (IsSuccess(nRet))
+            {
+                nRet = GetInfoToDevice(devInfo, info);
+            }
+            CamCtrl camCtrl = CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, devInfo.ModelNo, devInfo.Version) as CamCtrl ?? new CamCtrl();
+            if (IsSuccess(nRet) && (bool)parm[5] && !string.IsNullOrEmpty(devInfo.CameraLogPath))
+            {
+                Directory.CreateDirectory(devInfo.CameraLogPath);
+                nRet = camCtrl.DownloadLog(devInfo.IpAddress, devInfo.HttpPort, 0, devInfo.TelnetPort, devInfo.UserName, devInfo.Password, devInfo.CameraLogPath, devInfo.ModelName, ref info, devInfo.Https);
+            }
+            if (IsSuccess(nRet))
+            {
+                nRet = camCtrl.UpdateFirmware(devInfo.IpAddress, devInfo.HttpPort, devInfo.UserName, devInfo.Password, devInfo.Version, firmPath, string.Empty, devInfo.ModelName, devInfo.Https, true);
+            }
+            if (!IsSuccess(nRet))
+            {
+                devInfo.RebootConfirm = DateTime.MinValue;
+                EndWorker(devInfo, parm[2], nRet);
+                return;
+            }
+            string model, version;
+            devInfo.AfterVersion = SplitFirmFileName(firmPath, out model, out version) ? version : string.Empty;
+            devInfo.Result = nRet;
+            devInfo.RebootConfirm = DateTime.Now;
+        }
+
+        /// <summary>
+        /// 更新したファームウェアの確認: 0 機器情報 1 ""(使わない) 2 状態通知 3 Ping 確認 4 中止 5 ログの取得(使わない)。
+        /// 再起動した機器の機器情報を FirmRebootPollingTime ごとに読み直し、バージョンが送ったファイルのもの(AfterVersion。
+        /// 分からない場合は更新前と違うもの)になれば書込み完了(FirmWrite、AfterVersion は読んだバージョン)を通知して
+        /// 次のファイルへ進めるようにし(FirmUpdate を戻す)、最後のファイルなら成功を通知する。FirmRebootWaitTime までに
+        /// 応答しない(5020, 2003)・バージョンが変わらない(5020, 5009)機器は失敗を通知する。どちらも RebootOK を立てる。
+        /// </summary>
+        public static void ThreadConfirmUpdatedFirm(object threadParm)
+        {
+            object[] parm = (object[])threadParm;
+            TargetDeviceInfo devInfo = (TargetDeviceInfo)parm[0];
+            CancellationTokenSource cancelTokenSrc = parm[4] as CancellationTokenSource;
+            string beforeVersion = devInfo.Version;
+            DateTime start = DateTime.Now;
+            int nRet = StartWorker(devInfo, parm[2], false, cancelTokenSrc);
+            while (IsSuccess(nRet))
+            {
+                int nInfo = GetInfoToDevice(devInfo, new StGetInfo());
+                if (IsSuccess(nInfo) && (string.IsNullOrEmpty(devInfo.AfterVersion) ? beforeVersion != devInfo.Version : 0 == CompareVersion(devInfo.Version, devInfo.AfterVersion)))
+                {
+                    break;
+                }
+                if (FirmRebootWaitTime < (DateTime.Now - start).TotalMilliseconds)
+                {
+                    nRet = MakeDllRetCode(5020, IsSuccess(nInfo) ? 5009 : (int)DLL_RETCODE.RESULT_FAILURE_NO_RESPONSE);
+                }
+                else if (cancelTokenSrc != null && cancelTokenSrc.IsCancellationRequested)
+                {
+                    nRet = MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, 0);
+                }
+                else
+                {
+                    Thread.Sleep(FirmRebootPollingTime);
+                }
+            }
+            devInfo.RebootOK = true;
+            if (!IsSuccess(nRet))
+            {
+                EndWorker(devInfo, parm[2], nRet);
+                return;
+            }
+            devInfo.AfterVersion = devInfo.Version;
+            devInfo.Result = nRet;
+            devInfo.DeviceState = eProgressDeviceStates.FirmWrite;
+            NotifyWorker(parm[2], devInfo);
+            if (devInfo.FirmwareLastFile)
+            {
+                EndWorker(devInfo, parm[2], nRet);
+            }
+            devInfo.FirmUpdate = false;
+        }
+        #endregion
+
+        /// <summary>
         /// 管理者の初期設定ができるかの確認: 0 機器情報 1 状態通知 2 中止 3 DevSettingData。
         /// 機器の userauth(T: 管理者が未登録、F: 登録済み)を読み、UserAuthState を成功(1)・失敗(2)にする。
         /// 読めない機器は UserAuthState を Another にして失敗を通知する。
@@ -571,11 +800,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             EndWorker(devInfo, threadParm[1], nRet);
         }
 
-        public static void ThreadEIExecCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadLprResultGet(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadUpdateFirmSub(object threadParm) { NotifyUnsupported((object[])threadParm); }
-        public static void ThreadConfirmUpdatedFirm(object threadParm) { NotifyUnsupported((object[])threadParm); }
-        public static void ThreadFirmwareFolderSub(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadKazoolDataGet(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadExtensionApiInfo(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadExtensionApiInstall(object[] threadParm) { NotifyUnsupported(threadParm); }
