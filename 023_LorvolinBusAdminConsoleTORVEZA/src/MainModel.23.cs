@@ -159,9 +159,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void Initialize_NaviMenu()
         {
+            // 画面とコントローラの処理がある頁(拡張ソフトウェアの子メニューは親の直後)
             _navigationIDList = new List<int>
             {
+                (int)AcWpfDefine.PageId.MenuSelectView,
                 (int)AcWpfDefine.PageId.NaviMenuView_01,
+                (int)AcWpfDefine.PageId.AdminInitSettingMenuView,
+                (int)AcWpfDefine.PageId.CameraCollectiveSettingMenuView,
                 (int)AcWpfDefine.PageId.NaviMenuView_05,
                 (int)AcWpfDefine.PageId.NaviMenuView_06,
                 (int)AcWpfDefine.PageId.NaviMenuView_07,
@@ -169,8 +173,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 (int)AcWpfDefine.PageId.NaviMenuView_09,
                 (int)AcWpfDefine.PageId.NaviMenuView_10,
                 (int)AcWpfDefine.PageId.NaviMenuView_11,
+                (int)AcWpfDefine.PageId.NaviMenuView_12,
                 (int)AcWpfDefine.PageId.NaviMenuView_13,
                 (int)AcWpfDefine.PageId.NaviMenuView_14,
+                (int)AcWpfDefine.PageId.NaviMenuView_16,
+                (int)AcWpfDefine.PageId.NaviMenuView_17,
+                (int)AcWpfDefine.PageId.NaviMenuView_18,
+                (int)AcWpfDefine.PageId.NaviMenuView_19,
+                (int)AcWpfDefine.PageId.NaviMenuView_20,
                 (int)AcWpfDefine.PageId.NaviMenuView_15,
             };
         }
@@ -503,7 +513,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             SendCameraCGIModel model = new SendCameraCGIModel();
             model.InitializeBasic(devList, _optionData.ParallelCnt, cancelTokenSrc);
-            model.InitializeSendCameraCGIModel(_optionData.PingCheck, DevDataDic, WorkLogPath);
+            model.InitializeSendCameraCGIModel(_optionData.PingCheck, _tmpDevDataDic, WorkLogPath);
             return model;
         }
 
@@ -666,30 +676,35 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             DevSettingData devData;
             if (DevDataDic.TryGetValue(devInfo.Id, out devData) && devInfo.DeviceState == SystemAdmin.eProgressDeviceStates.Success)
             {
-                devData.SetItemValue(DevSettingData.DeviceProperty.USERNAME, devData.UserAuth_User);
-                devData.SetItemValue(DevSettingData.DeviceProperty.PASSWORD, devData.UserAuth_Password);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserName, devData.UserAuth_User);
+                devData.SetItemValue(DevSettingData.DeviceProperty.UserPass, devData.UserAuth_Password);
                 devData.UserAuthState = (int)DevSettingData.ConstUserAuthState.Success;
                 SetDevDataState(devData);
             }
         }
 
         /// <summary>
-        /// カメラ設定画面の項目データ(指定の機器の設定データ)
+        /// カメラ設定画面の項目データ(指定の機器の設定データ)。画面は一時リストの複製を編集し、
+        /// 送信後に正規データになる(取消しは一時リストを消す)
         /// </summary>
         public List<ViewItemData> GetItemData_CameraSettingMainView(ref bool isDispDevExist, List<int> targetIDList)
         {
-            List<ViewItemData> list = new List<ViewItemData>();
-            Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData>();
+            DeleteAllTmpDevData();
             foreach (int id in targetIDList ?? DevDataDic.Keys.ToList())
             {
                 if (DevDataDic.ContainsKey(id))
                 {
-                    dic.Add(id, DevDataDic[id]);
+                    _tmpDevDataDic.Add(id, DevDataDic[id].Clone());
                 }
             }
-            isDispDevExist = dic.Count > 0;
-            new DGDataManager().MakeDgData(_objItemWordCtrl, DevListColumns, dic, ref list);
-            return list;
+            isDispDevExist = _tmpDevDataDic.Count > 0;
+            return new List<ViewItemData>
+            {
+                new ViewItemData() { ItemID = 10001, Value = new Dictionary<int, DevSettingData>(_tmpDevDataDic) },
+                new ViewItemData() { ItemID = 10002, Value = _objItemWordCtrl },
+                new ViewItemData() { ItemID = 10274, Value = false },
+                new ViewItemData() { ItemID = 10275, Value = ThemeLorD },
+            };
         }
 
         /// <summary>
@@ -700,7 +715,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (int id in targetIDList)
             {
                 DevSettingData devData;
-                if (DevDataDic.TryGetValue(id, out devData) && devData.CheckChangeItem())
+                if ((_tmpDevDataDic.TryGetValue(id, out devData) || DevDataDic.TryGetValue(id, out devData)) && devData.CheckChangeItem())
                 {
                     _objCgiCreate.CgiCreateProc_Maintenance(ref devData);
                 }
@@ -712,7 +727,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public void SendCameraCGIDiffCheck()
         {
-            foreach (DevSettingData devData in DevDataDic.Values)
+            foreach (DevSettingData devData in _tmpDevDataDic.Values)
             {
                 foreach (DevSettingData.DeviceProperty type in devData.DiffErrorDeviceProperty)
                 {
