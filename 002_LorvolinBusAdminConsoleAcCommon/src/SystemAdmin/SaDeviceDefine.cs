@@ -18,12 +18,12 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 	}
 
 	/// <summary>
-	/// 対象機器種別(値は eSaDeviceKinds と一致させる)
+	/// 対象機器種別(値は対象機器の DevType = 機器設定の ModelType と一致させる)
 	/// </summary>
 	public enum TargetKindType
 	{
-		RECORDER	= eSaDeviceKinds.Recorder,
-		HDCAMERA	= eSaDeviceKinds.Camera
+		RECORDER	= ModelType.RECORDER,
+		HDCAMERA	= ModelType.BOARDCAST	// 放送用機器(HD カメラ).
 	}
 
 	/// <summary>

@@ -655,9 +655,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// ファームウェアの更新: 0 機器情報 1 ファームウェアファイル 2 状態通知 3 Ping 確認 4 中止 5 ログの取得。
         /// 機器情報(更新前のバージョン)を読み、ログの取得が要る場合はカメラログの保存先(CameraLogPath)に機器のログを
         /// 取得してから、ファームウェアを送る(CamCtrl.UpdateFirmware)。機器はその後書き込んで再起動する。
-        /// 送れた機器は AfterVersion をファイルのバージョンにし、再起動の確認(ThreadConfirmUpdatedFirm)をすぐ始められるよう
-        /// RebootConfirm を今にする。送れなかった機器は失敗を通知し、RebootConfirm を既定値に戻して確認も次のファイルも
-        /// しない(FirmUpdate は立ったまま)。
+        /// 送れた機器は AfterVersion をファイルのバージョンにする。送れなかった機器は失敗を通知する(FirmUpdate は立った
+        /// ままなので次のファイルは送らない)。どちらも再起動の確認(ThreadConfirmUpdatedFirm)をすぐ始められるよう
+        /// RebootConfirm を今にする。
         /// </summary>
         public static void ThreadUpdateFirmSub(object threadParm)
         {
@@ -682,13 +682,14 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             }
             if (!IsSuccess(nRet))
             {
-                devInfo.RebootConfirm = DateTime.MinValue;
                 EndWorker(devInfo, parm[2], nRet);
-                return;
             }
-            string model, version;
-            devInfo.AfterVersion = SplitFirmFileName(firmPath, out model, out version) ? version : string.Empty;
-            devInfo.Result = nRet;
+            else
+            {
+                string model, version;
+                devInfo.AfterVersion = SplitFirmFileName(firmPath, out model, out version) ? version : string.Empty;
+                devInfo.Result = nRet;
+            }
             devInfo.RebootConfirm = DateTime.Now;
         }
 
@@ -697,13 +698,19 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// 再起動した機器の機器情報を FirmRebootPollingTime ごとに読み直し、バージョンが送ったファイルのもの(AfterVersion。
         /// 分からない場合は更新前と違うもの)になれば書込み完了(FirmWrite、AfterVersion は読んだバージョン)を通知して
         /// 次のファイルへ進めるようにし(FirmUpdate を戻す)、最後のファイルなら成功を通知する。FirmRebootWaitTime までに
-        /// 応答しない(5020, 2003)・バージョンが変わらない(5020, 5009)機器は失敗を通知する。どちらも RebootOK を立てる。
+        /// 応答しない(5020, 2003)・バージョンが変わらない(5020, 5009)機器は失敗を通知する。どれも RebootOK を立てる。
+        /// ファームウェアを送れなかった機器(ThreadUpdateFirmSub が失敗を通知した)は確かめない。
         /// </summary>
         public static void ThreadConfirmUpdatedFirm(object threadParm)
         {
             object[] parm = (object[])threadParm;
             TargetDeviceInfo devInfo = (TargetDeviceInfo)parm[0];
             CancellationTokenSource cancelTokenSrc = parm[4] as CancellationTokenSource;
+            if (eProgressDeviceStates.Error == devInfo.DeviceState)
+            {
+                devInfo.RebootOK = true;
+                return;
+            }
             string beforeVersion = devInfo.Version;
             DateTime start = DateTime.Now;
             int nRet = StartWorker(devInfo, parm[2], false, cancelTokenSrc);

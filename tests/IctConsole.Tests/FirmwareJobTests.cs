@@ -1,0 +1,132 @@
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.TORVEZA;
+using Xunit;
+using Names = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
+
+namespace IctConsole.Tests
+{
+    /// <summary>
+    /// The firmware jobs (MainController.StartFirValUp: folder search, confirm screen, update and confirmation) and the
+    /// initialize kinds (MainController.StartInitializeSetting) from the console's device list against the stand-ins.
+    /// </summary>
+    public class FirmwareJobTests
+    {
+        /// <summary>A firmware image as the stand-in reads it (its model and version), saved under the folder</summary>
+        static string Firmware(string folder, string name, string model, string version)
+        {
+            string path = Path.Combine(folder, name);
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            File.WriteAllText(path, string.Format("MODEL={0}\r\nVERSION={1}\r\n", model, version));
+            return path;
+        }
+
+        /// <summary>The console's list of the stand-ins (the second a WV-S8132), each at version 2.10 as a set-data request leaves it</summary>
+        static MainModel DeviceList(StandIn cam, StandIn other)
+        {
+            other.Device.Model = "WV-S8132";
+            MainModel tool = StandIn.DeviceList(cam, other);
+            foreach (var data in tool.DevDataDic.Values)
+            {
+                data.SetItemValue(DeviceProperty.VERSION, "2.10");
+            }
+            return tool;
+        }
+
+        /// <summary>StartFirValUp up to the confirm screen: the chosen devices, the firmware folder search</summary>
+        static List<TargetDeviceInfo> SearchFirmware(MainModel tool, string folder)
+        {
+            List<TargetDeviceInfo> deviceList = tool.FilterTargetFirmUpDevList(StandIn.Targets(tool));
+            FirmSearchModel firmSearch = new FirmSearchModel();
+            firmSearch.InitializeBasic(deviceList, tool.OptionData.ParallelCnt, new CancellationTokenSource());
+            firmSearch.InitializeFirmSearch(folder);
+            firmSearch.ProcessStart();
+            return deviceList;
+        }
+
+        [Fact]
+        public void FirmwareFolderSearch_GivesEachDeviceTheNewerFirmwareOfItsModel()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                MainModel tool = DeviceList(cam, other);
+                string folder = StandIn.NewFolder();
+                Firmware(folder, "WV-S1131_200.img", "WV-S1131", "2.00");
+                string middle = Firmware(folder, "WV-S1131_220.img", "WV-S1131", "2.20");
+                string latest = Firmware(folder, Path.Combine("WV-S1131_240", "WV-S1131_240.img"), "WV-S1131", "2.40");
+                Firmware(folder, "WV-S1131_250.zip", "WV-S1131", "2.50");
+
+                List<TargetDeviceInfo> deviceList = SearchFirmware(tool, folder);
+
+                TargetDeviceInfo first = deviceList.Single(d => d.Id == 1);
+                Assert.Equal(new[] { middle, latest, "", "", "" }, new[] { first.FirmwarePath1, first.FirmwarePath2, first.FirmwarePath3, first.FirmwarePath4, first.FirmwarePath5 });
+                Assert.Equal("2.40", first.AfterVersion);
+                TargetDeviceInfo second = deviceList.Single(d => d.Id == 2);
+                Assert.Equal("WV-S8132", second.ModelName);
+                Assert.Equal("", second.FirmwarePath1);
+            }
+        }
+
+        [Fact]
+        public void FirmwareUpdate_TheDeviceRunsTheNewVersionAndARefusedImageEndsInError()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                MainModel tool = DeviceList(cam, other);
+                tool.OptionData.PingCheck = false;
+                string folder = StandIn.NewFolder();
+                Firmware(folder, "WV-S1131_240.img", "WV-S1131", "2.40");
+                // an image of another model under the second device's name: the device refuses it
+                Firmware(folder, "WV-S8132_240.img", "WV-S1131", "2.40");
+                List<TargetDeviceInfo> deviceList = SearchFirmware(tool, folder);
+
+                // the confirm screen (its WPF grid is not built here): both rows checked, then OK
+                DataTable table = new DataTable();
+                foreach (string column in new[] { Names.Check, Names.ModelName, Names.CurrentVersion })
+                {
+                    table.Columns.Add(column, column == Names.Check ? typeof(bool) : typeof(string));
+                }
+                deviceList.ForEach(d => table.Rows.Add(true, d.ModelName, d.Version));
+                List<TargetDeviceInfo> verupDevList = tool.MakeFirmVerupDevList(deviceList, table);
+                Assert.Equal(2, verupDevList.Count);
+                FirmVerupModel firmUpModel = tool.MakeFirmVerupModel(verupDevList, new CancellationTokenSource(), 0);
+                // FirmVerupStateCallBack: the list takes the written version
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(firmUpModel, tool.FirmUpComplete);
+
+                Assert.Equal(eProgressDeviceStates.Success, states[1].Last());
+                Assert.Contains(eProgressDeviceStates.FirmWrite, states[1]);
+                Assert.Equal("2.40", cam.Device.Version);
+                object version = null;
+                tool.DevDataDic[1].GetItemValue(DeviceProperty.VERSION, ref version);
+                Assert.Equal("2.40", version);
+                Assert.Equal(eProgressDeviceStates.Error, states[2].Last());
+                Assert.Equal("2.10", other.Device.Version);
+            }
+        }
+
+        [Fact]
+        public void Initialize_TheKindsItemReachesTheDevice()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = StandIn.DeviceList(cam);
+                tool.OptionData.PingCheck = false;
+
+                // the initialize page's "all" (maintenance mode 0)
+                InitializeSettingModel model = tool.MakeInitializeSettingModel(StandIn.Targets(tool), new CancellationTokenSource(), 0);
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(model, tool.AfterMaintenanceMode);
+
+                Assert.Equal(eProgressDeviceStates.Success, states[1].Last());
+                Assert.Equal("1", cam.Device.Settings["refer_control"]);
+            }
+        }
+    }
+}
