@@ -23,6 +23,37 @@ INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::On', '1');
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);
+-- The initialize kinds (MainModel.SetMaintenanceMode sets one maintenance item to 1) go to the camera's initial CGI.
+-- These items have no eCamParamKinds member: their own DeviceProperty names stand as the CGI parameter ids.
+INSERT INTO t_deviceproperty_id VALUES (21, 'DeviceProperty::SecondaryBox_refer_control', 5);
+INSERT INTO t_deviceproperty_id VALUES (22, 'DeviceProperty::SecondaryBox_downloadStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (23, 'DeviceProperty::SecondaryBox_downloadStop', 5);
+INSERT INTO t_deviceproperty_id VALUES (24, 'DeviceProperty::SecondaryBox_sdViewStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (25, 'DeviceProperty::SecondaryBox_sdViewStop', 5);
+INSERT INTO t_deviceproperty_id VALUES (26, 'DeviceProperty::SecondaryBox_diskIniStart', 5);
+INSERT INTO t_deviceproperty_id VALUES (27, 'DeviceProperty::SecondaryBox_diskCheckStart', 5);
+INSERT INTO t_cgiparamkinds_id VALUES (21, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (22, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (23, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (24, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (25, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (26, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgiparamkinds_id VALUES (27, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_cgi_kinds VALUES ('eCGIKinds::CamCgiInitial', 'initial');
+INSERT INTO t_item_relevance VALUES (21, 'DeviceProperty::SecondaryBox_refer_control', 21);
+INSERT INTO t_item_relevance VALUES (22, 'DeviceProperty::SecondaryBox_downloadStart', 22);
+INSERT INTO t_item_relevance VALUES (23, 'DeviceProperty::SecondaryBox_downloadStop', 23);
+INSERT INTO t_item_relevance VALUES (24, 'DeviceProperty::SecondaryBox_sdViewStart', 24);
+INSERT INTO t_item_relevance VALUES (25, 'DeviceProperty::SecondaryBox_sdViewStop', 25);
+INSERT INTO t_item_relevance VALUES (26, 'DeviceProperty::SecondaryBox_diskIniStart', 26);
+INSERT INTO t_item_relevance VALUES (27, 'DeviceProperty::SecondaryBox_diskCheckStart', 27);
+INSERT INTO t_cgi_param VALUES (21, 'refer_control', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (22, 'downloadStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (23, 'downloadStop', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (24, 'sdViewStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (25, 'sdViewStop', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (26, 'diskIniStart', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (27, 'diskCheckStart', 'NONE', '');
 -- Choices, their words and the initial values per model table.
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 11130015);
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 11130014);
