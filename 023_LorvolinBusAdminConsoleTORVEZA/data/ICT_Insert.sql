@@ -5,6 +5,8 @@
 INSERT INTO t_model_info VALUES (1, 1, 'WV-S8132', 'ModelCamera::cWV_S8132', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
 INSERT INTO t_model_info VALUES (2, 1, '', 'ModelCamera::None', 0, 0, 1020, 1020, 0, 1, 1, 1, -1);
 INSERT INTO t_model_info VALUES (3, 1, 'WV-S1131', 'ModelCamera::MC_NT304_3', 0, 0, 1020, 1020, 0, 1, 1, 1, 13990001);
+-- A model that takes extension software (KmsFirmKindInfo.csv), on the common table (supportlevel 3).
+INSERT INTO t_model_info VALUES (4, 1, 'WV-SFV631L', 'ModelCamera::MC_SFV631L', 0, 0, 1020, 1020, 0, 1, 1, 3, -1);
 -- Settings: itemtype is AcLibDefine.InputUIType (0 choice, 1 text, 2 check, 5 number).
 INSERT INTO t_deviceproperty_id VALUES (1, 'DeviceProperty::CAM_TITLE', 1);
 INSERT INTO t_deviceproperty_id VALUES (2, 'DeviceProperty::ImageBackLight', 0);

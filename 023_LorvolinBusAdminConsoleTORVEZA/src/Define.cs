@@ -462,11 +462,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>拡張ソフト種別</summary>
         public static class ExtKinds
         {
-            public const string UH264ACT = "UH264ACT";
-            public const string XAE203W = "XAE203W";
-            public const string XAE202W = "XAE202W";
-            public const string XAE300W = "XAE300W";
-            public const string AIPeopleCount = "AIPeopleCount";
+            // 拡張アプリの種別表(ExtAppSupportDataClass・ExtKindInfoDataClass)が小文字にして持つ値と比べる
+            public const string UH264ACT = "uh264act";
+            public const string XAE203W = "xae203w";
+            public const string XAE202W = "xae202w";
+            public const string XAE300W = "xae300w";
+            public const string AIPeopleCount = "aipeoplecount";
             // 機能ID
             public const int UAiVMD = 1;
             public const int UPvcGuard = 2;

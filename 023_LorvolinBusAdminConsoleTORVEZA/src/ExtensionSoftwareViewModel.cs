@@ -117,6 +117,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public DelegateCommand NumCatchNewCaptureCommand { get; private set; }
 
         /// <summary>
+        /// 拡張ソフト連携(統計情報更新)のコマンド: 一覧の機器の拡張ソフトの状態を取得し直す(画面データの更新アイコン)
+        /// </summary>
+        public DelegateCommand ExtensionSoftwareUpdateCommand { get; private set; }
+
+        /// <summary>
         /// 単語モデル
         /// </summary>
         public WordModel_ExtensionEditView WordModel
@@ -410,6 +415,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             AIVMDCommand = new DelegateCommand(AIVMDCommandProcess);
             NumCatchSetCommand = new DelegateCommand(NumCatchSetCommandProcess);
             NumCatchNewCaptureCommand = new DelegateCommand(NumCatchNewCaptureCommandProcess);
+            ExtensionSoftwareUpdateCommand = new DelegateCommand(() => GenerateAdminConsoleEvent((int)ViewCommandManager.CommandButton.StartExtensionSoftwareUpdateChanged));
             // This runs after the spec flags were cleared above, so the AI VMD button starts
             // enabled and the other three start disabled. The state holds until an
             // ITEMID_SPEC_ATTR item arrives in SetItemData and overwrites all four.

@@ -386,6 +386,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     return;
                 }
 
+                // 電子化データ作成だけ(後で報告書を作らない)なら、一覧の機器から期間のデータを取得する
+                if (!_mainModel.IsSelectKazoolReporting() && !_mainModel.IsSelectKazoolGetData_AfterReport())
+                {
+                    _mainModel.DeleteAllTmpDevData();
+                    StartKazoolData(idList);
+                    return;
+                }
+
                 // 【実行】の処理
                 StartKazoolCalc(idList);
             }

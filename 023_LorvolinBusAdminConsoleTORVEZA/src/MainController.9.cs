@@ -686,6 +686,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // 追加アプリ画面　起動、再チェック
                 case (int)ViewCommandManager.CommandButton.Ext_Install_FileSearch:
+                    // フォルダを選んだ場合は、機器ごとのファイルをフォルダから探して導入する
+                    _mainModel.SetItemData_ExtSoftInstallView(_extSoftInstallVM.GetItemData());
+                    if (_mainModel.ExistsExtDir())
+                    {
+                        ProcessExtSoftInstall(null);
+                        break;
+                    }
                     ExtInstall_StartFileSarch(null);
                     break;
                 case (int)ViewCommandManager.CommandButton.Ext_Install_Install:

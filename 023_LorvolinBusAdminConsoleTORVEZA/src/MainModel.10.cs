@@ -183,7 +183,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				// Each ID must be a key in DevDataDic, or the indexer throws.
 				var devData = DevDataDic[devId];
 				object checkVal = false;
-				devData.GetItemValue(DevSettingData.DeviceProperty.DspCheck, ref checkVal);
+				devData.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref checkVal);
 				if (((bool)checkVal == true) || (targetIDList != null))
 				{
 					object extAppObj = null;
@@ -263,7 +263,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 						_tmpDevDataDic.Remove(devId);
 						continue;
 					}
-					_tmpDevDataDic[devId].SetItemValue(DevSettingData.DeviceProperty.DspCheck, isCheck);
+					_tmpDevDataDic[devId].SetItemValue(DevSettingData.DeviceProperty.CheckMark, isCheck);
 
 					//	フィルターがかかっており、かつ、フィルター対象から外れている装置なら表示対象から外す
 					if (filterStr.Length > 0)
@@ -788,6 +788,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 			//	拡張情報設定用のパス取得
 			object extAppObj = null;
 			data.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref extAppObj);
+			extAppObj = extAppObj ?? new ExtensionAppInfo[0];
 			if (extAppObj != null)
 			{
 				var extApp = (ExtensionAppInfo[])extAppObj;

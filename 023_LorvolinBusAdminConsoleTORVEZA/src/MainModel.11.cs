@@ -87,14 +87,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (colName.Contains(Define.DataGridColumnName.MprId))
             {
                 // Hyphens shown in the grid are stripped before the value is stored on the device.
-                DevDataDic[index].SetItemValueFlag(DevSettingData.DeviceProperty.Prop_MPR_ID, changeValue.Replace("-", ""));
+                DevDataDic[index].SetItemValueFlag(DevSettingData.DeviceProperty.MPRID, changeValue.Replace("-", ""));
             }
             else
             {
                 object extApps = null;
                 // Assumes the device holds an app array here; a null value would make the foreach
                 // throw.
-                DevDataDic[index].GetItemValue(DevSettingData.DeviceProperty.Prop_EXT_APPS, ref extApps);
+                DevDataDic[index].GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref extApps);
 
                 foreach (ExtensionAppInfo extapp in (ExtensionAppInfo[])extApps)
                 {
@@ -119,7 +119,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 }
                 // The whole app array is stored back with the change flag set so the edit is
                 // tracked even though the entries were modified in place.
-                DevDataDic[index].SetItemValueFlag(DevSettingData.DeviceProperty.Prop_EXT_APPS, extApps);
+                DevDataDic[index].SetItemValueFlag(DevSettingData.DeviceProperty.ExtSoftAppInfo, extApps);
             }
         }
 
@@ -160,7 +160,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // On success the change flag on the app list is cleared so the registered keys are
                 // no longer treated as pending edits; the result is marked 1 and any earlier error
                 // message is removed.
-                DevDataDic[devInfo.Id].ClearValueChangeFlag(DevSettingData.DeviceProperty.Prop_EXT_APPS);
+                DevDataDic[devInfo.Id].ClearValueChangeFlag(DevSettingData.DeviceProperty.ExtSoftAppInfo);
                 DevDataDic[devInfo.Id].SetItemValue(DevSettingData.DeviceProperty.Prop_RESULT, 1);
                 DevDataDic[devInfo.Id].SetItemValue(DevSettingData.DeviceProperty.Prop_RESULT_MESSAGE, string.Empty);
             }
@@ -258,7 +258,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 string extKind = _extAppData.GetInfoList()[selectComboID].ExtKind;
 
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_EXT_APPS, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref value);
 
                 // When the device has no app list, the start-up data is still built from the
                 // device properties below, but CameraType is left at its default.

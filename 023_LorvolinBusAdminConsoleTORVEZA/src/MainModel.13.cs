@@ -634,7 +634,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 DevSettingData tmWorkData = DevDataDic[id];
                 object workValue = false;
-                tmWorkData.GetItemValue(DevSettingData.DeviceProperty.ForwardListSelected, ref workValue);
+                tmWorkData.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref workValue);
 
                 bool isCheckNeedDevice = (bool)workValue;    // チェックされているか
                 if (isCheckNeedDevice == true)

@@ -565,7 +565,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     }
 
                     object appInfo = null;
-                    dev.GetItemValue(DevProp.EXT_APP_INFO, ref appInfo);
+                    dev.GetItemValue(DevProp.ExtSoftAppInfo, ref appInfo);
                     ExtensionAppInfo[] devExtAppInfo = null;
                     if (appInfo != null)
                     {

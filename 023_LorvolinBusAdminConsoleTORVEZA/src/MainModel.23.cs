@@ -96,8 +96,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private const string PropEditorKeyFromOffline = "{CF14D41F-D84E-43DF-A182-DE15FD014EF1}";
         /// <summary>録画装置(CU980)のファームウェア更新のポート(FirmVerupCU980Model と同じ)</summary>
         private const int CU980PortNo = 7601;
-        /// <summary>ナンバーキャッチの結果フォルダ</summary>
-        private const string NumberCatchDirName = "#NumberCatch";
+        /// <summary>ナンバーキャッチの結果フォルダ(結果 CSV を開く画面と同じ)</summary>
+        private const string NumberCatchDirName = "NumberCatch";
         /// <summary>ナンバーキャッチの結果ファイル</summary>
         private const string ResultCsvFileName = "Result.csv";
 
@@ -984,14 +984,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// 認識結果を読み直して分析し直す(画像・結果・カメラの IP 設定ファイルを指定)
+        /// 認識結果を分析し直す: 結果フォルダ(resultCsvFilePath)の認識を判定し直して Result.csv に書く。画像(imageFilePath)が
+        /// あれば枠線を描く元の画像にし、その撮像モード(imageType)を基本情報にする。カメラの設定ファイル(setdata の形、
+        /// camIPSettingFilePath)があれば、その比較エリアサイズ・エリア寸法・線種を基本情報にする
         /// </summary>
         public async Task ReanalyzeNumberCatchResult(string imageFilePath, string resultCsvFilePath, string camIPSettingFilePath, int imageType)
         {
             IsNumberCatching = true;
             await Task.Run(() =>
             {
-                LoadLprResultFile_NumberCatchConfirmView(resultCsvFilePath);
+                _currentLprResultPath = resultCsvFilePath;
+                string still = resultCsvFilePath + @"\Still_ImageWithFrame.jpeg";      // 確認画面が枠線を描く画像
+                bool hasImage = File.Exists(imageFilePath);
+                if (hasImage && Path.GetFullPath(imageFilePath) != Path.GetFullPath(still))
+                {
+                    File.Copy(imageFilePath, still, true);
+                }
+                DeviceCtrl.SaveLprResultFileBaseInfo(resultCsvFilePath, File.Exists(camIPSettingFilePath) ? File.ReadAllText(camIPSettingFilePath) : string.Empty, hasImage ? imageType : -1);
+                if (ReanalyzeNumberCatchResult())
+                {
+                    SaveFile(true).Wait();
+                }
             });
         }
 
@@ -1007,9 +1020,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public List<ViewItemData> GetAreaImage(TargetDeviceInfo devInfo)
         {
-            string folder = Path.Combine(NumberCatchProjectPath, devInfo.IpAddress + "_" + devInfo.ModelName);
+            string folder = Path.Combine(NumberCatchProjectPath, devInfo.IpAddress + "_" + (3 < devInfo.ModelName.Length ? devInfo.ModelName.Substring(3) : devInfo.ModelName));
             FileInfo image = Directory.Exists(folder)
-                ? new DirectoryInfo(folder).GetFiles("*.jpeg").OrderByDescending(f => f.LastWriteTime).FirstOrDefault() : null;
+                ? new DirectoryInfo(folder).GetFiles("*.jpeg", SearchOption.AllDirectories).OrderByDescending(f => f.LastWriteTime).FirstOrDefault() : null;
             return new List<ViewItemData>
             {
                 new ViewItemData() { ItemID = ViewItemId.AreaImagePath, Value = image == null ? string.Empty : image.FullName },

@@ -70,8 +70,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {Define.ItemID.OptionNumberCatch_PlatePositionViewLineThickness.ToString(), element.Element(Define.ItemID.OptionNumberCatch_PlatePositionViewLineThickness.ToString()).Element("Value").Value },
                 {Define.ItemID.OptionNumberCatch_PlatePositionViewTransmittance.ToString(), element.Element(Define.ItemID.OptionNumberCatch_PlatePositionViewTransmittance.ToString()).Element("Value").Value }
             };
-            // The dictionary always holds exactly the keys listed above, because any missing
+            // The dictionary always holds the keys listed above, because any missing
             // element throws before this point.
+            // 項目 ID の番号でも引けるようにする(助言・枠線の表示と AcRecCamCtrl の車番認識は番号で読む)
+            foreach (string name in new List<string>(dicNumberCatchData.Keys))
+            {
+                dicNumberCatchData[((int)Enum.Parse(typeof(Define.ItemID), name)).ToString()] = dicNumberCatchData[name];
+            }
             return dicNumberCatchData;
         }
 

@@ -107,7 +107,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
                 // The indexer throws if a key is not in DevDataDic.
                 DevSettingData curData = DevDataDic[key];
                 object obj = false;
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_SELECT, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref obj);
                 if ((bool)obj || targetIDList != null) {
                     int modelType = curData.ModelType;
                     int modelNo = curData.ModelNo;

@@ -1255,7 +1255,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                                     string strTmp = string.Format("{0} {1}", extAppName, strXmlItemValue);
                                     object extAppObj = null;
-                                    devInfo.GetItemValue(DevSettingData.DeviceProperty.ExtAppData, ref extAppObj);
+                                    devInfo.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref extAppObj);
                                     // A device model with no extension data ignores these columns.
                                     if (extAppObj == null)
                                     { continue; }

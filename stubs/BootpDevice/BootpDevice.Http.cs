@@ -112,6 +112,7 @@ namespace BootpDevice
             RegisterLiveCgis();
             RegisterTorvezaCgis();
             RegisterSendCgiBCgis();
+            RegisterLprCgis();
         }
 
         private void RunHttp()
@@ -320,8 +321,9 @@ namespace BootpDevice
                 case "getCameraInfo":
                     return CgiReply.Text(string.Format("{{\"model\":\"{0}\",\"version\":\"{1}\"}}", Model, KmsVersion));
                 case "getApplicationList":
-                    return CgiReply.Text(string.Format("{{\"appCount\":\"{0}\",\"appList\":[{1}]}}", Applications.Count,
-                        string.Join(",", Applications.Select(app => string.Format("{{\"name\":\"{0}\",\"funcId\":\"{1}\"}}", app.Key, app.Value)))));
+                    return ApplicationList();
+                case "uninstallApplication":
+                    return UninstallApplication(req);
                 case "getRegistrationKeyList":
                     List<string> entries = new List<string>();
                     for (int i = 0; i < KmsKeys.Length; i++)

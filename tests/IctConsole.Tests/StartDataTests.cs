@@ -22,8 +22,8 @@ namespace IctConsole.Tests
         /// MainModel as the constructor and MainController.Initialize prepare it. The constructor builds the
         /// device-list filter over WPF column data, and Initialize asks COM for Excel, neither of which runs here;
         /// so the object is made without them: each field the constructor fills with "new" gets a new instance,
-        /// AdminConsoleConfig.xml is read by the two readers the constructor and Initialize call, and InitializeDB
-        /// loads the database as at start.
+        /// AdminConsoleConfig.xml is read by the two readers the constructor and Initialize call, the extension
+        /// software table is loaded and InitializeDB loads the database as at start.
         /// </summary>
         public static MainModel StartedModel()
         {
@@ -43,6 +43,8 @@ namespace IctConsole.Tests
             }
             model.OptionData.OutputDirPath = StandIn.NewFolder();
             model.SetupWordEnvironment((int)WordingCtrl.LanguageType.English);
+            // the extension software table Initialize loads (KmsAppData.csv)
+            ((ExtAppSupportDataClass)typeof(MainModel).GetField("_extAppData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(model)).Load(SharedInstance.DataPath);
             model.InitializeDB();
             return model;
         }

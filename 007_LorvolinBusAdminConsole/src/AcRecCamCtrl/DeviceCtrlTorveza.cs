@@ -175,32 +175,58 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         /// <summary>
-        /// 結果を読み直す(判定の条件: 設定の比較エリアサイズ・エリア寸法・撮像モード・線種)
+        /// 結果を判定し直す: 取得した認識(RecogData.txt)を、判定の条件(設定の検出エリア率・比較エリアサイズ・エリア寸法・
+        /// 撮像モード・線種)で結果にする(DeviceCtrlTorvezaLpr.cs)。認識のファイルがなければ false
         /// </summary>
         public static bool ReGetLprResultInfoList(string resultPath, out List<LprResultInfo> list, Dictionary<string, string> settingData, string compareAreaSize, string areaDimension, int captureRate, int lineType)
         {
-            list = new List<LprResultInfo>();
-            return LoadLprResultFile(resultPath, ref list);
+            list = ReadLprRecognitions(resultPath, settingData, compareAreaSize, areaDimension, captureRate, lineType);
+            if (null == list)
+            {
+                list = new List<LprResultInfo>();
+                return false;
+            }
+            return true;
         }
 
         /// <summary>
-        /// 調整の助言を作る: エリアの検出数と、閾値表(項目名 → 閾値)を超えた項目の数から、項目ごとに助言を一つ作る
+        /// 調整の助言を作る(SaveAdviceInfoFile の 11 項目の順): エリア(area)とプレートの種類(plateType、空・"all" はすべて)の
+        /// 検出した結果のうち番号(number、"x" 以降は任意、空・"all" はすべて)のものについて、画素率・傾き・明暗差・検出エリア率・
+        /// 地名・分類番号・かな・番号の一致率、認識の数、読めなかった率、画像のない数。閾値表は項目 ID の番号 → 値で、
+        /// 色は "1" 良い(Best 以上)、"2" 普通(Better 以上)、"3" 悪い
         /// </summary>
         public static bool LoadLprAdvice(string resultPath, List<LprResultInfo> data, ref List<LprAdviceInfo> adviceList, string plateType, string number, int area, Dictionary<string, string> rateThreshold)
         {
-            List<LprResultInfo> inArea = data.Where(r => r.Area == area && (plateType.Length == 0 || r.PlateType == plateType)).ToList();
-            adviceList = new List<LprAdviceInfo>();
-            foreach (KeyValuePair<string, string> pair in rateThreshold ?? new Dictionary<string, string>())
+            List<LprResultInfo> inArea = data.Where(r => r.Area == area && (plateType.Length == 0 || plateType == "all" || r.PlateType == plateType)).ToList();
+            string prefix = (number ?? string.Empty).Split('x')[0];
+            List<LprResultInfo> target = inArea.Where(r => r.Detected && (prefix.Length == 0 || number == "all" || r.FourNumber.StartsWith(prefix))).ToList();
+            Func<Func<LprResultInfo, bool>, int> rate = ok => target.Count == 0 ? 0 : target.Count(ok) * 100 / target.Count;
+            Func<int, int, int, string> color = (value, best, better) =>
+                value >= LprThreshold(rateThreshold, best, 100) ? "1" : value >= LprThreshold(rateThreshold, better, 100) ? "2" : "3";
+            Func<int, int, int, LprAdviceInfo> item = (value, best, better) =>
+                new LprAdviceInfo { ProjectName = number, Value = value.ToString(), Color = target.Count == 0 ? "3" : color(value, best, better), Advice = string.Empty };
+            Func<LprResultInfo, double> tilt = r =>
             {
-                int detected = inArea.Count(r => r.Detected);
-                adviceList.Add(new LprAdviceInfo
-                {
-                    ProjectName = number,
-                    Value = inArea.Count == 0 ? "0" : (detected * 100 / inArea.Count).ToString(),
-                    Advice = pair.Key,
-                    Color = pair.Value,
-                });
+                double[] l = LprNumbers(r.Plate_Lpoint), rp = LprNumbers(r.Plate_Rpoint);
+                return (l.Length < 2 || rp.Length < 2) ? 90 : Math.Abs(Math.Atan2(rp[1] - l[1], rp[0] - l[0]) * 180 / Math.PI);
+            };
+            adviceList = new List<LprAdviceInfo>
+            {
+                item(rate(r => LprInt(r.Ppm, 0) >= 100), 10906, 10907),
+                item(rate(r => tilt(r) <= LprThreshold(rateThreshold, 10908, 11)), 10909, 10910),
+                item(rate(r => LprInt(r.Score, 0) >= LprThreshold(rateThreshold, 10921, 60)), 10911, 10912),
+                item(rate(r => r.AreaIn == "1"), 10913, 10914),
+            };
+            foreach (Func<LprResultInfo, string> part in new Func<LprResultInfo, string>[] { r => r.Pref, r => r.ThreeNumber, r => r.TypeHiragana, r => r.FourNumber })
+            {
+                string most = target.GroupBy(part).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
+                adviceList.Add(item(rate(r => part(r) == most), 10917, 10918));
             }
+            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = target.Count.ToString(), Color = color(target.Count, 10915, 10916), Advice = string.Empty });
+            int missing = inArea.Count == 0 ? 0 : inArea.Count(r => !r.Detected) * 100 / inArea.Count;
+            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = missing.ToString(), Color = missing > LprThreshold(rateThreshold, 10927, 1) ? "3" : "1", Advice = string.Empty });
+            int noImage = target.Count(r => !File.Exists(r.JpegSavePath) && !File.Exists((resultPath ?? string.Empty) + r.JpegSavePath));
+            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = noImage.ToString(), Color = noImage > 0 ? "3" : "1", Advice = string.Empty });
             return true;
         }
         #endregion
@@ -572,18 +598,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         }
 
         public static void ThreadEIExecCgiSend(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadLprResultGet(object[] threadParm) { NotifyUnsupported(threadParm); }
         public static void ThreadUpdateFirmSub(object threadParm) { NotifyUnsupported((object[])threadParm); }
         public static void ThreadConfirmUpdatedFirm(object threadParm) { NotifyUnsupported((object[])threadParm); }
         public static void ThreadFirmwareFolderSub(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadKazoolDataGet(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiInfo(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiInstall(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiInstallDirect(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiKeyGet(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiKeyRegist(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiUninstall(object[] threadParm) { NotifyUnsupported(threadParm); }
-        public static void ThreadExtensionApiKeyUnregist(object[] threadParm) { NotifyUnsupported(threadParm); }
         #endregion
     }
 }

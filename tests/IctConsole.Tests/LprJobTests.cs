@@ -1,0 +1,146 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
+using Lorvolin.Bus.AdminConsole.TORVEZA;
+using Xunit;
+
+namespace IctConsole.Tests
+{
+    /// <summary>
+    /// The plate-recognition capture (LprResultModel → ThreadLprResultGet) and the ANALYZER data (KazoolModel →
+    /// ThreadKazoolDataGet) from the console's device list against the device stand-in.
+    /// </summary>
+    public class LprJobTests
+    {
+        /// <summary>StartCapture → StartLprResult: the checked devices, the project's model, stopped by the user (StopCapture)</summary>
+        private static List<eProgressDeviceStates> Capture(MainModel tool, Func<bool> enough)
+        {
+            // the tool's settings folder (NumberCatch.xml): XElement.Load reads a path as a URI, in which Mono takes the
+            // backslash of "Lorvolin\AdminConsole2" for a separator, so here it is a folder without one
+            SharedInstance.AppDataPath = StandIn.NewFolder();
+            List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
+            TaskCompletionSource<bool> done = new TaskCompletionSource<bool>();
+            CancellationTokenSource cancel = new CancellationTokenSource();
+            LprResultModel model = tool.MakeLprResultModel(tool.MakeTargetDeviceList(tool.GetNumCatchTargetId()), cancel);
+            model.CallbackChangedExecuteState = dev => { lock (states) states.Add(dev.DeviceState); };
+            model.CallbackEndProcess = () => done.TrySetResult(true);
+            model.ProcessStart();
+            Assert.True(SpinWait.SpinUntil(enough, 30000));
+            cancel.Cancel();
+            Assert.True(done.Task.Wait(30000));
+            return states;
+        }
+
+        private static bool Load(string folder, out List<LprResultInfo> list)
+        {
+            list = null;
+            try
+            {
+                return DeviceCtrl.LoadLprResultFile(folder, ref list);
+            }
+            catch (IOException)
+            {
+                return false;     // being written
+            }
+        }
+
+        [Fact]
+        public void LprCapture_WritesTheResultFileLoadLprResultFileReadsBack()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = ExtSoftJobTests.Ticked(StandIn.DeviceList(cam));
+                tool.SetResultModelProjectName("Gate");
+                string folder = Path.Combine(tool.OptionData.OutputDirPath, "NumberCatch", "Gate", "127.0.0.1_S1131");
+                List<LprResultInfo> list = null;
+
+                List<eProgressDeviceStates> states = Capture(tool, () => Load(folder, out list) && list.Count >= 6);
+
+                Assert.Equal(eProgressDeviceStates.Stopped, states.Last());
+                Assert.True(Load(folder, out list));
+                // one row a recognition of the camera, in its order; every fifth plate was not read
+                Assert.Equal(cam.Device.LprResults.Count, list.Count);
+                Assert.Equal(cam.Device.LprResults.Select(line => line.Split('\t')[6]), list.Select(r => r.FourNumber));
+                Assert.False(list[4].Detected);
+                Assert.True(list[0].Detected);
+                Assert.True(new FileInfo(folder + list[0].JpegSavePath).Length > 0);
+                ValueType captureRate, lineType;
+                string compareAreaSize, areaDimension;
+                Assert.True(DeviceCtrl.LoadLprResultFileBaseInfo(folder, out captureRate, out compareAreaSize, out areaDimension, out lineType));
+                Assert.Equal(new object[] { 0, "120", "200,300,1080,700", 1 }, new object[] { captureRate, compareAreaSize, areaDimension, lineType });
+            }
+        }
+
+        [Fact]
+        public void Reanalysis_JudgesTheRecognitionsAgainWithTheImagesModeAndTheCamerasArea()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = ExtSoftJobTests.Ticked(StandIn.DeviceList(cam));
+                tool.SetResultModelProjectName("Gate");
+                string folder = Path.Combine(tool.OptionData.OutputDirPath, "NumberCatch", "Gate", "127.0.0.1_S1131");
+                List<LprResultInfo> before = null;
+                Capture(tool, () => Load(folder, out before) && before.Count >= 3);
+                Assert.True(Load(folder, out before));
+                Assert.Contains(before, r => r.AreaIn == "1");
+
+                // an image taken at 1920x1080 and the camera's settings file with an area the plates are not in
+                string image = Path.Combine(StandIn.NewFolder(), "still.jpeg");
+                File.WriteAllBytes(image, new byte[] { 0xFF, 0xD8, 0xFF, 0xD9 });
+                string settings = Path.Combine(StandIn.NewFolder(), "camera.dat");
+                File.WriteAllText(settings, "lpr_area,\"0,0,100,100\"\r\nlpr_compare_size,\"60\"\r\n");
+                tool.ReanalyzeNumberCatchResult(image, folder, settings, 1).Wait();
+
+                List<LprResultInfo> after;
+                Assert.True(Load(folder, out after));
+                Assert.Equal(before.Count, after.Count);
+                Assert.All(after, r => Assert.Equal("0", r.AreaIn));
+                // the points are scaled from 1920 to 1280 wide, and the plate width is compared with 60 pixels
+                double width = int.Parse(before[0].Plate_Width) * 1280 / 1920.0;
+                Assert.Equal(width.ToString("0"), after[0].Plate_Width);
+                Assert.Equal((width * 100 / 60).ToString("0"), after[0].Ppm);
+                Assert.True(File.Exists(folder + @"\Still_ImageWithFrame.jpeg"));
+            }
+        }
+
+        [Fact]
+        public void Analyzer_SavesTheCountDataOfTheChosenPeriod()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                DateTime day = new DateTime(2024, 5, 10);
+                cam.Device.PeopleCounts[day.AddHours(-1)] = new[] { 1, 1 };
+                cam.Device.PeopleCounts[day.AddHours(9)] = new[] { 12, 3 };
+                cam.Device.PeopleCounts[day.AddDays(1).AddHours(18)] = new[] { 4, 9 };
+                cam.Device.PeopleCounts[day.AddDays(2)] = new[] { 7, 7 };
+                MainModel tool = ExtSoftJobTests.Ticked(StandIn.DeviceList(cam));
+                tool.InitKazoolPath();
+                // the ANALYZER settings window: get the data (no report) of 10 and 11 May
+                tool.SetItemData_KazooLSettingView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazGetData, Value = true },
+                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazReporting, Value = false },
+                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazEditData, Value = false },
+                    new ViewItemData { ItemID = ViewParamDefine.KazoolStartDate, Value = day },
+                    new ViewItemData { ItemID = ViewParamDefine.KazoolEndDate, Value = day.AddDays(1) },
+                });
+                Assert.False(tool.IsSelectKazoolReporting() || tool.IsSelectKazoolGetData_AfterReport());
+
+                // StartKazoolData: the devices of the list
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeKazoolModel(tool.MakeTargetDeviceList(new List<int> { 1 }), new CancellationTokenSource()));
+
+                Assert.Equal(eProgressDeviceStates.Success, states[1].Last());
+                string file = Path.Combine(tool.OptionData.OutputDirPath, "#PeopleCount", "Storage\\Project000", "WV-S1131_127.0.0.1", "20240510_20240511.csv");
+                Assert.Equal(new[] { "Time,In,Out", "2024/05/10 09:00,12,3", "2024/05/11 18:00,4,9" }, File.ReadAllLines(file));
+            }
+        }
+    }
+}
