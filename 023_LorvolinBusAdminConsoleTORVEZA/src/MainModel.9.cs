@@ -127,7 +127,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 			// The stored version is changed only after a successful firmware write. The old value
 			// is moved to VERSION_bak first so it is not lost when VERSION is overwritten.
 			if (devInfo.DeviceState != SystemAdmin.eProgressDeviceStates.FIRM_WRITE) return;
-			if (!DeviceDataInfo.IsSuccess(devInfo.Result)) return;
+			if (!AcRecCamCtrl.DeviceCtrl.IsSuccess(devInfo.Result)) return;     // ファームウェア更新の結果
 
 			if (DevDataDic.ContainsKey(devInfo.Id) == true)
 			{
