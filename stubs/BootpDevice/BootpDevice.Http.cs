@@ -281,6 +281,9 @@ namespace BootpDevice
             return CgiReply.Text("OK\r\n");
         }
 
+        /// <summary>libgdiplus draws text on one thread at a time (stand-ins in one process draw their snapshots in turn)</summary>
+        private static readonly object s_DrawLock = new object();
+
         /// <summary>camera: a JPEG of the requested width showing the camera title</summary>
         private CgiReply Snapshot(CgiRequest req)
         {
@@ -289,6 +292,7 @@ namespace BootpDevice
             {
                 nWidth = 640;
             }
+            lock (s_DrawLock)
             using (Bitmap image = new Bitmap(nWidth, nWidth * 9 / 16))
             using (Graphics g = Graphics.FromImage(image))
             using (MemoryStream ms = new MemoryStream())

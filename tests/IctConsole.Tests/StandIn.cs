@@ -17,9 +17,11 @@ namespace IctConsole.Tests
     {
         public readonly BootpDevice.BootpDevice Device = new BootpDevice.BootpDevice(0);
 
-        public StandIn(string mac = "00-80-45-12-34-56")
+        /// <param name="ip">a loopback address of the device's own (the list's address; default 127.0.0.1)</param>
+        public StandIn(string mac = "00-80-45-12-34-56", string ip = "127.0.0.1")
         {
             Device.Mac = mac;
+            Device.IpAddr = ip;
             Device.Version = "2.10";
             Device.Title = "Entrance";
             Device.StartHttp(0);
@@ -64,8 +66,8 @@ namespace IctConsole.Tests
             for (int i = 0; i < cams.Length; i++)
             {
                 BootpDevice.BootpDevice dev = cams[i].Device;
-                csv.AppendFormat("{0}\t{1}\t127.0.0.1\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
-                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password));
+                csv.AppendFormat("{0}\t{1}\t{6}\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
+                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password), dev.IpAddr);
             }
             string file = Path.Combine(NewFolder(), "DeviceConfig_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv");
             File.WriteAllText(file, csv.ToString(), Encoding.Unicode);
