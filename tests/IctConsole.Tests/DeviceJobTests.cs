@@ -135,15 +135,19 @@ namespace IctConsole.Tests
         public void Thumbnails_TheDevicesSnapshotIsSavedForTheThumbnailView()
         {
             using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                MainModel tool = StandIn.DeviceList(cam);
+                MainModel tool = StandIn.DeviceList(cam, other);
 
                 // MainController.StartThumbnail: the checked devices' snapshots into the thumbnail folder
-                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()));
 
-                Assert.Equal(eProgressDeviceStates.OK, states[states.Count - 1]);
-                string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_127.0.0.1_v2.10", "WV-S1131_127.0.0.1.jpg");
-                Assert.True(new FileInfo(snapshot).Length > 0);
+                Assert.All(new[] { 1, 2 }, id => Assert.Equal(eProgressDeviceStates.OK, states[id].Last()));
+                foreach (string ip in new[] { "127.0.0.1", "127.0.0.2" })
+                {
+                    string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_" + ip + "_v2.10", "WV-S1131_" + ip + ".jpg");
+                    Assert.True(new FileInfo(snapshot).Length > 0);
+                }
             }
         }
 
