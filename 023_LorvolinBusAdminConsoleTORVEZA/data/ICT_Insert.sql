@@ -20,6 +20,15 @@ INSERT INTO t_item_relevance VALUES (2, 'eCamParamKinds::CamParmLightingCompen',
 INSERT INTO t_cgi_param VALUES (1, 'cam_title', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::Off', '0');
 INSERT INTO t_cgi_param VALUES (2, 'back_light', 'eOnOffKinds::On', '1');
+-- IEEE 802.1X (the certificate page, CgiCreate.CreateCgiIEEE802_1x): the camera's set_ieee802_1x CGI, its parameters
+-- named as the page's settings, the CGI and its parameter set under eSendCGIExecuteType::IEEE802_1X_SETTING.
+INSERT INTO t_cgiparamkinds_id VALUES (90, 'eSendCGIExecuteType::IEEE802_1X_SETTING');
+INSERT INTO t_cgi_kinds VALUES ('eSendCGIExecuteType::IEEE802_1X_SETTING', 'set_ieee802_1x');
+INSERT INTO t_item_relevance VALUES (0, 'eSendCGIExecuteType::IEEE802_1X_SETTING', 90);
+INSERT INTO t_cgi_param VALUES (90, 'IEEE802_1x_Setting', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (90, 'EAPMethods', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (90, 'UserId', 'NONE', '');
+INSERT INTO t_cgi_param VALUES (90, 'Password', 'NONE', '');
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);

@@ -52,14 +52,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         Ip_Http_Only,
         Ip_Option,
     }
-    /// <summary>画面項目ID(証明書管理)</summary>
+    /// <summary>画面項目ID(証明書管理)。CertManagementViewModel が読み書きする ID と同じ値</summary>
     public enum CertManagementView_ItemID
     {
-        Setting = 10551,
+        Setting = 10183,
         CaFilePath,
         IEEE8021xOnOff,
-        EAPMethodsList,
-        UserID,
+        EAPMethodsList = 10189,
+        UserID = 10186,
         UserPassword,
         UserRePassword,
     }

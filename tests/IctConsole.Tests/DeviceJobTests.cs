@@ -168,6 +168,40 @@ namespace IctConsole.Tests
         }
 
         [Fact]
+        public void CertificateSend_TheIeee8021xSettingReachesTheDevice()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.Model = "WV-SPN611";     // the job is for H.265 cameras only (CertificateMngModel.IsTargetModel)
+                MainModel tool = StandIn.DeviceList(cam);
+                // MainController.StartCertificateMngModel: the certificate page's items (CertManagementViewModel.GetItemData:
+                // port authentication, IEEE 802.1X on, PEAP, the account), the chosen devices, their CGI, the job
+                System.Security.SecureString password = new NetworkCredential(string.Empty, "Secret1").SecurePassword;
+                tool.SetItemData_CertManagementView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = 10183, Value = 0 },
+                    new ViewItemData { ItemID = 10185, Value = 1 },
+                    new ViewItemData { ItemID = 10186, Value = "dot1x" },
+                    new ViewItemData { ItemID = 10187, Value = password },
+                    new ViewItemData { ItemID = 10188, Value = password },
+                    new ViewItemData { ItemID = 10189, Value = 0 },
+                    new ViewItemData { ItemID = 10184, Value = string.Empty },
+                });
+                List<TargetDeviceInfo> targets = StandIn.Targets(tool);
+                tool.SetCertificateData(targets);
+                Assert.True(tool.ExistsCertMngCaFileFile());
+
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeCertificateMngModel(targets, new CancellationTokenSource()))[1];
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.Equal("1", cam.Device.Settings["IEEE802_1x_Setting"]);
+                Assert.Equal("0", cam.Device.Settings["EAPMethods"]);
+                Assert.Equal("dot1x", cam.Device.Settings["UserId"]);
+                Assert.Equal("Secret1", cam.Device.Settings["Password"]);
+            }
+        }
+
+        [Fact]
         public void FileUpload_SettingsFileIsAppliedOtherKindsAreKept()
         {
             using (StandIn cam = new StandIn())
