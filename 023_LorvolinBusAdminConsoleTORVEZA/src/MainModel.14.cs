@@ -240,8 +240,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             foreach (int id in idList)
             {
                 // Every id is expected to be a key of the work dictionary.
-                devData = _tmpDevDataDic[id];
-                devList.Add(MakeTargetDeviceInfo(devData));
+                // Ids of 10000 or more carry a channel: folded back to the device, the caller's id kept, as in MakeTargetDeviceList(idList).
+                devData = _tmpDevDataDic[id >= 10000 ? id % 10000 : id];
+                TargetDeviceInfo targetDevice = MakeTargetDeviceInfo(devData);
+                targetDevice.Id = id;
+                devList.Add(targetDevice);
             }
             return devList;
         }

@@ -55,6 +55,8 @@ namespace IctConsole.Tests
                 // StartSendCameraCGI with the window's TargetSendDevIDList (the devices with a change), then on OK
                 // SendCameraCGIDiffCheck and SetTmpToOfficial
                 List<int> ids = shown.Keys.Where(id => shown[id].CheckChangeItem()).ToList();
+                // a channel row's id (second channel: 20000 + device id) stands for its device
+                Assert.Equal("127.0.0.1 20001", string.Join(",", tool.MakeTargetDeviceListForTmp(new List<int> { 20001 }).Select(t => t.IpAddress + " " + t.Id)));
                 tool.MakeCameraSettingCGI(ids);
                 SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
                 send.SetdataConvert = tool.ObjSetdataConversion;
