@@ -1426,7 +1426,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                             break;
                         case (int)DevSettingData.eolist_CamStatusDetail.camstatus_disp_activetime:     // 有効処理時間表示
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camstatus_disp_activetime, ref objVal);
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ActiveTime, ref objVal);     // ReflectMaintenanceData の値
 
                             string actstyle = string.Format("{0}{1}", Define.DataGridColumnName.CamStatusDispActiveTime, "_Sort");
                             bool errorFlg = false;
