@@ -137,7 +137,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 return;
             }
-            if (!DeviceDataInfo.IsSuccess(devInfo.Result))
+            if (!AcRecCamCtrl.DeviceCtrl.IsSuccess(devInfo.Result))     // 機器情報取得(GetInfo)の結果
             {
                 return;
             }
