@@ -29,6 +29,16 @@ INSERT INTO t_cgi_param VALUES (90, 'IEEE802_1x_Setting', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (90, 'EAPMethods', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (90, 'UserId', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (90, 'Password', 'NONE', '');
+-- IP setting (MainModel.SetIPSetTargetDataToTmp): a device in the list counts as found (SEARCH_OK 1, IscHttpDeviceExSettingBasic.ResultValue.OK)
+-- and has no device information until a set-data request gives it (INFO_SET_FLAG).
+INSERT INTO t_deviceproperty_id VALUES (91, 'DeviceProperty::SEARCH_OK', 5);
+INSERT INTO t_deviceproperty_id VALUES (92, 'DeviceProperty::INFO_SET_FLAG', 2);
+INSERT INTO t_initialdata VALUES (1, 91, '1', 0);
+INSERT INTO t_initialdata VALUES (2, 91, '1', 0);
+INSERT INTO t_initialdata VALUES (3, 91, '1', 0);
+INSERT INTO t_initialdata VALUES (1, 92, 'False', 0);
+INSERT INTO t_initialdata VALUES (2, 92, 'False', 0);
+INSERT INTO t_initialdata VALUES (3, 92, 'False', 0);
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);

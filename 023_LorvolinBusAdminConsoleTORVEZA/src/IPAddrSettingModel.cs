@@ -263,7 +263,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private bool IsTargetDataIPSend(DevSettingData devData)
         {
             object targetFlagVal = false;
-            devData.GetItemValue(DevSettingData.DeviceProperty.Ipin_Change_Target, ref targetFlagVal);
+            devData.GetItemValue(DevSettingData.DeviceProperty.CHECKED, ref targetFlagVal);
             // The cast assumes GetItemValue returns a bool. The flag must be set and at least one
             // address-related value must have changed.
             if ((bool)targetFlagVal == false)
@@ -272,9 +272,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (devData.GetValueChangeFlag(DevSettingData.DeviceProperty.ChangeAfterSubnetmask) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.ChangeAfterDefaultGateWay) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.MacAddress) == true
-                || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.IPAddress) == true
+                || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.IpAddress) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.SubnetMask) == true
-                || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.DefaltGateway) == true
+                || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.DefGateway) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.Dns1Adress) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.Dns2Adress) == true)
 

@@ -374,9 +374,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             camera.ClearValueChangeFlag(DevSettingData.DeviceProperty.SubnetMask);
 
             //デフォルトゲートウエイ
-            camera.SetItemValue(DevSettingData.DeviceProperty.DefaultGw, ConvertIp.ToString((infoIp.GatewayIpAddr)));
-            camera.SetItemBeforeValue(DevSettingData.DeviceProperty.DefaultGw, ConvertIp.ToString((infoIp.GatewayIpAddr)));
-            camera.ClearValueChangeFlag(DevSettingData.DeviceProperty.DefaultGw);
+            camera.SetItemValue(DevSettingData.DeviceProperty.DefGateway, ConvertIp.ToString((infoIp.GatewayIpAddr)));
+            camera.SetItemBeforeValue(DevSettingData.DeviceProperty.DefGateway, ConvertIp.ToString((infoIp.GatewayIpAddr)));
+            camera.ClearValueChangeFlag(DevSettingData.DeviceProperty.DefGateway);
 
             //レコーダーで設定可能であるならば格納
             if (devType == 0)

@@ -75,10 +75,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             string dgConnectMode = (string)dr[Define.DataGridColumnName.ConnectMode];
                             int iConnectMode = 0;
                             // 文言に対するコード値取得
-                            _objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.DHCP_STATUS, dgConnectMode, ref iConnectMode);
+                            _objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.IpAddrMode, dgConnectMode, ref iConnectMode);
 
                             object oConnectMode = null;
-                            devData.GetItemValue(DevSettingData.DeviceProperty.DHCP_STATUS, ref oConnectMode);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.IpAddrMode, ref oConnectMode);
                             // Only a change of connection mode touches the DHCP flags. If the mode
                             // in the grid matches the stored one, the flags in the IP info stay as
                             // they were loaded.
@@ -92,27 +92,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 switch ((eDhcpState)iConnectMode)
                                 {
                                     case eDhcpState.DirectlyNoDhcp:
-                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.DHCP_STATUS, (int)eDhcpState.DirectlyNoDhcp);
+                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyNoDhcp);
                                         devInfoIp.EnablePublic = false;
                                         devInfoIp.EnableDhcp = false;
                                         devInfoIp.EnableAutoIp = false;
                                         devInfoIp.EnableNetWorkModev4 = false;
                                         break;
                                     case eDhcpState.DirectlyDhcp:
-                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.DHCP_STATUS, (int)eDhcpState.DirectlyDhcp);
+                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyDhcp);
                                         devInfoIp.EnableDhcp = true;
                                         devInfoIp.EnableAutoIp = false;
                                         devInfoIp.EnableNetWorkModev4 = false;
                                         break;
                                     case eDhcpState.DirectlyDhcpFallback:
-                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.DHCP_STATUS, (int)eDhcpState.DirectlyDhcpFallback);
+                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyDhcpFallback);
                                         devInfoIp.EnablePublic = false;
                                         devInfoIp.EnableDhcp = true;
                                         devInfoIp.EnableAutoIp = true;
                                         devInfoIp.EnableNetWorkModev4 = true;
                                         break;
                                     case eDhcpState.Public:
-                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.DHCP_STATUS, (int)eDhcpState.Public);
+                                        devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.Public);
                                         devInfoIp.EnablePublic = true;
                                         devInfoIp.EnableDhcp = true;
                                         devInfoIp.EnableAutoIp = true;
@@ -127,11 +127,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             string dgIpAddr = (string)dr[Define.DataGridColumnName.IPAddr];
 
                             object oIpAddr = null;
-                            devData.GetItemValue(DevSettingData.DeviceProperty.INSTALLATION_IP, ref oIpAddr);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref oIpAddr);
                             if (dgIpAddr != (string)oIpAddr)
                             {
                                 checkFlag = true;
-                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.INSTALLATION_IP, dgIpAddr);
+                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddress, dgIpAddr);
                                 devInfoIp.IpAddr = ConvertIp.ToInt(dgIpAddr);
                             }
                         }
@@ -141,11 +141,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             string dgSubNet = (string)dr[Define.DataGridColumnName.SubNet];
 
                             object oSubNet = null;
-                            devData.GetItemValue(DevSettingData.DeviceProperty.SUBNET, ref oSubNet);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.SubnetMask, ref oSubNet);
                             if (dgSubNet != (string)oSubNet)
                             {
                                 checkFlag = true;
-                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.SUBNET, dgSubNet);
+                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.SubnetMask, dgSubNet);
                                 devInfoIp.SubnetIpAddr = ConvertIp.ToInt(dgSubNet);
                             }
                         }
@@ -155,11 +155,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             string dgGateway = (string)dr[Define.DataGridColumnName.Gateway];
 
                             object oGateway = null;
-                            devData.GetItemValue(DevSettingData.DeviceProperty.GATEWAY, ref oGateway);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.DefGateway, ref oGateway);
                             if (dgGateway != (string)oGateway)
                             {
                                 checkFlag = true;
-                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.GATEWAY, dgGateway);
+                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.DefGateway, dgGateway);
                                 devInfoIp.GatewayIpAddr = ConvertIp.ToInt(dgGateway);
                             }
                         }
@@ -174,13 +174,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             int iHttp = int.Parse(dgHttp);
 
                             object oHttp = null;
-                            devData.GetItemValue(DevSettingData.DeviceProperty.HTTP_PORTNO, ref oHttp);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref oHttp);
                             // The comparison is on the raw grid text, not on the parsed number, so
                             // "080" against a stored "80" counts as a change.
                             if (dgHttp != (string)oHttp)
                             {
                                 checkFlag = true;
-                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.HTTP_PORTNO, iHttp.ToString());
+                                devData.SetItemValueFlag(DevSettingData.DeviceProperty.PortNo, iHttp.ToString());
                                 devInfoIp.HttpPortNo = iHttp;
                             }
                         }
@@ -297,7 +297,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // On failure the temporary copy is not merged. The main dictionary keeps its
                 // values, and only its progress state and change-invalid flag are refreshed.
-                if (!DeviceDataInfo.IsSuccess(devInfo.Result))
+                if (!AcRecCamCtrl.DeviceCtrl.IsSuccess(devInfo.Result))     // IP 設定の結果は 200/0 が成功
                 {
 
                     if (DevDataDic.ContainsKey(devInfo.Id))
@@ -319,37 +319,37 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 }
 
                 // IPアドレス
-                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.INSTALLATION_IP);
+                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.IpAddress);
                 object oNew = string.Empty;
-                devData.GetItemValue(DevSettingData.DeviceProperty.INSTALLATION_IP, ref oNew);
-                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.INSTALLATION_IP, oNew);
+                devData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref oNew);
+                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.IpAddress, oNew);
                 // The new IP is registered with the duplicate manager under this device ID, so
                 // later duplicate checks see it.
                 _ipDuplicateMgr.AddIPData((string)oNew, devInfo.Id);
 
                 // サブネット番号
-                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.SUBNET);
+                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.SubnetMask);
                 object oSubNet = string.Empty;
-                devData.GetItemValue(DevSettingData.DeviceProperty.SUBNET, ref oSubNet);
-                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.SUBNET, oSubNet);
+                devData.GetItemValue(DevSettingData.DeviceProperty.SubnetMask, ref oSubNet);
+                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.SubnetMask, oSubNet);
 
                 // ゲートウェイ番号
-                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.GATEWAY);
+                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.DefGateway);
                 object oGateway = string.Empty;
-                devData.GetItemValue(DevSettingData.DeviceProperty.GATEWAY, ref oGateway);
-                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.GATEWAY, oGateway);
+                devData.GetItemValue(DevSettingData.DeviceProperty.DefGateway, ref oGateway);
+                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.DefGateway, oGateway);
 
                 // HTTPポート番号
-                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.HTTP_PORTNO);
+                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.PortNo);
                 object oHTTP = string.Empty;
-                devData.GetItemValue(DevSettingData.DeviceProperty.HTTP_PORTNO, ref oHTTP);
-                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.HTTP_PORTNO, oHTTP);
+                devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref oHTTP);
+                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.PortNo, oHTTP);
 
                 // DHCP
-                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.DHCP_STATUS);
+                devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.IpAddrMode);
                 object oDHCP = string.Empty;
-                devData.GetItemValue(DevSettingData.DeviceProperty.DHCP_STATUS, ref oDHCP);
-                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.DHCP_STATUS, oDHCP);
+                devData.GetItemValue(DevSettingData.DeviceProperty.IpAddrMode, ref oDHCP);
+                devData.SetItemBeforeValue(DevSettingData.DeviceProperty.IpAddrMode, oDHCP);
 
                 // PCポートIP
                 devData.ClearValueChangeFlag(DevSettingData.DeviceProperty.PC_PORT);
@@ -608,7 +608,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     dr[Define.DataGridColumnName.Gateway] = dr[Define.DataGridColumnName.GatewayAfterChange];
                     dr[Define.DataGridColumnName.Http] = dr[Define.DataGridColumnName.HttpAfterChange];
                     string modeStr = string.Empty;
-                    _objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.DHCP_STATUS, (int)eDhcpState.DirectlyNoDhcp, ref modeStr);
+                    _objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyNoDhcp, ref modeStr);
                     dr[Define.DataGridColumnName.ConnectMode] = modeStr;
 
                     //PCポートは変わらない
@@ -710,7 +710,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 else
                 {
                     oTmpIp = null;
-                    item.Value.GetItemValue(DevSettingData.DeviceProperty.INSTALLATION_IP, ref oTmpIp);
+                    item.Value.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref oTmpIp);
                     ipList.Add(item.Key, (string)oTmpIp);
                 }
 
@@ -725,7 +725,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 if (!_tmpDevDataDic.ContainsKey(oldItem.Key))
                 {
                     oCurIp = null;
-                    oldItem.Value.GetItemValue(DevSettingData.DeviceProperty.INSTALLATION_IP, ref oCurIp);
+                    oldItem.Value.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref oCurIp);
                     if (!ipList.ContainsKey(oldItem.Key))
                     {
                         ipList.Add(oldItem.Key, (string)oCurIp);

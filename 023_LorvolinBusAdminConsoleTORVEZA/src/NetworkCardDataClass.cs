@@ -104,7 +104,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             NetworkInterfaceInfo ret = null;
 
-            byte[] macAdrTmp = ConvertMAC.ToByteArry(macAddr);
+            byte[] macAdrTmp = ConvertMAC.ToByteArry(macAddr) ?? new byte[0];     // 未設定(空)のアドレスはどのカードとも一致しない
 
             foreach (NetworkInterfaceInfo info in NicList)
             {

@@ -1,5 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -10,6 +11,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
+using Column = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
 
 namespace IctConsole.Tests
 {
@@ -23,37 +25,33 @@ namespace IctConsole.Tests
         public void DeviceSearch_ThenIpSettingChangesTheDevicesAddress()
         {
             using (StandIn cam = new StandIn())
-            using (StandIn other = new StandIn("00-80-45-12-34-57"))
             {
-                cam.Device.IpAddr = "192.168.0.10";
-                other.Device.IpAddr = "192.168.0.11";
-                cam.Device.NextPort = other.Device.Port;
-                ProtocolBootP.SearchPort = cam.Device.Port;
-                DeviceDetectModel detect = new DeviceDetectModel(0) { DetectionTime = 1 };
-                ManualResetEvent found = new ManualResetEvent(false);
-                detect.DeviceDetectionCompleted += (sender, e) => found.Set();
-                SynchronizationContext.SetSynchronizationContext(null);
+                cam.Device.Model = "WV-SPN611";     // IP setting takes UniPhier cameras (SetIPSetTargetDataToTmp)
+                cam.Device.UserName = null;
+                MainModel tool = StandIn.SearchedList(cam);
+                int id = tool.DevDataDic.Keys.Single();
+                // MainController.OpenIpSettingEdit(ids): the chosen device copied for the dialog
+                tool.SetIPSetTargetDataToTmp(new List<int> { id });
+                Assert.Single(tool.MakeTargetDeviceListForTmp(false, false, false));
+                // the dialog's grid as its OK hands it back (DeviceListSubWindowViewModel.DeviceDataTable, WPF): a new address
+                DataTable grid = new DataTable();
+                grid.Columns.Add(Column.Index, typeof(int));
+                grid.Columns.Add(Column.Check, typeof(bool));
+                foreach (string column in new[] { Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http })
+                {
+                    grid.Columns.Add(column, typeof(string));
+                }
+                grid.Rows.Add(id, true, string.Empty, "192.168.0.20", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort.ToString());
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
+                // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
+                List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
+                tool.UpdatePCNicData();
 
-                Assert.Equal(0, detect.ProcessStart());
-                Assert.True(found.WaitOne(10000));
-                Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
-                Assert.Equal(new[] { "192.168.0.10", "192.168.0.11" }, detect.DetectDeviceList.Values.Cast<DetectedDeviceInfoCamera>().Select(d => ConvertIp.ToString(d.IpAddr)).OrderBy(ip => ip));
-                DetectedDeviceInfoCamera device = detect.DetectDeviceList.Values.Cast<DetectedDeviceInfoCamera>().First(d => ConvertIp.ToString(d.IpAddr) == "192.168.0.10");
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork)[id];
 
-                // the IP setting screen: new address for the found device, marked as a change target
-                DevSettingData data = new DevSettingData();
-                InfoIpAddr newIp = device.Clone();
-                newIp.IpAddr = ConvertIp.ToInt("192.168.0.20");
-                data.InfoIpAddress = newIp;
-                data.SetItemValue(DeviceProperty.Ipin_Change_Target, true);
-                data.SetItemValueFlag(DeviceProperty.IPAddress, "192.168.0.20");
-                IPAddrSettingModel setting = new IPAddrSettingModel(0);
-                setting.InitializeIPAddrSettingModel(new Dictionary<int, DevSettingData> { { 1, data } }, 3);
-
-                List<eProgressDeviceStates> states = StandIn.Run(setting, cam.Target(1));
-
-                Assert.Equal(eProgressDeviceStates.Completed, Assert.Single(states));
+                Assert.Equal(eProgressDeviceStates.Completed, states.Last());
                 Assert.Equal("192.168.0.20", cam.Device.IpAddr);
+                Assert.Equal("192.168.0.20", Item(tool.DevDataDic[id], DeviceProperty.IpAddress));   // the list has it
             }
         }
 

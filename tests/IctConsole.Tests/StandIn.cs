@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
@@ -26,17 +25,6 @@ namespace IctConsole.Tests
             Device.Title = "Entrance";
             Device.StartHttp(0);
             Device.Start();
-        }
-
-        /// <summary>The device as the device list hands it to a job (camera, id, address, account)</summary>
-        public TargetDeviceInfo Target(int nId)
-        {
-            return new TargetDeviceInfo
-            {
-                Id = nId, IpAddress = IPAddress.Loopback, HttpPort = Device.HttpPort, DevType = 1, ModelNo = (int)ModelCamera.MC_UNKNOWN,
-                ModelName = Device.Model, Version = Device.Version, MacAddr = ConvertMAC.ToByteArry(Device.Mac),
-                UserName = Device.UserName ?? string.Empty, Password = Device.Password ?? string.Empty,
-            };
         }
 
         public void Dispose()
@@ -133,27 +121,6 @@ namespace IctConsole.Tests
                 }
                 step?.Invoke(dev);
             };
-            model.CallbackEndProcess = () => done.TrySetResult(true);
-            model.ProcessStart();
-            Assert.True(done.Task.Wait(60000));
-            return states;
-        }
-
-        /// <summary>
-        /// Runs a job model as the controller does (state and end callbacks, then ProcessStart) and returns the
-        /// states the device was reported in, in order (cancel: the run is cancelled before it starts).
-        /// </summary>
-        public static List<eProgressDeviceStates> Run(ProcessBaseModel model, TargetDeviceInfo device, bool cancel = false)
-        {
-            List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
-            TaskCompletionSource<bool> done = new TaskCompletionSource<bool>();
-            System.Threading.CancellationTokenSource cancelTokenSrc = new System.Threading.CancellationTokenSource();
-            if (cancel)
-            {
-                cancelTokenSrc.Cancel();
-            }
-            model.InitializeBasic(new List<TargetDeviceInfo> { device }, 4, cancelTokenSrc);
-            model.CallbackChangedExecuteState = dev => { lock (states) states.Add(dev.DeviceState); };
             model.CallbackEndProcess = () => done.TrySetResult(true);
             model.ProcessStart();
             Assert.True(done.Task.Wait(60000));
