@@ -76,6 +76,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// <summary>制御クラス登録表(Common.AcRecCamCtrlDevType の位置)</summary>
         private static List<CtrlClassTableItem>[] m_SupportedCtrlClassTypes;
 
+        /// <summary>登録表の初回作成(Init)を並行する機器処理の 1 つだけが行うためのロック</summary>
+        private static readonly object m_InitLock = new object();
+
         /// <summary>送信中止要求</summary>
         private static volatile bool s_bCancelRequest;
 
@@ -184,9 +187,12 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// <returns>制御クラスのインスタンス(該当なしは null)</returns>
         public static object CreateDeviceCtrlClass(int devType, int key, string version)
         {
-            if (null == m_SupportedCtrlClassTypes)
+            lock (m_InitLock)
             {
-                Init(ExecutiveParallelCount);
+                if (null == m_SupportedCtrlClassTypes)
+                {
+                    Init(ExecutiveParallelCount);
+                }
             }
             foreach (CtrlClassTableItem item in m_SupportedCtrlClassTypes[devType])
             {
