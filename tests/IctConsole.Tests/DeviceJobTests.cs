@@ -55,6 +55,8 @@ namespace IctConsole.Tests
                 // StartSendCameraCGI with the window's TargetSendDevIDList (the devices with a change), then on OK
                 // SendCameraCGIDiffCheck and SetTmpToOfficial
                 List<int> ids = shown.Keys.Where(id => shown[id].CheckChangeItem()).ToList();
+                // a channel row's id (second channel: 20000 + device id) stands for its device
+                Assert.Equal("127.0.0.1 20001", string.Join(",", tool.MakeTargetDeviceListForTmp(new List<int> { 20001 }).Select(t => t.IpAddress + " " + t.Id)));
                 tool.MakeCameraSettingCGI(ids);
                 SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
                 send.SetdataConvert = tool.ObjSetdataConversion;
@@ -135,15 +137,19 @@ namespace IctConsole.Tests
         public void Thumbnails_TheDevicesSnapshotIsSavedForTheThumbnailView()
         {
             using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                MainModel tool = StandIn.DeviceList(cam);
+                MainModel tool = StandIn.DeviceList(cam, other);
 
                 // MainController.StartThumbnail: the checked devices' snapshots into the thumbnail folder
-                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()));
 
-                Assert.Equal(eProgressDeviceStates.OK, states[states.Count - 1]);
-                string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_127.0.0.1_v2.10", "WV-S1131_127.0.0.1.jpg");
-                Assert.True(new FileInfo(snapshot).Length > 0);
+                Assert.All(new[] { 1, 2 }, id => Assert.Equal(eProgressDeviceStates.OK, states[id].Last()));
+                foreach (string ip in new[] { "127.0.0.1", "127.0.0.2" })
+                {
+                    string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_" + ip + "_v2.10", "WV-S1131_" + ip + ".jpg");
+                    Assert.True(new FileInfo(snapshot).Length > 0);
+                }
             }
         }
 
@@ -160,6 +166,40 @@ namespace IctConsole.Tests
 
                 Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
                 Assert.True(DeviceCtrl.IsSuccess(targets[0].Result));
+            }
+        }
+
+        [Fact]
+        public void CertificateSend_TheIeee8021xSettingReachesTheDevice()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.Model = "WV-SPN611";     // the job is for H.265 cameras only (CertificateMngModel.IsTargetModel)
+                MainModel tool = StandIn.DeviceList(cam);
+                // MainController.StartCertificateMngModel: the certificate page's items (CertManagementViewModel.GetItemData:
+                // port authentication, IEEE 802.1X on, PEAP, the account), the chosen devices, their CGI, the job
+                System.Security.SecureString password = new NetworkCredential(string.Empty, "Secret1").SecurePassword;
+                tool.SetItemData_CertManagementView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = 10183, Value = 0 },
+                    new ViewItemData { ItemID = 10185, Value = 1 },
+                    new ViewItemData { ItemID = 10186, Value = "dot1x" },
+                    new ViewItemData { ItemID = 10187, Value = password },
+                    new ViewItemData { ItemID = 10188, Value = password },
+                    new ViewItemData { ItemID = 10189, Value = 0 },
+                    new ViewItemData { ItemID = 10184, Value = string.Empty },
+                });
+                List<TargetDeviceInfo> targets = StandIn.Targets(tool);
+                tool.SetCertificateData(targets);
+                Assert.True(tool.ExistsCertMngCaFileFile());
+
+                List<eProgressDeviceStates> states = StandIn.Run(tool.MakeCertificateMngModel(targets, new CancellationTokenSource()))[1];
+
+                Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                Assert.Equal("1", cam.Device.Settings["IEEE802_1x_Setting"]);
+                Assert.Equal("0", cam.Device.Settings["EAPMethods"]);
+                Assert.Equal("dot1x", cam.Device.Settings["UserId"]);
+                Assert.Equal("Secret1", cam.Device.Settings["Password"]);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
@@ -17,24 +16,15 @@ namespace IctConsole.Tests
     {
         public readonly BootpDevice.BootpDevice Device = new BootpDevice.BootpDevice(0);
 
-        public StandIn(string mac = "00-80-45-12-34-56")
+        /// <param name="ip">a loopback address of the device's own (the list's address; default 127.0.0.1)</param>
+        public StandIn(string mac = "00-80-45-12-34-56", string ip = "127.0.0.1")
         {
             Device.Mac = mac;
+            Device.IpAddr = ip;
             Device.Version = "2.10";
             Device.Title = "Entrance";
             Device.StartHttp(0);
             Device.Start();
-        }
-
-        /// <summary>The device as the device list hands it to a job (camera, id, address, account)</summary>
-        public TargetDeviceInfo Target(int nId)
-        {
-            return new TargetDeviceInfo
-            {
-                Id = nId, IpAddress = IPAddress.Loopback, HttpPort = Device.HttpPort, DevType = 1, ModelNo = (int)ModelCamera.MC_UNKNOWN,
-                ModelName = Device.Model, Version = Device.Version, MacAddr = ConvertMAC.ToByteArry(Device.Mac),
-                UserName = Device.UserName ?? string.Empty, Password = Device.Password ?? string.Empty,
-            };
         }
 
         public void Dispose()
@@ -64,8 +54,8 @@ namespace IctConsole.Tests
             for (int i = 0; i < cams.Length; i++)
             {
                 BootpDevice.BootpDevice dev = cams[i].Device;
-                csv.AppendFormat("{0}\t{1}\t127.0.0.1\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
-                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password));
+                csv.AppendFormat("{0}\t{1}\t{6}\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
+                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password), dev.IpAddr);
             }
             string file = Path.Combine(NewFolder(), "DeviceConfig_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv");
             File.WriteAllText(file, csv.ToString(), Encoding.Unicode);
@@ -131,27 +121,6 @@ namespace IctConsole.Tests
                 }
                 step?.Invoke(dev);
             };
-            model.CallbackEndProcess = () => done.TrySetResult(true);
-            model.ProcessStart();
-            Assert.True(done.Task.Wait(60000));
-            return states;
-        }
-
-        /// <summary>
-        /// Runs a job model as the controller does (state and end callbacks, then ProcessStart) and returns the
-        /// states the device was reported in, in order (cancel: the run is cancelled before it starts).
-        /// </summary>
-        public static List<eProgressDeviceStates> Run(ProcessBaseModel model, TargetDeviceInfo device, bool cancel = false)
-        {
-            List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
-            TaskCompletionSource<bool> done = new TaskCompletionSource<bool>();
-            System.Threading.CancellationTokenSource cancelTokenSrc = new System.Threading.CancellationTokenSource();
-            if (cancel)
-            {
-                cancelTokenSrc.Cancel();
-            }
-            model.InitializeBasic(new List<TargetDeviceInfo> { device }, 4, cancelTokenSrc);
-            model.CallbackChangedExecuteState = dev => { lock (states) states.Add(dev.DeviceState); };
             model.CallbackEndProcess = () => done.TrySetResult(true);
             model.ProcessStart();
             Assert.True(done.Task.Wait(60000));
