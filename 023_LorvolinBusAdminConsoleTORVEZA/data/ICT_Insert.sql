@@ -93,3 +93,8 @@ INSERT INTO t_initialdata VALUES (3, 4, 'True', 0);
 INSERT INTO t_initialdata VALUES (1, 5, 'False', 0);
 INSERT INTO t_initialdata VALUES (2, 5, 'False', 0);
 INSERT INTO t_initialdata VALUES (3, 5, 'False', 0);
+-- Automatic IP assignment (IPAddrAutoSetModel.ApplyAutoIpAddress reads ACC_TALK_IP as a number): no talk address.
+INSERT INTO t_deviceproperty_id VALUES (93, 'DeviceProperty::ACC_TALK_IP', 5);
+INSERT INTO t_initialdata VALUES (1, 93, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 93, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 93, '0', 0);

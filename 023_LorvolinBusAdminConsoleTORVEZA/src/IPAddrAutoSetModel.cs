@@ -415,46 +415,46 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 ///--
 
                 object objIp = null;
-                cm485Model.GetItemValue(DevSettingData.DeviceProperty.DIS_IPADDR, ref objIp);
+                cm485Model.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref objIp);
                 int nIpAddr = ConvertIp.ToInt(objIp as string);
                 // Values are written only when they differ, so SetItemValueFlag marks just the
                 // changed properties.
                 if (nPingNgIpArry[nCnt] != nIpAddr)
                 {
                     string Ipaddr = ConvertIp.ToString(nPingNgIpArry[nCnt]);
-                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.DIS_IPADDR, Ipaddr);
+                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddress, Ipaddr);
                     macIp.IpAddr = nPingNgIpArry[nCnt];
                 }
 
                 ///－－gw 
                 object Data = null;
                 int gwIpAddr;
-                cm485Model.GetItemValue(DevSettingData.DeviceProperty.DIS_GW, ref Data);
+                cm485Model.GetItemValue(DevSettingData.DeviceProperty.DefGateway, ref Data);
                 gwIpAddr = ConvertIp.ToInt(Data as string);
                 if (gwAddr != gwIpAddr)
                 {
                     string gwStr = ConvertIp.ToString(gwAddr);
-                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.DIS_GW, gwStr);
+                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.DefGateway, gwStr);
                     macIp.GatewayIpAddr = gwAddr;
                 }
 
                 //--subnet
                 object subnet = null;
                 int nSubnetAddr;
-                cm485Model.GetItemValue(DevSettingData.DeviceProperty.DIS_SUBNET_MASK, ref subnet);
+                cm485Model.GetItemValue(DevSettingData.DeviceProperty.SubnetMask, ref subnet);
                 nSubnetAddr = ConvertIp.ToInt(subnet as string);
                 if (_mySubnet != nSubnetAddr)
                 {
                     string strSubnet = ConvertIp.ToString(_mySubnet);
-                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.DIS_SUBNET_MASK, strSubnet);
+                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.SubnetMask, strSubnet);
                     macIp.SubnetIpAddr = _mySubnet;
                 }
 
                 //--http
                 object getHttpPort = null;
                 int nHttpPortAddr;
-                cm485Model.GetItemValue(DevSettingData.DeviceProperty.CONTROLPORT, ref getHttpPort);
-                // CONTROLPORT must hold a decimal string, or int.Parse throws on the worker
+                cm485Model.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref getHttpPort);
+                // PortNo must hold a decimal string, or int.Parse throws on the worker
                 // thread.
                 nHttpPortAddr = int.Parse(getHttpPort as string);
 
@@ -471,7 +471,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 if (autoSetHttpPort != nHttpPortAddr)
                 {
-                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.CONTROLPORT, autoSetHttpPort.ToString());
+                    cm485Model.SetItemValueFlag(DevSettingData.DeviceProperty.PortNo, autoSetHttpPort.ToString());
                     macIp.HttpPortNo = autoSetHttpPort;
                 }
                 cm485Model.InfoIpAddress = macIp;

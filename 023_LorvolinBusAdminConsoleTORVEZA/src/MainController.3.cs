@@ -713,8 +713,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 _isProcessing = false;
                 return;
             }
-            // No end callback here clears _isProcessing; it stays set through the confirmation and
-            // the following IP setting.
+            // The end callback clears _isProcessing before the confirmation, so that the IP setting
+            // after it can start.
             _cancelTokenSrc = new CancellationTokenSource();
             var param = _mainModel.MakeIPAddrAutoSetModel();
             param.CallbackEndProcess = IPAutoSetEndCallBack;
@@ -732,6 +732,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             SendOrPostCallback uiAction = delegate(object state)
             {
                 CloseProgressWindow();
+                _isProcessing = false;
                 OpenIpAutoSetConfirm();
             };
             AcWpfUtility.SendEventToUI(_context, uiAction);

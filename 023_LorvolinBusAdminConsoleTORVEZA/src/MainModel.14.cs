@@ -461,6 +461,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             settingData.FailOverState = devInfo.FailOverState;
             //最新機器か
             settingData.SetItemValue(DevSettingData.DeviceProperty.IsUxFlg, devInfo.IsUxFlg);
+            //機器情報がセットされていることを示すフラグを変更する
+            settingData.SetItemValue(DevSettingData.DeviceProperty.INFO_SET_FLAG, true);
         }
         /// <summary>
         /// MACアドレス・IPアドレスから機器情報を探す

@@ -3,11 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
@@ -96,34 +98,57 @@ namespace IctConsole.Tests
         [Fact]
         public void AutoAssign_GivesEachDeviceAFreeAddressFromTheStartAddress()
         {
-            // TEST-NET-2 (RFC 5737) stands for the PC's segment: nothing answers a ping there
-            Dictionary<int, DevSettingData> dic = new Dictionary<int, DevSettingData>();
-            for (int id = 1; id <= 2; id++)
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
             {
-                DevSettingData data = new DevSettingData();
-                data.SetItemValue(DeviceProperty.ACC_TALK_IP, 0);
-                data.SetItemValue(DeviceProperty.DIS_IPADDR, "192.168.0.10");
-                data.SetItemValue(DeviceProperty.CONTROLPORT, "80");
-                dic.Add(id, data);
+                cam.Device.Model = other.Device.Model = "WV-SPN611";
+                cam.Device.UserName = other.Device.UserName = null;
+                MainModel tool = ExtSoftJobTests.Ticked(StandIn.SearchedList(cam, other));
+                // the device information a set-data request gives (INFO_SET_FLAG), which the assignment's copy asks for
+                StandIn.Run(tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false), tool.SetDataConvert);
+                // StartIPAutoSet: the PC's segment (UpdatePCNicData; TEST-NET-2, RFC 5737: nothing answers a ping there),
+                // the page's values, the ticked devices copied, the ping model
+                ItemInitValueDataClass pc = (ItemInitValueDataClass)typeof(MainModel).GetField("_itemValue", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(tool);
+                pc.MyIPAddr = ConvertIp.ToInt("198.51.100.5");
+                pc.MySubnet = ConvertIp.ToInt("255.255.255.0");
+                tool.SetItemData_IpSetting(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = (int)MacIpAssignConstant_ForCstV21.Ip_Start, Value = "198.51.100.10" },
+                    new ViewItemData { ItemID = (int)MacIpAssignConstant_ForCstV21.Ip_Asc, Value = 0 },
+                    new ViewItemData { ItemID = (int)MacIpAssignConstant_ForCstV21.Ip_Port_Http, Value = 8080 },
+                    new ViewItemData { ItemID = (int)MacIpAssignConstant_ForCstV21.Ip_Port_Https, Value = 443 },
+                });
+                tool.SetIPSetTargetDataToTmp();
+                Assert.Equal(2, tool.MakeTargetDeviceListForTmp(false, false, false).Count);
+                IPAddrAutoSetModel model = tool.MakeIPAddrAutoSetModel();
+                ManualResetEvent done = new ManualResetEvent(false);
+                model.CallbackEndProcess = () => done.Set();
+                model.ProcessStart();
+                Assert.True(done.WaitOne(60000));
+                // OpenIpAutoSetConfirm's OK: the confirmation grid (WPF) hands back both rows ticked; then StartIPAddrSetting
+                DataTable grid = new DataTable();
+                grid.Columns.Add(Column.Index, typeof(int));
+                grid.Columns.Add(Column.Check, typeof(bool));
+                foreach (int id in tool.DevDataDic.Keys)
+                {
+                    grid.Rows.Add(id, true);
+                }
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>());
+                List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
+                tool.UpdatePCNicData();
+                StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork);
+                // IPAddrSettingEndCallBack waits until every device is done
+                for (int i = 0; i < 100 && !tool.IsDoneAllDevIpAddrChanging(); i++)
+                {
+                    Thread.Sleep(100);
+                }
+
+                string[] assigned = { "198.51.100.10", "198.51.100.11" };
+                Assert.Equal(assigned, new[] { cam, other }.Select(d => d.Device.IpAddr).OrderBy(a => a));
+                Assert.All(new[] { cam, other }, d => Assert.Equal("198.51.100.1", d.Device.Gateway));
+                Assert.All(new[] { cam, other }, d => Assert.Equal(8080, d.Device.HttpPort));
+                Assert.Equal(assigned, tool.DevDataDic.Values.Select(d => Item(d, DeviceProperty.IpAddress)).OrderBy(a => a));   // the list has them
             }
-            IPAddrAutoSetModel model = new IPAddrAutoSetModel();
-            model.InitializeIPAddrAutoSet(dic, ConvertIp.ToInt("198.51.100.10"), 0, 8080, 443,
-                ConvertIp.ToInt("198.51.100.5"), ConvertIp.ToInt("255.255.255.0"), 0);
-            ManualResetEvent done = new ManualResetEvent(false);
-            model.CallbackEndProcess = () => done.Set();
-
-            model.ProcessStart();
-
-            Assert.True(done.WaitOne(60000));
-            object value = null;
-            dic[1].GetItemValue(DeviceProperty.DIS_IPADDR, ref value);
-            Assert.Equal("198.51.100.10", value);
-            dic[2].GetItemValue(DeviceProperty.DIS_IPADDR, ref value);
-            Assert.Equal("198.51.100.11", value);
-            dic[2].GetItemValue(DeviceProperty.DIS_GW, ref value);
-            Assert.Equal("198.51.100.1", value);
-            Assert.Equal(8080, dic[2].InfoIpAddress.HttpPortNo);
-            Assert.True(dic[2].GetValueChangeFlag(DeviceProperty.DIS_IPADDR));
         }
 
         [Fact]
