@@ -98,3 +98,9 @@ INSERT INTO t_deviceproperty_id VALUES (93, 'DeviceProperty::ACC_TALK_IP', 5);
 INSERT INTO t_initialdata VALUES (1, 93, '0', 0);
 INSERT INTO t_initialdata VALUES (2, 93, '0', 0);
 INSERT INTO t_initialdata VALUES (3, 93, '0', 0);
+-- The rework wizard's initialize step (ReworkWizardModel.InitializeSetting flags InitializeSetting, NetworkInitialization.I_1)
+-- goes to the camera's initial CGI as the initialization with the network settings (cmd=reset).
+INSERT INTO t_deviceproperty_id VALUES (28, 'DeviceProperty::InitializeSetting', 5);
+INSERT INTO t_cgiparamkinds_id VALUES (28, 'eCGIKinds::CamCgiInitial');
+INSERT INTO t_item_relevance VALUES (28, 'eCamParamKinds::CamParmInitial', 28);
+INSERT INTO t_cgi_param VALUES (28, 'cmd', 'NetworkInitialization::I_1', 'reset');

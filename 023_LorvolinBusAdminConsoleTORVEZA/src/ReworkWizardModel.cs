@@ -366,7 +366,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // Selects the initialize option and builds the maintenance request from the
                     // updated settings. The order matters: the request is built after the option
                     // is set.
-                    devSetting.SetItemValue(DevSettingData.DeviceProperty.InitializeSetting, (int)(DevSettingData.NetworkInitialization.I_1));
+                    devSetting.SetItemValueFlag(DevSettingData.DeviceProperty.InitializeSetting, (int)(DevSettingData.NetworkInitialization.I_1));
                     _objCgiCreate.CgiCreateProc_Maintenance(ref devSetting);                    
                 } 
             }
