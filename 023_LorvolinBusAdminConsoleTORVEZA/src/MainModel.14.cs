@@ -33,6 +33,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             itemInitValue.MySubnet = _itemValue.MySubnet;
             itemInitValue.MyGateway = _itemValue.MyGateway;
             itemInitValue.IpAutoStartIP = _itemValue.IpAutoStartIP;
+            // 自動割当の並び順と HTTP ポート(IPAddrAutoSetModel が機器に送る。0 は機器が受け付けない)
+            itemInitValue.IpAutoSortID = _itemValue.IpAutoSortID;
+            itemInitValue.IpAutoHttp = _itemValue.IpAutoHttp;
+            itemInitValue.IpAutoHttps = _itemValue.IpAutoHttps;
             itemInitValue.ReworkReStart = _itemValue.ReworkReStart;
             itemInitValue.ReworkFirmPath = _itemValue.ReworkFirmPath;
             itemInitValue.ReworkFirmFilePath = _itemValue.ReworkFirmFilePath;

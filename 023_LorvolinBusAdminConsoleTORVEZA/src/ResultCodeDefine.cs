@@ -2,25 +2,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
     using AcCommon;
 
-    /// <summary>処理結果の分類</summary>
+    /// <summary>処理結果の分類(リワークの工程: MainModel.GetReworkProgressMessage の 28018～28025、ファーム探索は 28021)</summary>
     public static class ADMIN_CONSOLE_ERROR
     {
-        public const int ERROR_ADMIN_CON_PSS_CT_IP_AUTO_SET = 28001;
-        public const int ERROR_ADMIN_CON_PSS_CT_IP_SETTING = 28002;
-        public const int ERROR_ADMIN_CON_PSS_CT_DETECT_NewIP = 28003;
-        public const int ERROR_ADMIN_CON_PSS_CT_USER_AUTH = 28004;
+        public const int ERROR_ADMIN_CON_PSS_CT_IP_AUTO_SET = 28018;
+        public const int ERROR_ADMIN_CON_PSS_CT_IP_SETTING = 28019;
+        /// <summary>新しいアドレスでの再起動待ち(詳細。ReworkWizardModel.IsSuccess が成功とし、GetProgressMessage がリワークの言葉にする)</summary>
+        public const int ERROR_ADMIN_CON_PSS_CT_DETECT_NewIP = 28047;
+        public const int ERROR_ADMIN_CON_PSS_CT_USER_AUTH = 28020;
         public const int ERROR_ADMIN_CON_PSS_CT_CANCEL = 28005;
-        public const int ERROR_ADMIN_CON_PSS_CT_FW_UPDATE = 28006;
-        public const int ERROR_ADMIN_CON_PSS_CT_SETTING = 28007;
-        public const int ERROR_ADMIN_CON_PSS_CT_IP_INIT = 28008;
-        public const int ERROR_ADMIN_CON_PSS_CT_RESULT_CONFIRM = 28009;
+        public const int ERROR_ADMIN_CON_PSS_CT_FW_UPDATE = 28022;
+        public const int ERROR_ADMIN_CON_PSS_CT_SETTING = 28023;
+        public const int ERROR_ADMIN_CON_PSS_CT_IP_INIT = 28024;
+        public const int ERROR_ADMIN_CON_PSS_CT_RESULT_CONFIRM = 28025;
     }
     /// <summary>処理結果の詳細</summary>
     public static class ERROR_DETAIL
     {
         public const int NONE = 0;
         public const int FILE_READ_RESULT_FIRMVERUP_ABORT = 1;
-        public const int SUCCESS = 2;
+        /// <summary>AcRecCamCtrl の処理の成功(DeviceCtrl の分類・詳細 5000。ファーム探索は見つけた機器に付ける)</summary>
+        public const int SUCCESS = 5000;
         public const int DEVICE_CANNOT_SPECIFY = 3;
         public const int DEVICE_RESET_FAIL = 4;
     }

@@ -127,6 +127,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 outValue = null;
                 devSetting.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref outValue);
                 targetDevInfo.IpAddress = new System.Net.IPAddress(ConvertIp.ToByteArray(outValue.ToString()));
+                // The IP setting sends only checked devices (CHECKED, as ReflectIPSetting sets it from the
+                // dialog's rows); every device of the wizard is sent.
+                devSetting.SetItemValue(DevSettingData.DeviceProperty.CHECKED, true);
 
                 targetDevInfo.DeviceState = SystemAdmin.eProgressDeviceStates.WAITING;
                 targetDevInfo.Result = DeviceCtrl.MakeDllRetCode(ADMIN_CONSOLE_ERROR.ERROR_ADMIN_CON_PSS_CT_IP_AUTO_SET, ERROR_DETAIL.NONE);

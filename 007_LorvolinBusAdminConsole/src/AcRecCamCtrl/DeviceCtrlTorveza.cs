@@ -591,6 +591,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// 古い順に FirmwarePath1～5 に入れる(6 個以上は新しい 5 個)。AfterVersion は最も新しいもの。
         /// 9.99 版のファイルは 2 段階の機種の v999 の一覧に入れ、機器のバージョンが分からない場合は先頭に当てる。
         /// 機種ごとの最大バージョンはフォルダにある最も新しいもの。見つからない機器のパスは空のまま。
+        /// 機器ごとの結果(Result)は送るファイルがあれば成功(5000, 5000)、なければファイルなし(5020, 5017)。
         /// </summary>
         public static void ThreadFirmwareFolderSub(object[] threadParm)
         {
@@ -649,6 +650,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 devInfo.FirmwarePath3 = paths[2];
                 devInfo.FirmwarePath4 = paths[3];
                 devInfo.FirmwarePath5 = paths[4];
+                devInfo.Result = (0 < paths[0].Length) ? MakeDllRetCode(RetClassSuccess, RetClassSuccess) : MakeDllRetCode(5020, 5017);
                 devInfo.AfterVersion = 0 < newer.Count ? newer.Keys[newer.Count - 1] : devInfo.AfterVersion;
                 ArrayList maxList = (0 <= devInfo.DevType && devInfo.DevType < maxVersions.Length) ? maxVersions[devInfo.DevType] : null;
                 if (null != maxVersion && null != maxList && 0 <= devInfo.ModelNo && devInfo.ModelNo < maxList.Count)
