@@ -129,6 +129,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 throw new InvalidOperationException("DetectionTime property is out of range.");
             detectionTime *= 1000; // Timeout[ms]にしてから渡す
 
+            // Cleared before the change starts: the first answer may come before the wait begins.
+            _finished = false;
+
             // カメラのIPアドレス変更リクエストが存在すれば、カメラのIPアドレス変更開始
             if (0 < _cameraBootP.GetChangeIpRequestCount())
             {
@@ -139,8 +142,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
 
             // カメラのIPアドレス変更終了待ち
-            _finished = false;
-
             // リクエストのMac情報リストに状態ハッシュテーブルに設定があるか検索して、なければ終了
             WaitForAsyncRequest();
 
