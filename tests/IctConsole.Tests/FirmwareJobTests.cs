@@ -19,7 +19,7 @@ namespace IctConsole.Tests
     public class FirmwareJobTests
     {
         /// <summary>A firmware image as the stand-in reads it (its model and version), saved under the folder</summary>
-        static string Firmware(string folder, string name, string model, string version)
+        internal static string Firmware(string folder, string name, string model, string version)
         {
             string path = Path.Combine(folder, name);
             Directory.CreateDirectory(Path.GetDirectoryName(path));

@@ -72,6 +72,15 @@ namespace IctConsole.Tests
         public static MainModel SearchedList(params StandIn[] cams)
         {
             MainModel tool = StartDataTests.StartedModel();
+            tool.SetDetectData(Search(tool, cams));
+            tool.ReflectResult(true);
+            tool.SetTmpToOfficial();
+            return tool;
+        }
+
+        /// <summary>The BootP search (MainModel.MakeDeviceDetect) of the stand-ins: the devices it found</summary>
+        public static System.Collections.Hashtable Search(MainModel tool, params StandIn[] cams)
+        {
             for (int i = 0; i < cams.Length; i++)
             {
                 cams[i].Device.IpAddr = "127.0.0.1";
@@ -86,10 +95,7 @@ namespace IctConsole.Tests
             Assert.Equal(0, detect.ProcessStart());
             Assert.True(found.WaitOne(10000));
             Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
-            tool.SetDetectData(detect.DetectDeviceList);
-            tool.ReflectResult(true);
-            tool.SetTmpToOfficial();
-            return tool;
+            return detect.DetectDeviceList;
         }
 
         static string Encode(AESCryptographyManager.KeyTypes key, string text)
