@@ -57,6 +57,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
             if (menuIndex < menus.Length && WordMenuCamSequence == menus[menuIndex])
             {
                 m_curPage = new PageRecCamSequence();
+                // 画面は設定画面エリアいっぱいに表示する (画面のデザインに大きさの指定はない)
+                m_curPage.Dock = DockStyle.Fill;
                 this.Controls.Add(m_curPage);
             }
         }

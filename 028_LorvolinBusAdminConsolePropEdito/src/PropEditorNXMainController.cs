@@ -122,12 +122,15 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
         }
 
         /// <summary>
-        /// 設定ファイルを読み込み、編集画面を表示する. Returns Abort when the file cannot be read.
+        /// 設定ファイルを読み込み、編集画面を表示する. Returns Abort when the file cannot be read;
+        /// the editing then ends.
         /// </summary>
         public DialogResult ShowDialog()
         {
             if (!LoadFile())
             {
+                // 編集を終える (読めないファイルで起動されたとき、別のバージョンの選択ではない)
+                CloseEditorFlag = true;
                 return DialogResult.Abort;
             }
             m_view = new PropEditorNXMainView(string.Format("{0} {1}", m_model.RecType, m_model.GetDispVersion()));

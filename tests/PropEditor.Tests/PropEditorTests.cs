@@ -69,6 +69,9 @@ namespace PropEditor.Tests
 
             EditorRun run = StartOffline("Nd4V250", file);
             MainForm main = WaitForm<MainForm>();
+            // The page fills the setup area (its design sets no size).
+            PageRecCamSequence page = Find<PageRecCamSequence>(main, "PageRecCamSequence");
+            Assert.Equal(OnUi(main, () => page.Parent.ClientSize), OnUi(main, () => page.Size));
             Assert.Equal(5, OnUi(main, () => FirstInterval(main).GetInternalVal()));
             OnUi(main, () => FirstInterval(main).SetInternalVal(10));
             SaveAs(main, saved);
@@ -169,6 +172,21 @@ namespace PropEditor.Tests
             });
             run.WaitExit();
             Assert.Equal(10, Read<RecPropertiesNx4V57x>(new DataFileNx10v57x(), file).GetInt(682));
+        }
+
+        [Fact]
+        public void Nx_AStartFileThatIsRefused_OpensNoEditorAndStaysAsItWas()
+        {
+            string file = Path.Combine(m_dir, "nx100.bin");
+            File.WriteAllBytes(file, Enumerable.Range(0, 1000).Select(i => (byte)i).ToArray());
+            byte[] before = File.ReadAllBytes(file);
+
+            EditorRun run = StartOffline("Nx1V300", file);
+            Form message = WaitMessageBox();
+            OnUi(message, () => message.Close());
+            run.WaitExit();
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>().ToArray(), f => f is PropEditorNXMainView);
+            Assert.Equal(before, File.ReadAllBytes(file));
         }
 
         [Fact]
