@@ -765,7 +765,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 _itemValue.Logging ? "True" : "False",
                 _optionData.Language == (int)WordingCtrl.LanguageType.Japanese ? "ja" : "en",
-                SharedInstance.CountryDestinationType.ToString(),
+                SelectPropForm.GetDestinationParam(SharedInstance.CountryDestinationType),
                 PropEditorKeyFromOffline,
                 _recVersion,
                 _recBinPath,

@@ -615,7 +615,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 			this.Enabled = false;
 			this.Visible = false;
 
-			string propEditorPath = Application.StartupPath + @"\PropEditor.exe";
+			string propEditorPath = Path.Combine(Application.StartupPath, "PropEditor.exe");
 			SelectPropForm selForm = new SelectPropForm(propEditorPath, MainApp.SelectPropCountry);
 			selForm.ShowDialog();
 

@@ -480,7 +480,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             ToolStripUploadEnableChange(false);
 
             //Generate PropEditor and CSV Conversion Utility
-            String editorPath = System.Windows.Forms.Application.StartupPath + @"\PropEditor.exe";
+            String editorPath = Path.Combine(System.Windows.Forms.Application.StartupPath, "PropEditor.exe");
             SelectPropForm selPropForm = new SelectPropForm(editorPath, MainApp.SelectPropCountry);
             selPropForm.ThisOwner = this;
 
