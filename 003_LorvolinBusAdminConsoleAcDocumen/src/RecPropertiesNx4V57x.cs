@@ -27,6 +27,14 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         private Hashtable m_heldGetOption;
         private Hashtable m_heldGetTxtProp;
 
+        // Settings of the newer versions (V5000 and up) that RecPropertiesNx4V10x does not hold, kept
+        // under the kinds the system management page reads: 1028 PoE給電エラー検知, 1070 エラー設定
+        // (設定エラー検知), 1078 データ自動消去日数 (0: 消去しない). 1079, データ自動消去 on/off, is On
+        // from one day up, as the page shows it.
+        private int m_poeSupErrDetect;
+        private int m_errorSetting;
+        private int m_autoDeleteDays;
+
         public RecPropertiesNx4V57x()
             : base()
         {
@@ -95,12 +103,19 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base.CreateGetValueTable();
             m_heldGetValue = (Hashtable)m_fGetValue.Clone();
             ShiftBlocks(m_fGetValue);
+            m_fGetValue[1028] = new GetValInt((ref int value) => { value = m_poeSupErrDetect; return 0; });
+            m_fGetValue[1070] = new GetValInt((ref int value) => { value = m_errorSetting; return 0; });
+            m_fGetValue[1078] = new GetValInt((ref int value) => { value = m_autoDeleteDays; return 0; });
+            m_fGetValue[1079] = new GetValBool((ref bool value) => { value = 0 < m_autoDeleteDays; return 0; });
         }
 
         protected override void CreateSetValueTable()
         {
             base.CreateSetValueTable();
             ShiftBlocks(m_fSetValue);
+            m_fSetValue[1028] = new SetValInt(value => { m_poeSupErrDetect = value; return 0; });
+            m_fSetValue[1070] = new SetValInt(value => { m_errorSetting = value; return 0; });
+            m_fSetValue[1078] = new SetValInt(value => { m_autoDeleteDays = value; return 0; });
         }
 
         protected override void CreateGetStringTable()
@@ -109,10 +124,13 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             m_heldStrings = (Hashtable)m_tblStrings.Clone();
             ShiftBlocks(m_tblStrings);
             // The on/off settings of the blocks (SMTP authentication, network link check,
-            // automatic time setting) show the On/Off texts.
+            // automatic time setting) and the newer detections and deletion show the On/Off texts.
             m_tblStrings[620] = m_tblStrOnOff;
             m_tblStrings[683] = m_tblStrOnOff;
             m_tblStrings[687] = m_tblStrOnOff;
+            m_tblStrings[1028] = m_tblStrOnOff;
+            m_tblStrings[1070] = m_tblStrOnOff;
+            m_tblStrings[1079] = m_tblStrOnOff;
         }
 
         protected override void CreateCheckValueTable()
@@ -135,6 +153,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base.CreateGetOptionTable();
             m_heldGetOption = (Hashtable)m_fGetOption.Clone();
             ShiftBlocks(m_fGetOption);
+            GetOptNone onOff = (ref int[] options) => { options = m_optOnOff; return 0; };
+            m_fGetOption[1028] = onOff;
+            m_fGetOption[1070] = onOff;
+            m_fGetOption[1079] = onOff;
         }
 
         protected override void CreateGetTextPropTable()
@@ -142,6 +164,12 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             base.CreateGetTextPropTable();
             m_heldGetTxtProp = (Hashtable)m_fGetTxtProp.Clone();
             ShiftBlocks(m_fGetTxtProp);
+            // The day count as the page's box takes it: digits, up to the 999 it proposes.
+            m_fGetTxtProp[1078] = new GetTextProp((ref TextProperty properties) =>
+            {
+                properties = new TextProperty(1, 3, false, true, true, (int)TextProperty.enmStringTypeAllow.STR_ALLOW_NUMERIC, string.Empty);
+                return 0;
+            });
         }
     }
 }
