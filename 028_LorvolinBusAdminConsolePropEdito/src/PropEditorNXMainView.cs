@@ -132,15 +132,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
         /// <summary>
         /// Unsaved changes are offered for saving: Yes saves (and stays open if that fails), No
-        /// drops them, Cancel keeps the window open.
+        /// drops them, Cancel keeps the window open. The shown page is not stored on closing (the
+        /// ND400 editor's closing checks no page either), so its values never keep the window open.
         /// </summary>
         private void PropEditorNXMainView_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (null != m_curPage && !StorePage(m_curPage))
-            {
-                e.Cancel = true;
-                return;
-            }
             if (!IsChanged())
             {
                 return;
