@@ -175,6 +175,30 @@ namespace PropEditor.Tests
         }
 
         [Fact]
+        public void Nx_ADefaultFileOpensWithTheSystemPage_AndClosesWithoutMailSettings()
+        {
+            // The shipped default file of the latest NX100 (the record's initial values), as the
+            // SendCameraCGI menu starts it: its system page reads the kinds of the newer versions.
+            string file = Path.Combine(m_dir, "NX100_Latest.dat");
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "NX100_Latest.dat"), file);
+            byte[] before = File.ReadAllBytes(file);
+
+            EditorRun run = StartOffline("Nx1VLatest", file);
+            PropEditorNXMainView view = WaitForm<PropEditorNXMainView>();
+            Assert.Equal(2, OnUi(view, () => Find<ListBox>(view, "lstPages").Items.Count));
+            Assert.IsType<PageSystemManageView>(OnUi(view, () => view.CurrentPage));
+            // Data deletion on/off and days, PoE supply error detection, setting error detection.
+            int[] newer = { 510, 511, 513, 514 };
+            Assert.Equal(new[] { 511, 510, 513, 514 }, OnUi(view, () => view.CurrentPage.PageDataDS.PageDataDT.Rows.Cast<PageDataDS.PageDataDTRow>().Select(r => r.ItemID).Where(newer.Contains).ToArray()));
+            // The mail page as the file gives it (port 0, no addresses) is shown and the editor closed.
+            Assert.True(OnUi(view, () => view.SelectPage(1)));
+            Assert.Equal("0", OnUi(view, () => Find<TextBoxExt>(view, "txt_SMTPPort").Text));
+            Post(view, () => view.Close());
+            run.WaitExit();
+            Assert.Equal(before, File.ReadAllBytes(file));
+        }
+
+        [Fact]
         public void Nx_AStartFileThatIsRefused_OpensNoEditorAndStaysAsItWas()
         {
             string file = Path.Combine(m_dir, "nx100.bin");
