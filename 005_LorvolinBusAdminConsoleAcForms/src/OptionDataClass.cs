@@ -62,7 +62,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 			bool bOptionFlag = false;
 
 			// コピー先ファイル名を宣言と生成
-			string strPath = SharedInstance.DataPath + "\\" + XML_ADMINCONSOLE_FILENAME;
+			string strPath = Path.Combine(SharedInstance.DataPath, XML_ADMINCONSOLE_FILENAME);
 
 			// XMLファイルを取得
 			using(StreamReader objSr = new StreamReader(strPath, Encoding.GetEncoding(XML_ENCODE)))
@@ -118,7 +118,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 			if(!string.IsNullOrEmpty(strOption))
 			{
 				// コピー先ファイル名を宣言と生成
-				string strCopyPath = path + "\\" + XML_ADMINOPTION_FILENAME;
+				string strCopyPath = Path.Combine(path, XML_ADMINOPTION_FILENAME);
 
 				// XMLファイルを書込
 				using(StreamWriter objSw = new StreamWriter(strCopyPath, true, Encoding.GetEncoding(XML_ENCODE)))

@@ -209,6 +209,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     throw new SendCameraCGIException((int)eRET.ErrXmlOpen);
                 }
 
+                // オプションXMLがなければ(初回起動)、設定ファイルの既定値(OptionDefaultValue)から作る
+                OptionDataClass optionData = new OptionDataClass();
+                if (false == optionData.ExistFile(SharedInstance.AppDataPath))
+                {
+                    optionData.SaveFile(SharedInstance.AppDataPath);
+                }
+
                 // オプションXMLコントロールの実体化
                 m_sXmlCtrlOption = new XmlCtrl();
 

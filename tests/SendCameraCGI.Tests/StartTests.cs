@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -21,9 +23,13 @@ namespace SendCameraCGI.Tests
         public void BehindTheSignIn_TheMainWindowOpensWithTheGridAndTheMenu()
         {
             ToolHost host = new ToolHost();
+            // a new user: the tool makes the option file from the config's defaults, whose setting items show the columns
+            string option = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2", "AdminConsoleOption.xml");
+            Assert.False(File.Exists(option));
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
                 host.Start();
+                Assert.Contains("<IPAddress>on</IPAddress>", File.ReadAllText(option));
                 Assert.Equal(269, host.OnUi(() => MainApp.MainForm.dataGridView1.Columns.Count));
                 Assert.True(host.OnUi(() => MainApp.MainForm.dataGridView1.Visible && MainApp.MainForm.dataGridView1.Columns[3].Visible));
                 Assert.IsType<MenuPageIpSetup>(host.OnUi(() => MainApp.MainForm.GetMenuPage(1)));

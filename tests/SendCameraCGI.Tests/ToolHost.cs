@@ -12,7 +12,7 @@ namespace SendCameraCGI.Tests
 {
     /// <summary>
     /// Runs SendCameraCGI's MainApp.Main on its own STA thread, with its AppData folder in a temporary
-    /// XDG_CONFIG_HOME. The account is made through AuthenticationDataClass, as the sign-in tool's
+    /// XDG_CONFIG_HOME (a new user's: no option file yet). The account is made through AuthenticationDataClass, as the sign-in tool's
     /// registration does; the sign-in gate's mutex is held by the test itself.
     /// </summary>
     public sealed class ToolHost
@@ -25,7 +25,6 @@ namespace SendCameraCGI.Tests
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
             string appData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2");
             Directory.CreateDirectory(appData);
-            File.Copy(Path.Combine(SharedInstance.DataPath, "AdminConsoleOption.xml"), Path.Combine(appData, "AdminConsoleOption.xml"));
             AuthenticationDataClass account = new AuthenticationDataClass();
             account.TORVEZA.User = new AuthenticateManager().EncodeUserPass("operator");
             account.TORVEZA.Password = new AuthenticateManager().EncodeUserPass("Op3rator!");
