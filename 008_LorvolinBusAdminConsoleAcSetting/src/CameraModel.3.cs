@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using SystemAdmin = Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 
@@ -96,7 +97,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         public bool SupportedCameraCheck(SystemAdmin.ModelCamera model)
         {
-            return GetCameraClass(model);
+            // 機種の列挙子にない機種(機種情報の機種)は、設定を送れる機種クラスがあればサポート対象
+            CameraBase camera = null;
+            return GetCameraClass(model) || (!Enum.IsDefined(typeof(SystemAdmin.ModelCamera), model)
+                && GetDeviceClass((int)model, SystemAdmin.eSaDeviceKinds.Camera, ref camera) && SendCameraCgiClassCheck(camera.GetType()));
         }
 
         /// <summary>
@@ -112,6 +116,30 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 && (type != typeof(CameraExclusion))
                 && (type != typeof(CameraH265Exclusion));
         }
+
+        /// <summary>
+        /// 機種情報DBを持たないツール(SendCameraCGI)の機種情報：機種の列挙子にない機種のうち機種クラス("Camera" + 機種名、
+        /// 系列の基底 CameraH265* を除く)のある機種を、名前順に "WV-" + 機種名、機種番号 ClassModelNoBase からとする
+        /// </summary>
+        /// <returns>DeviceInfoBasic.DeviceModelNames にする機器種別ごとの機種情報</returns>
+        public static Dictionary<SystemAdmin.eSaDeviceKinds, ReadOnlyCollection<ModelInfo>> CreateClassModelNames()
+        {
+            List<ModelInfo> models = new List<ModelInfo>();
+            foreach (Type type in typeof(CameraBase).Assembly.GetTypes().Where(t => t.Name.StartsWith("Camera") && !t.Name.StartsWith("CameraH265")).OrderBy(t => t.Name, StringComparer.Ordinal))
+            {
+                int nDevType = -1;
+                int nModelNo = -1;
+                string strName = "WV-" + type.Name.Substring("Camera".Length);
+                if (SendCameraCgiClassCheck(type) && !type.IsAbstract && !DeviceInfoBasic.ChangeModelNo(strName, ref nDevType, ref nModelNo))
+                {
+                    models.Add(new ModelInfo(ClassModelNoBase + models.Count, strName));
+                }
+            }
+            return new Dictionary<SystemAdmin.eSaDeviceKinds, ReadOnlyCollection<ModelInfo>> { { SystemAdmin.eSaDeviceKinds.Camera, models.AsReadOnly() } };
+        }
+
+        /// <summary>機種の列挙子にない機種(CreateClassModelNames)の機種番号の起点</summary>
+        public const int ClassModelNoBase = 0x1000;
         #endregion
 
         #region プライベートメソッド

@@ -450,6 +450,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 s_deviceDetect = new DeviceDetect(NicNo);
                 // Camera setting manager actualization
                 s_cameraModel = new CameraModel();
+                // 機種情報DBはないので、機種の列挙子にない機種の機種情報はカメラ設定の機種クラスから
+                DeviceInfoBasic.DeviceModelNames = DeviceInfoBasic.DeviceModelNames ?? CameraModel.CreateClassModelNames();
                 // Start-up image + Order image display + Main form display
                 s_formtest = new SplashForm();
                 // Shown modelessly so it stays visible while the menu panel and main form are

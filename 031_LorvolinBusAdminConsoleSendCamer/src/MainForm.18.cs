@@ -115,7 +115,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                         if (MainApp.CameraModel.GetDeviceClass(modelValue, (SystemAdmin.eSaDeviceKinds)classValue, ref cameraBase))
                         {
-                            cameraBase.SetItemValue(CameraBase.DeviceProperty.DeviceName, frmDeviceInfo.ModelName);
+                            cameraBase.SetItemValue(CameraBase.DeviceProperty.ModelName, frmDeviceInfo.ModelName);
                             SelectChangeCamaraBase_MultiChALL((CameraBase)cameraBase, true);
                             cameraBase.SetItemValue(CameraBase.DeviceProperty.IpAddress, ConvertIp.ToString(cnvIpAddr));
                             cameraBase.SetItemValue(CameraBase.DeviceProperty.HttpPort, frmDeviceInfo.InputHttpsPortNo.ToString());
