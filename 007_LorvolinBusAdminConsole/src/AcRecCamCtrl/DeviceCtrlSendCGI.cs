@@ -119,7 +119,10 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 ProtocolHttp http = new ProtocolHttp(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password);
                 string ip = ConvertIp.ToString(dev.IpAddress.GetAddressBytes());
                 KeepSetdata(http, dev.Id, ip, ItemSettingBefore, IPAddrSettingBefore);
+                // 保存名も機器のスレッドが並んで書くので、KeepSetdata と同じく排他する
+                Lock(LockKids.Common, true);
                 SetDataFileName[dev.Id] = DeviceFileName(dev);
+                Lock(LockKids.Common, false);
 
                 int errState = 0;
                 int nRet = CreateCgiTexts(camera, dev.Version, ref errState);
