@@ -37,11 +37,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// <summary>機器エラー: IP アドレス重複</summary>
         public const int DEVICE_ERR_IP_ADDR_OVERLAPPING = 1;
 
-        /// <summary>一覧の通信状態(eState の送信結果と同じ値)</summary>
+        /// <summary>一覧の通信状態(State、実行の結果 DeviceState と同じ値: 成功 OK、失敗 GetError)</summary>
         public enum CameraDeviceNetStatus
         {
             Enable = eState.eSendOK,
-            Disable = eState.eSendNG,
+            Disable = eState.GetError,
         }
 
         /// <summary>機器エラー</summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using AcFormCtrl;
 using Lorvolin.Bus.AdminConsole.AcCamCtrl;
@@ -129,6 +130,14 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 if (0 != nRet)
                 {
                     return MakeDllRetCode((int)CameraBase.eErrClasses.ErrExecuteCGI, (int)CameraBase.eErrDetails.ErrCreateUploadCgiParameter);
+                }
+                if (CameraBase.eSendCGIExecuteType.EasyImageAdjust == (CameraBase.eSendCGIExecuteType)camera.ExecuteInfo)
+                {
+                    // 前後表示の「前」(BitmapBack)は、画質シーンを送る前のスナップショット
+                    Bitmap image = null;
+                    camera.CGISendResponseCodeBack = (CreateDeviceCtrlClass(Common.AcRecCamCtrlDevType.ACC, dev.ModelNo, dev.Version) as CamCtrl ?? new CamCtrl())
+                        .GetSnapshotCameraImage(dev.IpAddress, dev.HttpPort, dev.UserName, dev.Password, (0 >= camera.JpegImageSize) ? 640 : camera.JpegImageSize, ref image, dev.Https, dev.ChNo);
+                    camera.BitmapBack = image;
                 }
                 nRet = ExecCGIs(camera, http, ip);
                 if (!IsSuccess(nRet))
