@@ -126,5 +126,39 @@ namespace AcSettingCtrl.Tests
             camera.GetItemValue(DeviceProperty.H264Framerate1, ref rate);
             Assert.Equal(-1, rate);
         }
+
+        /// <summary>
+        /// Every easy image adjust preset of the family root and of SFV631L (which adds its own parameter kinds) becomes
+        /// CGI texts: a scene without a preset gives SuccessNone (1), none fails for a parameter without a template.
+        /// (SFV631L's own selector lists hold no "unselected" entry, so its store refuses a change from the unset value:
+        /// the selectors are written into its store directly.)
+        /// </summary>
+        [Fact]
+        public void EveryQualityScenePreset_BecomesCgiTexts()
+        {
+            CameraSettingTests.LoadWords();
+            foreach (CameraBase camera in new CameraBase[] { new CameraSW396(), new CameraSFV631L() })
+            {
+                int presets = 0;
+                for (int large = 0; large < (int)eQualitySceneSelectLarge.NoOfKinds; large++)
+                {
+                    for (int medium = 0; medium < (int)eQualitySceneSelectMedium.NoOfKinds; medium++)
+                    {
+                        for (int small = 0; small < (int)eQualitySceneSelectSmall.NoOfKinds; small++)
+                        {
+                            object[] store = (object[])typeof(CameraBase).GetField("m_PropertyValue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(camera);
+                            store[(int)DeviceProperty.QualitySceneSelectLarge] = large;
+                            store[(int)DeviceProperty.QualitySceneSelectMedium] = medium;
+                            store[(int)DeviceProperty.QualitySceneSelectSmall] = small;
+                            int err = 0;
+                            int ret = camera.CreateCgiTexts3("1.00", ref err);
+                            Assert.True(0 == ret || 1 == ret, camera.GetType().Name + " " + large + "/" + medium + "/" + small + ": " + ret);
+                            presets += (0 == ret && 0 < camera.CgiSendTable.Count) ? 1 : 0;
+                        }
+                    }
+                }
+                Assert.True(10 < presets, camera.GetType().Name + ": " + presets);
+            }
+        }
     }
 }
