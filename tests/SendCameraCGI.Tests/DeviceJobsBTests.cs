@@ -31,13 +31,10 @@ namespace SendCameraCGI.Tests
             Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the window stays open");
         }
 
-        /// <summary>Starts the tool with one stand-in camera found by the search, answering the question to get its settings; the camera's row is checked</summary>
-        private static BootpDevice.BootpDevice Start(ToolHost host, string getSettings = "No")
+        /// <summary>Starts the tool with a stand-in camera of each model found by the search, answering the question to get their settings; the rows are checked</summary>
+        private static BootpDevice.BootpDevice[] Start(ToolHost host, string getSettings = "No")
         {
-            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-21", IpAddr = "127.0.0.1", Model = "WV-NP502" };
-            device.StartHttp(0);
-            device.Start();
-            ProtocolBootP.SearchPort = device.Port;
+            BootpDevice.BootpDevice[] devices = Found(Models, "127.0.0.81", "127.0.0.82", "127.0.0.83");
             host.Start();
             MainApp.MainForm.BeginInvoke(new Action(() => Find<Button>(MainApp.MainForm.GetMenuPage(1), "buttonSearch").PerformClick()));
             Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), getSettings);
@@ -52,7 +49,7 @@ namespace SendCameraCGI.Tests
                 all.CheckState = CheckState.Checked;
                 return typeof(MainForm).GetMethod("chkAllCamera_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(MainApp.MainForm, new object[] { all, EventArgs.Empty });
             });
-            return device;
+            return devices;
         }
 
         [Fact]
@@ -62,13 +59,13 @@ namespace SendCameraCGI.Tests
             string dir = TempDir();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                BootpDevice.BootpDevice device = Start(host);
+                BootpDevice.BootpDevice[] devices = Start(host);
                 Tool("toolStripSave");
                 FileDialog(Path.Combine(dir, "site"), "Save");
                 string list = Path.Combine(dir, "CameraConfig_site.csv");
                 Assert.True(SpinWait.SpinUntil(() => File.Exists(Path.Combine(dir, "SetupMenu_site.csv")), 10000), "no setting value list: " + string.Join(" ", Directory.GetFiles(dir)) + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
                 Assert.Equal(new byte[] { 0xFF, 0xFE }, File.ReadAllBytes(list).Take(2));
-                Assert.Contains("00-80-45-00-00-21", File.ReadAllText(list, System.Text.Encoding.Unicode));
+                Assert.All(devices, d => Assert.Contains(d.Mac + "\t", File.ReadAllText(list, System.Text.Encoding.Unicode)));
 
                 Tool("toolStripNew");
                 Assert.True(SpinWait.SpinUntil(() => 0 == host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Count), 10000), "the list stays");
@@ -81,7 +78,7 @@ namespace SendCameraCGI.Tests
                 string optionFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2", "AdminConsoleOption.xml");
                 Assert.True(SpinWait.SpinUntil(() => File.ReadAllText(optionFile).Contains("<ProcessNumber>7</ProcessNumber>"), 10000), File.ReadAllText(optionFile));
                 host.Stop();
-                device.Stop();
+                Stop(devices);
             }
         }
 
@@ -92,7 +89,7 @@ namespace SendCameraCGI.Tests
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                BootpDevice.BootpDevice device = Start(host);
+                BootpDevice.BootpDevice[] devices = Start(host);
                 Tool("toolStripRepoWiz");
                 // the settings were not read since the search: the tool says the report data is not the latest
                 Press(WaitForm(f => f.GetType().Name == "MessageBoxForm"), "OK");
@@ -101,7 +98,7 @@ namespace SendCameraCGI.Tests
                 Assert.Equal("False False", host.OnUi(() => excel.Enabled + " " + excel.Checked));
                 report.Invoke(new Action(() => report.DialogResult = DialogResult.Cancel));
                 host.Stop();
-                device.Stop();
+                Stop(devices);
             }
         }
 
@@ -118,7 +115,7 @@ namespace SendCameraCGI.Tests
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                BootpDevice.BootpDevice gate = Start(host, "Yes");
+                BootpDevice.BootpDevice[] devices = Start(host, "Yes");
                 Click(11, "buttonIEEE802");
                 IEEE802Setting form = WaitForm<IEEE802Setting>();
                 // the dialog is loaded (its Load sets the radio buttons from the last values) once a control has the focus
@@ -133,10 +130,9 @@ namespace SendCameraCGI.Tests
                 form.BeginInvoke(new Action(() => Find<Button>(form, "btnSend").PerformClick()));
                 Answer("Yes");
                 Finish();
-                Assert.Equal("1 dot1x Secret12", gate.Settings["IEEE802_1x_Setting"] + " " + gate.Settings["UserId"] + " " + gate.Settings["Password"]);
+                Assert.All(devices, d => Assert.Equal("1 dot1x Secret12", d.Settings["IEEE802_1x_Setting"] + " " + d.Settings["UserId"] + " " + d.Settings["Password"]));
                 host.Stop();
-                gate.Stop();
-                gate.StopHttp();
+                Stop(devices);
             }
         }
 
@@ -146,15 +142,14 @@ namespace SendCameraCGI.Tests
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                BootpDevice.BootpDevice gate = Start(host, "Yes");
-                gate.Settings["cam_title"] = "Lobby";
+                BootpDevice.BootpDevice[] devices = Start(host, "Yes");
+                Array.ForEach(devices, d => d.Settings["cam_title"] = "Lobby");
                 Click(9, "buttonDataInitial");
                 Answer("Yes");
                 Finish();
-                Assert.Equal("Camera1 1", gate.Settings["cam_title"] + " " + gate.Restarts);
+                Assert.Equal(devices.Select(d => d.Title + " 1"), devices.Select(d => d.Settings["cam_title"] + " " + d.Restarts));
                 host.Stop();
-                gate.Stop();
-                gate.StopHttp();
+                Stop(devices);
             }
         }
 
@@ -167,7 +162,7 @@ namespace SendCameraCGI.Tests
             File.WriteAllText(list, "#set_basic?cam_title=Wrong\r\nset_basic?cam_title=Lobby\r\ngetinfo\r\n");
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                BootpDevice.BootpDevice gate = Start(host, "Yes");
+                BootpDevice.BootpDevice[] devices = Start(host, "Yes");
                 Click(10, "buttonCGIListSend");
                 CGIListSend form = WaitForm<CGIListSend>();
                 form.BeginInvoke(new Action(() => Find<Button>(form, "btnCGIListFolder").PerformClick()));
@@ -177,14 +172,13 @@ namespace SendCameraCGI.Tests
                 form.BeginInvoke(new Action(() => Find<Button>(form, "btnOK").PerformClick()));
                 Answer("Yes");
                 Finish();
-                Assert.Equal("Lobby", gate.Settings["cam_title"]);
-                string responses = File.ReadAllText(Directory.GetFiles(Path.Combine(dir, "responses")).Single());
+                Assert.All(devices, d => Assert.Equal("Lobby", d.Settings["cam_title"]));
+                string responses = string.Concat(Directory.GetFiles(Path.Combine(dir, "responses")).Select(File.ReadAllText));
                 Assert.Contains("/cgi-bin/set_basic?cam_title=Lobby", responses);
-                Assert.Contains("MODEL=WV-NP502", responses);
+                Assert.All(Models, m => Assert.Contains("MODEL=" + m, responses));
                 Assert.DoesNotContain("Wrong", responses);
                 host.Stop();
-                gate.Stop();
-                gate.StopHttp();
+                Stop(devices);
             }
         }
     }

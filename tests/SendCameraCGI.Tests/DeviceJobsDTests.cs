@@ -15,82 +15,100 @@ namespace SendCameraCGI.Tests
     /// <summary>The IP setup and image adjust jobs, against a stand-in camera</summary>
     public class DeviceJobsDTests
     {
-        /// <summary>The user edits the found camera's address (batch change on) and sets it: the tool reads the camera's settings over HTTP and changes its address by BootP</summary>
+        /// <summary>The user edits each found camera's address (batch change on) and sets them: the tool reads the cameras' settings over HTTP and changes their addresses by BootP</summary>
         [Fact]
         public void IpSetup_TheIpPageGivesTheCameraItsNewAddress()
         {
-            BootpDevice.BootpDevice gate = Camera("127.0.0.71", "Gate");
-            gate.SubnetMask = "255.0.0.0";
-            gate.Gateway = "127.0.0.1";
-            ProtocolBootP.SearchPort = gate.Port;
+            BootpDevice.BootpDevice[] devices = Found(Models, "127.0.0.71", "127.0.0.74", "127.0.0.76");
+            foreach (BootpDevice.BootpDevice device in devices)
+            {
+                device.SubnetMask = "255.0.0.0";
+                device.Gateway = "127.0.0.1";
+            }
             ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
                 host.Start();
                 Click(1, "buttonSearch");
                 Answer("No");
-                WaitRows(host, 1);
-                Click(1, "buttonIpAddrEdit");
-                // the boxes are filled when the window has loaded
-                IpSetupDetailForm form = WaitForm<IpSetupDetailForm>(f => "" != Find<TextBox>(f, "txtHttpPortNo").Text);
-                form.Invoke(new Action(() =>
+                WaitRows(host, 3);
+                string[] ips = Rows(host, CameraBase.DeviceProperty.MachineIPAdr);
+                for (int row = 0; row < ips.Length; row++)
                 {
-                    Find<CheckBox>(form, "chkEasyIPSetup").Checked = true;
-                    Find<TextBox>(form, "txtIP4").Text = "72";
-                }));
-                form.BeginInvoke(new Action(() => Find<Button>(form, "btnSaveProperty").PerformClick()));
-                Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the window stays open");
+                    // one camera checked at a time: the detail window edits it
+                    Check(host, row);
+                    Click(1, "buttonIpAddrEdit");
+                    // the boxes are filled when the window has loaded
+                    IpSetupDetailForm form = WaitForm<IpSetupDetailForm>(f => "" != Find<TextBox>(f, "txtHttpPortNo").Text);
+                    form.Invoke(new Action(() =>
+                    {
+                        Find<CheckBox>(form, "chkEasyIPSetup").Checked = true;
+                        Find<TextBox>(form, "txtIP4").Text = (int.Parse(ips[row].Split('.')[3]) + 1).ToString();
+                    }));
+                    form.BeginInvoke(new Action(() => Find<Button>(form, "btnSaveProperty").PerformClick()));
+                    Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the window stays open");
+                }
+                Check(host, 0, 1, 2);
                 Click(1, "buttonIpAddrSet");
                 Answer("Yes");
-                Assert.True(SpinWait.SpinUntil(() => "127.0.0.72" == gate.IpAddr && 1 == ToolHost.OpenForms().Count, 30000),
-                    gate.IpAddr + " / " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
-                Assert.Equal(new[] { "127.0.0.72" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr));
+                Assert.True(SpinWait.SpinUntil(() => devices.All(d => d.IpAddr.EndsWith("2") || d.IpAddr.EndsWith("5") || d.IpAddr.EndsWith("7")) && 1 == ToolHost.OpenForms().Count, 30000),
+                    string.Join(",", devices.Select(d => d.IpAddr)) + " / " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+                Assert.Equal(new[] { "127.0.0.72", "127.0.0.75", "127.0.0.77" }, devices.Select(d => d.IpAddr));
+                Assert.Equal(new[] { "127.0.0.72", "127.0.0.75", "127.0.0.77" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr).OrderBy(ip => ip));
                 host.Stop();
             }
-            gate.Stop();
-            gate.StopHttp();
+            Stop(devices);
         }
 
         /// <summary>The user picks a quality scene on the image adjust page and runs it on a connected camera (found, settings read): the scene's settings reach the camera, the run ends in the before/after view and its refresh takes the snapshots</summary>
         [Fact]
         public void ImageAdjust_AQualitySceneRunReachesTheCamera_TheBeforeAfterViewTakesItsSnapshots()
         {
-            BootpDevice.BootpDevice gate = Camera("127.0.0.73", "Gate");
-            ProtocolBootP.SearchPort = gate.Port;
+            BootpDevice.BootpDevice[] devices = Found(Models, "127.0.0.73", "127.0.0.78", "127.0.0.79");
             ToolHost host = new ToolHost();
-            // the quality scene item is switched on in the option's setting items
-            string option = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2", "AdminConsoleOption.xml");
-            File.WriteAllText(option, File.ReadAllText(option).Replace("<QualitySceneSelect>off<", "<QualitySceneSelect>on<"));
+            // the quality scene item is switched on in the option's setting items (the option file made as the tool makes it)
+            string appData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2");
+            new OptionDataClass().SaveFile(appData);
+            string option = Path.Combine(appData, "AdminConsoleOption.xml");
+            File.WriteAllText(option, File.ReadAllText(option).Replace("<QualitySceneSelect>off<", "<QualitySceneSelect>on<"), System.Text.Encoding.Unicode);
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
                 host.Start();
                 Click(1, "buttonSearch");
                 Answer("No");
-                WaitRows(host, 1);
+                WaitRows(host, 3);
                 Click(1, "buttonGetSetData");
                 Answer("Yes");
                 Answer("OK");
                 CloseProgress();
-                CameraBase camera = null;
-                MainApp.DeviceDetect.GetCameraInstance(host.OnUi(() => (int)MainApp.MainForm.dataGridView1.Rows[0].Cells[0].Value), ref camera);
-                int settings = gate.Settings.Count;
+                CameraBase[] cameras = host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells[0].Value).ToArray()).Select(id =>
+                {
+                    CameraBase camera = null;
+                    MainApp.DeviceDetect.GetCameraInstance(id, ref camera);
+                    return camera;
+                }).ToArray();
+                int[] settings = devices.Select(d => d.Settings.Count).ToArray();
                 // large item "advanced" (brightness: brighter image) and run
                 MenuPageImageAdjust page = host.OnUi(() => (MenuPageImageAdjust)MainApp.MainForm.GetMenuPage(3));
                 host.OnUi(() => ((ComboBoxExt)page.CmbLargeItems).SetInternalVal(1));
                 Click(3, "buttonQualitySceneSelectRun");
                 Answer("Yes");
-                Answer("OK");
+                // the H.265 family's classes have no quality scene presets: that camera's run fails, and the run ends in the errors box
+                Assert.Equal(CmnForm.GetWord(77123042), Answer("OK"));
                 CloseProgress();
-                Assert.True(settings < gate.Settings.Count, string.Join(";", gate.Settings.Select(kv => kv.Key + "=" + kv.Value)));
-                // the run ends in the before/after view, whose refresh takes the snapshots
+                Assert.Equal(new[] { true, true, false }, devices.Select((d, i) => settings[i] < d.Settings.Count));
+                Assert.Equal(new[] { "OK", "OK", "NG" }, Status(host).Zip(Rows(host, CameraBase.DeviceProperty.BasicModelName), (status, model) => Array.IndexOf(Models, model) + status).OrderBy(r => r).Select(r => r.Substring(1)));
+                // the run ends in the before/after view: its "before" pane shows the snapshot taken before the scene was sent, its refresh takes the current ones
                 Assert.True(host.OnUi(() => MainApp.MainForm.pnlThumbnailBeforeAfter.Visible));
+                Func<CameraBase, object> model = c => { object name = null; c.GetItemValue(CameraBase.DeviceProperty.BasicModelName, ref name); return name; };
+                Assert.Equal(new int?[] { 640, 640, null }, Models.Select(m => cameras.Single(c => m.Equals(model(c))).BitmapBack?.Width));
                 Click(3, "buttonRefresh");
-                Assert.True(SpinWait.SpinUntil(() => null != camera.BitmapData, 30000), string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
-                Assert.Equal(640, camera.BitmapData.Width);
+                Assert.True(SpinWait.SpinUntil(() => cameras.All(c => null != c.BitmapData), 30000), string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
+                Assert.All(cameras, c => Assert.Equal(640, c.BitmapData.Width));
                 Assert.True(SpinWait.SpinUntil(() => 1 == ToolHost.OpenForms().Count, 30000), "the snapshot run does not end");
                 host.Stop();
             }
-            gate.StopHttp();
+            Stop(devices);
         }
     }
 }

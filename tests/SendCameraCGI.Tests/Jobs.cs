@@ -1,10 +1,12 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcForms;
+using Lorvolin.Bus.AdminConsole.AcProtocol;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
 using Xunit;
@@ -43,17 +45,45 @@ namespace SendCameraCGI.Tests
             return text;
         }
 
+        /// <summary>The models of the job tests as search finds them: WV-NP502 and a camera of two other families each
+        /// (the SW396 family's WV-SFV110 and the H.265 family's WV-S1131, known by their camera classes)</summary>
+        internal static readonly string[] Models = { "WV-NP502", "WV-SFV110", "WV-S1131" };
+
+        /// <summary>The same three families as the add window's model list offers them (WV-SF132 an S series, WV-SFV631L an H.265 model)</summary>
+        internal static readonly string[] ListedModels = { "WV-NP502", "WV-SF132", "WV-SFV631L" };
+
         /// <summary>A stand-in camera answering on its own loopback address (port 0: a free one)</summary>
-        internal static BootpDevice.BootpDevice Camera(string ip, string title, int port = 0, string password = "12345")
+        internal static BootpDevice.BootpDevice Camera(string ip, string title, int port = 0, string password = "12345", string model = "WV-NP502")
         {
-            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-" + ip.Split('.')[3], IpAddr = ip, Model = "WV-NP502", Title = title, Password = password };
+            BootpDevice.BootpDevice device = new BootpDevice.BootpDevice(0) { Mac = "00-80-45-00-00-" + ip.Split('.')[3], IpAddr = ip, Model = model, Title = title, Password = password };
             device.StartHttp(port);
             device.Start();
             return device;
         }
 
-        /// <summary>Adds cameras by IP range (the offline mode of DeviceInfoForm)</summary>
-        internal static void Add(string from, string to, int port)
+        /// <summary>Stand-in cameras of the given models found by one search (each passes the request on to the next), titled by their address</summary>
+        internal static BootpDevice.BootpDevice[] Found(string[] models, params string[] ips)
+        {
+            BootpDevice.BootpDevice[] devices = ips.Select((ip, i) => Camera(ip, "Cam" + ip.Split('.')[3], 0, "12345", models[i])).ToArray();
+            for (int i = 1; i < devices.Length; i++)
+            {
+                devices[i - 1].NextPort = devices[i].Port;
+            }
+            ProtocolBootP.SearchPort = devices[0].Port;
+            return devices;
+        }
+
+        internal static void Stop(BootpDevice.BootpDevice[] devices)
+        {
+            foreach (BootpDevice.BootpDevice device in devices)
+            {
+                device.Stop();
+                device.StopHttp();
+            }
+        }
+
+        /// <summary>Adds cameras of a model by IP range (the offline mode of DeviceInfoForm)</summary>
+        internal static void Add(string from, string to, int port, string modelName = "WV-NP502")
         {
             Click(1, "buttonAdd");
             DeviceInfoForm form = WaitForm<DeviceInfoForm>();
@@ -61,7 +91,7 @@ namespace SendCameraCGI.Tests
             {
                 Find<RadioButton>(form, "rbOffline").Checked = true;
                 ComboBox model = Find<ComboBox>(form, "cmbModel");
-                model.SelectedIndex = model.FindStringExact("WV-NP502");
+                model.SelectedIndex = model.FindStringExact(modelName);
                 Find<TextBox>(form, "txtIpAddrFrom").Text = from;
                 Find<TextBox>(form, "txtIpAddrTo").Text = to;
                 Find<TextBox>(form, "txtHttp").Text = port.ToString();
@@ -69,6 +99,7 @@ namespace SendCameraCGI.Tests
                 Find<TextBox>(form, "txtPassword").Text = "12345";
             }));
             form.BeginInvoke(new Action(() => Find<Button>(form, "btnAddSave").PerformClick()));
+            Assert.True(SpinWait.SpinUntil(() => !ToolHost.OpenForms().Contains(form), 10000), "the add window stays open");
         }
 
         /// <summary>The grid's rows as the cells of the given settings, joined by blanks</summary>
@@ -77,6 +108,23 @@ namespace SendCameraCGI.Tests
             MainForm main = MainApp.MainForm;
             return host.OnUi(() => main.dataGridView1.Rows.Cast<DataGridViewRow>()
                 .Select(r => string.Join(" ", columns.Select(c => r.Cells[main.GetGridColumn(c)].Value))).ToArray());
+        }
+
+        /// <summary>Each row's status icon: OK (one of the OK images, by the row's last job), NG or ""</summary>
+        internal static string[] Status(ToolHost host)
+        {
+            MainForm main = MainApp.MainForm;
+            Func<string, Bitmap> icon = name =>
+            {
+                Bitmap image = new Bitmap(typeof(MainForm).Assembly.GetManifestResourceStream("SendCameraCGI.Properties.Resources.State" + name + ".png"));
+                image.MakeTransparent(Color.Magenta);
+                return image;
+            };
+            Bitmap[] icons = { icon("OK"), icon("OK2"), icon("OK3"), icon("NG") };
+            Func<Bitmap, Bitmap, bool> same = (a, b) => a.Size == b.Size
+                && Enumerable.Range(0, a.Width * a.Height).All(i => a.GetPixel(i % a.Width, i / a.Width) == b.GetPixel(i % a.Width, i / a.Width));
+            return host.OnUi(() => main.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[main.GetGridColumn(CameraBase.DeviceProperty.State)].Value as Bitmap)
+                .Select(b => (null == b) ? "" : same(b, icons[3]) ? "NG" : icons.Take(3).Any(i => same(b, i)) ? "OK" : "other").ToArray());
         }
 
         internal static void WaitRows(ToolHost host, int count)
