@@ -444,10 +444,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
             else if (obj != null && typeof(T) == typeof(string))
             {
-                // 文字列で取る値(一覧の表示)は、選択肢のある値ならその表示文字列、それ以外は値の文字列
+                // 文字列で取る値(一覧の表示)は、選択肢のある値ならその表示文字列、未設定は空、それ以外は値の文字列
                 List<LanguageItemInfo> list = null;
                 int nIndex = ((obj is Enum || obj is int) && -1 != GetPropertyStringTable(type, ref list)) ? SearchItemProperty(list, Convert.ToInt32(obj)) : -1;
-                value = (T)(object)((0 <= nIndex) ? list[nIndex].ValueStr : Convert.ToString(obj));
+                value = (T)(object)((0 <= nIndex) ? list[nIndex].ValueStr : UNSET_PROPERTY.Equals(obj) ? string.Empty : Convert.ToString(obj));
             }
             else
             {
