@@ -294,7 +294,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eCamParamKinds.CamCgiSetDataH264MulticastTtl, @"H264MLTTL={0}" },
                 { eCamParamKinds.CamCgiSetDataH264MulticastTtl_2, @"H264MLTTL_2={0}" },
 
-                // 簡単画質調整のプリセット(CameraSW396.4・機種の .4)が使う種別。パラメータ名を示すファイルはないので、種別名から付ける
+                // 簡単画質調整のプリセット(CameraSW396.4・機種の .4・SW458 系)が使う種別。パラメータ名を示すファイルはないので、種別名から付ける
                 // (第3・第4ストリームは第1・第2と同じ名前、JPEG の _2/_3 は jpeg2/jpeg3、Ex は元の種別と同じ、スーパーダイナミックは sd)
                 { eCamParamKinds.CamParmH264AbrBandwidthMax_3, @"avbr_bandwidth_max={0}" },
                 { eCamParamKinds.CamParmH264AbrBandwidthMax_4, @"avbr_bandwidth_max={0}" },
@@ -371,6 +371,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eCamParamKinds.CamParmSmartShade2, @"smart_shade2={0}" },
                 { eCamParamKinds.CamParmSuperDynamic, @"sd={0}" },
                 { eCamParamKinds.CamParmWbControl, @"wb_control={0}" },
+                { eCamParamKinds.CamParmColorLevel, @"color_level={0}" },
+                { eCamParamKinds.CamParmBlackCancel, @"black_cancel={0}" },
+                { eCamParamKinds.CamParmWhiteLevel, @"white_level={0}" },
+                { eCamParamKinds.CamParmColorLevelYellow, @"color_level_yellow={0}" },
+                { eCamParamKinds.CamParmSharp, @"sharp={0}" },
+                { eCamParamKinds.CamParmChroma, @"chroma={0}" },
+                { eCamParamKinds.CamParmHardcrush, @"hardcrush={0}" },
+                { eCamParamKinds.CamParmNrspeed, @"nrspeed={0}" },
+                { eCamParamKinds.CamParmLightingCompen, @"lighting_compen={0}" },
+                { eCamParamKinds.CamParmContr, @"contr={0}" },
+                { eCamParamKinds.CamParmBrighter, @"brighter={0}" },
             };
         }
 

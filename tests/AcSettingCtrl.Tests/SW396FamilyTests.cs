@@ -128,7 +128,7 @@ namespace AcSettingCtrl.Tests
         }
 
         /// <summary>
-        /// Every easy image adjust preset of the family root and of SFV631L (which adds its own parameter kinds) becomes
+        /// Every easy image adjust preset of the family root and of SFV631L and SW458 (which add their own parameter kinds) becomes
         /// CGI texts: a scene without a preset gives SuccessNone (1), none fails for a parameter without a template.
         /// (SFV631L's own selector lists hold no "unselected" entry, so its store refuses a change from the unset value:
         /// the selectors are written into its store directly.)
@@ -137,7 +137,7 @@ namespace AcSettingCtrl.Tests
         public void EveryQualityScenePreset_BecomesCgiTexts()
         {
             CameraSettingTests.LoadWords();
-            foreach (CameraBase camera in new CameraBase[] { new CameraSW396(), new CameraSFV631L() })
+            foreach (CameraBase camera in new CameraBase[] { new CameraSW396(), new CameraSFV631L(), new CameraSW458() })
             {
                 int presets = 0;
                 for (int large = 0; large < (int)eQualitySceneSelectLarge.NoOfKinds; large++)
