@@ -13,7 +13,7 @@ using static SendCameraCGI.Tests.Jobs;
 
 namespace SendCameraCGI.Tests
 {
-    /// <summary>The toolbar jobs (camera list, option, download, report) and the maintenance, CGI list and IEEE802.1X pages, against a stand-in camera</summary>
+    /// <summary>The toolbar jobs (camera list, option, download, report) and the maintenance, CGI list and IEEE802.1X pages, against stand-in cameras</summary>
     public class DeviceJobsBTests
     {
         private static Form WaitForm(Func<Form, bool> match)

@@ -12,7 +12,7 @@ using static SendCameraCGI.Tests.Jobs;
 
 namespace SendCameraCGI.Tests
 {
-    /// <summary>The IP setup and image adjust jobs, against a stand-in camera</summary>
+    /// <summary>The IP setup and image adjust jobs, against stand-in cameras</summary>
     public class DeviceJobsDTests
     {
         /// <summary>The user edits each found camera's address (batch change on) and sets them: the tool reads the cameras' settings over HTTP and changes their addresses by BootP</summary>
@@ -51,16 +51,16 @@ namespace SendCameraCGI.Tests
                 Check(host, 0, 1, 2);
                 Click(1, "buttonIpAddrSet");
                 Answer("Yes");
-                Assert.True(SpinWait.SpinUntil(() => devices.All(d => d.IpAddr.EndsWith("2") || d.IpAddr.EndsWith("5") || d.IpAddr.EndsWith("7")) && 1 == ToolHost.OpenForms().Count, 30000),
+                string[] changed = { "127.0.0.72", "127.0.0.75", "127.0.0.77" };
+                Assert.True(SpinWait.SpinUntil(() => changed.SequenceEqual(devices.Select(d => d.IpAddr)) && 1 == ToolHost.OpenForms().Count, 30000),
                     string.Join(",", devices.Select(d => d.IpAddr)) + " / " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
-                Assert.Equal(new[] { "127.0.0.72", "127.0.0.75", "127.0.0.77" }, devices.Select(d => d.IpAddr));
-                Assert.Equal(new[] { "127.0.0.72", "127.0.0.75", "127.0.0.77" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr).OrderBy(ip => ip));
+                Assert.Equal(changed, Rows(host, CameraBase.DeviceProperty.MachineIPAdr).OrderBy(ip => ip));
                 host.Stop();
             }
             Stop(devices);
         }
 
-        /// <summary>The user picks a quality scene on the image adjust page and runs it on a connected camera (found, settings read): the scene's settings reach the camera, the run ends in the before/after view and its refresh takes the snapshots</summary>
+        /// <summary>The user picks a quality scene on the image adjust page and runs it on the connected cameras (found, settings read): the scene's settings reach them, the run ends in the before/after view and its refresh takes the snapshots</summary>
         [Fact]
         public void ImageAdjust_AQualitySceneRunReachesTheCamera_TheBeforeAfterViewTakesItsSnapshots()
         {
