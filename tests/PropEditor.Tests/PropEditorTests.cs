@@ -190,6 +190,7 @@ namespace PropEditor.Tests
             // Data deletion on/off and days, PoE supply error detection, setting error detection.
             int[] newer = { 510, 511, 513, 514 };
             Assert.Equal(new[] { 511, 510, 513, 514 }, OnUi(view, () => view.CurrentPage.PageDataDS.PageDataDT.Rows.Cast<PageDataDS.PageDataDTRow>().Select(r => r.ItemID).Where(newer.Contains).ToArray()));
+            Assert.Empty(OnUi(view, () => view.CurrentPage.PageDataDS.PageDataDT.Rows.Cast<PageDataDS.PageDataDTRow>().Where(r => string.IsNullOrEmpty(r.Title)).Select(r => r.ItemID).ToArray()));
             // The mail page as the file gives it (port 0, no addresses) is shown and the editor closed.
             Assert.True(OnUi(view, () => view.SelectPage(1)));
             Assert.Equal("0", OnUi(view, () => Find<TextBoxExt>(view, "txt_SMTPPort").Text));
