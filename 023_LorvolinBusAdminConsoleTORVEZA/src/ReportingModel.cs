@@ -501,7 +501,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(0, 1, ConvertIp.ToString(ConvertIp.ToInt(devInfo.IpAddress))));
 
                     // No.2
-                    devData.GetItemValue(DevSettingData.DeviceProperty.CameraTitle, ref outValue);
+                    devData.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref outValue);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 0, wordCameraTitle));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 1, (string)outValue));
 
@@ -522,7 +522,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 3, devInfo.Version));
 
                     // No.7
-                    devData.GetItemValue(DevSettingData.DeviceProperty.HttpPort, ref outValue);
+                    devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref outValue);
                     if (devInfo.Https == false)
                     {
                         // The connection cell reads as the protocol word, a slash and the port.
@@ -829,7 +829,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(0, 1, ConvertIp.ToString(ConvertIp.ToInt(devInfo.IpAddress))));
 
                         // No.2
-                        devData.GetItemValue(DevSettingData.DeviceProperty.CameraTitle, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref outValue);
 
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 0, wordCameraTitle));
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 1, (string)outValue));
@@ -853,7 +853,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(1, 3, devInfo.Version));
 
                         // No.7
-                        devData.GetItemValue(DevSettingData.DeviceProperty.HttpPort, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref outValue);
                         if (devInfo.Https == false)
                         {
                             dispUrl = string.Format("{0}/{1}", wordHttp, outValue);
