@@ -52,10 +52,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     dataEndColumn = (int)DevProp.USAGE_START_DATE;
                 }
-                // Six columns, PARTNER_APP1_NAME to PARTNER_APP3_VERSION. They are filled as three
-                // name/version pairs in the device rows.
+                // Two columns, PARTNER_APP1_NAME and PARTNER_APP3_VERSION. The device rows fill them
+                // with as many name/version pairs as they hold (one), as the loader takes no more
+                // fields than the title rows have.
                 int extAppDataCol = (int)DevProp.PARTNER_APP1_NAME;
                 int extAppDataColEnd = (int)DevProp.PARTNER_APP3_VERSION;
+                int partnerAppPairs = (extAppDataColEnd - extAppDataCol + 1) / 2;
                 int regKeyColumn = (int)DevProp.REGISTRATION_KEY;
                 int regKeyColumnEnd = (int)DevProp.REGISTRATION_KEY;
                 string bitrateUnit = AcCommon.SharedInstance.Wording.GetWord((int)NumberDefine.WordNo.WORD_NO_BITRATE_UNIT);
@@ -622,9 +624,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     }
 
                     object applicationInfo = null;
-                    // The same EXT_APP_INFO value is read again. Here it is searched for partner
+                    // The same ExtSoftAppInfo value is read again. Here it is searched for partner
                     // licences, not for extension kinds.
-                    dev.GetItemValue(DevProp.EXT_APP_INFO, ref applicationInfo);
+                    dev.GetItemValue(DevProp.ExtSoftAppInfo, ref applicationInfo);
                     ExtensionAppInfo[] PSSToolsAppLicationInfo = null;
                     if (applicationInfo != null)
                     {
@@ -637,9 +639,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         foreach (var pssApp in PSSToolsAppLicationInfo)
                         {
                             // Only FuncId values from 8192 to 65279 inclusive count as partner
-                            // licences. int.Parse throws on a non-numeric id, and that ends the
-                            // whole export through the catch below.
-                            if (!string.IsNullOrEmpty(pssApp.FuncId) && int.Parse(pssApp.FuncId) >= 8192 && int.Parse(pssApp.FuncId) <= 65279)
+                            // licences, up to the pairs the title rows hold. int.Parse throws on a
+                            // non-numeric id, and that ends the whole export through the catch below.
+                            if (validCount < partnerAppPairs && !string.IsNullOrEmpty(pssApp.FuncId) && int.Parse(pssApp.FuncId) >= 8192 && int.Parse(pssApp.FuncId) <= 65279)
                             {
                                 appLicensePartnerName = pssApp.PartnerApplicationName;
                                 appLicenseFirstName = string.Empty;
@@ -666,10 +668,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             }
                         }
 
-                        // Pads to three pairs. For example, one licence adds two empty pairs,
-                        // which is four tabs. With three or more licences the loop does not run.
-                        // With no extension info at all, this block writes nothing.
-                        for (var i = 0; i < (3 - validCount); i++)
+                        // Pads to the pairs the title rows hold. With no licence that is one
+                        // empty pair, two tabs. With no extension info at all, this block writes
+                        // nothing.
+                        for (var i = 0; i < (partnerAppPairs - validCount); i++)
                         {
                             sw.Write("\t\t");
                         }

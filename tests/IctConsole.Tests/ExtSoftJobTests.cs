@@ -50,7 +50,7 @@ namespace IctConsole.Tests
         }
 
         /// <summary>The extension software update (StartExtensionSoftwareUpdate): the work copies, the info job, copied back</summary>
-        private static void UpdateInfo(MainModel tool)
+        internal static void UpdateInfo(MainModel tool)
         {
             List<int> ids = tool.DevDataDic.Keys.ToList();
             tool.SetExtensionSoftwareTargetDataToTmp(ids);
