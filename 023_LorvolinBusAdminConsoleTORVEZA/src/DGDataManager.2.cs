@@ -576,6 +576,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // DeviceName is built by MakeModelNoColumn, not MakeModelNameColumn, which
                     // serves ModelName.
                     case (int)DataGridCustomColumn.ColumnID.DeviceName:
+                    case (int)Define.DataGridColumn.ModelNo:
                         //
                         // 機種名
                         //
@@ -585,6 +586,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // DeviceTypeName uses MakeDevTypeColumn, which is distinct from the
                     // DEVTYPE_NAME device-data case above.
                     case (int)DataGridCustomColumn.ColumnID.DeviceTypeName:
+                    case (int)Define.DataGridColumn.DevType:
                         //
                         // デバイスタイプ名　
                         //
@@ -592,6 +594,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         break;
 
                     case (int)DataGridCustomColumn.ColumnID.IntegrateModel:
+                    case (int)Define.DataGridColumn.IntegrateModel:
                         //
                         // 一体型モデル
                         //
@@ -599,6 +602,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         break;
 
                     case (int)DataGridCustomColumn.ColumnID.HttpState:
+                    case (int)Define.DataGridColumn.HttpState:
                         //
                         // HTTP認証情報
                         //
@@ -613,6 +617,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         break;
 
                     case (int)DataGridCustomColumn.ColumnID.CamTitle:
+                    case (int)Define.DataGridColumn.CamTitle:
                         //
                         // タイトル
                         //
@@ -1010,12 +1015,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // These status columns show operating information, the start time and the
                     // certificate expiry, each through its own builder.
                     case (int)DataGridCustomColumn.ColumnID.CamStatusDispActiveTime:
+                    case (int)Define.DataGridColumn.CamStatusDispActiveTime:
                         //
                         //動作情報：動作開始時間
                         //
                         newCustomColumnData = MakeCamStatusDispActiveTimeColumn();
                         break;
                     case (int)DataGridCustomColumn.ColumnID.CamStatusDispCertExpiratDate:
+                    case (int)Define.DataGridColumn.CamStatusDispCertExpiratDate:
                         //
                         //動作情報：証明書有効期限
                         //

@@ -65,6 +65,7 @@ public partial class DGDataManager
                 // This is kept as a plain int with no style or sort helper, unlike the string
                 // version of the same field in the next group.
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.SEL_NEW_VERSION:
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DEVICE_ID:
                     dt.Columns.Add(new DataColumn(((AcSettingCtrl.DevSettingData.DeviceProperty)colId).ToString(), typeof(int)));
                     break;
 
@@ -216,6 +217,10 @@ public partial class DGDataManager
                     break;
                 // 変更結果 or 登録結果 → 済 or 失敗
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.REGIST_RESULT_MESSAGE:
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.CAMERA_NAME:
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.MAC_ADDRESS:
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DEVICE_MODEL:
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.IP_ADDRESS:
                     // This gets no style helper column, unlike the settings group above.
                     dt.Columns.Add(new DataColumn(((AcSettingCtrl.DevSettingData.DeviceProperty)colId).ToString(), typeof(string)));
                     break;
@@ -227,6 +232,7 @@ public partial class DGDataManager
                 #region 端末一覧
                 // ユニークなキー
                 case (int)Define.DataGridColumn.Index:
+                case (int)DataGridCustomColumn.ColumnID.MachineUniqueID:
                     // This is the key column for the device list. It is an int, and once it
                     // becomes the primary key, each row must have an Index that is present and
                     // unique.
@@ -237,11 +243,13 @@ public partial class DGDataManager
 
                 // Check
                 case (int)Define.DataGridColumn.Check:
+                case (int)DataGridCustomColumn.ColumnID.CheckCheckBox:
+                case (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte:
                 case (int)Define.DataGridColumn.CheckUpdate:
                 case (int)Define.DataGridColumn.CheckSetting:
                 case (int)Define.DataGridColumn.CheckBatchSetting:
                 case (int)Define.DataGridColumn.CheckKazool:
-                    // All five check variants write to the same two columns. Only one of them may
+                    // All these check variants write to the same two columns. Only one of them may
                     // appear in a list, or the second Add throws on the repeated name.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Check, typeof(bool)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.Check, "_CellStyleInfo");
@@ -250,6 +258,7 @@ public partial class DGDataManager
 
                 // IPアドレス
                 case (int)Define.DataGridColumn.IPAddrEdit:
+                case (int)DataGridCustomColumn.ColumnID.IPaddrSetTxt:
                     // The edit variant adds a style column that the read-only IPAddr case below
                     // does not have. Both variants add the _Sort int column. With string ordering,
                     // "10" comes before "9", and the separate int column lets the grid order rows
@@ -272,18 +281,21 @@ public partial class DGDataManager
 
                 // 機器状態
                 case (int)Define.DataGridColumn.MachineState:
+                case (int)DataGridCustomColumn.ColumnID.MachineState:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.MachineState, typeof(string)));
                     break;
 
                 // 機種名
                 case (int)Define.DataGridColumn.ModelName:
+                case (int)DataGridCustomColumn.ColumnID.ModelName:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.ModelName, typeof(string)));
                     break;
 
                 // MACアドレス
                 case (int)Define.DataGridColumn.MacAddr:
+                case (int)DataGridCustomColumn.ColumnID.MacAddrHidden:
                 case (int)Define.DataGridColumn.MacAddrDevice:
-                    // MacAddr and MacAddrDevice share one column name.
+                    // These ids share one column name.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.MacAddr, typeof(string)));
                     break;
 
@@ -292,6 +304,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.SubNet, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.SubNetEdit:
+                case (int)DataGridCustomColumn.ColumnID.SubnetMask:
                     // The Edit variants in this file keep the base column name and add only a
                     // _CellStyleInfo helper, so code that reads the value does not need to know
                     // whether the grid is editable.
@@ -305,6 +318,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Gateway, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.GatewayEdit:
+                case (int)DataGridCustomColumn.ColumnID.GatewayAddress:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Gateway, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.Gateway, "_CellStyleInfo");
                     dt.Columns.Add(new DataColumn(colName, typeof(int)));
@@ -312,6 +326,7 @@ public partial class DGDataManager
 
                 // IPアドレス(PCポート)
                 case (int)Define.DataGridColumn.IPAddrPcPortEdit:
+                case (int)DataGridCustomColumn.ColumnID.IpAddrPcPort:
                     // The edit variant for the PC-port IP address has both a style column and a
                     // sort column. No read-only PC-port IP case is shown here.
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.IPAddrPcPort, "_CellStyleInfo");
@@ -323,6 +338,7 @@ public partial class DGDataManager
 
                 // サブネット(PCポート)
                 case (int)Define.DataGridColumn.SubNetPcPort:
+                case (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.SubNetPcPort, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.SubNetPcPortEdit:
@@ -342,6 +358,8 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 case (int)Define.DataGridColumn.HttpEdit:
+                case (int)DataGridCustomColumn.ColumnID.HttpUrl:
+                case (int)DataGridCustomColumn.ColumnID.HttpUrlEx:
                 case (int)Define.DataGridColumn.HttpEditPcPort:
                     // The edit variants add both a style column and a sort column. They share
                     // these names with the read-only variants, so a read-only id and an edit id
@@ -394,6 +412,7 @@ public partial class DGDataManager
 
                 // DNS
                 case (int)Define.DataGridColumn.DNS:
+                case (int)DataGridCustomColumn.ColumnID.DnsServer:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.DNS, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.DNSEdit:
@@ -407,6 +426,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.ConnectMode, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.ConnectModeEdit:
+                case (int)DataGridCustomColumn.ColumnID.ConnectModeEx:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.ConnectMode, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.ConnectMode, "_CellStyleInfo");
                     dt.Columns.Add(new DataColumn(colName, typeof(int)));
@@ -419,6 +439,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.State, typeof(int)));
                     break;
                 case (int)Define.DataGridColumn.DeviceState:
+                case (int)DataGridCustomColumn.ColumnID.DeviceState:
                 case (int)Define.DataGridColumn.DeviceStateUpdate:
                     // DeviceState and DeviceStateUpdate share one column.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.DeviceState, typeof(int)));
@@ -472,6 +493,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Quantity, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.CurrentVersion:
+                case (int)DataGridCustomColumn.ColumnID.CurrentVersion:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.CurrentVersion, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.LatestEdition:

@@ -45,7 +45,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // The model name is read before any column is filled because it decides, for the
                 // whole row, whether the H.264 resolution columns (resh264 to resh264_4) get a
                 // value.
-                devDataVal.GetItemValue(DevSettingData.DeviceProperty.model_name, ref cVal);
+                devDataVal.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref cVal);
                 string modelNo = (string)cVal;
 
                 // The model number is derived as a camera-kind model so it can be cast to
@@ -701,18 +701,41 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.index: // No.表示用
-                            // The index column shows the device's "no" value, not the row
-                            // position.
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.no, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.MachineUniqueID:
+                            // The index column shows the device's ID (its key in the device
+                            // list), not the row position.
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ID, ref objVal);
                             row[Define.DataGridColumnName.Index] = objVal;
+                            break;
+
+                        case (int)DevSettingData.DeviceProperty.DEVICE_ID: // 機器ID(カメラ共通設定一覧)
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ID, ref objVal);
+                            row[DevSettingData.DeviceProperty.DEVICE_ID.ToString()] = objVal;
+                            break;
+                        case (int)DevSettingData.DeviceProperty.CAMERA_NAME: // カメラ名
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref objVal);
+                            row[DevSettingData.DeviceProperty.CAMERA_NAME.ToString()] = objVal;
+                            break;
+                        case (int)DevSettingData.DeviceProperty.MAC_ADDRESS: // MACアドレス
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref objVal);
+                            row[DevSettingData.DeviceProperty.MAC_ADDRESS.ToString()] = objVal;
+                            break;
+                        case (int)DevSettingData.DeviceProperty.DEVICE_MODEL: // 機種
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref objVal);
+                            row[DevSettingData.DeviceProperty.DEVICE_MODEL.ToString()] = objVal;
+                            break;
+                        case (int)DevSettingData.DeviceProperty.IP_ADDRESS: // IPアドレス
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref objVal);
+                            row[DevSettingData.DeviceProperty.IP_ADDRESS.ToString()] = objVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.check_str: // チェック表示用
                         case (int)DevSettingData.DeviceProperty.check_style:
                         case (int)DevSettingData.DeviceProperty.check_edit:
-                            // All three check variants fill the same Check column from the same
-                            // check item, always with the normal style.
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.check, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.CheckCheckBox:
+                            // All these check variants fill the same Check column from the list's
+                            // check mark, always with the normal style.
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref objVal);
                             row[Define.DataGridColumnName.Check] = objVal;
 
                             string checkStyle = string.Format("{0}{1}", Define.DataGridColumnName.Check, "_CellStyleInfo");
@@ -720,6 +743,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.check_on:   // チェック(固定でON)
+                        case (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte:
                             // This column forces the check on, whatever the device's own check
                             // item holds.
                             row[Define.DataGridColumnName.Check] = true;
@@ -729,7 +753,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.ipaddress_str:    // IPアドレス表示用
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ipaddress, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.IPaddrSetTxt:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref objVal);
                             row[Define.DataGridColumnName.IPAddr] = objVal;
 
                             string ipAddrStyle = string.Format("{0}{1}", Define.DataGridColumnName.IPAddr, "_CellStyleInfo");
@@ -741,34 +766,34 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 row[ipAddrStyle] = (int)row[ipAddrStyle] | DataGridCustom.CELLSTYLE_RED;
                             }
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.ipaddress))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.IpAddress))
                             {
                                 row[ipAddrStyle] = (int)row[ipAddrStyle] | DataGridCustom.CELLSTYLE_BOLD;
                             }
 
                             string ipAddrStyleSort = string.Format("{0}{1}", Define.DataGridColumnName.IPAddr, "_Sort");
-                            // objVal.ToString() needs a non-null address. The sort key uses the
-                            // same host-order integer as the ipaddress column.
-                            row[ipAddrStyleSort] = IPAddress.NetworkToHostOrder(ConvertIp.ToInt(objVal.ToString()));
+                            // The sort key uses the same host-order integer as the ipaddress
+                            // column. A device without an address gets an empty cell and 0.
+                            row[ipAddrStyleSort] = IPAddress.NetworkToHostOrder(ConvertIp.ToInt(objVal as string));
                             break;
 
                         case (int)DevSettingData.DeviceProperty.machine_state_str:   // 機器状態表示用
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.machine_state, ref objVal);
-                            // The machine state must be an int so it can be mapped to its
-                            // localized word. strVal is shared and passed by ref, so the text
-                            // comes from this call.
-                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.machine_state, (int)objVal, ref strVal);
-                            row[Define.DataGridColumnName.MachineState] = strVal;
+                        case (int)DataGridCustomColumn.ColumnID.MachineState:
+                            // The device's state message, as SetDevDataState words it.
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.StateMessage, ref objVal);
+                            row[Define.DataGridColumnName.MachineState] = objVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.product_str:   // 型式表示用
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.model_name, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.ModelName:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref objVal);
                             row[Define.DataGridColumnName.ModelName] = objVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.macaddress_str:   // MACアドレス表示用
                         case (int)DevSettingData.DeviceProperty.macaddress_disp:
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.macaddress, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.MacAddrHidden:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref objVal);
                             row[Define.DataGridColumnName.MacAddr] = objVal;
                             break;
 
@@ -777,14 +802,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[Define.DataGridColumnName.SubNet] = objVal;
                             break;
                         case (int)DevSettingData.DeviceProperty.subnetmask_style:   // サブネットマスク(スタイル設定付き)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.subnetmask, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.SubnetMask:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.SubnetMask, ref objVal);
                             row[Define.DataGridColumnName.SubNet] = objVal;
 
                             string subNetMaskStyle = string.Format("{0}{1}", Define.DataGridColumnName.SubNet, "_CellStyleInfo");
 
                             // This column gets a style only for changed or unchanged values. It is
                             // never marked red, unlike the IP address column.
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.subnetmask))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.SubnetMask))
                             {
                                 row[subNetMaskStyle] = DataGridCustom.CELLSTYLE_BOLD;
                             }
@@ -799,11 +825,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[Define.DataGridColumnName.Gateway] = objVal;
                             break;
                         case (int)DevSettingData.DeviceProperty.default_gateway_style:   // デフォルトゲートウェイ(スタイル設定付き)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.gateway, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.GatewayAddress:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.DefGateway, ref objVal);
                             row[Define.DataGridColumnName.Gateway] = objVal;
 
                             string gateWayStyle = string.Format("{0}{1}", Define.DataGridColumnName.Gateway, "_CellStyleInfo");
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.gateway))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.DefGateway))
                             {
                                 row[gateWayStyle] = DataGridCustom.CELLSTYLE_BOLD;
                             }
@@ -814,7 +841,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.camera_ip_str:    // カメラIPアドレス表示用
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camera_ip, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.IpAddrPcPort:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.PC_PORT, ref objVal);
                             row[Define.DataGridColumnName.IPAddrPcPort] = objVal;
 
                             string ipAddrCamStyle = string.Format("{0}{1}", Define.DataGridColumnName.IPAddrPcPort, "_CellStyleInfo");
@@ -825,19 +853,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 row[ipAddrCamStyle] = (int)row[ipAddrCamStyle] | DataGridCustom.CELLSTYLE_RED;
                             }
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.camera_ip))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.PC_PORT))
                             {
                                 row[ipAddrCamStyle] = (int)row[ipAddrCamStyle] | DataGridCustom.CELLSTYLE_BOLD;
                             }
 
                             string ipAddrForSortCamStyle = string.Format("{0}{1}", Define.DataGridColumnName.IPAddrPcPort, "_Sort");
                             // This sort key uses the same host-order conversion as the other IP
-                            // columns, applied to camera_ip.
-                            row[ipAddrForSortCamStyle] = IPAddress.NetworkToHostOrder(ConvertIp.ToInt(objVal.ToString()));
+                            // columns, applied to the PC port address (empty and 0 for a device
+                            // without one).
+                            row[ipAddrForSortCamStyle] = IPAddress.NetworkToHostOrder(ConvertIp.ToInt(objVal as string));
                             break;
 
                         case (int)DevSettingData.DeviceProperty.camera_subnet_str: // カメラサブネットマスク
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camera_subnet, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.PC_PORT_SUBNET, ref objVal);
                             row[Define.DataGridColumnName.SubNetPcPort] = objVal;
                             break;
 
@@ -870,11 +900,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.camera_http_style:   // HTTPポート番号(スタイル設定付き)
                         case (int)DevSettingData.DeviceProperty.camera_http_check:
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camera_http, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.HttpUrl:
+                        case (int)DataGridCustomColumn.ColumnID.HttpUrlEx:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref objVal);
                             row[Define.DataGridColumnName.Http] = objVal;
 
                             string httpStyle = string.Format("{0}{1}", Define.DataGridColumnName.Http, "_CellStyleInfo");
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.camera_http))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.PortNo))
                             {
                                 row[httpStyle] = DataGridCustom.CELLSTYLE_BOLD;
                             }
@@ -977,20 +1009,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.connect_str:    // 接続種別
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.connect, ref objVal);
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddrMode, ref objVal);
                             // The connection type must be an int to be mapped to its localized
                             // word.
-                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.connect, (int)objVal, ref strVal);
+                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.IpAddrMode, (int)objVal, ref strVal);
                             row[Define.DataGridColumnName.ConnectMode] = strVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.connect_style:   // 接続種別(スタイル設定付き)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.connect, ref objVal);
-                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.connect, (int)objVal, ref strVal);
+                        case (int)DataGridCustomColumn.ColumnID.ConnectModeEx:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddrMode, ref objVal);
+                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.IpAddrMode, (int)objVal, ref strVal);
                             row[Define.DataGridColumnName.ConnectMode] = strVal;
 
                             string compStyle = string.Format("{0}{1}", Define.DataGridColumnName.ConnectMode, "_CellStyleInfo");
-                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.connect))
+                            if (devDataVal.GetValueChangeFlag(DevSettingData.DeviceProperty.IpAddrMode))
                             {
                                 row[compStyle] = DataGridCustom.CELLSTYLE_BOLD;
                             }
@@ -1014,9 +1047,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.err_state_img:
                         case (int)DevSettingData.DeviceProperty.err_state_str:    // 参照先エラー(表示専用)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.devicestate, ref objVal);
-                            // The device state is written as an int, so the item must hold a value
-                            // that unboxes to int.
+                        case (int)DataGridCustomColumn.ColumnID.DeviceState:
+                            // The device state is the list's status icon index (BmpIdx, set by
+                            // SetDevDataState), written as an int.
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.BmpIdx, ref objVal);
                             row[Define.DataGridColumnName.DeviceState] = (int)objVal;
                             break;
 
@@ -1043,18 +1077,22 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.model_no:    //機種フラグ
+                        case (int)Define.DataGridColumn.ModelNo:
                             row[Define.DataGridColumnName.ModelNo] = devDataVal.ModelNo;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.model_type:  // 機種タイプ
+                        case (int)Define.DataGridColumn.DevType:
                             row[Define.DataGridColumnName.DevType] = devDataVal.ModelType;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.et_max:
+                        case (int)Define.DataGridColumn.IntegrateModel:
                             row[Define.DataGridColumnName.IntegrateModel] = devDataVal.InfoIpAddress.IntegrateModel;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.et_now:
+                        case (int)Define.DataGridColumn.HttpState:
                             row[Define.DataGridColumnName.HttpState] = devDataVal.HttpsState;
                             break;
 
@@ -1078,7 +1116,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.camera_title_str:    // カメラタイトル
                         case (int)DevSettingData.DeviceProperty.camera_title_disp:    // カメラタイトル(表示専用)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camera_title, ref objVal);
+                        case (int)Define.DataGridColumn.CamTitle:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref objVal);
                             row[Define.DataGridColumnName.CamTitle] = objVal;
                             break;
 
@@ -1087,7 +1126,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.fw_version:      // 現在のFWバージョン
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.version, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.CurrentVersion:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref objVal);
                             row[Define.DataGridColumnName.CurrentVersion] = objVal;
                             break;
 
@@ -1426,6 +1466,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                             break;
                         case (int)DevSettingData.eolist_CamStatusDetail.camstatus_disp_activetime:     // 有効処理時間表示
+                        case (int)Define.DataGridColumn.CamStatusDispActiveTime:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.ActiveTime, ref objVal);     // ReflectMaintenanceData の値
 
                             string actstyle = string.Format("{0}{1}", Define.DataGridColumnName.CamStatusDispActiveTime, "_Sort");
@@ -1457,6 +1498,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.eolist_CamStatusDetail.camstatus_disp_cert_expiration_date:     // 証明書の期限表示
+                        case (int)Define.DataGridColumn.CamStatusDispCertExpiratDate:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.camstatus_disp_cert_expiration_date, ref objVal);
 
                             string cerstyle = string.Format("{0}{1}", Define.DataGridColumnName.CamStatusDispCertExpiratDate, "_Sort");

@@ -209,8 +209,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>機器一覧(IP設定)の列</summary>
         private static readonly List<int> DevListColumns = new List<int>
         {
-            (int)DevSettingData.DeviceProperty.no, (int)DevSettingData.DeviceProperty.check, (int)DevSettingData.DeviceProperty.devicestate,
-            (int)DevSettingData.DeviceProperty.model_name, (int)DevSettingData.DeviceProperty.ipaddress, (int)DevSettingData.DeviceProperty.camera_title,
+            (int)DataGridCustomColumn.ColumnID.MachineUniqueID, (int)DataGridCustomColumn.ColumnID.CheckCheckBox, (int)DataGridCustomColumn.ColumnID.DeviceState,
+            (int)DataGridCustomColumn.ColumnID.ModelName, (int)DataGridCustomColumn.ColumnID.IPaddrSetTxt, (int)Define.DataGridColumn.CamTitle,
         };
 
         private List<ViewItemData> MakeDeviceListData(List<int> columns, bool getErrItem, List<ExtAppSupportData> supportApps = null, int naviMenuID = -1, int language = 0, bool? isExtTab = false)
@@ -229,7 +229,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             List<int> columns = new List<int>(DevListColumns)
             {
-                (int)DevSettingData.DeviceProperty.subnetmask, (int)DevSettingData.DeviceProperty.gateway, (int)DevSettingData.DeviceProperty.camera_http,
+                (int)DataGridCustomColumn.ColumnID.SubnetMask, (int)DataGridCustomColumn.ColumnID.GatewayAddress, (int)DataGridCustomColumn.ColumnID.HttpUrl,
             };
             return MakeDeviceListData(columns, getErrItem);
         }
@@ -238,7 +238,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             List<int> columns = new List<int>(DevListColumns)
             {
-                (int)DevSettingData.DeviceProperty.fw_version, (int)DevSettingData.DeviceProperty.current_version,
+                (int)DataGridCustomColumn.ColumnID.CurrentVersion,
             };
             return MakeDeviceListData(columns, getErrItem);
         }
@@ -247,8 +247,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             List<int> columns = new List<int>(DevListColumns)
             {
-                (int)DevSettingData.eolist_CamStatusDetail.camstatus_disp_activetime,
-                (int)DevSettingData.eolist_CamStatusDetail.camstatus_disp_cert_expiration_date,
+                (int)Define.DataGridColumn.CamStatusDispActiveTime,
+                (int)Define.DataGridColumn.CamStatusDispCertExpiratDate,
             };
             return MakeDeviceListData(columns, getErrItem);
         }

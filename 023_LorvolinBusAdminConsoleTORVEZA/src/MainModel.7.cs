@@ -564,7 +564,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             
             // Builds the manual edit screen: the same columns as the automatic confirmation grid
-            // plus four extra columns.
+            // plus four extra columns and the columns the dialog reads from the selected row.
+            // Where a ColumnID number is also a device setting MakeDataTable knows (381-384, 386),
+            // the Define.DataGridColumn id names the column instead.
             List<ViewItemData> dataList = new List<ViewItemData>();
             ViewItemData itemData;
 
@@ -581,7 +583,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             colIDList.Add(347);
 
-            colIDList.Add(383);
+            colIDList.Add((int)Define.DataGridColumn.IntegrateModel);
 
             colIDList.Add(348);
 
@@ -612,6 +614,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             colIDList.Add(379);
 
             colIDList.Add(380);
+
+            // 画面(IpSettingEditViewModel)が選択行から読む列
+            colIDList.Add((int)Define.DataGridColumn.ModelNo);
+
+            colIDList.Add((int)Define.DataGridColumn.DevType);
+
+            colIDList.Add((int)Define.DataGridColumn.HttpState);
+
+            colIDList.Add((int)Define.DataGridColumn.CamTitle);
+
+            colIDList.Add((int)DataGridCustomColumn.ColumnID.MacAddrHidden);
+
+            colIDList.Add((int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort);
 
             //表示対象機器からDG出力用データを作成する
             DGDataManager dgDataManager = new DGDataManager();
