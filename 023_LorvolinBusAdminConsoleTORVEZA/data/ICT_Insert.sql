@@ -104,3 +104,16 @@ INSERT INTO t_deviceproperty_id VALUES (28, 'DeviceProperty::InitializeSetting',
 INSERT INTO t_cgiparamkinds_id VALUES (28, 'eCGIKinds::CamCgiInitial');
 INSERT INTO t_item_relevance VALUES (28, 'eCamParamKinds::CamParmInitial', 28);
 INSERT INTO t_cgi_param VALUES (28, 'cmd', 'NetworkInitialization::I_1', 'reset');
+-- The device lists' connection mode (IpAddrMode, which search writes as ConstIpAddrMode and the IP setting dialog reads
+-- as eDhcpState) and its words, which are the connection-mode combo's words too (ComboItemManager). No word for Undecided,
+-- which search never leaves in place.
+INSERT INTO t_deviceproperty_id VALUES (94, 'DeviceProperty::IpAddrMode', 0);
+INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Manual', 13250001);
+INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Dhcp', 13250002);
+INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Ipv4LLA', 13250003);
+INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Apipa', 13250004);
+-- The device list's check box (CheckMark, which ReflectDevListStatus writes from the list): a new device is not ticked.
+INSERT INTO t_deviceproperty_id VALUES (95, 'DeviceProperty::CheckMark', 2);
+INSERT INTO t_initialdata VALUES (1, 95, 'False', 0);
+INSERT INTO t_initialdata VALUES (2, 95, 'False', 0);
+INSERT INTO t_initialdata VALUES (3, 95, 'False', 0);

@@ -27,12 +27,12 @@ namespace Lorvolin.Bus.AdminConsole.AcConst
         EngSetFileRecGrp,       // 録画グループ設定(フォルダ)
     }
 
-    /// <summary>接続モード</summary>
+    /// <summary>接続モード(eDhcpState と同じ値)</summary>
     public enum ConnectionMode
     {
         LAN_WAN = 0,
         WAN,
-        LAN_WAN_Old,
+        LAN_WAN_Old = 3,
         WAN_Old,
     }
 

@@ -445,7 +445,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 _connectModeID = value;
                 RaisePropertyChanged("ConnectModeID");
                 EnableConnectMode(_connectModeID);
-                ChangedDeviceData(Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.ConnectType, _connectModeID));
+                ChangedDeviceData(Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.IpAddrMode, _connectModeID));
             }
         }
 
@@ -1274,7 +1274,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             // ItemStrToInt needs _objItemWordCtrl. An ItemWordCtrl entry must
                             // therefore arrive earlier in this list, or in an earlier call, than
                             // any UpdateRowData entry.
-                            ConnectModeID = ItemStrToInt(DeviceProperty.ConnectType, retRow[Define.DataGridColumnName.ConnectMode].ToString());
+                            ConnectModeID = ItemStrToInt(DeviceProperty.IpAddrMode, retRow[Define.DataGridColumnName.ConnectMode].ToString());
                             IpAddress = retRow[Define.DataGridColumnName.IPAddr].ToString();
                             Subnet = retRow[Define.DataGridColumnName.SubNet].ToString();
                             Gateway = retRow[Define.DataGridColumnName.Gateway].ToString();
@@ -1503,7 +1503,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             // ConnectModeEnable being false for them in EnableDevType.
                             if (ConnectModeAllPaste && (int)dr[Define.DataGridColumnName.DevType] != (int)DevType.Cam)
                             {
-                                SetDataCell(dr, Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.ConnectType, _connectModeID));
+                                SetDataCell(dr, Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.IpAddrMode, _connectModeID));
                             }
                             if (SubnetAllPaste)
                             {
@@ -1533,7 +1533,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         {
                             if (ConnectModeAllPaste && (int)dr[Define.DataGridColumnName.DevType] != (int)DevType.Cam)
                             {
-                                SetDataCell(dr, Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.ConnectType, _connectModeID));
+                                SetDataCell(dr, Define.DataGridColumnName.ConnectMode, ItemIntToStr(DeviceProperty.IpAddrMode, _connectModeID));
                             }
                             if (HttpPortAllPaste)
                             {

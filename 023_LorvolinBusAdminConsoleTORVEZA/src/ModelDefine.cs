@@ -77,12 +77,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     {
         IP = 0,
     }
-    /// <summary>DHCP状態</summary>
+    /// <summary>DHCP状態(検索が書く DevSettingData.ConstIpAddrMode と同じ値)</summary>
     public enum eDhcpState
     {
         DirectlyNoDhcp = 0,
         DirectlyDhcp,
-        DirectlyDhcpFallback,
+        DirectlyDhcpFallback = 3,
         Public,
     }
     public static class Constants
