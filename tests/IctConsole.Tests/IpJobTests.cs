@@ -14,6 +14,7 @@ using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
 using Column = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
+using GridColumn = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumn;
 
 namespace IctConsole.Tests
 {
@@ -35,15 +36,28 @@ namespace IctConsole.Tests
                 // MainController.OpenIpSettingEdit(ids): the chosen device copied for the dialog
                 tool.SetIPSetTargetDataToTmp(new List<int> { id });
                 Assert.Single(tool.MakeTargetDeviceListForTmp(false, false, false));
-                // the dialog's grid as its OK hands it back (DeviceListSubWindowViewModel.DeviceDataTable, WPF): a new address
-                DataTable grid = new DataTable();
-                grid.Columns.Add(Column.Index, typeof(int));
-                grid.Columns.Add(Column.Check, typeof(bool));
-                foreach (string column in new[] { Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http })
-                {
-                    grid.Columns.Add(column, typeof(string));
-                }
-                grid.Rows.Add(id, true, string.Empty, "192.168.0.20", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort.ToString());
+                // the dialog's grid (GetItemData_IpSettingEditView, whose column ids IpSettingEditColumns copies): the
+                // columns the dialog reads from a picked row (IpSettingEditViewModel.SetItemData) and writes when pasting
+                DataTable grid = StandIn.Table(IpSettingEditColumns(tool));
+                Assert.Empty(new[] { Column.Index, Column.Check, Column.ModelNo, Column.DevType, Column.IntegrateModel, Column.ModelName, Column.MacAddr,
+                    Column.CamTitle, Column.MachineState, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.HttpState, Column.Http,
+                    Column.IPAddrPcPort, Column.SubNetPcPort, Column.DNS, Column.ConnectMode + "_CellStyleInfo", Column.SubNet + "_CellStyleInfo",
+                    Column.Gateway + "_CellStyleInfo", Column.Http + "_CellStyleInfo" }.Where(c => !grid.Columns.Contains(c)));
+                // its row for the device with its connection mode's word, as its OK hands it back: a new address
+                object mode = null;
+                tool.DevDataDic[id].GetItemValue(DeviceProperty.IpAddrMode, ref mode);
+                string modeWord = null;
+                Assert.True(StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl").GetItemStringValue(DeviceProperty.IpAddrMode, (int)mode, ref modeWord));
+                Assert.Equal("Static", modeWord);
+                DataRow row = grid.NewRow();
+                row[Column.Index] = id;
+                row[Column.Check] = true;
+                row[Column.ConnectMode] = modeWord;
+                row[Column.IPAddr] = "192.168.0.20";
+                row[Column.SubNet] = cam.Device.SubnetMask;
+                row[Column.Gateway] = cam.Device.Gateway;
+                row[Column.Http] = cam.Device.HttpPort.ToString();
+                grid.Rows.Add(row);
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
@@ -86,6 +100,14 @@ namespace IctConsole.Tests
                 Assert.All(tool.DevDataDic.Values, d => Assert.Contains("cam_title,", d.SetDataBefore));
                 Assert.Contains(tool.DevDataDic.Values, d => d.SetDataBefore.Contains("cam_title,\"Yard\""));
             }
+        }
+
+        /// <summary>The IP setting dialog's column ids, as GetItemData_IpSettingEditView lists them (its MakeDgData needs WPF)</summary>
+        static List<int> IpSettingEditColumns(MainModel tool)
+        {
+            return new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, 364, 365, 346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355,
+                368, 377, 378, 379, 380, (int)GridColumn.ModelNo, (int)GridColumn.DevType, (int)GridColumn.HttpState, (int)GridColumn.CamTitle,
+                (int)DataGridCustomColumn.ColumnID.MacAddrHidden, (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort };
         }
 
         static string Item(DevSettingData data, DeviceProperty property)

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
@@ -96,6 +97,26 @@ namespace IctConsole.Tests
             Assert.True(found.WaitOne(10000));
             Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
             return detect.DetectDeviceList;
+        }
+
+        /// <summary>
+        /// A grid's table as DGDataManager.MakeDgData makes it for the view (item 10115), for the grid's column ids:
+        /// its columns (MakeDataTable). MakeDgData's other steps need WPF, which Mono cannot load (the view's column
+        /// list is WPF column data, PackDataTable reads DataGridCustom's cell styles), so the rows are not filled here.
+        /// </summary>
+        public static System.Data.DataTable Table(List<int> columns)
+        {
+            DGDataManager grid = new DGDataManager();
+            typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
+            System.Data.DataTable table = null;
+            grid.MakeDataTable(ref table);
+            return table;
+        }
+
+        /// <summary>A private field of the tool (its word table _objItemWordCtrl, its device list's columns DevListColumns ...)</summary>
+        public static T Field<T>(MainModel tool, string name)
+        {
+            return (T)typeof(MainModel).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static).GetValue(tool);
         }
 
         static string Encode(AESCryptographyManager.KeyTypes key, string text)
