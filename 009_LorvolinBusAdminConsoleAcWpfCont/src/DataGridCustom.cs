@@ -18,10 +18,10 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
     public class DataGridCustom : DataGrid {
         #region 定数の定義
 
-        public static int CELLSTYLE_NORMAL = 0x00;
-        public static int CELLSTYLE_BOLD = 0x01;
-        public static int CELLSTYLE_RED = 0x02;
-        public static int CELLSTYLE_DISABLE = 0x04;
+        public const int CELLSTYLE_NORMAL = 0x00;
+        public const int CELLSTYLE_BOLD = 0x01;
+        public const int CELLSTYLE_RED = 0x02;
+        public const int CELLSTYLE_DISABLE = 0x04;
 
         #endregion
 
