@@ -36,28 +36,16 @@ namespace IctConsole.Tests
                 // MainController.OpenIpSettingEdit(ids): the chosen device copied for the dialog
                 tool.SetIPSetTargetDataToTmp(new List<int> { id });
                 Assert.Single(tool.MakeTargetDeviceListForTmp(false, false, false));
-                // the dialog's grid (GetItemData_IpSettingEditView, whose column ids IpSettingEditColumns copies): the
-                // columns the dialog reads from a picked row (IpSettingEditViewModel.SetItemData) and writes when pasting
-                DataTable grid = StandIn.Table(IpSettingEditColumns(tool));
-                Assert.Empty(new[] { Column.Index, Column.Check, Column.ModelNo, Column.DevType, Column.IntegrateModel, Column.ModelName, Column.MacAddr,
-                    Column.CamTitle, Column.MachineState, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.HttpState, Column.Http,
-                    Column.IPAddrPcPort, Column.SubNetPcPort, Column.DNS, Column.ConnectMode + "_CellStyleInfo", Column.SubNet + "_CellStyleInfo",
-                    Column.Gateway + "_CellStyleInfo", Column.Http + "_CellStyleInfo" }.Where(c => !grid.Columns.Contains(c)));
-                // its row for the device with its connection mode's word, as its OK hands it back: a new address
-                object mode = null;
-                tool.DevDataDic[id].GetItemValue(DeviceProperty.IpAddrMode, ref mode);
-                string modeWord = null;
-                Assert.True(StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl").GetItemStringValue(DeviceProperty.IpAddrMode, (int)mode, ref modeWord));
-                Assert.Equal("Static", modeWord);
-                DataRow row = grid.NewRow();
-                row[Column.Index] = id;
-                row[Column.Check] = true;
-                row[Column.ConnectMode] = modeWord;
+                // the dialog's grid (GetItemData_IpSettingEditView, whose column ids IpSettingEditColumns copies) of the copy
+                DataTable grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"),
+                    StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                DataRow row = grid.Rows.Cast<DataRow>().Single();
+                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection mode as its word
+                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac),
+                    string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http,
+                        Column.MacAddr }.Select(c => row[c])));
+                // as its OK hands it back: a new address
                 row[Column.IPAddr] = "192.168.0.20";
-                row[Column.SubNet] = cam.Device.SubnetMask;
-                row[Column.Gateway] = cam.Device.Gateway;
-                row[Column.Http] = cam.Device.HttpPort.ToString();
-                grid.Rows.Add(row);
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
@@ -102,7 +90,10 @@ namespace IctConsole.Tests
             }
         }
 
-        /// <summary>The IP setting dialog's column ids, as GetItemData_IpSettingEditView lists them (its MakeDgData needs WPF)</summary>
+        /// <summary>
+        /// The IP setting dialog's column ids, as GetItemData_IpSettingEditView lists them: it cannot run here, its MakeDgData
+        /// first makes the view's columns (MakeColumnList), WPF column data Mono cannot load.
+        /// </summary>
         static List<int> IpSettingEditColumns(MainModel tool)
         {
             return new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, 364, 365, 346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355,

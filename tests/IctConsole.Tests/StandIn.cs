@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 
@@ -100,16 +101,18 @@ namespace IctConsole.Tests
         }
 
         /// <summary>
-        /// A grid's table as DGDataManager.MakeDgData makes it for the view (item 10115), for the grid's column ids:
-        /// its columns (MakeDataTable). MakeDgData's other steps need WPF, which Mono cannot load (the view's column
-        /// list is WPF column data, PackDataTable reads DataGridCustom's cell styles), so the rows are not filled here.
+        /// A grid's table as DGDataManager.MakeDgData (and MakeDgData_CamSetting) makes it for the view (item 10115),
+        /// for the grid's column ids and devices: its columns (MakeDataTable) and one row per device (PackDataTable).
+        /// The view's column list (MakeColumnList) is WPF column data, which Mono cannot load; MakeDgData's other
+        /// steps do nothing without extension software.
         /// </summary>
-        public static System.Data.DataTable Table(List<int> columns)
+        public static System.Data.DataTable Table(List<int> columns, Dictionary<int, DevSettingData> devices, ItemWordCtrl words)
         {
             DGDataManager grid = new DGDataManager();
             typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
             System.Data.DataTable table = null;
             grid.MakeDataTable(ref table);
+            grid.PackDataTable(ref table, devices, words);
             return table;
         }
 
