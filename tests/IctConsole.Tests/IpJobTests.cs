@@ -14,6 +14,7 @@ using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
 using Column = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
+using GridColumn = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumn;
 
 namespace IctConsole.Tests
 {
@@ -35,15 +36,16 @@ namespace IctConsole.Tests
                 // MainController.OpenIpSettingEdit(ids): the chosen device copied for the dialog
                 tool.SetIPSetTargetDataToTmp(new List<int> { id });
                 Assert.Single(tool.MakeTargetDeviceListForTmp(false, false, false));
-                // the dialog's grid as its OK hands it back (DeviceListSubWindowViewModel.DeviceDataTable, WPF): a new address
-                DataTable grid = new DataTable();
-                grid.Columns.Add(Column.Index, typeof(int));
-                grid.Columns.Add(Column.Check, typeof(bool));
-                foreach (string column in new[] { Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http })
-                {
-                    grid.Columns.Add(column, typeof(string));
-                }
-                grid.Rows.Add(id, true, string.Empty, "192.168.0.20", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort.ToString());
+                // the dialog's grid (GetItemData_IpSettingEditView, whose column ids IpSettingEditColumns copies) of the copy
+                DataTable grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"),
+                    StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                DataRow row = grid.Rows.Cast<DataRow>().Single();
+                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection mode as its word
+                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac),
+                    string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http,
+                        Column.MacAddr }.Select(c => row[c])));
+                // as its OK hands it back: a new address
+                row[Column.IPAddr] = "192.168.0.20";
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
@@ -86,6 +88,17 @@ namespace IctConsole.Tests
                 Assert.All(tool.DevDataDic.Values, d => Assert.Contains("cam_title,", d.SetDataBefore));
                 Assert.Contains(tool.DevDataDic.Values, d => d.SetDataBefore.Contains("cam_title,\"Yard\""));
             }
+        }
+
+        /// <summary>
+        /// The IP setting dialog's column ids, as GetItemData_IpSettingEditView lists them: it cannot run here, its MakeDgData
+        /// first makes the view's columns (MakeColumnList), WPF column data Mono cannot load.
+        /// </summary>
+        static List<int> IpSettingEditColumns(MainModel tool)
+        {
+            return new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, 364, 365, 346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355,
+                368, 377, 378, 379, 380, (int)GridColumn.ModelNo, (int)GridColumn.DevType, (int)GridColumn.HttpState, (int)GridColumn.CamTitle,
+                (int)DataGridCustomColumn.ColumnID.MacAddrHidden, (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort };
         }
 
         static string Item(DevSettingData data, DeviceProperty property)

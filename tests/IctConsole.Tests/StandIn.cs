@@ -2,10 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading.Tasks;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
+using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 
@@ -96,6 +98,28 @@ namespace IctConsole.Tests
             Assert.True(found.WaitOne(10000));
             Assert.Equal((int)DeviceDetectModel.ResultCode.Success, detect.Result);
             return detect.DetectDeviceList;
+        }
+
+        /// <summary>
+        /// A grid's table as DGDataManager.MakeDgData (and MakeDgData_CamSetting) makes it for the view (item 10115),
+        /// for the grid's column ids and devices: its columns (MakeDataTable) and one row per device (PackDataTable).
+        /// The view's column list (MakeColumnList) is WPF column data, which Mono cannot load; MakeDgData's other
+        /// steps do nothing without extension software.
+        /// </summary>
+        public static System.Data.DataTable Table(List<int> columns, Dictionary<int, DevSettingData> devices, ItemWordCtrl words)
+        {
+            DGDataManager grid = new DGDataManager();
+            typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
+            System.Data.DataTable table = null;
+            grid.MakeDataTable(ref table);
+            grid.PackDataTable(ref table, devices, words);
+            return table;
+        }
+
+        /// <summary>A private field of the tool (its word table _objItemWordCtrl, its device list's columns DevListColumns ...)</summary>
+        public static T Field<T>(MainModel tool, string name)
+        {
+            return (T)typeof(MainModel).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Static).GetValue(tool);
         }
 
         static string Encode(AESCryptographyManager.KeyTypes key, string text)
