@@ -1108,11 +1108,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // 画像調整(サイズ別 画質設定：大)
             List<LanguageItemInfo> qualitySelectLarge = new List<LanguageItemInfo>();
-            // This list and the medium and small lists below have no empty entry with value -1 at
-            // the end. Any code that scans for that end marker will not find one in them.
             qualitySelectLarge.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectLargeValue0), 0));
             qualitySelectLarge.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectLargeValue1), 1));
             qualitySelectLarge.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectLargeValue2), 2));
+            qualitySelectLarge.Add(new LanguageItemInfo("", -1)); // 番兵
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectLarge, qualitySelectLarge);
 
             // 画像調整(サイズ別 画質設定：中)
@@ -1132,6 +1131,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             qualitySelectMedium.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectMediumValue12), 12));
             qualitySelectMedium.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectMediumValue13), 13));
             qualitySelectMedium.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectMediumValue14), 14));
+            qualitySelectMedium.Add(new LanguageItemInfo("", -1)); // 番兵
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectMedium, qualitySelectMedium);
 
             // 画像調整(サイズ別 画質設定：小)
@@ -1158,6 +1158,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             qualitySelectSmall.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectSmallValue19), 19));
             qualitySelectSmall.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectSmallValue20), 20));
             qualitySelectSmall.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingCtrl.Wording.QualitySelectSmallValue21), 21));
+            qualitySelectSmall.Add(new LanguageItemInfo("", -1)); // 番兵
             m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectSmall, qualitySelectSmall);
 
             // SDカード設定（初期化）実施確認

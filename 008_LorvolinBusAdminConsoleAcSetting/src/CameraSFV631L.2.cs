@@ -1043,11 +1043,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			m_PropertyString.Add(CameraBase.DeviceProperty.NTPTimeZone, stateList);
 
 			stateList = new List<LanguageItemInfo>();
-			// This list and the next two are built without the empty, -1 terminator entry that
-			// ends the other lists.
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), 0));		// HighQualityへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), 1));		// Balanceへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), 2));		// TransmissionLoadへ
+			stateList.Add(new LanguageItemInfo("", -1));											// 終了規定
 			m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectLarge, stateList);
 
 			stateList = new List<LanguageItemInfo>();
@@ -1068,6 +1067,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), 12));		// HubVGAへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), 13));		// MediumVGAへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403223), 14));		// SmallVGAへ
+			stateList.Add(new LanguageItemInfo("", -1));											// 終了規定
 			m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectMedium, stateList);
 
 			stateList = new List<LanguageItemInfo>();
@@ -1095,6 +1095,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), 19));		// MediumWXGAへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 20));		// SmallWXGAへ
 			stateList.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 21));		// MediumHDTV(720p)へ
+			stateList.Add(new LanguageItemInfo("", -1));											// 終了規定
 			m_PropertyString.Add(CameraBase.DeviceProperty.QualitySceneSelectSmall, stateList);
 
 			stateList = new List<LanguageItemInfo>();

@@ -1016,6 +1016,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403200), 0));	//Auto bit-rate【互換OCX連携機・携帯スマホ連携】
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403201), 1));	//Max bit-rate【互換OCX連携機・携帯スマホ連携】
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403202), 2));	//Mobile【互換OCX連携機・携帯スマホ連携】
+                work.Add(new LanguageItemInfo("", -1));
                 m_PropertyString.Add(DeviceProperty.QualitySceneSelectLarge, work);
 
                 //SW366専用
@@ -1037,6 +1038,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403221), 12));	//480i,576i,480p,576p'Auto bit-rateVBR
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403222), 13));	//480i,576i,480p,576p'Auto bit-rateCBR
                 work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403223), 14));	//480i,576i,480p,576p'Max  bit-rate VBR
+                work.Add(new LanguageItemInfo("", -1));
                 m_PropertyString.Add(DeviceProperty.QualitySceneSelectMedium, work);
 
                 //S10/SW489専用
@@ -1065,6 +1067,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                  work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403291), 19));	//576i,576p,576p50/SD'Auto bit-rateVBR【互換OCX連携機・携帯スマホ連携】
                  work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403292), 20));	//576i,576p,576p50/SD'Auto bit-rateCBR【互換OCX連携機・携帯スマホ連携】
                  work.Add(new LanguageItemInfo(wordCtrl.GetWord(77403248), 21));	//480i,480p,576i,576p/SD'Max bit-rateVBR【互換OCX連携機・携帯スマホ連携】
+                 work.Add(new LanguageItemInfo("", -1));
                  m_PropertyString.Add(DeviceProperty.QualitySceneSelectSmall, work);
 
                  work = new List<LanguageItemInfo>();	// InitialData

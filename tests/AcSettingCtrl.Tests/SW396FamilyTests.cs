@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase.DeviceProperty;
@@ -130,26 +131,31 @@ namespace AcSettingCtrl.Tests
         /// <summary>
         /// Every easy image adjust preset of the family root and of SFV631L and SW458 (which add their own parameter kinds) becomes
         /// CGI texts: a scene without a preset gives SuccessNone (1), none fails for a parameter without a template.
-        /// (SFV631L's own selector lists hold no "unselected" entry, so its store refuses a change from the unset value:
-        /// the selectors are written into its store directly.)
+        /// The selectors go into each store as the page's run sets them, from the unset value on (SFV611L's store too).
         /// </summary>
         [Fact]
         public void EveryQualityScenePreset_BecomesCgiTexts()
         {
             CameraSettingTests.LoadWords();
-            foreach (CameraBase camera in new CameraBase[] { new CameraSW396(), new CameraSFV631L(), new CameraSW458() })
+            foreach (CameraBase camera in new CameraBase[] { new CameraSW396(), new CameraSFV631L(), new CameraSW458(), new CameraSFV611L() })
             {
                 int presets = 0;
-                for (int large = 0; large < (int)eQualitySceneSelectLarge.NoOfKinds; large++)
+                // the choices of the camera's own selector lists (its unset item left out)
+                Func<DeviceProperty, IEnumerable<int>> choices = selector =>
                 {
-                    for (int medium = 0; medium < (int)eQualitySceneSelectMedium.NoOfKinds; medium++)
+                    List<LanguageItemInfo> list = null;
+                    camera.GetPropertyStringTable(selector, ref list);
+                    return list.Select(item => item.Value).Where(value => -1 != value);
+                };
+                foreach (int large in choices(DeviceProperty.QualitySceneSelectLarge))
+                {
+                    foreach (int medium in choices(DeviceProperty.QualitySceneSelectMedium))
                     {
-                        for (int small = 0; small < (int)eQualitySceneSelectSmall.NoOfKinds; small++)
+                        foreach (int small in choices(DeviceProperty.QualitySceneSelectSmall))
                         {
-                            object[] store = (object[])typeof(CameraBase).GetField("m_PropertyValue", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(camera);
-                            store[(int)DeviceProperty.QualitySceneSelectLarge] = large;
-                            store[(int)DeviceProperty.QualitySceneSelectMedium] = medium;
-                            store[(int)DeviceProperty.QualitySceneSelectSmall] = small;
+                            Assert.True(camera.SetItemValue(DeviceProperty.QualitySceneSelectLarge, large)
+                                && camera.SetItemValue(DeviceProperty.QualitySceneSelectMedium, medium)
+                                && camera.SetItemValue(DeviceProperty.QualitySceneSelectSmall, small), camera.GetType().Name);
                             int err = 0;
                             int ret = camera.CreateCgiTexts3("1.00", ref err);
                             Assert.True(0 == ret || 1 == ret, camera.GetType().Name + " " + large + "/" + medium + "/" + small + ": " + ret);
