@@ -377,15 +377,15 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // 簡単画質シーン選択の小項目コンボボックスアイテムを作成
             MainApp.MenuPanel.SetComboItems(AcSettingCtrl.CameraBase.DeviceProperty.SIMPLEIMAGEQUALITY_SMALL, this.cmbSmallItems, this.m_QualitySceneSelectSmallFrequency);
 
-            // 簡単画質シーン選択のコンボボックスの表示項目設定
-            this.cmbLargeItems.SetInternalVal(0);
-            this.cmbMediumItems.SetInternalVal(0);
-            this.cmbSmallItems.SetInternalVal(0);
-
             // 簡単画質シーン選択のコンボボックス選択変更時の動作設定
             this.cmbLargeItems.SelectedIndexChanged += new System.EventHandler(this.CmbItemIntegrityCheckIndexChangedQualitySceneSelect);
             this.cmbMediumItems.SelectedIndexChanged += new System.EventHandler(this.CmbItemIntegrityCheckIndexChangedQualitySceneSelect);
             this.cmbSmallItems.SelectedIndexChanged += new System.EventHandler(this.CmbItemIntegrityCheckIndexChangedQualitySceneSelect);
+
+            // 簡単画質シーン選択のコンボボックスの表示項目設定
+            this.cmbLargeItems.SetInternalVal(0);
+            this.cmbMediumItems.SetInternalVal(0);
+            this.cmbSmallItems.SetInternalVal(0);
 
 			// サムネイル前後表示のために，必要なものを作っておく．
 			this.ThumbnailCtrlBeforeAfterCreate();

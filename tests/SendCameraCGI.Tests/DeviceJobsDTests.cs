@@ -60,33 +60,41 @@ namespace SendCameraCGI.Tests
             Stop(devices);
         }
 
-        /// <summary>The user picks a quality scene on the image adjust page and runs it on the connected cameras (found, settings read): the scene's settings reach them, the run ends in the before/after view and its refresh takes the snapshots</summary>
-        [Fact]
-        public void ImageAdjust_AQualitySceneRunReachesTheCamera_TheBeforeAfterViewTakesItsSnapshots()
+        /// <summary>Starts the tool with the quality scene item switched on in the option's setting items (the option file made as the tool makes it),
+        /// finds the stand-ins and reads their settings; gives the grid's cameras</summary>
+        private static CameraBase[] Connected(ToolHost host, int count)
         {
-            BootpDevice.BootpDevice[] devices = Found(Models, "127.0.0.73", "127.0.0.78", "127.0.0.79");
-            ToolHost host = new ToolHost();
-            // the quality scene item is switched on in the option's setting items (the option file made as the tool makes it)
             string appData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Lorvolin\\AdminConsole2");
             new OptionDataClass().SaveFile(appData);
             string option = Path.Combine(appData, "AdminConsoleOption.xml");
             File.WriteAllText(option, File.ReadAllText(option).Replace("<QualitySceneSelect>off<", "<QualitySceneSelect>on<"), System.Text.Encoding.Unicode);
+            host.Start();
+            Click(1, "buttonSearch");
+            Answer("No");
+            WaitRows(host, count);
+            Click(1, "buttonGetSetData");
+            Answer("Yes");
+            Answer("OK");
+            CloseProgress();
+            return host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells[0].Value).ToArray()).Select(id =>
+            {
+                CameraBase camera = null;
+                MainApp.DeviceDetect.GetCameraInstance(id, ref camera);
+                return camera;
+            }).ToArray();
+        }
+
+        /// <summary>The user picks a quality scene on the image adjust page and runs it on the connected cameras (the job tests' three and WV-SPN631 of the SFV631L family):
+        /// the scene's settings reach them, the run ends in the before/after view and its refresh takes the snapshots</summary>
+        [Fact]
+        public void ImageAdjust_AQualitySceneRunReachesTheCamera_TheBeforeAfterViewTakesItsSnapshots()
+        {
+            string[] models = Models.Concat(new[] { "WV-SPN631" }).ToArray();
+            BootpDevice.BootpDevice[] devices = Found(models, "127.0.0.73", "127.0.0.78", "127.0.0.79", "127.0.0.80");
+            ToolHost host = new ToolHost();
             using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
             {
-                host.Start();
-                Click(1, "buttonSearch");
-                Answer("No");
-                WaitRows(host, 3);
-                Click(1, "buttonGetSetData");
-                Answer("Yes");
-                Answer("OK");
-                CloseProgress();
-                CameraBase[] cameras = host.OnUi(() => MainApp.MainForm.dataGridView1.Rows.Cast<DataGridViewRow>().Select(r => (int)r.Cells[0].Value).ToArray()).Select(id =>
-                {
-                    CameraBase camera = null;
-                    MainApp.DeviceDetect.GetCameraInstance(id, ref camera);
-                    return camera;
-                }).ToArray();
+                CameraBase[] cameras = Connected(host, models.Length);
                 int[] settings = devices.Select(d => d.Settings.Count).ToArray();
                 // large item "advanced" (brightness: brighter image) and run
                 MenuPageImageAdjust page = host.OnUi(() => (MenuPageImageAdjust)MainApp.MainForm.GetMenuPage(3));
@@ -96,16 +104,39 @@ namespace SendCameraCGI.Tests
                 // the H.265 family's classes have no quality scene presets: that camera's run fails, and the run ends in the errors box
                 Assert.Equal(CmnForm.GetWord(77123042), Answer("OK"));
                 CloseProgress();
-                Assert.Equal(new[] { true, true, false }, devices.Select((d, i) => settings[i] < d.Settings.Count));
-                Assert.Equal(new[] { "OK", "OK", "NG" }, Status(host).Zip(Rows(host, CameraBase.DeviceProperty.BasicModelName), (status, model) => Array.IndexOf(Models, model) + status).OrderBy(r => r).Select(r => r.Substring(1)));
+                Assert.Equal(new[] { true, true, false, true }, devices.Select((d, i) => settings[i] < d.Settings.Count));
+                // WV-SPN631 holds its own scene's values; the scene's text for cl_bw is of a CGI kind without a CGI name, which fails (NG)
+                Assert.Equal(new[] { "1", "6" }, new[] { "sd", "slowshutter" }.Select(item => devices[3].Settings[item]));
+                Assert.Equal(new[] { "OK", "OK", "NG", "NG" }, Status(host).Zip(Rows(host, CameraBase.DeviceProperty.BasicModelName), (status, model) => Array.IndexOf(models, model) + status).OrderBy(r => r).Select(r => r.Substring(1)));
                 // the run ends in the before/after view: its "before" pane shows the snapshot taken before the scene was sent, its refresh takes the current ones
                 Assert.True(host.OnUi(() => MainApp.MainForm.pnlThumbnailBeforeAfter.Visible));
                 Func<CameraBase, object> model = c => { object name = null; c.GetItemValue(CameraBase.DeviceProperty.BasicModelName, ref name); return name; };
-                Assert.Equal(new int?[] { 640, 640, null }, Models.Select(m => cameras.Single(c => m.Equals(model(c))).BitmapBack?.Width));
+                Assert.Equal(new int?[] { 640, 640, null, 640 }, models.Select(m => cameras.Single(c => m.Equals(model(c))).BitmapBack?.Width));
                 Click(3, "buttonRefresh");
                 Assert.True(SpinWait.SpinUntil(() => cameras.All(c => null != c.BitmapData), 30000), string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
                 Assert.All(cameras, c => Assert.Equal(640, c.BitmapData.Width));
                 Assert.True(SpinWait.SpinUntil(() => 1 == ToolHost.OpenForms().Count, 30000), "the snapshot run does not end");
+                host.Stop();
+            }
+            Stop(devices);
+        }
+
+        /// <summary>The user runs the quality scene the image adjust page opens with, no choice touched, on a connected camera of the SW458 family: the scene's settings reach it</summary>
+        [Fact]
+        public void ImageAdjust_TheSceneThePageOpensWith_ReachesTheCamera()
+        {
+            BootpDevice.BootpDevice[] devices = Found(new[] { "WV-SW458" }, "127.0.0.84");
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                Connected(host, 1);
+                Click(3, "buttonQualitySceneSelectRun");
+                Answer("Yes");
+                Answer("OK");
+                CloseProgress();
+                // the first scene of each selector (scene, in store, 50 Hz) as the camera's class sends it
+                Assert.Equal(new[] { "0", "1", "3", "1" }, new[] { "color_level", "contr", "sharp", "lighting_compen" }.Select(item => devices[0].Settings[item]));
+                Assert.Equal(new[] { "OK" }, Status(host));
                 host.Stop();
             }
             Stop(devices);
