@@ -141,7 +141,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         #region 値の取得・設定
         /// <summary>
-        /// 値を格納する形にする。選択項目(ParamRange のある項目)と数値入力の項目(入力種別がスピン・スライダー)に
+        /// 値を格納する形にする。選択項目(ParamRange に選択できる値のある項目)と数値入力の項目(入力種別がスピン・スライダー)に
         /// 数字の文字列が来たら数値に、チェックの項目に "True"/"False" が来たら bool にする(DB の初期値は文字列)
         /// </summary>
         private static object StoreValue(List<int> range, object value, Dictionary<int, int> dataTypes = null, int type = -1)
@@ -175,6 +175,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             return range == null || !(value is int) || range.Contains((int)value);
         }
 
+        /// <summary>選択できる値(入力可能値 -2 で始まる項目は自由入力で、選択項目でない)</summary>
+        private static List<int> ChoiceRange(List<int> range)
+        {
+            return (range != null && range.Count > 0 && range[0] == -2) ? null : range;
+        }
+
         private List<int> RangeOf(int type)
         {
             List<int> range = null;
@@ -182,7 +188,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 ParamRange.TryGetValue(type, out range);
             }
-            return range;
+            return ChoiceRange(range);
         }
 
         private List<int> RangeOf(DevicePropertyCh type, int ch)
@@ -193,7 +199,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 ranges.TryGetValue((int)type, out range);
             }
-            return range;
+            return ChoiceRange(range);
         }
 
         private bool SetValue(DeviceProperty type, object value, bool raiseFlag)
