@@ -101,7 +101,7 @@ namespace BootpDevice
             Cgis["/cgi-bin/getinfo.cgi"] = GetInfo;
             Cgis["/Get"] = req => CgiReply.Text(Model + "\r\n");
             Cgis["/cgi-bin/get_capability"] = req => CgiReply.Text(string.Join("\r\n", Cgis.Keys) + "\r\n");
-            Cgis["/cgi-bin/setdata"] = req => ("POST" == req.Method) ? SetItems(req.Items) : CgiReply.Text(SetdataText());
+            Cgis["/cgi-bin/setdata"] = req => ("POST" == req.Method || 0 < req.Items.Count) ? SetItems(req.Items) : CgiReply.Text(SetdataText());
             Cgis["/cgi-bin/data_download"] = req => CgiReply.Text(("systemlog" == Get(req.Items, "kind")) ? string.Join("\r\n", m_RequestLog) : SetdataText());
             Cgis["/cgi-bin/data_upload"] = UploadSetdata;
             Cgis["/cgi-bin/camera"] = Snapshot;
