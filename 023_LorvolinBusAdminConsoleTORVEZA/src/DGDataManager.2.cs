@@ -609,7 +609,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         newCustomColumnData = MakeHttpStateColumn();
                         break;
 
-                    case (int)DataGridCustomColumn.ColumnID.Process2:
+                    // In the camera common setting window (multi mode) this number is the JPEG page's
+                    // DELETE_OLD_ENRTY, whose header the table below gives.
+                    case (int)DataGridCustomColumn.ColumnID.Process2 when !IsMultiMode:
                         //
                         // 進捗状況
                         //
@@ -838,7 +840,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         newCustomColumnData = MakeTimeColumn();
                         break;
 
-                    case (int)DataGridCustomColumn.ColumnID.Area:
+                    // In multi mode this number is the motion detection page's DUALMODE.
+                    case (int)DataGridCustomColumn.ColumnID.Area when !IsMultiMode:
                         //
                         // 記録ナンバーデータ　地名　
                         //
