@@ -308,6 +308,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             m_CgiNameTable.Add(eCGIKinds.CamCgiImageAdjust, "set_camfunc");
             m_CgiNameTable.Add(eCGIKinds.CamCgiCameraDetail, "set_cameradetail");
             m_CgiNameTable.Add(eCGIKinds.CamCgiPlugIn, "set_plugin");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiImgMode, "set_imgmode");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiBackFocus, "set_backfocus");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiColorimage, "set_colorimage");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiGatecontrol, "set_gatecontrol");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiIrcut, "set_ircut");
+            m_CgiNameTable.Add(eCGIKinds.CamCgiScenemode, "set_scenemode");
             m_CgiNameTable.Add(eCGIKinds.CamCgiSetData, "setdata");
             m_CgiNameTable.Add(eCGIKinds.CamCgiInitial, "initial");
         }

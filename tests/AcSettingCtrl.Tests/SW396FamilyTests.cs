@@ -160,6 +160,8 @@ namespace AcSettingCtrl.Tests
                             int ret = camera.CreateCgiTexts3("1.00", ref err);
                             Assert.True(0 == ret || 1 == ret, camera.GetType().Name + " " + large + "/" + medium + "/" + small + ": " + ret);
                             presets += (0 == ret && 0 < camera.CgiSendTable.Count) ? 1 : 0;
+                            // each text goes to a named CGI (an unnamed kind would be sent to /cgi-bin/?...)
+                            Assert.All(camera.CgiSendTable, text => Assert.NotEqual("", text.CGIName));
                         }
                     }
                 }

@@ -105,9 +105,9 @@ namespace SendCameraCGI.Tests
                 Assert.Equal(CmnForm.GetWord(77123042), Answer("OK"));
                 CloseProgress();
                 Assert.Equal(new[] { true, true, false, true }, devices.Select((d, i) => settings[i] < d.Settings.Count));
-                // WV-SPN631 holds its own scene's values; the scene's text for cl_bw is of a CGI kind without a CGI name, which fails (NG)
+                // WV-SPN631 holds its own scene's values; each of its texts goes to a named CGI, so its row is OK
                 Assert.Equal(new[] { "1", "6" }, new[] { "sd", "slowshutter" }.Select(item => devices[3].Settings[item]));
-                Assert.Equal(new[] { "OK", "OK", "NG", "NG" }, Status(host).Zip(Rows(host, CameraBase.DeviceProperty.BasicModelName), (status, model) => Array.IndexOf(models, model) + status).OrderBy(r => r).Select(r => r.Substring(1)));
+                Assert.Equal(new[] { "OK", "OK", "NG", "OK" }, Status(host).Zip(Rows(host, CameraBase.DeviceProperty.BasicModelName), (status, model) => Array.IndexOf(models, model) + status).OrderBy(r => r).Select(r => r.Substring(1)));
                 // the run ends in the before/after view: its "before" pane shows the snapshot taken before the scene was sent, its refresh takes the current ones
                 Assert.True(host.OnUi(() => MainApp.MainForm.pnlThumbnailBeforeAfter.Visible));
                 Func<CameraBase, object> model = c => { object name = null; c.GetItemValue(CameraBase.DeviceProperty.BasicModelName, ref name); return name; };
