@@ -288,10 +288,10 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			return (IsModelUniphierS2(model));
 		}
 
-		/// <summary>Uシリーズか(機種の一覧に含まれない)</summary>
+		/// <summary>Uシリーズか(機種の一覧に含まれない. 機種不明 MC_UNKNOWN はUシリーズでない)</summary>
 		public static bool IsModelUSeries(ModelCamera model)
 		{
-			return (GetEnumName(model).StartsWith("MC_U"));
+			return ((ModelCamera.MC_UNKNOWN != model) && GetEnumName(model).StartsWith("MC_U"));
 		}
 
 		/// <summary>初期のUシリーズか(機種の一覧に含まれない)</summary>

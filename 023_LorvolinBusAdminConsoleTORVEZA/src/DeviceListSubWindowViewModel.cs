@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Controls;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
@@ -12,6 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     {
         private List<DataGridCustomColumnData> _columnList;
         private DataTable _deviceDataTable;
+        private int _selectModelListID = -1;
 
         /// <param name="viewWidth">ウィンドウの幅</param>
         /// <param name="viewHeight">ウィンドウの高さ</param>
@@ -36,6 +38,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             get { return _deviceDataTable; }
             set { _deviceDataTable = value; RaisePropertyChanged("DeviceDataTable"); }
+        }
+
+        /// <summary>選択行の機器ID(-1 は未選択): その行を子画面(編集エリア)へ渡す</summary>
+        public int SelectModelListID
+        {
+            get { return _selectModelListID; }
+            set
+            {
+                _selectModelListID = value;
+                if (PageViewModel != null && DeviceDataTable != null)
+                {
+                    DataRow row = DeviceDataTable.AsEnumerable().FirstOrDefault(r => (int)r[Define.DataGridColumnName.Index] == value);
+                    PageViewModel.SetItemData(new List<ViewItemData>() { new ViewItemData() { ItemID = ItemID.UpdateRowData, Value = row } });
+                }
+            }
         }
 
         /// <summary>画面に表示している行</summary>

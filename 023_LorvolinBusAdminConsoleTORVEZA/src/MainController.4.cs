@@ -55,6 +55,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             _ipSettingEditVM = new IpSettingEditViewModel();
             _ipSettingEditVM.SetItemData(itemData);
             _ipSettingEditVM.AdminConsoleEvent += new ViewModelBase.AdminConsoleEventHandler(AdminConsoleEventProcess);
+            _ipSettingEditVM.DeviceListSubWindowViewEvent += IpSettingEditDevListEventProcess;
 
             // ダイアログに表示するデバイス一覧画面の表示
             _deviceListSubWindowVM = new DeviceListSubWindowViewModel(1280
@@ -89,6 +90,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 _mainModel.DeleteAllTmpDevData();
             }
             
+        }
+
+        /// <summary>
+        /// (from IP アドレス設定(編集))の変更をダイアログの一覧の選択行へ反映するイベント
+        /// </summary>
+        private void IpSettingEditDevListEventProcess(object sender, DeviceListSubWindowViewEventArgs args)
+        {
+            _mainModel.ChangedSelectDeviceData(_deviceListSubWindowVM.DeviceDataTable, _deviceListSubWindowVM.SelectModelListID, args.DevListColName, args.DevListColValue);
         }
 
         /// <summary>

@@ -46,9 +46,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     return;
                 }
 
-                // The stored value is compared with the new one first, so an unchanged value
+                // The stored value (an empty cell as "") is compared with the new one first, so an unchanged value
                 // neither reformats the cell nor marks it bold.
-                if ((string)rows[0][colName] != value)
+                if (rows[0][colName].ToString() != value)
                 {
                     // Key and ID columns are shown split into hyphen-separated groups of four
                     // digits; ExtReflectChangeToDevData removes the hyphens again before saving to

@@ -63,11 +63,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     {
         MulticastAudoMode = 0,      // 自動
     }
-    /// <summary>機器種別</summary>
+    /// <summary>機器種別(一覧の行の DevType = DevSettingData.ModelType と同じ値)</summary>
     public enum DevType
     {
-        Cam = 0,
-        RecCS,
+        RecCS = 0,
+        Cam,
         CtrlNW,
         RecNW,
         VirtualPC,

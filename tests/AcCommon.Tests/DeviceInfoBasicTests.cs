@@ -68,6 +68,7 @@ namespace AcCommon.Tests
             Assert.Equal((int)ModelUniphierS.S, DeviceInfoBasic.IsModelUniphierS(ModelCamera.SW598));
             Assert.Equal((int)ModelUniphierS.None, DeviceInfoBasic.IsModelUniphierS(ModelCamera.NP24X));
             Assert.True(DeviceInfoBasic.IsModelCameraBB(ModelCamera.BB_SENSOR));
+            Assert.False(DeviceInfoBasic.IsModelUSeries(ModelCamera.MC_UNKNOWN));   // recorders and models the table does not know
         }
     }
 }

@@ -24,6 +24,8 @@ namespace IctConsole.Tests
             using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
                 other.Device.Settings["cam_title"] = "Exit";
+                // a recorder, which the rows' U-series check (PackDataTable) takes as camera model MC_UNKNOWN
+                other.Device.Model = "WJ-ND400";
                 // the list opened from its file; the titles come with the set-data request (MainController.StartSetDataRequest)
                 MainModel tool = StandIn.DeviceList(cam, other);
                 StandIn.Run(tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false), tool.SetDataConvert);
@@ -32,7 +34,7 @@ namespace IctConsole.Tests
                 DataTable grid = StandIn.Table(StandIn.Field<List<int>>(null, "DevListColumns"), tool.DevDataDic, StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
 
                 // DeviceListViewModel and MainModel.ReflectDevListStatus read Index (the device's ID) and Check
-                Assert.Equal(new[] { "1 False 127.0.0.1 WV-S1131 Entrance", "2 False 127.0.0.2 WV-S1131 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
+                Assert.Equal(new[] { "1 False 127.0.0.1 WV-S1131 Entrance", "2 False 127.0.0.2 WJ-ND400 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
                     string.Join(" ", r[Column.Index], r[Column.Check], r[Column.IPAddr], r[Column.ModelName], r[Column.CamTitle])));
             }
         }

@@ -44,8 +44,16 @@ namespace IctConsole.Tests
                 Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac),
                     string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http,
                         Column.MacAddr }.Select(c => row[c])));
-                // as its OK hands it back: a new address
-                row[Column.IPAddr] = "192.168.0.20";
+                // the page edits a camera row as a camera's (IpSettingEditViewModel.EnableDevType)
+                Assert.Equal((int)DevType.Cam, row[Column.DevType]);
+                // a new address typed for the picked row (the host's SelectModelListID hands the page the row): the page reports
+                // it with the row's subnet, gateway and PC port pair (InputCheckIpMain), and MainController.IpSettingEditDevListEventProcess
+                // writes each into the picked row. The view models cannot load under Mono (009 ViewModelBase holds PresentationCore
+                // types), so the test makes the page's reports; then the OK hands the table on
+                foreach (string cell in new[] { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort })
+                {
+                    tool.ChangedSelectDeviceData(grid, id, cell, cell == Column.IPAddr ? "192.168.0.20" : row[cell].ToString());
+                }
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
