@@ -26,6 +26,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             //Binding
             AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.CheckCountProperty,
                           "DevCount", BindingMode.TwoWay, UpdateSourceTrigger.Default);
+            // 一覧の列と行、絞り込み、選択行
+            AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.ColumnListProperty,
+                                        "ColumnList", BindingMode.OneWay, UpdateSourceTrigger.Default);
+            AcWpfUtility.SetBindControl(this.dgDeviceList, ItemsControl.ItemsSourceProperty,
+                                        "DeviceDataTable", BindingMode.OneWay, UpdateSourceTrigger.Default);
+            AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.FilterSettingProperty,
+                                        "FilterSet", BindingMode.OneWay, UpdateSourceTrigger.Default);
+            AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.FilteringUniqueIdListProperty,
+                                        "FilterUniqueIdList", BindingMode.TwoWay, UpdateSourceTrigger.Default);
+            AcWpfUtility.SetBindControl(this.dgDeviceList, System.Windows.Controls.Primitives.Selector.SelectedIndexProperty,
+                                        "RowSelIndex", BindingMode.TwoWay, UpdateSourceTrigger.Default);
             AcWpfUtility.SetBindControl(this.pnl_SelectCount, FrameworkElement.MarginProperty,
                                         "Margin_SelectDeviceCnt", BindingMode.OneWay, UpdateSourceTrigger.Default);
             AcWpfUtility.SetBindControl(this.lbl_DeviceNum, TextBlock.TextProperty,

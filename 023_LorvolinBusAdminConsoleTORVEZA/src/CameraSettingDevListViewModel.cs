@@ -15,6 +15,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private DataTable _deviceDataTable;
         private DataGridCustomFilterSetting _filterSet;
         private int _rowSelIndex = -1;
+        private DataRowView _selectRowData;
+        private string _devCount = "0";
 
         public DelegateCommand NextRowCommand { get; private set; }
         public DelegateCommand BackRowCommand { get; private set; }
@@ -32,7 +34,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public DataTable DeviceDataTable
         {
             get { return _deviceDataTable; }
-            set { _deviceDataTable = value; RaisePropertyChanged("DeviceDataTable"); RaisePropertyChanged("DevCount"); }
+            set { _deviceDataTable = value; RaisePropertyChanged("DeviceDataTable"); }
         }
 
         public DataGridCustomFilterSetting FilterSet
@@ -50,12 +52,18 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             set { _rowSelIndex = value; RaisePropertyChanged("RowSelIndex"); }
         }
 
-        /// <summary>選択行のデータ</summary>
-        public DataRowView SelectRowData { get; set; }
+        /// <summary>選択行のデータ(選択で編集エリアを開く)</summary>
+        public DataRowView SelectRowData
+        {
+            get { return _selectRowData; }
+            set { _selectRowData = value; GenerateAdminConsoleEvent(1046); }
+        }
 
+        /// <summary>チェックした機器数(一覧が書く)</summary>
         public string DevCount
         {
-            get { return _deviceDataTable == null ? "0" : _deviceDataTable.Rows.Count.ToString(); }
+            get { return _devCount; }
+            set { _devCount = value; RaisePropertyChanged("DevCount"); }
         }
 
         public CameraSettingDevListViewModel()

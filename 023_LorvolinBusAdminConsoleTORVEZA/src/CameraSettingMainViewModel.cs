@@ -2142,8 +2142,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // This list stays empty here, so the IndexOf test on it is always negative.
             List<int> multiSensorList = new List<int>(); // 40,70,86
             List<int> checkDevList = new List<int>();
-            string prop = DevSettingData.DeviceProperty.DEVICEID.ToString();
-            string value = DevSettingData.DeviceProperty.CHECKBOX.ToString();
+            string prop = Define.DataGridColumnName.Index;
+            string value = Define.DataGridColumnName.Check;
             foreach (DataRow row in dataTable.Rows)
             {
                 int devId = (int)row[prop];
@@ -2172,11 +2172,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // カメラ設定管理データテーブルにレコードが存在
                 if (_camMasterData.ContainsKey(devId))
                 {
-                    // A common-channel row writes its checkbox to the device's CHECKBOX property.
+                    // A common-channel row writes its checkbox to the device's CheckMark property.
                     // A channel row writes the checkbox to that channel's STREAMID instead.
                     if (ch == (int)SettableCh.Common)
                     {
-                        _camMasterData[devId].SetItemValue(DevSettingData.DeviceProperty.CHECKBOX,isCheck);  // CheckBox
+                        _camMasterData[devId].SetItemValue(DevSettingData.DeviceProperty.CheckMark,isCheck);  // CheckBox
                         if (isCheck == true)
                         {
                             if (isInsertDevId)
@@ -2819,7 +2819,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     continue;
                 }
-                if ((int)row[DevSettingData.DeviceProperty.DEVICEID.ToString()] == id)
+                if ((int)row[Define.DataGridColumnName.Index] == id)
                 {
                     // The new value is written, and the cell style column is set to bold to mark
                     // an edited cell. The loop stops at the first matching row.
@@ -2838,7 +2838,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {
                         continue;
                     }
-                    if ((int)row[DevSettingData.DeviceProperty.DEVICEID.ToString()] == id)
+                    if ((int)row[Define.DataGridColumnName.Index] == id)
                     {
                         row[colName] = newData;
                         row[valueTypeName] = DataGridCustom.CELLSTYLE_BOLD;
@@ -3236,12 +3236,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             bool isErrExist = false;
 
-            // Any device with non-empty DIFFERROR text adds the error tab. A null entry is
+            // Any device with a diff error adds the error tab. A null entry is
             // skipped. The tab is added on every call that finds an error.
             foreach (DevSettingData devData in CamMasterData.Values)
             {
                 if (devData != null
-                    && ((object[])devData.PropertyValue)[((int)DevSettingData.DeviceProperty.DIFFERROR)].ToString().Length > 0)
+                    && devData.DiffErrorDeviceProperty.Count > 0)
                 {
                     isErrExist = true;
                     break;
@@ -3267,8 +3267,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>エラーアイコンの情報</summary>
         private Visibility IsErrDispClass(int eventId, ref Viewbox targetIcon)
         {
-            // A matching property gets a sky-blue icon when the device's error code equals the
-            // string 11150026, and red otherwise. Both icons are built on every call.
+            // A matching property gets a sky-blue icon when the device's error code (the message
+            // number of its last result, PROGRESS_DEVICE_MESSAGE) is 11150026, and red otherwise.
+            // Both icons are built on every call.
             IconItemData iconErrData_DarkBlue = new IconItemData("FirmNotExists",
                  Brushes.DeepSkyBlue);
             IconItemData iconErrData_Red = new IconItemData("FirmNotExists",
@@ -3310,7 +3311,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // Edit入力欄に表示中の項目の種別IdがBitリストに含まれているか
                     if (bitList.IndexOf((int)prop) >= 0)
                     {
-                        if (((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.ERRORCODE].ToString() == "11150026")
+                        if (Convert.ToString(((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.PROGRESS_DEVICE_MESSAGE]) == "11150026")
                         {
                             targetIcon = iconErrData_DarkBlue.Icon;
                         }
@@ -3330,7 +3331,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // Edit入力欄に表示中の項目の種別IdがBitリストに含まれているか
                     if (bitList.IndexOf(convId) >= 0)
                     {
-                        if (((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.ERRORCODE].ToString() == "11150026")
+                        if (Convert.ToString(((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.PROGRESS_DEVICE_MESSAGE]) == "11150026")
                         {
                             targetIcon = iconErrData_DarkBlue.Icon;
                         }
@@ -3349,7 +3350,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // Edit入力欄に表示中の項目の種別IdがBitリストに含まれているか
                         if (bitList.IndexOf(conv) >= 0)
                         {
-                            if (((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.ERRORCODE].ToString() == "11150026")
+                            if (Convert.ToString(((object[])devData.PropertyValue)[(int)DevSettingData.DeviceProperty.PROGRESS_DEVICE_MESSAGE]) == "11150026")
                             {
                                 targetIcon = iconErrData_DarkBlue.Icon;
                             }

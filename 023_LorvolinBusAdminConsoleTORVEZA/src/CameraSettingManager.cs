@@ -71,21 +71,20 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             List<int> retIDList = new List<int>();
 
             //機器ID
-            retIDList.Add((int)DevSettingData.DeviceProperty.DEVICE_ID);
+            retIDList.Add((int)DataGridCustomColumn.ColumnID.MachineUniqueID);
+            retIDList.Add((int)DataGridCustomColumn.ColumnID.CheckCheckBox);
             //カメラ名
-            retIDList.Add((int)DevSettingData.DeviceProperty.CAMERA_NAME);
-            retIDList.Add((int)DevSettingData.DeviceProperty.MAC_ADDRESS);
-            //マジックナンバー
-            retIDList.Add((int)DevSettingData.DeviceProperty.MAKER_NO);
+            retIDList.Add((int)Define.DataGridColumn.CamTitle);
+            retIDList.Add((int)DataGridCustomColumn.ColumnID.MacAddrHidden);
             //機種
-            retIDList.Add((int)DevSettingData.DeviceProperty.DEVICE_MODEL);
-            retIDList.Add((int)DevSettingData.DeviceProperty.IP_ADDRESS);
+            retIDList.Add((int)DataGridCustomColumn.ColumnID.ModelName);
+            retIDList.Add((int)DataGridCustomColumn.ColumnID.IPaddrSetTxt);
 
             // An event with no case (SdMemory, Ntp) returns only the six identifying properties.
             switch (eventId)
             {
                 case (int)MenuTreeEvent.BaseSelected:
-                    retIDList.Add((int)DevSettingData.DeviceProperty.USER_TITLE_STRING);
+                    retIDList.Add((int)DevSettingData.DeviceProperty.CAM_TITLE);
                     retIDList.Add((int)DevSettingData.DeviceProperty.BASE_POWERFREQUENCY);
                     retIDList.Add((int)DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL);
                     retIDList.Add((int)DevSettingData.DeviceProperty.BASE_CAM_LANG);
@@ -403,7 +402,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             DevSettingData targetDevData = new DevSettingData();
 
-            int devId = (int)drView.Row[DevSettingData.DeviceProperty.DEVICE_ID.ToString()];
+            int devId = (int)drView.Row[Define.DataGridColumnName.Index];
             // A row ID of 10000 or more packs a channel into it: channel = ID / 10000 - 1 and
             // device ID = ID % 10000. For example 20005 gives channel 1 and device 5, and 40012
             // gives channel 3 and device 12. Any row ID below 10000 keeps channel 3, which the
@@ -417,9 +416,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             //機器ID合わせ
             object value;
-            // The first device whose DEVICE_ID matches wins. If none matches, targetDevData stays
+            // The first device whose ID matches wins. If none matches, targetDevData stays
             // a freshly constructed DevSettingData, and the controls are built from it. The cast
-            // on (int)value throws if a device has no DEVICE_ID value.
+            // on (int)value throws if a device has no ID value.
             foreach (DevSettingData data in devDataMaster.Values)
             {
                 value = null;
@@ -439,7 +438,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case (int)MenuTreeEvent.BaseSelected:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.USER_TITLE_STRING , 11210001},
+                    {DevSettingData.DeviceProperty.CAM_TITLE , 11210001},
                     {DevSettingData.DeviceProperty.BASE_POWERFREQUENCY , 11210002},
                     {DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL , 11210003},
                     {DevSettingData.DeviceProperty.BASE_CAM_LANG , 11210004},
@@ -1024,7 +1023,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case DevSettingData.DeviceProperty.USER_NAME18:
                             inpLimit = Utility.CreateInputLimit(10279);
                             break;
-                        case DevSettingData.DeviceProperty.USER_TITLE_STRING:
+                        case DevSettingData.DeviceProperty.CAM_TITLE:
                             inpLimit = Utility.CreateInputLimit(10297);
                             break;
                         case DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL:

@@ -65,10 +65,10 @@ public partial class DGDataManager
                 // This is kept as a plain int with no style or sort helper, unlike the string
                 // version of the same field in the next group.
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.SEL_NEW_VERSION:
-                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DEVICE_ID:
                     dt.Columns.Add(new DataColumn(((AcSettingCtrl.DevSettingData.DeviceProperty)colId).ToString(), typeof(int)));
                     break;
 
+                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.CAM_TITLE:
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.SEL_NEW_VERSION_STRING:
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.PROJECT:
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.CA_STATUS:
@@ -217,10 +217,6 @@ public partial class DGDataManager
                     break;
                 // 変更結果 or 登録結果 → 済 or 失敗
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.REGIST_RESULT_MESSAGE:
-                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.CAMERA_NAME:
-                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.MAC_ADDRESS:
-                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DEVICE_MODEL:
-                case (int)AcSettingCtrl.DevSettingData.DeviceProperty.IP_ADDRESS:
                     // This gets no style helper column, unlike the settings group above.
                     dt.Columns.Add(new DataColumn(((AcSettingCtrl.DevSettingData.DeviceProperty)colId).ToString(), typeof(string)));
                     break;

@@ -93,9 +93,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     bool bContinue = false;
                     object stateFlag = null;
                     devDataVal.GetItemValue(DevSettingData.DeviceProperty.state, ref stateFlag);
-                    // The state item is unboxed as int here, so it must hold a boxed int (or an
-                    // enum boxed as int). Any other type throws an invalid cast.
-                    if ((int)stateFlag == (int)DevSettingData.eStatusFlag.Online)
+                    // The state item is read as a boxed int. Nothing in the console sets it, and
+                    // an unset state is not online.
+                    if (stateFlag as int? == (int)DevSettingData.eStatusFlag.Online)
                     {
                         bContinue = true;
                     }
@@ -235,6 +235,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             propStyle = string.Format("{0}{1}", DevSettingData.DeviceProperty.jpg_size2.ToString(), "_CellStyleInfo");
                             row[propStyle] = GetCellStyle(devDataVal, portIndex);
                             break;
+                        case (int)DevSettingData.DeviceProperty.CAM_TITLE:
                         case (int)DevSettingData.DeviceProperty.jpg_size1:
                         case (int)DevSettingData.DeviceProperty.jpg_size3:
                         case (int)DevSettingData.DeviceProperty.jpg_size4:
@@ -708,27 +709,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[Define.DataGridColumnName.Index] = objVal;
                             break;
 
-                        case (int)DevSettingData.DeviceProperty.DEVICE_ID: // 機器ID(カメラ共通設定一覧)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ID, ref objVal);
-                            row[DevSettingData.DeviceProperty.DEVICE_ID.ToString()] = objVal;
-                            break;
-                        case (int)DevSettingData.DeviceProperty.CAMERA_NAME: // カメラ名
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref objVal);
-                            row[DevSettingData.DeviceProperty.CAMERA_NAME.ToString()] = objVal;
-                            break;
-                        case (int)DevSettingData.DeviceProperty.MAC_ADDRESS: // MACアドレス
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref objVal);
-                            row[DevSettingData.DeviceProperty.MAC_ADDRESS.ToString()] = objVal;
-                            break;
-                        case (int)DevSettingData.DeviceProperty.DEVICE_MODEL: // 機種
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref objVal);
-                            row[DevSettingData.DeviceProperty.DEVICE_MODEL.ToString()] = objVal;
-                            break;
-                        case (int)DevSettingData.DeviceProperty.IP_ADDRESS: // IPアドレス
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref objVal);
-                            row[DevSettingData.DeviceProperty.IP_ADDRESS.ToString()] = objVal;
-                            break;
-
                         case (int)DevSettingData.DeviceProperty.check_str: // チェック表示用
                         case (int)DevSettingData.DeviceProperty.check_style:
                         case (int)DevSettingData.DeviceProperty.check_edit:
@@ -1038,7 +1018,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[Define.DataGridColumnName.State] = objVal;
 
                             //[#10633]エラーのみ表示モードのとき、状態＝オンライン以外の行は飛ばす
-                            if (this._isErrOnly == true && (int)objVal != (int)DevSettingData.eStatusFlag.Online)
+                            if (this._isErrOnly == true && objVal as int? != (int)DevSettingData.eStatusFlag.Online)
                             {
                                 cont = false;
                             }
@@ -1070,7 +1050,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[msgStyle] = DataGridCustom.CELLSTYLE_RED;
 
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.state, ref objVal);
-                            if ((int)objVal == (int)DevSettingData.eStatusFlag.Upload)
+                            if (objVal as int? == (int)DevSettingData.eStatusFlag.Upload)
                             {
                                 row[msgStyle] = DataGridCustom.CELLSTYLE_NORMAL;
                             }

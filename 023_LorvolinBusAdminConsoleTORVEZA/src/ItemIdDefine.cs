@@ -207,17 +207,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         Network,
         Qos,
     }
-    /// <summary>設定項目の種類</summary>
+    /// <summary>設定項目の種類(値は SettingInputCtrl.ControlKind)</summary>
     public enum ItemKind
     {
         Select = 0,
-        NumberBox,
-        TimePicker,
-        DateTime,
-        Password,
-        SummerTime,
-        BitrateCombo,
-        MilticastCombo,
+        NumberBox = 1,
+        TimePicker = 3,
+        DateTime = 5,
+        Password = 2,
+        SummerTime = 6,
+        BitrateCombo = 7,
+        MilticastCombo = 8,
     }
     public static class InputCtrlType
     {
@@ -230,16 +230,16 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             PRODUCTON,
             COMBO_NTP,
         }
-        /// <summary>入力コントロールの種類</summary>
+        /// <summary>入力コントロールの種類(値は SettingInputCtrl.ControlKind)</summary>
         public enum INPUTCTRL_TYPE
         {
-            BITRATECOMBO = 0,
-            COMBO,
-            TEXT_IP_ADDRESS,
-            TEXT,
-            PASSWORD,
-            PRODUCTON,
-            COMBO_NTP,
+            BITRATECOMBO = 7,
+            COMBO = 0,
+            TEXT_IP_ADDRESS = 3,
+            TEXT = 1,
+            PASSWORD = 2,
+            PRODUCTON = 5,
+            COMBO_NTP = 6,
         }
     }
     /// <summary>設定チャンネル</summary>
