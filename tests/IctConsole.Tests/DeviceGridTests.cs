@@ -7,13 +7,14 @@ using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using Column = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
 
 namespace IctConsole.Tests
 {
     /// <summary>
     /// The device grids' tables as their views get them (StandIn.Table: MakeDgData's columns and rows for each grid's
-    /// own column ids): the main device list and the camera common setting window. The IP setting dialog's table is
-    /// in IpJobTests.
+    /// own column ids): the main device list and the camera common setting window (its edit and send too). The IP
+    /// setting dialog's table is in IpJobTests.
     /// </summary>
     public class DeviceGridTests
     {
@@ -38,20 +39,75 @@ namespace IctConsole.Tests
         }
 
         [Fact]
-        public void CameraSettingWindow_ShowsARowPerDeviceWithItsIdAndAddress()
+        public void CameraSettingWindow_TheTitlePastedToAllTickedCamerasReachesThem()
         {
             using (StandIn cam = new StandIn())
             using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                // MainController.OpenSubwindowCamCollectiveSet: the window gets copies of the devices and the word table
+                other.Device.Settings["cam_title"] = "Exit";
+                MainModel tool = StandIn.DeviceList(cam, other);
+                StandIn.Run(tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false), tool.SetDataConvert);
+                // MainController.OpenSubwindowCamCollectiveSet: the window gets copies of the devices and the word table;
+                // CameraSettingMainViewModel.SetTable -> CameraSettingManager.MakeDeviceTable: the Basic page's table
+                bool isDispDevExist = false;
+                List<ViewItemData> window = tool.GetItemData_CameraSettingMainView(ref isDispDevExist, null);
+                Dictionary<int, DevSettingData> devices = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
+                DataTable grid = StandIn.Table(new CameraSettingManager().MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected),
+                    devices, (ItemWordCtrl)window.Single(i => i.ItemID == 10002).Value);
+                Assert.Equal(new[] { "1 Entrance 127.0.0.1 Entrance", "2 Exit 127.0.0.2 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
+                    string.Join(" ", r[Column.Index], r[Column.CamTitle], r[Column.IPAddr], r[DeviceProperty.CAM_TITLE.ToString()])));
+
+                // The window's view models derive from 009 ViewModelBase, whose WPF fields Mono cannot load: their steps
+                // are taken on the same data. Both rows ticked, the title typed into the edit area's text box (a text
+                // item builds ControlKind.textbox, which UpdateDevListAndCamBase takes as ItemKind.NumberBox) and pasted
+                // to all: ReflectDevListStatus reads Index and Check, each ticked camera's copy takes the title
+                // (SetValueDevSettingData) and UpdateDevList writes its cell bold.
+                Assert.Equal((int)ItemKind.NumberBox, (int)InputCtrlType.INPUTCTRL_TYPE.TEXT);
+                foreach (DataRow row in grid.Rows)
+                {
+                    row[Column.Check] = true;
+                    DevSettingData device = devices[(int)row[Column.Index]];
+                    device.SetItemValue(DeviceProperty.CheckMark, (bool)row[Column.Check]);
+                    Assert.True(device.SetItemValueFlag(DeviceProperty.CAM_TITLE, "Lobby"));
+                    row[DeviceProperty.CAM_TITLE.ToString()] = "Lobby";
+                    row[DeviceProperty.CAM_TITLE + "_CellStyleInfo"] = DataGridCustom.CELLSTYLE_BOLD;
+                }
+                // Start (StartCommandProcess: the ticked cameras with a change) -> MainController.StartSendCameraCGI,
+                // then on OK SendCameraCGIDiffCheck and SetTmpToOfficial
+                List<int> ids = devices.Keys.Where(id => devices[id].CheckChangeItem()).ToList();
+                tool.MakeCameraSettingCGI(ids);
+                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
+                send.SetdataConvert = tool.ObjSetdataConversion;
+                send.CgiCreate = tool.ObjCgiCreate;
+                StandIn.Run(send);
+                tool.SendCameraCGIDiffCheck();
+                tool.SetTmpToOfficial();
+
+                Assert.All(new[] { 1, 2 }, id => Assert.Contains("cam_title,\"Lobby\"", tool.DevDataDic[id].SetDataAfter));
+            }
+        }
+
+        [Fact]
+        public void CameraSettingWindow_OpensForCamerasNeverRead()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
+            {
+                // a list opened from its file without a set-data request: no camera has a state (online, uploaded)
                 bool isDispDevExist = false;
                 List<ViewItemData> window = StandIn.DeviceList(cam, other).GetItemData_CameraSettingMainView(ref isDispDevExist, null);
-                // CameraSettingMainViewModel.SetTable -> CameraSettingManager.MakeDeviceTable: the first page's columns
-                DataTable grid = StandIn.Table(new CameraSettingManager().MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected),
-                    (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value, (ItemWordCtrl)window.Single(i => i.ItemID == 10002).Value);
+                Dictionary<int, DevSettingData> devices = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
+                ItemWordCtrl words = (ItemWordCtrl)window.Single(i => i.ItemID == 10002).Value;
+                List<int> columns = new CameraSettingManager().MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected);
 
-                // CameraSettingManager.DevListDataToEditArea reads a picked row's DEVICE_ID as an int
-                Assert.Equal(new[] { "1 127.0.0.1", "2 127.0.0.2" }, grid.Rows.Cast<DataRow>().Select(r => (int)r["DEVICE_ID"] + " " + r["IP_ADDRESS"]));
+                // CameraSettingMainViewModel.SetTable: the table of every camera and the error tab's (errors only)
+                DataTable all = StandIn.Table(columns, devices, words);
+                DataTable errors = StandIn.Table(columns, devices, words, true);
+
+                // CameraSettingManager.DevListDataToEditArea reads a picked row's Index as an int
+                Assert.Equal(new[] { "1 127.0.0.1", "2 127.0.0.2" }, all.Rows.Cast<DataRow>().Select(r => (int)r[Column.Index] + " " + r[Column.IPAddr]));
+                // an unset state is not online, and no camera has a diff error
+                Assert.Empty(errors.Rows);
             }
         }
     }

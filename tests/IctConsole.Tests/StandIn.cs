@@ -104,12 +104,13 @@ namespace IctConsole.Tests
         /// A grid's table as DGDataManager.MakeDgData (and MakeDgData_CamSetting) makes it for the view (item 10115),
         /// for the grid's column ids and devices: its columns (MakeDataTable) and one row per device (PackDataTable).
         /// The view's column list (MakeColumnList) is WPF column data, which Mono cannot load; MakeDgData's other
-        /// steps do nothing without extension software.
+        /// steps do nothing without extension software. errOnly: the rows of an error list (getErrItem).
         /// </summary>
-        public static System.Data.DataTable Table(List<int> columns, Dictionary<int, DevSettingData> devices, ItemWordCtrl words)
+        public static System.Data.DataTable Table(List<int> columns, Dictionary<int, DevSettingData> devices, ItemWordCtrl words, bool errOnly = false)
         {
             DGDataManager grid = new DGDataManager();
             typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
+            typeof(DGDataManager).GetField("_isErrOnly", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, errOnly);
             System.Data.DataTable table = null;
             grid.MakeDataTable(ref table);
             grid.PackDataTable(ref table, devices, words);
