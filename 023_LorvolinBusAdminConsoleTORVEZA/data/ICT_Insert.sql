@@ -75,13 +75,15 @@ INSERT INTO t_cgi_param VALUES (24, 'sdViewStart', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (25, 'sdViewStop', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (26, 'diskIniStart', 'NONE', '');
 INSERT INTO t_cgi_param VALUES (27, 'diskCheckStart', 'NONE', '');
--- Choices, their words and the initial values per model table.
+-- Choices, their words and the initial values per model table (the title's '' is any input, which enables its box).
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::Off', 11130015);
 INSERT INTO t_name_param VALUES (2, 'eOnOffKinds::On', 11130014);
 INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::Off', 0);
 INSERT INTO t_param_range VALUES (1, 2, 'eOnOffKinds::On', 0);
 INSERT INTO t_param_range VALUES (3, 2, 'eOnOffKinds::Off', 0);
 INSERT INTO t_param_range VALUES (3, 2, 'eOnOffKinds::On', 0);
+INSERT INTO t_param_range VALUES (1, 1, '', 0);
+INSERT INTO t_param_range VALUES (3, 1, '', 0);
 INSERT INTO t_initialdata VALUES (1, 2, '0', 0);
 INSERT INTO t_initialdata VALUES (3, 2, '0', 0);
 INSERT INTO t_initialdata VALUES (1, 3, '0', 0);
@@ -117,7 +119,7 @@ INSERT INTO t_deviceproperty_id VALUES (95, 'DeviceProperty::CheckMark', 2);
 INSERT INTO t_initialdata VALUES (1, 95, 'False', 0);
 INSERT INTO t_initialdata VALUES (2, 95, 'False', 0);
 INSERT INTO t_initialdata VALUES (3, 95, 'False', 0);
--- The camera common setting window's pages (CameraSettingManager.MakeIDList), but the Basic page's camera title (CAM_TITLE).
+-- The camera common setting window's pages (CameraSettingManager.MakeIDList) but the Basic page's camera title (CAM_TITLE, above).
 -- itemtype here is what the edit area reads (InputCtrlType.ITEM_INPUT_TYPE: 0 choice, 1 text, 2 password, 3 date and time
 -- button, 4 summer time), a text's range '' (any input, which enables its box). The set-data key is the CGI parameter
 -- (README 023), a choice is sent as its number, and each setting's own DeviceProperty name stands as its parameter id

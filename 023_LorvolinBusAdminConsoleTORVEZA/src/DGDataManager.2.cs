@@ -15,7 +15,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         //
         private static readonly Dictionary<int, int> DevDataColumnStringIdTable = new Dictionary<int, int>
         {
-            { 19, 11210001 },
+            { (int)DevSettingData.DeviceProperty.CAM_TITLE, 11210001 },
             { (int)DevSettingData.DeviceProperty.BASE_POWERFREQUENCY, 11210002 },
             { (int)DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL, 11210003 },
             { (int)DevSettingData.DeviceProperty.BASE_CAM_LANG, 11210004 },
