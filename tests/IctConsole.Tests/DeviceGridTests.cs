@@ -112,5 +112,54 @@ namespace IctConsole.Tests
                 Assert.Empty(errors.Rows);
             }
         }
+
+        [Fact]
+        public void CameraSettingWindow_PagesShowEachCamerasValuesAndSendTheChangedOnes()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
+            {
+                // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice) and port, user 1's name (texts)
+                cam.Device.Settings["H264SIZE"] = "12";
+                cam.Device.Settings["H264UNIPORT"] = "32004";
+                cam.Device.Settings["user1_name"] = "admin";
+                other.Device.Settings["H264SIZE"] = "10";
+                other.Device.Settings["H264UNIPORT"] = "32006";
+                other.Device.Settings["user1_name"] = "guest";
+                MainModel tool = StandIn.DeviceList(cam, other);
+                StandIn.Run(tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false), tool.SetDataConvert);
+                bool isDispDevExist = false;
+                List<ViewItemData> window = tool.GetItemData_CameraSettingMainView(ref isDispDevExist, null);
+                Dictionary<int, DevSettingData> shown = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
+                ItemWordCtrl words = (ItemWordCtrl)window.Single(i => i.ItemID == 10002).Value;
+
+                // the Stream 1 and User authentication pages' tables (CameraSettingManager.MakeDeviceTable)
+                CameraSettingManager pages = new CameraSettingManager();
+                DataTable stream1 = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.Stream1), shown, words);
+                DataTable users = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.UserAuth), shown, words);
+                Assert.Equal(new[] { "1920x1080 32004", "640x360 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_UNICAST_PORT"]));
+                Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
+
+                // the edit area's values pasted to both (CameraSettingMainViewModel.SetValueDevSettingData), then Start
+                foreach (DevSettingData dev in shown.Values)
+                {
+                    Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_IMGSIZE, (int)eH264Resolution.H264Resolution1280x720));
+                    Assert.True(dev.SetItemValueFlag(DeviceProperty.USER_NAME1, "operator"));
+                }
+                List<int> ids = shown.Keys.ToList();
+                tool.MakeCameraSettingCGI(ids);
+                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
+                send.SetdataConvert = tool.ObjSetdataConversion;
+                send.CgiCreate = tool.ObjCgiCreate;
+                StandIn.Run(send);
+
+                foreach (StandIn device in new[] { cam, other })
+                {
+                    Assert.Equal("11", device.Device.Settings["H264SIZE"]);
+                    Assert.Equal("operator", device.Device.Settings["user1_name"]);
+                }
+                Assert.All(shown.Values, dev => Assert.Empty(dev.DiffErrorDeviceProperty));
+            }
+        }
     }
 }
