@@ -77,11 +77,7 @@ namespace IctConsole.Tests
                 // Start (StartCommandProcess: the ticked cameras with a change) -> MainController.StartSendCameraCGI,
                 // then on OK SendCameraCGIDiffCheck and SetTmpToOfficial
                 List<int> ids = devices.Keys.Where(id => devices[id].CheckChangeItem()).ToList();
-                tool.MakeCameraSettingCGI(ids);
-                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
-                send.SetdataConvert = tool.ObjSetdataConversion;
-                send.CgiCreate = tool.ObjCgiCreate;
-                StandIn.Run(send);
+                StandIn.SendCameraSetting(tool, ids);
                 tool.SendCameraCGIDiffCheck();
                 tool.SetTmpToOfficial();
 
@@ -147,11 +143,7 @@ namespace IctConsole.Tests
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.USER_NAME1, "operator"));
                 }
                 List<int> ids = shown.Keys.ToList();
-                tool.MakeCameraSettingCGI(ids);
-                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
-                send.SetdataConvert = tool.ObjSetdataConversion;
-                send.CgiCreate = tool.ObjCgiCreate;
-                StandIn.Run(send);
+                StandIn.SendCameraSetting(tool, ids);
 
                 foreach (StandIn device in new[] { cam, other })
                 {

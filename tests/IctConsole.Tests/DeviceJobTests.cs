@@ -57,11 +57,7 @@ namespace IctConsole.Tests
                 List<int> ids = shown.Keys.Where(id => shown[id].CheckChangeItem()).ToList();
                 // a channel row's id (second channel: 20000 + device id) stands for its device
                 Assert.Equal("127.0.0.1 20001", string.Join(",", tool.MakeTargetDeviceListForTmp(new List<int> { 20001 }).Select(t => t.IpAddress + " " + t.Id)));
-                tool.MakeCameraSettingCGI(ids);
-                SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new CancellationTokenSource());
-                send.SetdataConvert = tool.ObjSetdataConversion;
-                send.CgiCreate = tool.ObjCgiCreate;
-                states = StandIn.Run(send)[1];
+                states = StandIn.SendCameraSetting(tool, ids)[1];
                 tool.SendCameraCGIDiffCheck();
                 tool.SetTmpToOfficial();
                 data = tool.DevDataDic[1];

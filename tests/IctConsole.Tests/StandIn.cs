@@ -135,6 +135,19 @@ namespace IctConsole.Tests
         }
 
         /// <summary>
+        /// The camera setting window's Start as MainController.StartSendCameraCGI runs it for the devices with a change:
+        /// their CGIs (MakeCameraSettingCGI), then the send model on the database's tables. Returns Run's states.
+        /// </summary>
+        public static Dictionary<int, List<eProgressDeviceStates>> SendCameraSetting(MainModel tool, List<int> ids)
+        {
+            tool.MakeCameraSettingCGI(ids);
+            SendCameraCGIModel send = tool.MakeSendCameraCGIModel(tool.MakeTargetDeviceListForTmp(ids), new System.Threading.CancellationTokenSource());
+            send.SetdataConvert = tool.ObjSetdataConversion;
+            send.CgiCreate = tool.ObjCgiCreate;
+            return Run(send);
+        }
+
+        /// <summary>
         /// Runs a job model MainModel made for its targets (MainModel.Make*Model) as the controller does: the state
         /// callback (then the controller's own step, if given), the end callback, ProcessStart. Returns the states
         /// each device was reported in, in order, by device ID.
