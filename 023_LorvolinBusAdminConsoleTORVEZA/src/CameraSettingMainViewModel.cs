@@ -2509,13 +2509,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         break;
                     case (int)ItemKind.DateTime:   // 日時設定
-                        // The chosen value is ignored and the current local time is stored. The
-                        // grid shows fixed wording instead of the time itself.
+                        // The chosen value is ignored and the current local time is stored, as en-US
+                        // text (the set-data request reads the camera's time back as text). The grid
+                        // shows fixed wording instead of the time itself.
                         DateTime dt = System.DateTime.Now;
                         CultureInfo enUS = new CultureInfo("en-US");
                         string dtDataView = SharedInstance.Wording.GetWord(13100023);
                         settableResult = SetValueDevSettingData(camData, inputItem.ColKind,
-                            ch, dt);
+                            ch, dt.ToString("G", enUS));
                         if (settableResult == (int)SETTABLE_RESULT.OK)
                         {
                             UpdateDevList(devId, colKind, dtDataView);
@@ -2553,11 +2554,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     case (int)ItemKind.SummerTime:   // サマータイム
                         //開始時刻
                         object objVal1 = inputItem.SummerTimeStart;
-                        settableResult = SetValueDevSettingData(camData, DevSettingData.DeviceProperty.SUMMERTIMESTART,
+                        settableResult = SetValueDevSettingData(camData, DevSettingData.DeviceProperty.NTP_SUMMERTIME,
                             ch, objVal1);
                         if (settableResult == (int)SETTABLE_RESULT.OK)
                         {
-                            UpdateDevList(devId, DevSettingData.DeviceProperty.SUMMERTIMESTART.ToString()
+                            UpdateDevList(devId, DevSettingData.DeviceProperty.NTP_SUMMERTIME.ToString()
                                     , Utility.GetSummerTimeWord(_objItemWordCtrl, (DayTimeInfo)objVal1));
                         }
                         else if (settableResult == (int)SETTABLE_RESULT.NG)
@@ -2567,11 +2568,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         //終了時刻
                         object objVal2 = inputItem.SummerTimeEnd;
-                        settableResult = SetValueDevSettingData(camData, DevSettingData.DeviceProperty.SUMMERTIMEEND,
+                        settableResult = SetValueDevSettingData(camData, DevSettingData.DeviceProperty.NTP_WINTERTIME,
                             ch, objVal2);
                         if (settableResult == (int)SETTABLE_RESULT.OK)
                         {
-                            UpdateDevList(devId, DevSettingData.DeviceProperty.SUMMERTIMEEND.ToString()
+                            UpdateDevList(devId, DevSettingData.DeviceProperty.NTP_WINTERTIME.ToString()
                                     , Utility.GetSummerTimeWord(_objItemWordCtrl, (DayTimeInfo)objVal2));
                         }
                         else if (settableResult == (int)SETTABLE_RESULT.NG)
@@ -2596,22 +2597,23 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                     || settableResult == (int)SETTABLE_RESULT.Unchanged)
                                 {
                                     DevSettingData.DeviceProperty devProp = inputItem.ColKind;
-                                    // Each stream's compress-type column maps to the user speed
-                                    // property of the same stream. Any other column keeps the
-                                    // combo property itself.
+                                    // Each stream's bitrate column maps to the frame-rate
+                                    // property of the same stream, where the edit area reads the
+                                    // free rate (as 008 CameraBase.ChangeBitrateProperty keeps it).
+                                    // Any other column keeps the combo property itself.
                                     switch (inputItem.ColKind)
                                     {
-                                        case DevSettingData.DeviceProperty.STREAM1COMPRESSTYPE:
-                                            devProp = DevSettingData.DeviceProperty.STREAM1USERSETSPEED;
+                                        case DevSettingData.DeviceProperty.STREAM1_BITRATE:
+                                            devProp = DevSettingData.DeviceProperty.STREAM1_FRAMERATE;
                                             break;
-                                        case DevSettingData.DeviceProperty.STREAM2COMPRESSTYPE:
-                                            devProp = DevSettingData.DeviceProperty.STREAM2USERSETSPEED;
+                                        case DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE:
+                                            devProp = DevSettingData.DeviceProperty.STREAM2_MULTI_FRAMERATE;
                                             break;
-                                        case DevSettingData.DeviceProperty.STREAM3COMPRESSTYPE:
-                                            devProp = DevSettingData.DeviceProperty.STREAM3USERSETSPEED;
+                                        case DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE:
+                                            devProp = DevSettingData.DeviceProperty.STREAM3_MULTI_FRAMERATE;
                                             break;
-                                        case DevSettingData.DeviceProperty.STREAM4COMPRESSTYPE:
-                                            devProp = DevSettingData.DeviceProperty.STREAM4USERSETSPEED;
+                                        case DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE:
+                                            devProp = DevSettingData.DeviceProperty.STREAM4_MULTI_FRAMERATE;
                                             break;
                                         default:
                                             break;

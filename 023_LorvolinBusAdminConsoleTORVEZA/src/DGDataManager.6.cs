@@ -903,10 +903,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.USER_PASSWORD16:
                         case (int)DevSettingData.DeviceProperty.USER_PASSWORD17:
                         case (int)DevSettingData.DeviceProperty.USER_PASSWORD18:
-                            // Passwords are converted to display text first and then masked. The
+                            // Passwords are read as they are (GetStrFromDevData takes a password's
+                            // item type 2 as a check item and gives nothing) and then masked. The
                             // grid never receives the plain value for these user columns, and the
                             // style still reflects change and error flags.
-                            objVal = GetStrFromDevData(devDataVal, (DevSettingData.DeviceProperty)id, objItemWordCtrl);
+                            devDataVal.GetItemValue((DevSettingData.DeviceProperty)id, ref objVal);
                             //[#10598] パスワードをマスク文字表示
                             objVal = PasswordToMask(objVal);
                             row[((DevSettingData.DeviceProperty)id).ToString()] = objVal;
