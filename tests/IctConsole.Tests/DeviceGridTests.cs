@@ -115,10 +115,12 @@ namespace IctConsole.Tests
             using (StandIn cam = new StandIn())
             using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice) and port, user 1's name (texts)
+                // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice) and port, user 1's name (texts),
+                // one camera's user 1 password (item type 2, the edit area's password box)
                 cam.Device.Settings["H264SIZE"] = "12";
                 cam.Device.Settings["H264UNIPORT"] = "32004";
                 cam.Device.Settings["user1_name"] = "admin";
+                cam.Device.Settings["user1_password"] = "secret";
                 other.Device.Settings["H264SIZE"] = "10";
                 other.Device.Settings["H264UNIPORT"] = "32006";
                 other.Device.Settings["user1_name"] = "guest";
@@ -135,6 +137,7 @@ namespace IctConsole.Tests
                 DataTable users = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.UserAuth), shown, words);
                 Assert.Equal(new[] { "1920x1080 32004", "640x360 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_UNICAST_PORT"]));
                 Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
+                Assert.Equal(new[] { "●●●●●", "" }, users.Rows.Cast<DataRow>().Select(r => r["USER_PASSWORD1"].ToString()));
 
                 // the edit area's values pasted to both (CameraSettingMainViewModel.SetValueDevSettingData), then Start
                 foreach (DevSettingData dev in shown.Values)
