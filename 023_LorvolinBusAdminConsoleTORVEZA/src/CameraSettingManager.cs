@@ -84,6 +84,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             switch (eventId)
             {
                 case (int)MenuTreeEvent.BaseSelected:
+                    // The title's own column (the one an edit updates) stands in for the common one.
+                    retIDList.Remove((int)Define.DataGridColumn.CamTitle);
                     retIDList.Add((int)DevSettingData.DeviceProperty.CAM_TITLE);
                     retIDList.Add((int)DevSettingData.DeviceProperty.BASE_POWERFREQUENCY);
                     retIDList.Add((int)DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL);
@@ -440,16 +442,16 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     {DevSettingData.DeviceProperty.CAM_TITLE , 11210001},
                     {DevSettingData.DeviceProperty.BASE_POWERFREQUENCY , 11210002},
-                    {DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL , 11210003},
-                    {DevSettingData.DeviceProperty.BASE_CAM_LANG , 11210004},
+                    {DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL , 11330017},
+                    {DevSettingData.DeviceProperty.BASE_CAM_LANG , 11210007},
                     {DevSettingData.DeviceProperty.BASE_VIDEOSTANDARD , 11210005},
                     {DevSettingData.DeviceProperty.BASE_BRIGHTENSENSITIVITY , 11210006},
-                    {DevSettingData.DeviceProperty.BASE_OSD_TITLE_DISPLAY , 11210007},
+                    {DevSettingData.DeviceProperty.BASE_OSD_TITLE_DISPLAY , 11210002},
                     {DevSettingData.DeviceProperty.USER_TITLE_ENABLE , 11210017},
                     {DevSettingData.DeviceProperty.USER_ACTIVEZONE_ENABLE , 11210008},
                     {DevSettingData.DeviceProperty.PRODUCTION_SETTING_INFORMATION , 11210009},
-                    {DevSettingData.DeviceProperty.USER_TITLE_HPOSITION , 11210012},
-                    {DevSettingData.DeviceProperty.USER_TITLE_VPOSITION , 11210014},
+                    {DevSettingData.DeviceProperty.USER_TITLE_HPOSITION , 11210005},
+                    {DevSettingData.DeviceProperty.USER_TITLE_VPOSITION , 11210005},
 
                     {DevSettingData.DeviceProperty.NTP_SUMMERTIME , 11210015},
                     {DevSettingData.DeviceProperty.NTP_WINTERTIME , 11210016},
@@ -465,7 +467,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case (int)MenuTreeEvent.RecMode:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.SDMEMORY_AVAILABLE , 13100007},
+                    {DevSettingData.DeviceProperty.SDMEMORY_AVAILABLE , 13100004},
                     {DevSettingData.DeviceProperty.SDMEMORY_NOTICE , 11290001},
                     {DevSettingData.DeviceProperty.SDMEMORY_TRANSFERUNACTIVE , 11290002}
                 };
@@ -492,14 +494,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM1_FUNCTIONENTRY , 11330003},
 
                     {DevSettingData.DeviceProperty.STREAM1_IMGSIZE , 11330004},
-                    {DevSettingData.DeviceProperty.STREAM1_IMGQUALITY , 11330005},
-                    {DevSettingData.DeviceProperty.STREAM1_COMPERSIONRATE , 11330006},
+                    {DevSettingData.DeviceProperty.STREAM1_IMGQUALITY , 11330009},
+                    {DevSettingData.DeviceProperty.STREAM1_COMPERSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM1_BITRATE , 11330007},
 
                     {DevSettingData.DeviceProperty.STREAM1_MULTI_ENABLE , 11330008},
-                    {DevSettingData.DeviceProperty.STREAM1_MULTI_AUTHENTICATIONTYPE , 11330009},
-                    {DevSettingData.DeviceProperty.STREAM1_MULTI_USERID , 11330010},
-                    {DevSettingData.DeviceProperty.STREAM1_MULTI_PASSWORD , 11330017},
+                    {DevSettingData.DeviceProperty.STREAM1_MULTI_AUTHENTICATIONTYPE , 11260002},
+                    {DevSettingData.DeviceProperty.STREAM1_MULTI_USERID , 11130001},
+                    {DevSettingData.DeviceProperty.STREAM1_MULTI_PASSWORD , 11130002},
                     {DevSettingData.DeviceProperty.STREAM1_TRANSMISSION_TYPE , 11330011},
                     {DevSettingData.DeviceProperty.STREAM1_UNICAST_PORT , 11330012},
                     {DevSettingData.DeviceProperty.STREAM1_UNICAST_PORT_AUDIO , 11330013},
@@ -516,14 +518,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM2_FUNCTIONENTRY , 11331003},
 
                     {DevSettingData.DeviceProperty.STREAM2_IMGSIZE , 11331004},
-                    {DevSettingData.DeviceProperty.STREAM2_IMGQUALITY , 11331005},
-                    {DevSettingData.DeviceProperty.STREAM2_COMPRESSIONRATE , 11331006},
+                    {DevSettingData.DeviceProperty.STREAM2_IMGQUALITY , 11331009},
+                    {DevSettingData.DeviceProperty.STREAM2_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE , 11331007},
 
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_ENABLE , 11331008},
-                    {DevSettingData.DeviceProperty.STREAM2_MULTI_AUTHENTICATIONTYPE , 11331009},
-                    {DevSettingData.DeviceProperty.STREAM2_MULTI_USERID , 11331010},
-                    {DevSettingData.DeviceProperty.STREAM2_MULTI_PASSWORD , 11331017},
+                    {DevSettingData.DeviceProperty.STREAM2_MULTI_AUTHENTICATIONTYPE , 11260002},
+                    {DevSettingData.DeviceProperty.STREAM2_MULTI_USERID , 11130001},
+                    {DevSettingData.DeviceProperty.STREAM2_MULTI_PASSWORD , 11130002},
                     {DevSettingData.DeviceProperty.STREAM2_TRANSMISSION_TYPE , 11331011},
                     {DevSettingData.DeviceProperty.STREAM2_UNICAST_PORT , 11331012},
                     {DevSettingData.DeviceProperty.STREAM2_UNICAST_PORT_AUDIO , 11331013},
@@ -541,14 +543,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM3_FUNCTIONENTRY , 11332003},
 
                     {DevSettingData.DeviceProperty.STREAM3_IMGSIZE , 11332004},
-                    {DevSettingData.DeviceProperty.STREAM3_IMGQUALITY , 11332005},
-                    {DevSettingData.DeviceProperty.STREAM3_COMPRESSIONRATE , 11332006},
+                    {DevSettingData.DeviceProperty.STREAM3_IMGQUALITY , 11332009},
+                    {DevSettingData.DeviceProperty.STREAM3_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE , 11332007},
 
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_ENABLE , 11332008},
-                    {DevSettingData.DeviceProperty.STREAM3_MULTI_AUTHENTICATIONTYPE , 11332009},
-                    {DevSettingData.DeviceProperty.STREAM3_MULTI_USERID , 11332010},
-                    {DevSettingData.DeviceProperty.STREAM3_MULTI_PASSWORD , 11332017},
+                    {DevSettingData.DeviceProperty.STREAM3_MULTI_AUTHENTICATIONTYPE , 11260002},
+                    {DevSettingData.DeviceProperty.STREAM3_MULTI_USERID , 11130001},
+                    {DevSettingData.DeviceProperty.STREAM3_MULTI_PASSWORD , 11130002},
                     {DevSettingData.DeviceProperty.STREAM3_TRANSMISSION_TYPE , 11332011},
                     {DevSettingData.DeviceProperty.STREAM3_UNICAST_PORT , 11332012},
                     {DevSettingData.DeviceProperty.STREAM3_UNICAST_PORT_AUDIO , 11332013},
@@ -566,14 +568,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM4_FUNCTIONENTRY , 11333003},
 
                     {DevSettingData.DeviceProperty.STREAM4_IMGSIZE , 11333004},
-                    {DevSettingData.DeviceProperty.STREAM4_IMGQUALITY , 11333005},
-                    {DevSettingData.DeviceProperty.STREAM4_COMPRESSIONRATE , 11333006},
+                    {DevSettingData.DeviceProperty.STREAM4_IMGQUALITY , 11333009},
+                    {DevSettingData.DeviceProperty.STREAM4_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE , 11333007},
 
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_ENABLE , 11333008},
-                    {DevSettingData.DeviceProperty.STREAM4_MULTI_AUTHENTICATIONTYPE , 11333009},
-                    {DevSettingData.DeviceProperty.STREAM4_MULTI_USERID , 11333010},
-                    {DevSettingData.DeviceProperty.STREAM4_MULTI_PASSWORD , 11333017},
+                    {DevSettingData.DeviceProperty.STREAM4_MULTI_AUTHENTICATIONTYPE , 11260002},
+                    {DevSettingData.DeviceProperty.STREAM4_MULTI_USERID , 11130001},
+                    {DevSettingData.DeviceProperty.STREAM4_MULTI_PASSWORD , 11130002},
                     {DevSettingData.DeviceProperty.STREAM4_TRANSMISSION_TYPE , 11333011},
                     {DevSettingData.DeviceProperty.STREAM4_UNICAST_PORT , 11333012},
                     {DevSettingData.DeviceProperty.STREAM4_UNICAST_PORT_AUDIO , 11333013},
@@ -588,7 +590,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.IMG_ADJUSTMODE , 11230001},
                     {DevSettingData.DeviceProperty.CONTRAST , 11230002},
                     {DevSettingData.DeviceProperty.COLOR_ENABLE , 11230003},
-                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE , 11230004},
+                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE , 11230016},
                     {DevSettingData.DeviceProperty.BRIGHTNESS , 11230005},
                     {DevSettingData.DeviceProperty.IMG_EXPOSURE_DESIGNATE , 11230006},
 
@@ -606,28 +608,28 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.SHUTTER_AGC_CHARGE_INFO , 11230016},
                     {DevSettingData.DeviceProperty.SHUTTER_AUTO_MODE_CTRL_TIME , 11230017},
                     {DevSettingData.DeviceProperty.AGC_CTRL_TIME , 11230018},
-                    {DevSettingData.DeviceProperty.COLORLEVEL , 11230019},
+                    {DevSettingData.DeviceProperty.COLORLEVEL , 11230018},
                     {DevSettingData.DeviceProperty.IMG_EXPOSURE_AES_AGC , 11230020}
                 };
                     break;
                 case (int)MenuTreeEvent.AudioInput:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.MIC_ENABLE , 11340002},
+                    {DevSettingData.DeviceProperty.MIC_ENABLE , 11340001},
                     {DevSettingData.DeviceProperty.MIC_MODE , 11340003},
-                    {DevSettingData.DeviceProperty.MIC_VOLUME_LEFT , 11340004},
-                    {DevSettingData.DeviceProperty.MIC_VOLUME_RIGHT , 11340005},
-                    {DevSettingData.DeviceProperty.MIC_TRANSMIT_INTERVAL , 11340006}
+                    {DevSettingData.DeviceProperty.MIC_VOLUME_LEFT , 11340002},
+                    {DevSettingData.DeviceProperty.MIC_VOLUME_RIGHT , 11340002},
+                    {DevSettingData.DeviceProperty.MIC_TRANSMIT_INTERVAL , 11340009}
                 };
                     break;
                 case (int)MenuTreeEvent.AudioOutput:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.AUDIO_OUT_ENABLE , 11340008},
+                    {DevSettingData.DeviceProperty.AUDIO_OUT_ENABLE , 11340007},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_MODE , 11340009},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_VOLUME , 11340010},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_BUFFER , 11340011},
-                    {DevSettingData.DeviceProperty.AUDIO_OUT_INTERVAL , 11340012},
+                    {DevSettingData.DeviceProperty.AUDIO_OUT_INTERVAL , 11340011},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_PORT , 11340013}
                 };
                     break;
@@ -729,7 +731,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
                     {DevSettingData.DeviceProperty.IPV6_ENABLE , 11270001},
-                    {DevSettingData.DeviceProperty.IPV6_ADDRESS , 11270002}
+                    {DevSettingData.DeviceProperty.IPV6_ADDRESS , 11130031}
                 };
                     break;
                 case (int)MenuTreeEvent.Qos:
@@ -738,7 +740,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.QOS_SERVER_DSCP , 11270004},
                     {DevSettingData.DeviceProperty.QOS_CONTROL_DSCP , 11270005},
                     {DevSettingData.DeviceProperty.QOS_REPORT_DSCP , 11270006},
-                    {DevSettingData.DeviceProperty.QOS_ENABLE , 11270007}
+                    {DevSettingData.DeviceProperty.QOS_ENABLE , 11270003}
                 };
                     break;
             }
@@ -859,7 +861,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.STREAM4_VIDEO_TYPE:
                             if (tmp != null && tmp.Count > 0)
                             {
-                                devData.GetItemValue(DevSettingData.DeviceProperty.DEVICE_MODEL, ref value);
+                                devData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref value);
                                 string tmpModelName = (string)value;
                                 // The model name string is converted to a camera model ID. That ID
                                 // decides whether the early-U-series rule applies.

@@ -1765,26 +1765,26 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                                     switch ((DevSettingData.DeviceProperty)id)
                                     {
-                                        case DevSettingData.DeviceProperty.no: // No.
-                                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.no, ref objVal);
+                                        case (DevSettingData.DeviceProperty)DataGridCustomColumn.ColumnID.MachineUniqueID: // No.
+                                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ID, ref objVal);
                                             // The row number is kept unique for each channel by
-                                            // adding a step of 10000. For example, device no 5
+                                            // adding a step of 10000. For example, device ID 5
                                             // gives 10005 for channel 2 and 20005 for channel 3.
-                                            // This assumes device numbers stay below 10000.
-                                            row[DevSettingData.DeviceProperty.no.ToString()] = (int)objVal + (iDatacount + 1) * 10000;
+                                            // This assumes device IDs stay below 10000.
+                                            row[Define.DataGridColumnName.Index] = (int)objVal + (iDatacount + 1) * 10000;
 
                                             break;
                                         case DevSettingData.DeviceProperty.state: // 状態
                                             // The state cell is left unset on extra rows.
                                             break;
-                                        case DevSettingData.DeviceProperty.check: // チェック
-                                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.check, ref objVal);
+                                        case (DevSettingData.DeviceProperty)DataGridCustomColumn.ColumnID.CheckCheckBox: // チェック
+                                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref objVal);
                                             // Channel rows copy the device's check and stay
                                             // enabled, unlike the port rows of the multi-port
                                             // model.
-                                            row[DevSettingData.DeviceProperty.check.ToString()] = objVal;
+                                            row[Define.DataGridColumnName.Check] = objVal;
 
-                                            string chCheckStyle = string.Format("{0}{1}", DevSettingData.DeviceProperty.check.ToString(), "_CellStyleInfo");
+                                            string chCheckStyle = string.Format("{0}{1}", Define.DataGridColumnName.Check, "_CellStyleInfo");
                                             row[chCheckStyle] = DataGridCustom.CELLSTYLE_NORMAL;
                                             break;
                                         case DevSettingData.DeviceProperty.ipaddress:    // IPアドレス

@@ -694,7 +694,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 if (DevDataDic.ContainsKey(id))
                 {
-                    _tmpDevDataDic.Add(id, DevDataDic[id].Clone());
+                    // 画面のエラー行(接続アドレス / MAC アドレス)と自動マルチキャストは一覧の IP・MAC を別名で読む
+                    DevSettingData copy = DevDataDic[id].Clone();
+                    copy.SetItemValue(DevSettingData.DeviceProperty.MACADDRESS, copy.PropertyValue[(int)DevSettingData.DeviceProperty.MacAddress]);
+                    copy.SetItemValue(DevSettingData.DeviceProperty.CONNECTIONADDRESS, copy.PropertyValue[(int)DevSettingData.DeviceProperty.IpAddress]);
+                    _tmpDevDataDic.Add(id, copy);
                 }
             }
             isDispDevExist = _tmpDevDataDic.Count > 0;

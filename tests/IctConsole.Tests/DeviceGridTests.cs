@@ -56,8 +56,10 @@ namespace IctConsole.Tests
                 Dictionary<int, DevSettingData> devices = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
                 DataTable grid = StandIn.Table(new CameraSettingManager().MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected),
                     devices, (ItemWordCtrl)window.Single(i => i.ItemID == 10002).Value);
-                Assert.Equal(new[] { "1 Entrance 127.0.0.1 Entrance", "2 Exit 127.0.0.2 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
-                    string.Join(" ", r[Column.Index], r[Column.CamTitle], r[Column.IPAddr], r[DeviceProperty.CAM_TITLE.ToString()])));
+                // the title once: its own column (which an edit updates), not the other pages' common one too
+                Assert.False(grid.Columns.Contains(Column.CamTitle));
+                Assert.Equal(new[] { "1 127.0.0.1 Entrance", "2 127.0.0.2 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
+                    string.Join(" ", r[Column.Index], r[Column.IPAddr], r[DeviceProperty.CAM_TITLE.ToString()])));
 
                 // The window's view models derive from 009 ViewModelBase, whose WPF fields Mono cannot load: their steps
                 // are taken on the same data. Both rows ticked, the title typed into the edit area's text box (a text
@@ -106,6 +108,25 @@ namespace IctConsole.Tests
                 Assert.Equal(new[] { "1 127.0.0.1", "2 127.0.0.2" }, all.Rows.Cast<DataRow>().Select(r => (int)r[Column.Index] + " " + r[Column.IPAddr]));
                 // an unset state is not online, and no camera has a diff error
                 Assert.Empty(errors.Rows);
+            }
+        }
+
+        [Fact]
+        public void CameraSettingWindow_ARefusedPasteNamesTheCameraByItsAddressAndMac()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
+            {
+                bool isDispDevExist = false;
+                List<ViewItemData> window = StandIn.DeviceList(cam, other).GetItemData_CameraSettingMainView(ref isDispDevExist, null);
+                Dictionary<int, DevSettingData> devices = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
+                // the first camera's stream 1 resolution pasted to all (UpdateDevListAndCamBase): the second refuses it (SetValueDevSettingData
+                // NG), and as its MAC is not the first's, the copy error list gets its line "connection address / MAC"
+                // (the line of a camera without an administrator at Start, UserAuthCheck, is worded the same)
+                Assert.False(devices[2].SetItemValueFlag(DeviceProperty.STREAM1_IMGSIZE, 99));
+                object[] picked = devices[1].PropertyValue, refused = devices[2].PropertyValue;
+                Assert.NotEqual(picked[(int)DeviceProperty.MACADDRESS], refused[(int)DeviceProperty.MACADDRESS]);
+                Assert.Equal("127.0.0.2 / 00-80-45-12-34-57", refused[(int)DeviceProperty.CONNECTIONADDRESS] + " / " + refused[(int)DeviceProperty.MACADDRESS]);
             }
         }
 
