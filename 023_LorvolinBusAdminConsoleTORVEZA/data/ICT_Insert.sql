@@ -114,6 +114,15 @@ INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Manual', 13250001);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Dhcp', 13250002);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Ipv4LLA', 13250003);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Apipa', 13250004);
+-- The DNS mode (DNS_SETTING, which ReflectIPSetting reads and search writes, DnsMode here would name AcSettingCtrl's
+-- CameraBase member) in the words of the IP setting dialog's DNS combo (ComboItemManager, 0 not reported, 1 reported):
+-- 0 where search gives none (it gives a recorder's only).
+INSERT INTO t_deviceproperty_id VALUES (96, 'DeviceProperty::DNS_SETTING', 5);
+INSERT INTO t_name_param VALUES (96, 'eOnOffKinds::Off', 11130015);
+INSERT INTO t_name_param VALUES (96, 'eOnOffKinds::On', 13240002);
+INSERT INTO t_initialdata VALUES (1, 96, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 96, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 96, '0', 0);
 -- The device list's check box (CheckMark, which ReflectDevListStatus writes from the list): a new device is not ticked.
 INSERT INTO t_deviceproperty_id VALUES (95, 'DeviceProperty::CheckMark', 2);
 INSERT INTO t_initialdata VALUES (1, 95, 'False', 0);

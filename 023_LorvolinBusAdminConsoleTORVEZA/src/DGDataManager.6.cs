@@ -1180,9 +1180,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.dns_str:    // DNS利用
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.dns, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.DnsServer:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.DNS_SETTING, ref objVal);
                             // The DNS item must be an int to be mapped to its localized word.
-                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.dns, (int)objVal, ref strVal);
+                            objItemWordCtrl.GetItemStringValue(DevSettingData.DeviceProperty.DNS_SETTING, (int)objVal, ref strVal);
                             row[Define.DataGridColumnName.DNS] = strVal;
                             break;
 

@@ -1038,7 +1038,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 _dnsSelectedID = value;
                 RaisePropertyChanged("DnsSelectedID");
-                ChangedDeviceData(Define.DataGridColumnName.DNS, ItemIntToStr(DeviceProperty.DNS, _dnsSelectedID));
+                ChangedDeviceData(Define.DataGridColumnName.DNS, ItemIntToStr(DeviceProperty.DNS_SETTING, _dnsSelectedID));
             }
         }
 
@@ -1292,7 +1292,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             }
                             IpPcAddress = retRow[Define.DataGridColumnName.IPAddrPcPort].ToString();
                             SubnetPc = retRow[Define.DataGridColumnName.SubNetPcPort].ToString();
-                            DnsSelectedID = ItemStrToInt(DeviceProperty.DNS, retRow[Define.DataGridColumnName.DNS].ToString());
+                            DnsSelectedID = ItemStrToInt(DeviceProperty.DNS_SETTING, retRow[Define.DataGridColumnName.DNS].ToString());
                             // The port enable flags are set only after both port values are
                             // loaded, so they reflect this row's protocol.
                             EnableHttp((bool)retRow[Define.DataGridColumnName.HttpState]);

@@ -291,9 +291,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.CamIpSubnetMask, "0.0.0.0");
                                 devSet.ClearValueChangeFlag(DevSettingData.DeviceProperty.CamIpSubnetMask);
 
-                                devSet.SetItemValue(DevSettingData.DeviceProperty.DnsMode, (int)DevSettingData.ConstDnsMode.DhcpDnsDisabled);
-                                devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.DnsMode, (int)DevSettingData.ConstDnsMode.DhcpDnsDisabled);
-                                devSet.ClearValueChangeFlag(DevSettingData.DeviceProperty.DnsMode);
+                                devSet.SetItemValue(DevSettingData.DeviceProperty.DNS_SETTING, (int)DevSettingData.ConstDnsMode.DhcpDnsDisabled);
+                                devSet.SetItemBeforeValue(DevSettingData.DeviceProperty.DNS_SETTING, (int)DevSettingData.ConstDnsMode.DhcpDnsDisabled);
+                                devSet.ClearValueChangeFlag(DevSettingData.DeviceProperty.DNS_SETTING);
                             }
                         }
 
@@ -450,9 +450,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 if (isSetMode)
                 {
-                    camera.SetItemValue(DevSettingData.DeviceProperty.DnsMode, infoIp.DnsMode);
-                    camera.SetItemBeforeValue(DevSettingData.DeviceProperty.DnsMode, infoIp.DnsMode);
-                    camera.ClearValueChangeFlag(DevSettingData.DeviceProperty.DnsMode);
+                    camera.SetItemValue(DevSettingData.DeviceProperty.DNS_SETTING, infoIp.DnsMode);
+                    camera.SetItemBeforeValue(DevSettingData.DeviceProperty.DNS_SETTING, infoIp.DnsMode);
+                    camera.ClearValueChangeFlag(DevSettingData.DeviceProperty.DNS_SETTING);
                 }
             }
 

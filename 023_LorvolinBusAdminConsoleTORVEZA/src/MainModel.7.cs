@@ -563,8 +563,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public List<ViewItemData> GetItemData_IpSettingEditView()
         {
             
-            // Builds the manual edit screen: the same columns as the automatic confirmation grid
-            // plus four extra columns and the columns the dialog reads from the selected row.
+            // Builds the manual edit screen: the automatic confirmation grid's columns, with the title,
+            // MAC and PC-port subnet where that list has password and version ids (364, 365, 368), then
+            // the other columns the dialog reads from the selected row, not the message ids (377-380),
+            // which no table column of this grid holds.
             // Where a ColumnID number is also a device setting MakeDataTable knows (381-384, 386),
             // the Define.DataGridColumn id names the column instead.
             List<ViewItemData> dataList = new List<ViewItemData>();
@@ -587,9 +589,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             colIDList.Add(348);
 
-            colIDList.Add(364);
+            colIDList.Add((int)Define.DataGridColumn.CamTitle);
 
-            colIDList.Add(365);
+            colIDList.Add((int)DataGridCustomColumn.ColumnID.MacAddrHidden);
 
             colIDList.Add(346);
 
@@ -605,15 +607,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             colIDList.Add(355);
 
-            colIDList.Add(368);
-
-            colIDList.Add(377);
-
-            colIDList.Add(378);
-
-            colIDList.Add(379);
-
-            colIDList.Add(380);
+            colIDList.Add((int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort);
 
             // 画面(IpSettingEditViewModel)が選択行から読む列
             colIDList.Add((int)Define.DataGridColumn.ModelNo);
@@ -621,12 +615,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             colIDList.Add((int)Define.DataGridColumn.DevType);
 
             colIDList.Add((int)Define.DataGridColumn.HttpState);
-
-            colIDList.Add((int)Define.DataGridColumn.CamTitle);
-
-            colIDList.Add((int)DataGridCustomColumn.ColumnID.MacAddrHidden);
-
-            colIDList.Add((int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort);
 
             //表示対象機器からDG出力用データを作成する
             DGDataManager dgDataManager = new DGDataManager();

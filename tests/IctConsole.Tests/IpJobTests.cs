@@ -40,10 +40,10 @@ namespace IctConsole.Tests
                 DataTable grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"),
                     StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
                 DataRow row = grid.Rows.Cast<DataRow>().Single();
-                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection mode as its word
-                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac),
+                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection and DNS modes as their words
+                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac, "Off"),
                     string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http,
-                        Column.MacAddr }.Select(c => row[c])));
+                        Column.MacAddr, Column.DNS }.Select(c => row[c])));
                 // the page edits a camera row as a camera's (IpSettingEditViewModel.EnableDevType)
                 Assert.Equal((int)DevType.Cam, row[Column.DevType]);
                 // a new address typed for the picked row (the host's SelectModelListID hands the page the row): the page reports
@@ -104,9 +104,9 @@ namespace IctConsole.Tests
         /// </summary>
         static List<int> IpSettingEditColumns(MainModel tool)
         {
-            return new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, 364, 365, 346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355,
-                368, 377, 378, 379, 380, (int)GridColumn.ModelNo, (int)GridColumn.DevType, (int)GridColumn.HttpState, (int)GridColumn.CamTitle,
-                (int)DataGridCustomColumn.ColumnID.MacAddrHidden, (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort };
+            return new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, (int)GridColumn.CamTitle, (int)DataGridCustomColumn.ColumnID.MacAddrHidden,
+                346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355, (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort, (int)GridColumn.ModelNo, (int)GridColumn.DevType,
+                (int)GridColumn.HttpState };
         }
 
         static string Item(DevSettingData data, DeviceProperty property)
