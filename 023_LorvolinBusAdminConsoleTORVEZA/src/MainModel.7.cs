@@ -896,6 +896,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             // MODEL_MODE_ENABLE is set to false on the stored instance itself,
                             // before it is cloned, so the DevDataDic entry changes as well.
                             devSettingData.SetItemValue(DevSettingData.DeviceProperty.MODEL_MODE_ENABLE, false);
+                            // チェックを外しておく (IsDoneAllDevIpAddrChanging reads it until the device's send is done)
+                            devSettingData.SetItemValue(DevSettingData.DeviceProperty.IPADDRESS_SENT, false);
                             // The temporary dictionary holds a clone, so edits on the IP screens
                             // do not reach DevDataDic directly. A duplicate ID in targetIDList
                             // makes Add throw.

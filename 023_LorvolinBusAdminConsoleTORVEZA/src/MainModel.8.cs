@@ -417,7 +417,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 oIpAddr = null;
                 dev.GetItemValue(DevSettingData.DeviceProperty.IPADDRESS_SENT, ref oIpAddr);
                 // The cast assumes every device in the set carries a bool in this flag, as
-                // MakeMacIpSetting_DevData sets it. It returns true when the set is empty.
+                // MakeMacIpSetting_DevData and SetIPSetTargetDataToTmp set it. It returns true when the set is empty.
                 if (!(bool)oIpAddr)
                 {
                     return false;
