@@ -12,7 +12,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             COMBO_SINGLE = 0,
             INPUT_TEXT = 1,
-            CHECK = 2,          // チェック(値は bool)
+            CHECK = 8,          // チェック(値は bool; 2 は ITEM_INPUT_TYPE のパスワード)
             SPIN_NONSIGN = 5,
             SPIN_SIGN = 6,
             SLIDER = 7,

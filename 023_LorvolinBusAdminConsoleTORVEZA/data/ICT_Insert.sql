@@ -11,8 +11,8 @@ INSERT INTO t_model_info VALUES (4, 1, 'WV-SFV631L', 'ModelCamera::MC_SFV631L', 
 INSERT INTO t_deviceproperty_id VALUES (1, 'DeviceProperty::CAM_TITLE', 1);
 INSERT INTO t_deviceproperty_id VALUES (2, 'DeviceProperty::ImageBackLight', 0);
 INSERT INTO t_deviceproperty_id VALUES (3, 'DeviceProperty::BmpIdx', 5);
-INSERT INTO t_deviceproperty_id VALUES (4, 'DeviceProperty::ValidFlg', 2);
-INSERT INTO t_deviceproperty_id VALUES (5, 'DeviceProperty::IsUxFlg', 2);
+INSERT INTO t_deviceproperty_id VALUES (4, 'DeviceProperty::ValidFlg', 8);
+INSERT INTO t_deviceproperty_id VALUES (5, 'DeviceProperty::IsUxFlg', 8);
 -- The camera's basic settings CGI and the setting each of its parameters carries.
 INSERT INTO t_cgiparamkinds_id VALUES (1, 'eCGIKinds::CamCgiBase');
 INSERT INTO t_cgiparamkinds_id VALUES (2, 'eCGIKinds::CamCgiBase');
@@ -34,7 +34,7 @@ INSERT INTO t_cgi_param VALUES (90, 'Password', 'NONE', '');
 -- IP setting (MainModel.SetIPSetTargetDataToTmp): a device in the list counts as found (SEARCH_OK 1, IscHttpDeviceExSettingBasic.ResultValue.OK)
 -- and has no device information until a set-data request gives it (INFO_SET_FLAG).
 INSERT INTO t_deviceproperty_id VALUES (91, 'DeviceProperty::SEARCH_OK', 5);
-INSERT INTO t_deviceproperty_id VALUES (92, 'DeviceProperty::INFO_SET_FLAG', 2);
+INSERT INTO t_deviceproperty_id VALUES (92, 'DeviceProperty::INFO_SET_FLAG', 8);
 INSERT INTO t_initialdata VALUES (1, 91, '1', 0);
 INSERT INTO t_initialdata VALUES (2, 91, '1', 0);
 INSERT INTO t_initialdata VALUES (3, 91, '1', 0);
@@ -124,7 +124,7 @@ INSERT INTO t_initialdata VALUES (1, 96, '0', 0);
 INSERT INTO t_initialdata VALUES (2, 96, '0', 0);
 INSERT INTO t_initialdata VALUES (3, 96, '0', 0);
 -- The device list's check box (CheckMark, which ReflectDevListStatus writes from the list): a new device is not ticked.
-INSERT INTO t_deviceproperty_id VALUES (95, 'DeviceProperty::CheckMark', 2);
+INSERT INTO t_deviceproperty_id VALUES (95, 'DeviceProperty::CheckMark', 8);
 INSERT INTO t_initialdata VALUES (1, 95, 'False', 0);
 INSERT INTO t_initialdata VALUES (2, 95, 'False', 0);
 INSERT INTO t_initialdata VALUES (3, 95, 'False', 0);

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -13,26 +13,12 @@ namespace IctConsole.Tests
 {
     public class FirmwareTests
     {
-        /// <summary>Serves one answer over HTTP on a free port of 127.0.0.1 and returns the URL</summary>
+        /// <summary>Writes the catalogue to a file and returns its URL (WebRequest reads file URLs as it does HTTP ones)</summary>
         static string Serve(string body)
         {
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            HttpListener http = new HttpListener();
-            http.Prefixes.Add(string.Format("http://127.0.0.1:{0}/", port));
-            http.Start();
-            new Thread(() =>
-            {
-                HttpListenerContext context = http.GetContext();
-                byte[] data = Encoding.UTF8.GetBytes(body);
-                context.Response.ContentLength64 = data.Length;
-                context.Response.OutputStream.Write(data, 0, data.Length);
-                context.Response.Close();
-                http.Close();
-            }) { IsBackground = true }.Start();
-            return string.Format("http://127.0.0.1:{0}/fw.json", port);
+            string file = Path.Combine(StandIn.NewFolder(), "fw.json");
+            File.WriteAllText(file, body);
+            return new Uri(file).AbsoluteUri;
         }
 
         [Fact]
