@@ -136,13 +136,16 @@ namespace IctConsole.Tests
             using (StandIn cam = new StandIn())
             using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice) and port, user 1's name (texts),
+                // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice), bit rate (H264BWC, the bitrate
+                // combo's choice, sent as its kbps figure) and port, user 1's name (texts),
                 // one camera's user 1 password (item type 2, the edit area's password box)
                 cam.Device.Settings["H264SIZE"] = "12";
+                cam.Device.Settings["H264BWC"] = "4096";
                 cam.Device.Settings["H264UNIPORT"] = "32004";
                 cam.Device.Settings["user1_name"] = "admin";
                 cam.Device.Settings["user1_password"] = "secret";
                 other.Device.Settings["H264SIZE"] = "10";
+                other.Device.Settings["H264BWC"] = "512";
                 other.Device.Settings["H264UNIPORT"] = "32006";
                 other.Device.Settings["user1_name"] = "guest";
                 MainModel tool = StandIn.DeviceList(cam, other);
@@ -156,7 +159,7 @@ namespace IctConsole.Tests
                 CameraSettingManager pages = new CameraSettingManager();
                 DataTable stream1 = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.Stream1), shown, words);
                 DataTable users = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.UserAuth), shown, words);
-                Assert.Equal(new[] { "1920x1080 32004", "640x360 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_UNICAST_PORT"]));
+                Assert.Equal(new[] { "1920x1080 4096kbps 32004", "640x360 512kbps 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_BITRATE"] + " " + r["STREAM1_UNICAST_PORT"]));
                 Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
                 Assert.Equal(new[] { "●●●●●", "" }, users.Rows.Cast<DataRow>().Select(r => r["USER_PASSWORD1"].ToString()));
 
@@ -164,6 +167,7 @@ namespace IctConsole.Tests
                 foreach (DevSettingData dev in shown.Values)
                 {
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_IMGSIZE, (int)eH264Resolution.H264Resolution1280x720));
+                    Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_BITRATE, (int)eH264BitRate.H264Rate1024kbps));
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.USER_NAME1, "operator"));
                 }
                 List<int> ids = shown.Keys.ToList();
@@ -172,6 +176,7 @@ namespace IctConsole.Tests
                 foreach (StandIn device in new[] { cam, other })
                 {
                     Assert.Equal("11", device.Device.Settings["H264SIZE"]);
+                    Assert.Equal("1024", device.Device.Settings["H264BWC"]);
                     Assert.Equal("operator", device.Device.Settings["user1_name"]);
                 }
                 Assert.All(shown.Values, dev => Assert.Empty(dev.DiffErrorDeviceProperty));
