@@ -15,9 +15,9 @@ for proj in $(grep -o 'tests[\\/][^"]*\.csproj' Lorvolin.sln | tr '\\' '/'); do
     dll=$(dirname "$proj")/bin/Debug/net48/$name.dll
     MONO_REGISTRY_PATH=$(mktemp -d)
     # Mono now and then spins at exit on a loaded machine, and its WinForms text layout is not safe across the tools'
-    # UI threads: a run that times out (3 min) or fails is run again, up to 3 tries; a real fault fails all three.
+    # UI threads: a run that times out (3 min; killed if it ignores the stop) or fails is run again, up to 3 tries; a real fault fails all three.
     for try in 1 2 3; do
-        out=$(cd "$(dirname "$dll")" && timeout 180 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
+        out=$(cd "$(dirname "$dll")" && timeout -k 10 180 mono "$XUNIT" "$name.dll" -parallel none 2>&1)
         rc=$?
         [ $rc -eq 0 ] && break
     done
