@@ -13,6 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             COMBO_SINGLE = 0,
             INPUT_TEXT = 1,
             CHECK = 8,          // チェック(値は bool; 2 は ITEM_INPUT_TYPE のパスワード)
+            SUMMER_TIME = 4,    // サマータイム(値は DayTimeInfo; ITEM_INPUT_TYPE の COMBO_NTP)
             SPIN_NONSIGN = 5,
             SPIN_SIGN = 6,
             SLIDER = 7,

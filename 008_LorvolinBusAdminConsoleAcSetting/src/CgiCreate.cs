@@ -33,10 +33,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 devData.GetItemValue(type, ref value);
                 foreach (List<CgiParamInfo> infos in CgiParamNameSetTable.Values)
                 {
-                    CgiParamInfo info = infos.Find(i => i.DeviceProperty == (int)type && (string.IsNullOrEmpty(i.CgiValueName) || (value is int && i.CgiParamValue == (int)value)));
-                    if (info != null && value != null)
+                    // 日時(DayTimeInfo)は部分ごとの対応(値が DateTimeProperty)でその部分を送る
+                    foreach (CgiParamInfo info in infos.FindAll(i => value != null && i.DeviceProperty == (int)type && (string.IsNullOrEmpty(i.CgiValueName) || (value is int && i.CgiParamValue == (int)value))))
                     {
-                        AddParm(parms, info.CgiParamKinds, info.CgiParamName, string.IsNullOrEmpty(info.CgiValueName) ? value.ToString() : info.CgiValueName);
+                        string text = (value is DayTimeInfo) ? ((DayTimeInfo)value)[info.CgiParamValue].ToString() : value.ToString();
+                        AddParm(parms, info.CgiParamKinds, info.CgiParamName, string.IsNullOrEmpty(info.CgiValueName) ? text : info.CgiValueName);
                     }
                 }
             }

@@ -48,6 +48,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
         /// <summary>
         /// 機器の設定データ(SetDataBefore)を項目の値に変換する。選択項目は機器の値の文字列から項目の値を、
+        /// サマータイムの項目(日時の部分ごとの対応)はその項目の DayTimeInfo のその部分を、
         /// それ以外は文字列をそのまま設定する。変換できない値の項目は差分エラーに加える。
         /// </summary>
         /// <returns>変換した場合 true(設定データがない場合 false)</returns>
@@ -58,6 +59,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             {
                 return false;
             }
+            Dictionary<int, DayTimeInfo> dayTimes = new Dictionary<int, DayTimeInfo>();
             foreach (List<CgiParamInfo> infos in CgiParamNameGetTable.Values)
             {
                 foreach (CgiParamInfo info in infos)
@@ -70,6 +72,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // 値の文字列がある対応は選択項目: 一致する対応の値を設定する
                     object value = string.IsNullOrEmpty(info.CgiValueName) ? (object)deviceValue
                         : (info.CgiValueName == deviceValue ? (object)info.CgiParamValue : null);
+                    // サマータイムの項目の対応は日時の部分(値が DateTimeProperty): 項目の DayTimeInfo のその部分にする
+                    int inputType = -1;
+                    if (devData.GetItemInputType((DevSettingData.DeviceProperty)info.DeviceProperty, ref inputType) && inputType == (int)AcLibDefine.InputUIType.SUMMER_TIME)
+                    {
+                        int part;
+                        DayTimeInfo dayTime;
+                        if (!dayTimes.TryGetValue(info.DeviceProperty, out dayTime))
+                        {
+                            dayTimes.Add(info.DeviceProperty, dayTime = new DayTimeInfo());
+                        }
+                        dayTime[info.CgiParamValue] = int.TryParse(deviceValue, out part) ? part : -1;
+                        value = dayTime;
+                    }
                     if (value == null)
                     {
                         continue;

@@ -609,6 +609,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case ((int)AcLibDefine.InputUIType.SLIDER):
                     devData.GetItemValue(type, ref obj);
                     break;
+                //サマータイム
+                case ((int)AcLibDefine.InputUIType.SUMMER_TIME):
+                    devData.GetItemValue(type, ref obj);
+                    if (obj != null)
+                    {
+                        obj = Utility.GetSummerTimeWord(objItemWordCtrl, (DayTimeInfo)obj);
+                    }
+                    break;
             }
 
             return obj;

@@ -4,8 +4,11 @@
 //   /cgi-bin/get_userauth                 -> "userauth=T" while no administrator is registered, else "userauth=F"
 //   /cgi-bin/set_userauth  user=..&pass=.. registers the administrator (refused with 403 once one is registered)
 //   /cgi-bin/data_upload   kind=setupdata applies a setdata file (as before); any other kind keeps the file in Files
+//   /cgi-bin/set_basic     sets settings (as any set_*); the summer-time start_month .. end_ampm become the setdata
+//                          items the camera reports them by, STIMES_MON .. STIMEE_AMPM
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace BootpDevice
 {
@@ -20,6 +23,15 @@ namespace BootpDevice
             Cgis["/cgi-bin/set_userauth"] = SetUserAuth;
             Func<CgiRequest, CgiReply> setupdata = Cgis["/cgi-bin/data_upload"];
             Cgis["/cgi-bin/data_upload"] = req => ("setupdata" == (Get(req.Items, "kind") ?? "setupdata") || null == req.FileName) ? setupdata(req) : KeepFile(req);
+            Cgis["/cgi-bin/set_basic"] = req => SetItems(req.Items.ToDictionary(item => SetdataName(item.Key), item => item.Value));
+        }
+
+        /// <summary>start_month, start_week, start_dotw, start_hour, start_ampm (end_ ...) -> STIMES_MON ... (STIMEE_ ...)</summary>
+        private static string SetdataName(string name)
+        {
+            string[] part = name.Split('_');
+            bool isSummerTime = 2 == part.Length && ("start" == part[0] || "end" == part[0]);
+            return isSummerTime ? string.Format("STIME{0}_{1}", part[0][0], "month" == part[1] ? "mon" : part[1]).ToUpperInvariant() : name;
         }
 
         private CgiReply SetUserAuth(CgiRequest req)

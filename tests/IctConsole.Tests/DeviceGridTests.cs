@@ -145,6 +145,13 @@ namespace IctConsole.Tests
                 other.Device.Settings["H264SIZE"] = "10";
                 other.Device.Settings["H264UNIPORT"] = "32006";
                 other.Device.Settings["user1_name"] = "guest";
+                // one camera's summer time start/end (set-data items STIMES_*/STIMEE_*: month, week 5 = last, Sunday, hour, AM)
+                string[] summer = { "MON", "3", "WEEK", "5", "DOTW", "0", "HOUR", "2", "AMPM", "0" };
+                for (int i = 0; i < summer.Length; i += 2)
+                {
+                    cam.Device.Settings["STIMES_" + summer[i]] = summer[i + 1];
+                    cam.Device.Settings["STIMEE_" + summer[i]] = ("MON" == summer[i]) ? "10" : summer[i + 1];
+                }
                 MainModel tool = StandIn.DeviceList(cam, other);
                 StandIn.Run(tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false), tool.SetDataConvert);
                 bool isDispDevExist = false;
@@ -159,6 +166,10 @@ namespace IctConsole.Tests
                 Assert.Equal(new[] { "1920x1080 32004", "640x360 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_UNICAST_PORT"]));
                 Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
                 Assert.Equal(new[] { "●●●●●", "" }, users.Rows.Cast<DataRow>().Select(r => r["USER_PASSWORD1"].ToString()));
+                DataTable basic = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected), shown, words);
+                string[] times = new[] { 3, 10 }.Select(month => Utility.GetSummerTimeWord(words, new DayTimeInfo { Month = month, Week = 5, Weekday = 0, Hour = 2, AmPm = 0 })).ToArray();
+                Assert.NotEqual(times[0], times[1]);
+                Assert.Equal(new[] { times[0] + " " + times[1], " " }, basic.Rows.Cast<DataRow>().Select(r => r["NTP_SUMMERTIME"] + " " + r["NTP_WINTERTIME"]));
 
                 // the edit area's values pasted to both (CameraSettingMainViewModel.SetValueDevSettingData), then Start
                 foreach (DevSettingData dev in shown.Values)
@@ -166,8 +177,11 @@ namespace IctConsole.Tests
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_IMGSIZE, (int)eH264Resolution.H264Resolution1280x720));
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.USER_NAME1, "operator"));
                 }
+                // the edit area's summer time (ItemKind.SummerTime): a new start, the end as it was
+                Assert.True(shown[1].SetItemValueFlag(DeviceProperty.NTP_SUMMERTIME, new DayTimeInfo { Month = 4, Week = 1, Weekday = 0, Hour = 2, AmPm = 0 }));
                 List<int> ids = shown.Keys.ToList();
                 StandIn.SendCameraSetting(tool, ids);
+                Assert.Equal(new[] { "4", "1", "10" }, new[] { "STIMES_MON", "STIMES_WEEK", "STIMEE_MON" }.Select(k => cam.Device.Settings[k]));
 
                 foreach (StandIn device in new[] { cam, other })
                 {
