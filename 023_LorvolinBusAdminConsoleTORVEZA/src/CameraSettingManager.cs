@@ -441,17 +441,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
                     {DevSettingData.DeviceProperty.CAM_TITLE , 11210001},
-                    {DevSettingData.DeviceProperty.BASE_POWERFREQUENCY , 11210002},
+                    {DevSettingData.DeviceProperty.BASE_POWERFREQUENCY , 11210018},
                     {DevSettingData.DeviceProperty.BASE_IFRAME_INTERVAL , 11330017},
                     {DevSettingData.DeviceProperty.BASE_CAM_LANG , 11210007},
-                    {DevSettingData.DeviceProperty.BASE_VIDEOSTANDARD , 11210005},
-                    {DevSettingData.DeviceProperty.BASE_BRIGHTENSENSITIVITY , 11210006},
+                    {DevSettingData.DeviceProperty.BASE_VIDEOSTANDARD , 11210019},
+                    {DevSettingData.DeviceProperty.BASE_BRIGHTENSENSITIVITY , 11210020},
                     {DevSettingData.DeviceProperty.BASE_OSD_TITLE_DISPLAY , 11210002},
-                    {DevSettingData.DeviceProperty.USER_TITLE_ENABLE , 11210017},
-                    {DevSettingData.DeviceProperty.USER_ACTIVEZONE_ENABLE , 11210008},
+                    {DevSettingData.DeviceProperty.USER_TITLE_ENABLE , 11210021},
+                    {DevSettingData.DeviceProperty.USER_ACTIVEZONE_ENABLE , 11210022},
                     {DevSettingData.DeviceProperty.PRODUCTION_SETTING_INFORMATION , 11210009},
-                    {DevSettingData.DeviceProperty.USER_TITLE_HPOSITION , 11210005},
-                    {DevSettingData.DeviceProperty.USER_TITLE_VPOSITION , 11210005},
+                    {DevSettingData.DeviceProperty.USER_TITLE_HPOSITION , 11210023},
+                    {DevSettingData.DeviceProperty.USER_TITLE_VPOSITION , 11210024},
 
                     {DevSettingData.DeviceProperty.NTP_SUMMERTIME , 11210015},
                     {DevSettingData.DeviceProperty.NTP_WINTERTIME , 11210016},
@@ -468,21 +468,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
                     {DevSettingData.DeviceProperty.SDMEMORY_AVAILABLE , 13100004},
-                    {DevSettingData.DeviceProperty.SDMEMORY_NOTICE , 11290001},
-                    {DevSettingData.DeviceProperty.SDMEMORY_TRANSFERUNACTIVE , 11290002}
+                    {DevSettingData.DeviceProperty.SDMEMORY_NOTICE , 11290003},
+                    {DevSettingData.DeviceProperty.SDMEMORY_TRANSFERUNACTIVE , 11290004}
                 };
                     break;
                 case (int)MenuTreeEvent.JpegSelected:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.RECORDING_MODE , 11300001},
-                    {DevSettingData.DeviceProperty.DELETE_OLD_ENRTY , 11320001},
+                    {DevSettingData.DeviceProperty.RECORDING_MODE , 11300002},
+                    {DevSettingData.DeviceProperty.DELETE_OLD_ENRTY , 11320009},
 
-                    {DevSettingData.DeviceProperty.TIMER1_ENABLE , 11320002},
-                    {DevSettingData.DeviceProperty.TIMER1_CYCLE , 11320004},
-                    {DevSettingData.DeviceProperty.TIMER1_STREAM , 11320005},
-                    {DevSettingData.DeviceProperty.TIMER1_DEVICE , 11320007},
-                    {DevSettingData.DeviceProperty.TIMER1_JPEGFILE , 11320008}
+                    {DevSettingData.DeviceProperty.TIMER1_ENABLE , 11320010},
+                    {DevSettingData.DeviceProperty.TIMER1_CYCLE , 11320011},
+                    {DevSettingData.DeviceProperty.TIMER1_STREAM , 11320012},
+                    {DevSettingData.DeviceProperty.TIMER1_DEVICE , 11320013},
+                    {DevSettingData.DeviceProperty.TIMER1_JPEGFILE , 11320014}
                 };
                     break;
                 case (int)MenuTreeEvent.Stream1:
@@ -498,7 +498,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM1_COMPERSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM1_BITRATE , 11330007},
 
-                    {DevSettingData.DeviceProperty.STREAM1_MULTI_ENABLE , 11330008},
+                    {DevSettingData.DeviceProperty.STREAM1_MULTI_ENABLE , 11330018},
                     {DevSettingData.DeviceProperty.STREAM1_MULTI_AUTHENTICATIONTYPE , 11260002},
                     {DevSettingData.DeviceProperty.STREAM1_MULTI_USERID , 11130001},
                     {DevSettingData.DeviceProperty.STREAM1_MULTI_PASSWORD , 11130002},
@@ -522,7 +522,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM2_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE , 11331007},
 
-                    {DevSettingData.DeviceProperty.STREAM2_MULTI_ENABLE , 11331008},
+                    {DevSettingData.DeviceProperty.STREAM2_MULTI_ENABLE , 11331018},
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_AUTHENTICATIONTYPE , 11260002},
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_USERID , 11130001},
                     {DevSettingData.DeviceProperty.STREAM2_MULTI_PASSWORD , 11130002},
@@ -547,7 +547,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM3_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE , 11332007},
 
-                    {DevSettingData.DeviceProperty.STREAM3_MULTI_ENABLE , 11332008},
+                    {DevSettingData.DeviceProperty.STREAM3_MULTI_ENABLE , 11332018},
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_AUTHENTICATIONTYPE , 11260002},
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_USERID , 11130001},
                     {DevSettingData.DeviceProperty.STREAM3_MULTI_PASSWORD , 11130002},
@@ -572,7 +572,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {DevSettingData.DeviceProperty.STREAM4_COMPRESSIONRATE , 11130055},
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE , 11333007},
 
-                    {DevSettingData.DeviceProperty.STREAM4_MULTI_ENABLE , 11333008},
+                    {DevSettingData.DeviceProperty.STREAM4_MULTI_ENABLE , 11333018},
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_AUTHENTICATIONTYPE , 11260002},
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_USERID , 11130001},
                     {DevSettingData.DeviceProperty.STREAM4_MULTI_PASSWORD , 11130002},
@@ -587,38 +587,38 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case (int)MenuTreeEvent.ImgQual:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.IMG_ADJUSTMODE , 11230001},
-                    {DevSettingData.DeviceProperty.CONTRAST , 11230002},
-                    {DevSettingData.DeviceProperty.COLOR_ENABLE , 11230003},
+                    {DevSettingData.DeviceProperty.IMG_ADJUSTMODE , 11230030},
+                    {DevSettingData.DeviceProperty.CONTRAST , 11230031},
+                    {DevSettingData.DeviceProperty.COLOR_ENABLE , 11230032},
                     {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE , 11230016},
-                    {DevSettingData.DeviceProperty.BRIGHTNESS , 11230005},
-                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_DESIGNATE , 11230006},
+                    {DevSettingData.DeviceProperty.BRIGHTNESS , 11230033},
+                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_DESIGNATE , 11230034},
 
-                    {DevSettingData.DeviceProperty.SHUTTER_CTRL_SETTING , 11230007},
-                    {DevSettingData.DeviceProperty.SHUTTER_AGC_TIME , 11230008},
-                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_SCAN_MODE , 11230009},
-                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_MODE_TIME , 11230010},
+                    {DevSettingData.DeviceProperty.SHUTTER_CTRL_SETTING , 11230035},
+                    {DevSettingData.DeviceProperty.SHUTTER_AGC_TIME , 11230036},
+                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_SCAN_MODE , 11230037},
+                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_MODE_TIME , 11230038},
 
-                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_GAIN_CONTROL , 11230011},
-                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE_RED_GAIN , 11230012},
-                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE_BLUE_GAIN , 11230012},
-                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_RED_GAIN , 11230013},
-                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_BLUE_GAIN , 11230014},
-                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_AE_FASTSHUTTER , 11230015},
-                    {DevSettingData.DeviceProperty.SHUTTER_AGC_CHARGE_INFO , 11230016},
-                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_MODE_CTRL_TIME , 11230017},
-                    {DevSettingData.DeviceProperty.AGC_CTRL_TIME , 11230018},
+                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_GAIN_CONTROL , 11230039},
+                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE_RED_GAIN , 11230040},
+                    {DevSettingData.DeviceProperty.IMG_COLORTEMPERATURE_BLUE_GAIN , 11230041},
+                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_RED_GAIN , 11230042},
+                    {DevSettingData.DeviceProperty.IMG_ATWHITEBALANCE_BLUE_GAIN , 11230043},
+                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_AE_FASTSHUTTER , 11230044},
+                    {DevSettingData.DeviceProperty.SHUTTER_AGC_CHARGE_INFO , 11230045},
+                    {DevSettingData.DeviceProperty.SHUTTER_AUTO_MODE_CTRL_TIME , 11230046},
+                    {DevSettingData.DeviceProperty.AGC_CTRL_TIME , 11230047},
                     {DevSettingData.DeviceProperty.COLORLEVEL , 11230018},
-                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_AES_AGC , 11230020}
+                    {DevSettingData.DeviceProperty.IMG_EXPOSURE_AES_AGC , 11230048}
                 };
                     break;
                 case (int)MenuTreeEvent.AudioInput:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
                     {DevSettingData.DeviceProperty.MIC_ENABLE , 11340001},
-                    {DevSettingData.DeviceProperty.MIC_MODE , 11340003},
-                    {DevSettingData.DeviceProperty.MIC_VOLUME_LEFT , 11340002},
-                    {DevSettingData.DeviceProperty.MIC_VOLUME_RIGHT , 11340002},
+                    {DevSettingData.DeviceProperty.MIC_MODE , 11340014},
+                    {DevSettingData.DeviceProperty.MIC_VOLUME_LEFT , 11340017},
+                    {DevSettingData.DeviceProperty.MIC_VOLUME_RIGHT , 11340018},
                     {DevSettingData.DeviceProperty.MIC_TRANSMIT_INTERVAL , 11340009}
                 };
                     break;
@@ -626,9 +626,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
                     {DevSettingData.DeviceProperty.AUDIO_OUT_ENABLE , 11340007},
-                    {DevSettingData.DeviceProperty.AUDIO_OUT_MODE , 11340009},
+                    {DevSettingData.DeviceProperty.AUDIO_OUT_MODE , 11340015},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_VOLUME , 11340010},
-                    {DevSettingData.DeviceProperty.AUDIO_OUT_BUFFER , 11340011},
+                    {DevSettingData.DeviceProperty.AUDIO_OUT_BUFFER , 11340016},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_INTERVAL , 11340011},
                     {DevSettingData.DeviceProperty.AUDIO_OUT_PORT , 11340013}
                 };
@@ -636,7 +636,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case (int)MenuTreeEvent.MotionDtct:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.DUALMODE , 11240001},
+                    {DevSettingData.DeviceProperty.DUALMODE , 11240002},
                     {DevSettingData.DeviceProperty.VMDA_MODE , 13100015}
                 };
                     break;
@@ -645,7 +645,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     {DevSettingData.DeviceProperty.ALARM_NOTICE , 11250001},
                     {DevSettingData.DeviceProperty.ALARM_NOTICE_PORT , 11250002},
-                    {DevSettingData.DeviceProperty.ALARM_NOTICE_PROTOCOL , 11250003},
+                    {DevSettingData.DeviceProperty.ALARM_NOTICE_PROTOCOL , 11250020},
 
                     {DevSettingData.DeviceProperty.ALARM_NOTICE_ADDRESS1 , 11250004},
                     {DevSettingData.DeviceProperty.ALARM_NOTICE_ENABLE1 , 11250012},
@@ -730,7 +730,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case (int)MenuTreeEvent.NetWork:
                     htmlList = new Dictionary<DevSettingData.DeviceProperty, int>()
                 {
-                    {DevSettingData.DeviceProperty.IPV6_ENABLE , 11270001},
+                    {DevSettingData.DeviceProperty.IPV6_ENABLE , 11270008},
                     {DevSettingData.DeviceProperty.IPV6_ADDRESS , 11130031}
                 };
                     break;
