@@ -462,6 +462,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 case DeviceProperty.H264BandwidthFree4:
                 case DeviceProperty.BitrateT4:
                     return (int)DeviceProperty.FreeBandwidthT4;
+                // カメラ共通設定画面のストリームのビットレート(自由入力値はフレームレートの項目)
+                case DeviceProperty.STREAM1_BITRATE:
+                    return (int)DeviceProperty.STREAM1_FRAMERATE;
+                case DeviceProperty.STREAM2_MULTI_BITRATE:
+                    return (int)DeviceProperty.STREAM2_MULTI_FRAMERATE;
+                case DeviceProperty.STREAM3_MULTI_BITRATE:
+                    return (int)DeviceProperty.STREAM3_MULTI_FRAMERATE;
+                case DeviceProperty.STREAM4_MULTI_BITRATE:
+                    return (int)DeviceProperty.STREAM4_MULTI_FRAMERATE;
                 default:
                     return -1;
             }

@@ -72,6 +72,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // 値の文字列がある対応は選択項目: 一致する対応の値を設定する
                     object value = string.IsNullOrEmpty(info.CgiValueName) ? (object)deviceValue
                         : (info.CgiValueName == deviceValue ? (object)info.CgiParamValue : null);
+                    // どの選択肢でもない値は、自由入力値の項目のあるビットレートでは自由入力(値はその項目が読む)
+                    if (value == null && devData.ChangeBitrateProperty(info.DeviceProperty) >= 0 && !infos.Exists(i => i.CgiValueName == deviceValue))
+                    {
+                        value = (int)DevSettingData.BitrateSelectId.FREE_INPUT;
+                    }
                     // サマータイムの項目の対応は日時の部分(値が DateTimeProperty): 項目の DayTimeInfo のその部分にする
                     int inputType = -1;
                     if (devData.GetItemInputType((DevSettingData.DeviceProperty)info.DeviceProperty, ref inputType) && inputType == (int)AcLibDefine.InputUIType.SUMMER_TIME)

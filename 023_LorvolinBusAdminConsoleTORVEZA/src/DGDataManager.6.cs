@@ -448,7 +448,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.STREAM1_IMGSIZE:
                         case (int)DevSettingData.DeviceProperty.STREAM1_IMGQUALITY:
                         case (int)DevSettingData.DeviceProperty.STREAM1_COMPERSIONRATE:
-                        case (int)DevSettingData.DeviceProperty.STREAM1_BITRATE:
                         case (int)DevSettingData.DeviceProperty.STREAM1_MULTI_ENABLE:
                         case (int)DevSettingData.DeviceProperty.STREAM1_MULTI_AUTHENTICATIONTYPE:
                         case (int)DevSettingData.DeviceProperty.STREAM1_MULTI_USERID:
@@ -464,7 +463,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.STREAM2_IMGSIZE:
                         case (int)DevSettingData.DeviceProperty.STREAM2_IMGQUALITY:
                         case (int)DevSettingData.DeviceProperty.STREAM2_COMPRESSIONRATE:
-                        case (int)DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE:
                         case (int)DevSettingData.DeviceProperty.STREAM2_MULTI_ENABLE:
                         case (int)DevSettingData.DeviceProperty.STREAM2_MULTI_AUTHENTICATIONTYPE:
                         case (int)DevSettingData.DeviceProperty.STREAM2_MULTI_USERID:
@@ -480,7 +478,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.STREAM3_IMGSIZE:
                         case (int)DevSettingData.DeviceProperty.STREAM3_IMGQUALITY:
                         case (int)DevSettingData.DeviceProperty.STREAM3_COMPRESSIONRATE:
-                        case (int)DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE:
                         case (int)DevSettingData.DeviceProperty.STREAM3_MULTI_ENABLE:
                         case (int)DevSettingData.DeviceProperty.STREAM3_MULTI_AUTHENTICATIONTYPE:
                         case (int)DevSettingData.DeviceProperty.STREAM3_MULTI_USERID:
@@ -496,7 +493,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.STREAM4_IMGSIZE:
                         case (int)DevSettingData.DeviceProperty.STREAM4_IMGQUALITY:
                         case (int)DevSettingData.DeviceProperty.STREAM4_COMPRESSIONRATE:
-                        case (int)DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE:
                         case (int)DevSettingData.DeviceProperty.STREAM4_MULTI_ENABLE:
                         case (int)DevSettingData.DeviceProperty.STREAM4_MULTI_AUTHENTICATIONTYPE:
                         case (int)DevSettingData.DeviceProperty.STREAM4_MULTI_USERID:
@@ -768,6 +764,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                             propStyle = string.Format("{0}{1}", DevSettingData.DeviceProperty.resh264_4.ToString(), "_CellStyleInfo");
                             row[propStyle] = GetCellStyle(devDataVal, DevSettingData.DeviceProperty.resh264_4);
+                            break;
+                        case (int)DevSettingData.DeviceProperty.STREAM1_BITRATE:
+                        case (int)DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE:
+                        case (int)DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE:
+                        case (int)DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE:
+                            // カメラ共通設定画面のビットレート: 自由入力は自由入力値(ChangeBitrateProperty の項目)と単位
+                            objVal = GetBandwidthValue(devDataVal, objItemWordCtrl, (DevSettingData.DeviceProperty)id, (DevSettingData.DeviceProperty)devDataVal.ChangeBitrateProperty(id));
+                            row[((DevSettingData.DeviceProperty)id).ToString()] = objVal;
+
+                            propStyle = string.Format("{0}{1}", ((DevSettingData.DeviceProperty)id).ToString(), "_CellStyleInfo");
+                            row[propStyle] = GetCellStyle(devDataVal, (DevSettingData.DeviceProperty)id);
                             break;
                         case (int)DevSettingData.DeviceProperty.band1_audio: // ネットワーク帯域_#1ストリーム_音声
                             // The audio bandwidth value is built by GetBandwidthValue from both

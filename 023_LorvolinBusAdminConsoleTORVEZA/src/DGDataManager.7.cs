@@ -602,6 +602,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     break;
                 //テキスト
                 case ((int)AcLibDefine.InputUIType.INPUT_TEXT):
+                case ((int)InputCtrlType.ITEM_INPUT_TYPE.PRODUCTON):    // 日時ボタン(値は文字列)
                     //値取得(テキストの値)
                     devData.GetItemValue(type, ref obj);
                     break;

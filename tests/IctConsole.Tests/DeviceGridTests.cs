@@ -138,14 +138,16 @@ namespace IctConsole.Tests
             {
                 // each camera's set-data answer: stream 1 resolution (H264SIZE, a choice), bit rate (H264BWC, the bitrate
                 // combo's choice, sent as its kbps figure) and port, user 1's name (texts),
-                // one camera's user 1 password (item type 2, the edit area's password box)
+                // one camera's user 1 password (item type 2, the edit area's password box), the other's rate a free one (none of the 21),
+                // one camera's date and time (set_time, item type 3, en-US "G" text as the date-time button stores it)
                 cam.Device.Settings["H264SIZE"] = "12";
                 cam.Device.Settings["H264BWC"] = "4096";
                 cam.Device.Settings["H264UNIPORT"] = "32004";
                 cam.Device.Settings["user1_name"] = "admin";
                 cam.Device.Settings["user1_password"] = "secret";
                 other.Device.Settings["H264SIZE"] = "10";
-                other.Device.Settings["H264BWC"] = "512";
+                other.Device.Settings["H264BWC"] = "5000";
+                cam.Device.Settings["set_time"] = "4/1/2024 10:20:30 AM";
                 other.Device.Settings["H264UNIPORT"] = "32006";
                 other.Device.Settings["user1_name"] = "guest";
                 // one camera's summer time start/end (set-data items STIMES_*/STIMEE_*: month, week 5 = last, Sunday, hour, AM)
@@ -166,13 +168,15 @@ namespace IctConsole.Tests
                 CameraSettingManager pages = new CameraSettingManager();
                 DataTable stream1 = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.Stream1), shown, words);
                 DataTable users = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.UserAuth), shown, words);
-                Assert.Equal(new[] { "1920x1080 4096kbps 32004", "640x360 512kbps 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_BITRATE"] + " " + r["STREAM1_UNICAST_PORT"]));
+                Assert.Equal(new[] { "1920x1080 4096kbps 32004", "640x360 5000 kbps 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_BITRATE"] + " " + r["STREAM1_UNICAST_PORT"]));
+                Assert.Equal(new object[] { (int)DevSettingData.BitrateSelectId.FREE_INPUT, "5000" }, new[] { DeviceProperty.STREAM1_BITRATE, DeviceProperty.STREAM1_FRAMERATE }.Select(p => { object v = null; shown.Values.Last().GetItemValue(p, ref v); return v; }));
                 Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
                 Assert.Equal(new[] { "●●●●●", "" }, users.Rows.Cast<DataRow>().Select(r => r["USER_PASSWORD1"].ToString()));
                 DataTable basic = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected), shown, words);
                 string[] times = new[] { 3, 10 }.Select(month => Utility.GetSummerTimeWord(words, new DayTimeInfo { Month = month, Week = 5, Weekday = 0, Hour = 2, AmPm = 0 })).ToArray();
                 Assert.NotEqual(times[0], times[1]);
                 Assert.Equal(new[] { times[0] + " " + times[1], " " }, basic.Rows.Cast<DataRow>().Select(r => r["NTP_SUMMERTIME"] + " " + r["NTP_WINTERTIME"]));
+                Assert.Equal(new[] { "4/1/2024 10:20:30 AM", "" }, basic.Rows.Cast<DataRow>().Select(r => r["PRODUCTION_SETTING_INFORMATION"].ToString()));
 
                 // the edit area's values pasted to both (CameraSettingMainViewModel.SetValueDevSettingData), then Start
                 foreach (DevSettingData dev in shown.Values)
