@@ -91,6 +91,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             return new List<ViewItemData>() { new ViewItemData() { ItemID = ItemID.GridSourceData, Value = DeviceDataTable } };
         }
 
+        /// <summary>子画面の OK(設定開始など)をこの画面の OK としてウィンドウへ渡す</summary>
+        protected override void PageViewModelChanged()
+        {
+            PageViewModel.OKCommondEvent += ExecutOKCommand;
+        }
+
         /// <summary>一覧のデータを子画面(編集エリア)へ渡す</summary>
         public void SetTableToEditArea()
         {
