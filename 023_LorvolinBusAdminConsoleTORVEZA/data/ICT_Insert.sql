@@ -107,13 +107,27 @@ INSERT INTO t_cgiparamkinds_id VALUES (28, 'eCGIKinds::CamCgiInitial');
 INSERT INTO t_item_relevance VALUES (28, 'eCamParamKinds::CamParmInitial', 28);
 INSERT INTO t_cgi_param VALUES (28, 'cmd', 'NetworkInitialization::I_1', 'reset');
 -- The device lists' connection mode (IpAddrMode, which search writes as ConstIpAddrMode and the IP setting dialog reads
--- as eDhcpState) and its words, which are the connection-mode combo's words too (ComboItemManager). No word for Undecided,
+-- as eDhcpState, a number as the DNS mode below) and its words, which are the connection-mode combo's words too
+-- (ComboItemManager): manual (0) where no search has read one, as a device added by hand starts. No word for Undecided,
 -- which search never leaves in place.
-INSERT INTO t_deviceproperty_id VALUES (94, 'DeviceProperty::IpAddrMode', 0);
+INSERT INTO t_deviceproperty_id VALUES (94, 'DeviceProperty::IpAddrMode', 5);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Manual', 13250001);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Dhcp', 13250002);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Ipv4LLA', 13250003);
 INSERT INTO t_name_param VALUES (94, 'ConstIpAddrMode::Apipa', 13250004);
+INSERT INTO t_initialdata VALUES (1, 94, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 94, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 94, '0', 0);
+-- The IP setting dialog's PC-port pair (PC_PORT, PC_PORT_SUBNET), which no search writes for a camera: 0.0.0.0 each,
+-- which the dialog's check passes (recorder IP and subnet 0.0.0.0: not checked, IsIpPcSubnetPCAll0).
+INSERT INTO t_deviceproperty_id VALUES (97, 'DeviceProperty::PC_PORT', 1);
+INSERT INTO t_deviceproperty_id VALUES (98, 'DeviceProperty::PC_PORT_SUBNET', 1);
+INSERT INTO t_initialdata VALUES (1, 97, '0.0.0.0', 0);
+INSERT INTO t_initialdata VALUES (2, 97, '0.0.0.0', 0);
+INSERT INTO t_initialdata VALUES (3, 97, '0.0.0.0', 0);
+INSERT INTO t_initialdata VALUES (1, 98, '0.0.0.0', 0);
+INSERT INTO t_initialdata VALUES (2, 98, '0.0.0.0', 0);
+INSERT INTO t_initialdata VALUES (3, 98, '0.0.0.0', 0);
 -- The DNS mode (DNS_SETTING, which ReflectIPSetting reads and search writes, DnsMode here would name AcSettingCtrl's
 -- CameraBase member) in the words of the IP setting dialog's DNS combo (ComboItemManager, 0 not reported, 1 reported):
 -- 0 where search gives none (it gives a recorder's only).

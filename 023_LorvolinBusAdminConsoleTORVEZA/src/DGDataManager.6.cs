@@ -1291,7 +1291,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.et_max:
                         case (int)Define.DataGridColumn.IntegrateModel:
-                            row[Define.DataGridColumnName.IntegrateModel] = devDataVal.InfoIpAddress.IntegrateModel;
+                            // 0 where no search has read the device (no IP info), as MakeTargetDeviceInfo leaves it
+                            row[Define.DataGridColumnName.IntegrateModel] = devDataVal.InfoIpAddress != null ? devDataVal.InfoIpAddress.IntegrateModel : 0;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.et_now:

@@ -543,11 +543,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             DEVSTAT_OFFLINE = 0,
             DEVSTAT_ONLINE,
         }
-        /// <summary>機器種別</summary>
+        /// <summary>機器種別(TargetDeviceInfo.DevType = DevSettingData.ModelType の値)</summary>
         public enum DevType
         {
-            CAMERA = 0,
-            RECORDER,
+            CAMERA = 1,
+            RECORDER = 0,
         }
         /// <summary>鍵申請状態</summary>
         public enum RegKeyState

@@ -80,11 +80,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// アドレス欄: 見出し、値、有効/無効、エラー(ViewModel はエラーを ...ErrTxt の名前で付ける)
+        /// アドレス欄: 見出し、値、有効/無効、エラー(ViewModel はエラーを ...ErrTxt の名前で付ける)、
+        /// 入力制限(009 IpInputControl のアドレス欄と同じく数字と "."、15 文字まで)
         /// </summary>
-        private static void SetIpBox(TextBlock label, string wordPath, TextBox box, string valuePath, string enablePath, string errPath)
+        private static void SetIpBox(TextBlock label, string wordPath, TextBoxCustom box, string valuePath, string enablePath, string errPath)
         {
             label.SetBindControl(TextBlock.TextProperty, wordPath);
+            box.InputLimit = new InputLimitSettings { InputMode = 2, ValidChars = ".", MaxLength = 15 };
             box.SetBindControl(TextBox.TextProperty, valuePath, BindingMode.TwoWay);
             box.SetBindControl(UIElement.IsEnabledProperty, enablePath);
             box.SetBindControl(FrameworkElement.TagProperty, errPath);

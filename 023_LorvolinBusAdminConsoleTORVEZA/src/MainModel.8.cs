@@ -63,8 +63,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         bool checkFlag = false;
                         InfoIpAddr devInfoIp = devData.InfoIpAddress;
 
-                        // A device without IP info gets a fresh one, so the field setters below
-                        // always have a target.
+                        // A device without IP info (no search has read it) gets a fresh one. The
+                        // request sends address, subnet, gateway and port together, so those are
+                        // the row's below, changed or not.
                         if (devInfoIp == null)
                         {
                             devInfoIp = new InfoIpAddr();
@@ -125,6 +126,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // IPアドレス
                         {
                             string dgIpAddr = (string)dr[Define.DataGridColumnName.IPAddr];
+                            devInfoIp.IpAddr = ConvertIp.ToInt(dgIpAddr);
 
                             object oIpAddr = null;
                             devData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref oIpAddr);
@@ -132,13 +134,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 checkFlag = true;
                                 devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddress, dgIpAddr);
-                                devInfoIp.IpAddr = ConvertIp.ToInt(dgIpAddr);
                             }
                         }
 
                         // サブネット番号
                         {
                             string dgSubNet = (string)dr[Define.DataGridColumnName.SubNet];
+                            devInfoIp.SubnetIpAddr = ConvertIp.ToInt(dgSubNet);
 
                             object oSubNet = null;
                             devData.GetItemValue(DevSettingData.DeviceProperty.SubnetMask, ref oSubNet);
@@ -146,13 +148,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 checkFlag = true;
                                 devData.SetItemValueFlag(DevSettingData.DeviceProperty.SubnetMask, dgSubNet);
-                                devInfoIp.SubnetIpAddr = ConvertIp.ToInt(dgSubNet);
                             }
                         }
 
                         // ゲートウェイ番号
                         {
                             string dgGateway = (string)dr[Define.DataGridColumnName.Gateway];
+                            devInfoIp.GatewayIpAddr = ConvertIp.ToInt(dgGateway);
 
                             object oGateway = null;
                             devData.GetItemValue(DevSettingData.DeviceProperty.DefGateway, ref oGateway);
@@ -160,7 +162,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 checkFlag = true;
                                 devData.SetItemValueFlag(DevSettingData.DeviceProperty.DefGateway, dgGateway);
-                                devInfoIp.GatewayIpAddr = ConvertIp.ToInt(dgGateway);
                             }
                         }
 
@@ -172,6 +173,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             // written back from the parsed integer, so text such as "080" is saved
                             // as "80".
                             int iHttp = int.Parse(dgHttp);
+                            devInfoIp.HttpPortNo = iHttp;
 
                             object oHttp = null;
                             devData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref oHttp);
@@ -181,7 +183,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 checkFlag = true;
                                 devData.SetItemValueFlag(DevSettingData.DeviceProperty.PortNo, iHttp.ToString());
-                                devInfoIp.HttpPortNo = iHttp;
                             }
                         }
 

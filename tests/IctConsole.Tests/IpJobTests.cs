@@ -24,15 +24,29 @@ namespace IctConsole.Tests
     /// </summary>
     public class IpJobTests
     {
-        [Fact]
-        public void DeviceSearch_ThenIpSettingChangesTheDevicesAddress()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void DeviceSearch_ThenIpSettingChangesTheDevicesAddress(bool loaded)
         {
             using (StandIn cam = new StandIn())
             {
                 cam.Device.Model = "WV-SPN611";     // IP setting takes UniPhier cameras (SetIPSetTargetDataToTmp)
                 cam.Device.UserName = null;
-                MainModel tool = StandIn.SearchedList(cam);
+                // a searched list, or one opened from its DeviceConfig_*.csv (no search has read its connection mode, integrated
+                // model or IP info: the database's initial values and the row's cells stand for them)
+                MainModel tool = loaded ? StandIn.DeviceList(cam) : StandIn.SearchedList(cam);
                 int id = tool.DevDataDic.Keys.Single();
+                if (!loaded)
+                {
+                    // the detect-result window's OK (MainController.OpenSubwindowDetectResult) gives each device its kind's account
+                    tool.SetItemData_DetectResultView(new List<ViewItemData>
+                    {
+                        new ViewItemData { ItemID = (int)ParamWord.txtCameraID, Value = "camuser" },
+                        new ViewItemData { ItemID = (int)ParamWord.txtStorageID, Value = "recuser" },
+                    }, StandIn.Targets(tool));
+                    Assert.Equal("camuser", Item(tool.DevDataDic[id], DeviceProperty.UserName));
+                }
                 // MainController.OpenIpSettingEdit(ids): the chosen device copied for the dialog
                 tool.SetIPSetTargetDataToTmp(new List<int> { id });
                 Assert.Single(tool.MakeTargetDeviceListForTmp(false, false, false));
@@ -40,29 +54,34 @@ namespace IctConsole.Tests
                 DataTable grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"),
                     StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
                 DataRow row = grid.Rows.Cast<DataRow>().Single();
-                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection and DNS modes as their words
-                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway, cam.Device.HttpPort, cam.Device.Mac, "Off"),
-                    string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode, Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http,
-                        Column.MacAddr, Column.DNS }.Select(c => row[c])));
+                // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection and DNS modes as their
+                // words, the untouched PC port pair 0.0.0.0 (a loaded list's subnet and gateway stay empty: README 023)
+                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", loaded ? "" : cam.Device.SubnetMask, loaded ? "" : cam.Device.Gateway,
+                    cam.Device.HttpPort, cam.Device.Mac, "Off", "0.0.0.0", "0.0.0.0"), string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode,
+                        Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http, Column.MacAddr, Column.DNS, Column.IPAddrPcPort, Column.SubNetPcPort }.Select(c => row[c])));
                 // the page edits a camera row as a camera's (IpSettingEditViewModel.EnableDevType)
                 Assert.Equal((int)DevType.Cam, row[Column.DevType]);
-                // a new address typed for the picked row (the host's SelectModelListID hands the page the row): the page reports
-                // it with the row's subnet, gateway and PC port pair (InputCheckIpMain), and MainController.IpSettingEditDevListEventProcess
-                // writes each into the picked row. The view models cannot load under Mono (009 ViewModelBase holds PresentationCore
-                // types), so the test makes the page's reports; then the OK hands the table on
-                foreach (string cell in new[] { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort })
+                // a new address typed for the picked row (the host's SelectModelListID hands the page the row; the subnet and gateway
+                // boxes of a loaded list typed too): the page reports them with the PC port pair (InputCheckIpMain), and
+                // MainController.IpSettingEditDevListEventProcess writes each into the picked row. The view models cannot load under
+                // Mono (009 ViewModelBase holds PresentationCore types), so the test makes the page's reports; then the OK hands the table on
+                string[] cells = { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort };
+                string[] typed = { "192.168.0.20", cam.Device.SubnetMask, cam.Device.Gateway, "0.0.0.0", "0.0.0.0" };
+                for (int i = 0; i < cells.Length; i++)
                 {
-                    tool.ChangedSelectDeviceData(grid, id, cell, cell == Column.IPAddr ? "192.168.0.20" : row[cell].ToString());
+                    tool.ChangedSelectDeviceData(grid, id, cells[i], typed[i]);
                 }
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
                 tool.UpdatePCNicData();
 
+                ProtocolBootP.SearchPort = cam.Device.Port;     // the IP change goes where a search asks (StandIn.Search sets it)
+                int port = cam.Device.HttpPort;
                 List<eProgressDeviceStates> states = StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork)[id];
 
                 Assert.Equal(eProgressDeviceStates.Completed, states.Last());
-                Assert.Equal("192.168.0.20", cam.Device.IpAddr);
+                Assert.Equal("192.168.0.20 " + port, cam.Device.IpAddr + " " + cam.Device.HttpPort);    // the row's port kept
                 Assert.Equal("192.168.0.20", Item(tool.DevDataDic[id], DeviceProperty.IpAddress));   // the list has it
             }
         }
