@@ -857,7 +857,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 {
                                     // An empty or invalid gateway is logged and left unset, but
                                     // the load goes on.
-                                    if (string.IsNullOrEmpty(data[ctrlNo]) || !IPAddrCheck(string.Empty, data[ctrlNo], string.Empty, 2))
+                                    if (string.IsNullOrEmpty(data[ctrlNo]) || !IPAddrCheck(string.Empty, string.Empty, data[ctrlNo], 4))
                                     {
                                         ErrLogSb.Append(MakeFileLoadErrLog(strXmlItemValue, data[ctrlNo], 11150101));
                                     }
@@ -870,7 +870,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 break;
                             case DevSettingData.DeviceProperty.SubnetMask:                  // サブネットマスク
                                 {
-                                    if (string.IsNullOrEmpty(data[ctrlNo]) || !IPAddrCheck(string.Empty, string.Empty, data[ctrlNo], 4))
+                                    if (string.IsNullOrEmpty(data[ctrlNo]) || !IPAddrCheck(string.Empty, data[ctrlNo], string.Empty, 2))
                                     {
                                         ErrLogSb.Append(MakeFileLoadErrLog(strXmlItemValue, data[ctrlNo], 11150101));
                                     }

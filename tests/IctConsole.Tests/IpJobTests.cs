@@ -55,21 +55,19 @@ namespace IctConsole.Tests
                     StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
                 DataRow row = grid.Rows.Cast<DataRow>().Single();
                 // the cells the dialog reads from a picked row (IpSettingEditViewModel.SetItemData), the connection and DNS modes as their
-                // words, the untouched PC port pair 0.0.0.0 (a loaded list's subnet and gateway stay empty: README 023)
-                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", loaded ? "" : cam.Device.SubnetMask, loaded ? "" : cam.Device.Gateway,
+                // words, the untouched PC port pair 0.0.0.0
+                Assert.Equal(string.Join(" ", id, true, cam.Device.Model, "Static", "127.0.0.1", cam.Device.SubnetMask, cam.Device.Gateway,
                     cam.Device.HttpPort, cam.Device.Mac, "Off", "0.0.0.0", "0.0.0.0"), string.Join(" ", new[] { Column.Index, Column.Check, Column.ModelName, Column.ConnectMode,
                         Column.IPAddr, Column.SubNet, Column.Gateway, Column.Http, Column.MacAddr, Column.DNS, Column.IPAddrPcPort, Column.SubNetPcPort }.Select(c => row[c])));
                 // the page edits a camera row as a camera's (IpSettingEditViewModel.EnableDevType)
                 Assert.Equal((int)DevType.Cam, row[Column.DevType]);
-                // a new address typed for the picked row (the host's SelectModelListID hands the page the row; the subnet and gateway
-                // boxes of a loaded list typed too): the page reports them with the PC port pair (InputCheckIpMain), and
-                // MainController.IpSettingEditDevListEventProcess writes each into the picked row. The view models cannot load under
-                // Mono (009 ViewModelBase holds PresentationCore types), so the test makes the page's reports; then the OK hands the table on
-                string[] cells = { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort };
-                string[] typed = { "192.168.0.20", cam.Device.SubnetMask, cam.Device.Gateway, "0.0.0.0", "0.0.0.0" };
-                for (int i = 0; i < cells.Length; i++)
+                // a new address typed for the picked row (the host's SelectModelListID hands the page the row): the page reports
+                // it with the row's subnet, gateway and PC port pair (InputCheckIpMain), and MainController.IpSettingEditDevListEventProcess
+                // writes each into the picked row. The view models cannot load under Mono (009 ViewModelBase holds PresentationCore
+                // types), so the test makes the page's reports; then the OK hands the table on
+                foreach (string cell in new[] { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort })
                 {
-                    tool.ChangedSelectDeviceData(grid, id, cells[i], typed[i]);
+                    tool.ChangedSelectDeviceData(grid, id, cell, cell == Column.IPAddr ? "192.168.0.20" : row[cell].ToString());
                 }
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork

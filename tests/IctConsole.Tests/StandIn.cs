@@ -44,20 +44,20 @@ namespace IctConsole.Tests
 
         /// <summary>
         /// The console's own device list as the list toolbar's Open makes it (MainModel.LoadCameraList): a
-        /// DeviceConfig_*.csv with one row per stand-in (ID from 1, model, address, HTTP port, MAC, and the account
+        /// DeviceConfig_*.csv with one row per stand-in (ID from 1, model, address, subnet, gateway, HTTP port, MAC, and the account
         /// encoded as the file keeps it), loaded into a started MainModel.
         /// </summary>
         public static MainModel DeviceList(params StandIn[] cams)
         {
             MainModel tool = StartDataTests.StartedModel();
             StringBuilder csv = new StringBuilder("CameraConfig2\t1\n");
-            csv.Append("ID\tModelNo\tIpAddress\tSubnetMask\tPortNo\tMacAddress\tUserName\tUserPass\n");
-            csv.Append("ID\tModel\tIP address\tSubnet mask\tHTTP port\tMAC address\tUser name\tPassword\n");
+            csv.Append("ID\tModelNo\tIpAddress\tSubnetMask\tDefGateway\tPortNo\tMacAddress\tUserName\tUserPass\n");
+            csv.Append("ID\tModel\tIP address\tSubnet mask\tGateway\tHTTP port\tMAC address\tUser name\tPassword\n");
             for (int i = 0; i < cams.Length; i++)
             {
                 BootpDevice.BootpDevice dev = cams[i].Device;
-                csv.AppendFormat("{0}\t{1}\t{6}\t255.0.0.0\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
-                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password), dev.IpAddr);
+                csv.AppendFormat("{0}\t{1}\t{6}\t{7}\t{8}\t{2}\t{3}\t{4}\t{5}\n", i + 1, dev.Model, dev.HttpPort, dev.Mac,
+                    Encode(AESCryptographyManager.KeyTypes.WEB_PASS, dev.UserName), Encode(AESCryptographyManager.KeyTypes.GROUP_AUTH_PASS, dev.Password), dev.IpAddr, dev.SubnetMask, dev.Gateway);
             }
             string file = Path.Combine(NewFolder(), "DeviceConfig_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv");
             File.WriteAllText(file, csv.ToString(), Encoding.Unicode);
