@@ -784,9 +784,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             var typeAssembly = baseType.Assembly;
 
-            var enumTypes = typeAssembly.DefinedTypes;
-            // The search covers every type in baseType's assembly by simple name. It is not
-            // limited to baseType itself, so the first enum with a matching name wins.
+            // The search covers every type in baseType's assembly by simple name, DevSettingData's
+            // enums (the settings the tool's tables hold) first: CameraBase numbers some names otherwise.
+            var enumTypes = typeAssembly.DefinedTypes.OrderBy(t => t.DeclaringType != typeof(DevSettingData));
             foreach (var temp_enumType in enumTypes)
             {
                 if (temp_enumType.Name != nameSpace)

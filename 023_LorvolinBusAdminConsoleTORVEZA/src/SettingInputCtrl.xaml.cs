@@ -145,7 +145,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             // The control's own fields must be set before the switch builds the editor. The
             // bindings made below resolve "TextValue", "Password", "TxtErr" and "FontSize" against
-            // the DataContext, which the handlers cast to SettingInputCtrlViewModel.
+            // the DataContext, the control's own SettingInputCtrlViewModel (SettingInputCtrl.xaml),
+            // which the handlers cast to.
             InitializeComponent();
             this.DevID = id;
             this.ChNo = chNo;

@@ -150,6 +150,11 @@ namespace IctConsole.Tests
                 cam.Device.Settings["set_time"] = "4/1/2024 10:20:30 AM";
                 other.Device.Settings["H264UNIPORT"] = "32006";
                 other.Device.Settings["user1_name"] = "guest";
+                // the Basic page's NTP port and the User authentication page's authentication (texts; names CameraBase numbers otherwise)
+                cam.Device.Settings["ntp_port"] = "123";
+                other.Device.Settings["ntp_port"] = "1123";
+                cam.Device.Settings["authentication"] = "1";
+                other.Device.Settings["authentication"] = "0";
                 // one camera's summer time start/end (set-data items STIMES_*/STIMEE_*: month, week 5 = last, Sunday, hour, AM)
                 string[] summer = { "MON", "3", "WEEK", "5", "DOTW", "0", "HOUR", "2", "AMPM", "0" };
                 for (int i = 0; i < summer.Length; i += 2)
@@ -171,12 +176,14 @@ namespace IctConsole.Tests
                 Assert.Equal(new[] { "1920x1080 4096kbps 32004", "640x360 5000 kbps 32006" }, stream1.Rows.Cast<DataRow>().Select(r => r["STREAM1_IMGSIZE"] + " " + r["STREAM1_BITRATE"] + " " + r["STREAM1_UNICAST_PORT"]));
                 Assert.Equal(new object[] { (int)DevSettingData.BitrateSelectId.FREE_INPUT, "5000" }, new[] { DeviceProperty.STREAM1_BITRATE, DeviceProperty.STREAM1_FRAMERATE }.Select(p => { object v = null; shown.Values.Last().GetItemValue(p, ref v); return v; }));
                 Assert.Equal(new object[] { "admin", "guest" }, users.Rows.Cast<DataRow>().Select(r => r["USER_NAME1"]));
+                Assert.Equal(new object[] { "1", "0" }, users.Rows.Cast<DataRow>().Select(r => r["AUTHENTICATION"]));
                 Assert.Equal(new[] { "●●●●●", "" }, users.Rows.Cast<DataRow>().Select(r => r["USER_PASSWORD1"].ToString()));
                 DataTable basic = StandIn.Table(pages.MakeIDList((int)CameraSettingManager.MenuTreeEvent.BaseSelected), shown, words);
                 string[] times = new[] { 3, 10 }.Select(month => Utility.GetSummerTimeWord(words, new DayTimeInfo { Month = month, Week = 5, Weekday = 0, Hour = 2, AmPm = 0 })).ToArray();
                 Assert.NotEqual(times[0], times[1]);
                 Assert.Equal(new[] { times[0] + " " + times[1], " " }, basic.Rows.Cast<DataRow>().Select(r => r["NTP_SUMMERTIME"] + " " + r["NTP_WINTERTIME"]));
                 Assert.Equal(new[] { "4/1/2024 10:20:30 AM", "" }, basic.Rows.Cast<DataRow>().Select(r => r["PRODUCTION_SETTING_INFORMATION"].ToString()));
+                Assert.Equal(new object[] { "123", "1123" }, basic.Rows.Cast<DataRow>().Select(r => r["NTP_PORT"]));
 
                 // the edit area's values pasted to both (CameraSettingMainViewModel.SetValueDevSettingData), then Start
                 foreach (DevSettingData dev in shown.Values)
@@ -184,6 +191,7 @@ namespace IctConsole.Tests
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_IMGSIZE, (int)eH264Resolution.H264Resolution1280x720));
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.STREAM1_BITRATE, (int)eH264BitRate.H264Rate1024kbps));
                     Assert.True(dev.SetItemValueFlag(DeviceProperty.USER_NAME1, "operator"));
+                    Assert.True(dev.SetItemValueFlag(DeviceProperty.AUTHENTICATION, "2"));
                 }
                 // the edit area's summer time (ItemKind.SummerTime): a new start, the end as it was
                 Assert.True(shown[1].SetItemValueFlag(DeviceProperty.NTP_SUMMERTIME, new DayTimeInfo { Month = 4, Week = 1, Weekday = 0, Hour = 2, AmPm = 0 }));
@@ -196,6 +204,7 @@ namespace IctConsole.Tests
                     Assert.Equal("11", device.Device.Settings["H264SIZE"]);
                     Assert.Equal("1024", device.Device.Settings["H264BWC"]);
                     Assert.Equal("operator", device.Device.Settings["user1_name"]);
+                    Assert.Equal("2", device.Device.Settings["authentication"]);
                 }
                 Assert.All(shown.Values, dev => Assert.Empty(dev.DiffErrorDeviceProperty));
             }
