@@ -128,8 +128,8 @@ INSERT INTO t_initialdata VALUES (3, 97, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (1, 98, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (2, 98, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (3, 98, '0.0.0.0', 0);
--- The DNS mode (DNS_SETTING, which ReflectIPSetting reads and search writes, DnsMode here would name AcSettingCtrl's
--- CameraBase member) in the words of the IP setting dialog's DNS combo (ComboItemManager, 0 not reported, 1 reported):
+-- The DNS mode (DNS_SETTING, which ReflectIPSetting reads and search writes, not its other name DnsMode) in the words
+-- of the IP setting dialog's DNS combo (ComboItemManager, 0 not reported, 1 reported):
 -- 0 where search gives none (it gives a recorder's only).
 INSERT INTO t_deviceproperty_id VALUES (96, 'DeviceProperty::DNS_SETTING', 5);
 INSERT INTO t_name_param VALUES (96, 'eOnOffKinds::Off', 11130015);
