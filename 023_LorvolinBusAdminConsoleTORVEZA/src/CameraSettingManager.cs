@@ -872,12 +872,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 {
                                     bool isH264ACT = false;
                                     object extensionAppInfo = new object();
-                                    devData.GetItemValue(DevSettingData.DeviceProperty.EXTENSION_APP, ref extensionAppInfo);
+                                    devData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref extensionAppInfo);
                                     ExtensionAppInfo[] extensionAppInfos = (ExtensionAppInfo[])extensionAppInfo;
                                     // The loop checks only the first UH264ACT entry. A
                                     // registration-key state of exactly 1 enables the combo, and
                                     // any other state disables it. The cast above throws if
-                                    // EXTENSION_APP does not hold an ExtensionAppInfo array.
+                                    // ExtSoftAppInfo does not hold an ExtensionAppInfo array.
                                     for (int i = 0; i < extensionAppInfos.Length; i++)
                                     {
                                         if (extensionAppInfos[i].ExtKind == Define.ExtKinds.UH264ACT)

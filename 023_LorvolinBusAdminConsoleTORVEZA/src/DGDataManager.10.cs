@@ -40,7 +40,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // GetItemValue fills this through the ref argument; it stays null if the property
             // yields nothing, and the cast below then gives a null array.
             object objExsAppData = null;
-            devData.GetItemValue(DevSettingData.DeviceProperty.ExtAppInfoCollection, ref objExsAppData);
+            devData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref objExsAppData);
             // A direct cast, so the stored value must be an ExtensionAppInfo[] or null; any other
             // type throws InvalidCastException here.
             ExtensionAppInfo[] extAppValue = (ExtensionAppInfo[])objExsAppData;

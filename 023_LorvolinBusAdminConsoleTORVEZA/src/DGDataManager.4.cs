@@ -31,6 +31,19 @@ public partial class DGDataManager
             // name.
             switch (colId)
             {
+                // 機器設定(DeviceProperty)と同じ番号の列ID: カメラ共通設定画面(IsMultiMode)の外では一覧の列
+                case (int)DataGridCustomColumn.ColumnID.DeviceName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.ModelNo;
+                case (int)DataGridCustomColumn.ColumnID.DeviceTypeName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.DevType;
+                case (int)DataGridCustomColumn.ColumnID.IntegrateModel when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.IntegrateModel;
+                case (int)DataGridCustomColumn.ColumnID.HttpState when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.HttpState;
+                case (int)DataGridCustomColumn.ColumnID.CamTitle when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.CamTitle;
+                case (int)DataGridCustomColumn.ColumnID.Quantity when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Quantity;
                 // ユニークなキー
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DB_ID:
                     // The column name is the enum member's name, so renaming a DeviceProperty
@@ -454,6 +467,8 @@ public partial class DGDataManager
                 case (int)Define.DataGridColumn.Check:
                 case (int)DataGridCustomColumn.ColumnID.CheckCheckBox:
                 case (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte:
+                case (int)DataGridCustomColumn.ColumnID.FilterCheck:
+                case (int)DataGridCustomColumn.ColumnID.MarkCheckBox when !dt.Columns.Contains(Define.DataGridColumnName.Check):
                 case (int)Define.DataGridColumn.CheckUpdate:
                 case (int)Define.DataGridColumn.CheckSetting:
                 case (int)Define.DataGridColumn.CheckBatchSetting:
@@ -643,6 +658,7 @@ public partial class DGDataManager
 
                 // 状態
                 case (int)Define.DataGridColumn.State:
+                case (int)DataGridCustomColumn.ColumnID.State:
                     // State, DeviceState and FWState are ints, not text. A value put into them
                     // must convert to int, or the DataTable throws when the value is assigned.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.State, typeof(int)));
@@ -659,6 +675,7 @@ public partial class DGDataManager
 
                 // メッセージ
                 case (int)Define.DataGridColumn.Message:
+                case (int)DataGridCustomColumn.ColumnID.Message:
                 case (int)Define.DataGridColumn.MessageUpdate:
                     // Message and MessageUpdate share one column, and MessageEdit uses the same
                     // name too, so only one of the three may be listed.
@@ -717,6 +734,7 @@ public partial class DGDataManager
 
                 // 進捗
                 case (int)Define.DataGridColumn.ProgressBar:
+                case (int)DataGridCustomColumn.ColumnID.ProgressBar:
                     // The progress bar needs three double columns: the current value, plus _PrgMax
                     // and _PrgMin for the limits. For example, with ProgressBar = 30, _PrgMax = 60
                     // and _PrgMin = 0, the bar is half full. The helpers are named by
@@ -727,6 +745,7 @@ public partial class DGDataManager
                     break;
 
                 case (int)Define.DataGridColumn.CurrentVersionExtApp:
+                case (int)DataGridCustomColumn.ColumnID.VersionCutEx:
                     // This writes to the same CurrentVersion column as the CurrentVersion case, so
                     // the two ids cannot both be listed.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.CurrentVersion, typeof(string)));

@@ -946,6 +946,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.check_on:   // チェック(固定でON)
                         case (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte:
+                        case (int)DataGridCustomColumn.ColumnID.MarkCheckBox:
                             // This column forces the check on, whatever the device's own check
                             // item holds.
                             row[Define.DataGridColumnName.Check] = true;
@@ -1281,22 +1282,26 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         case (int)DevSettingData.DeviceProperty.model_no:    //機種フラグ
                         case (int)Define.DataGridColumn.ModelNo:
+                        case (int)DataGridCustomColumn.ColumnID.DeviceName:
                             row[Define.DataGridColumnName.ModelNo] = devDataVal.ModelNo;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.model_type:  // 機種タイプ
                         case (int)Define.DataGridColumn.DevType:
+                        case (int)DataGridCustomColumn.ColumnID.DeviceTypeName:
                             row[Define.DataGridColumnName.DevType] = devDataVal.ModelType;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.et_max:
                         case (int)Define.DataGridColumn.IntegrateModel:
+                        case (int)DataGridCustomColumn.ColumnID.IntegrateModel:
                             // 0 where no search has read the device (no IP info), as MakeTargetDeviceInfo leaves it
                             row[Define.DataGridColumnName.IntegrateModel] = devDataVal.InfoIpAddress != null ? devDataVal.InfoIpAddress.IntegrateModel : 0;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.et_now:
                         case (int)Define.DataGridColumn.HttpState:
+                        case (int)DataGridCustomColumn.ColumnID.HttpState:
                             row[Define.DataGridColumnName.HttpState] = devDataVal.HttpsState;
                             break;
 
@@ -1321,6 +1326,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.camera_title_str:    // カメラタイトル
                         case (int)DevSettingData.DeviceProperty.camera_title_disp:    // カメラタイトル(表示専用)
                         case (int)Define.DataGridColumn.CamTitle:
+                        case (int)DataGridCustomColumn.ColumnID.CamTitle:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref objVal);
                             row[Define.DataGridColumnName.CamTitle] = objVal;
                             break;

@@ -37,19 +37,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             //.NETで中国語簡体は2ではなく4であるため、送られた2という情報を4に変換
             language = Utility.ConvertLanguageCodeByPartnerApp(language);
 
-            // Every row is matched against every device by the INDEX property, so the cost is rows
-            // times devices. A device whose INDEX matches no row leaves nothing in the table.
+            // Every row is matched against every device by the ID property, so the cost is rows
+            // times devices. A device whose ID matches no row leaves nothing in the table.
             foreach (DataRow row in dt.Rows)
             {
                 foreach (int indexDevNo in devDataDic.Keys)
                 {
                     DevSettingData sd = devDataDic[indexDevNo];
 
-                    sd.GetItemValue(DevSettingData.DeviceProperty.INDEX, ref val);
-                    // The row Index column and the INDEX property are both unboxed as int, so
+                    sd.GetItemValue(DevSettingData.DeviceProperty.ID, ref val);
+                    // The row Index column and the ID property are both unboxed as int, so
                     // either holding another type throws InvalidCastException.
                     if ((int)row[Define.DataGridColumnName.Index] != (int)val) continue;
-                    sd.GetItemValue(DevSettingData.DeviceProperty.EXTENSION_APP_INFO, ref val);
+                    sd.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref val);
                     agIndex = 0;
                     foreach (ExtensionAppInfo appData in (ExtensionAppInfo[])val)
                     {
@@ -208,9 +208,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {
                         DevSettingData sd = devDataDic[indexDevNo];
 
-                        sd.GetItemValue(DevSettingData.DeviceProperty.INDEX, ref val);
+                        sd.GetItemValue(DevSettingData.DeviceProperty.ID, ref val);
                         if ((int)row[Define.DataGridColumnName.Index] != (int)val) continue;
-                        sd.GetItemValue(DevSettingData.DeviceProperty.EXTENSION_APP_INFO, ref val);
+                        sd.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref val);
                         foreach (ExtAppSupportData item in supportAppList)
                         {
                             foreach (ExtensionAppInfo appData in (ExtensionAppInfo[])val)
@@ -219,7 +219,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                 // A device only counts as having the app when both FuncId and
                                 // InstallId are set.
                                 if (string.IsNullOrEmpty(appData.FuncId) || string.IsNullOrEmpty(appData.InstallId)) continue;
-                                sd.GetItemValue(DevSettingData.DeviceProperty.IP_ADDRESS, ref buf);
+                                sd.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref buf);
                                 // One IP clause is added per supported app kind the device has.
                                 // The break stops repeats within one kind, but a device with
                                 // several kinds still adds the same clause more than once, which
@@ -268,9 +268,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     DevSettingData sd = devDataDic[indexDevNo];
 
-                    sd.GetItemValue(DevSettingData.DeviceProperty.INDEX, ref val);
+                    sd.GetItemValue(DevSettingData.DeviceProperty.ID, ref val);
                     if ((int)row[Define.DataGridColumnName.Index] != (int)val) continue;
-                    sd.GetItemValue(DevSettingData.DeviceProperty.EXTENSION_APP_INFO, ref val);
+                    sd.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref val);
                     foreach (ExtAppSupportData item in supportAppList)
                     {
                         foreach (ExtensionAppInfo appData in (ExtensionAppInfo[])val)

@@ -230,7 +230,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int ID = (int)DataGridCustomColumn.ColumnID.MachineUniqueID;
             public const int Check = (int)DataGridCustomColumn.ColumnID.CheckCheckBox;
             public const int CheckAll = (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte;
-            public const int FillCheck = (int)DataGridCustomColumn.ColumnID.DevData_CheckCheckBox;
+            public const int FillCheck = (int)DataGridCustomColumn.ColumnID.FilterCheck;
             public const int MainSubCheck = (int)DataGridCustomColumn.ColumnID.MarkCheckBox;
             public const int State = (int)DataGridCustomColumn.ColumnID.State;
             public const int FWState = (int)DataGridCustomColumn.ColumnID.FWState;

@@ -216,7 +216,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 					continue;
 				}
 				object appInfo = null;
-				connectData.GetItemValue(DevPro.EXTENSION_APP, ref appInfo);
+				connectData.GetItemValue(DevPro.ExtSoftAppInfo, ref appInfo);
 				// A connected device without extension app info ends the whole search, so
 				// installFlag stays 0 and the method returns false.
 				if (appInfo == null) {
@@ -348,7 +348,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 					continue;
 				}
 				object appInfo = null;
-				connectData.GetItemValue(DevPro.EXTENSION_APP, ref appInfo);
+				connectData.GetItemValue(DevPro.ExtSoftAppInfo, ref appInfo);
 				if (appInfo == null) {
 					// 拡張アプリ情報が無い場合
 					break;
@@ -452,7 +452,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 					continue;
 				}
 				object appInfo = null;
-				connectData.GetItemValue(DevPro.EXTENSION_APP, ref appInfo);
+				connectData.GetItemValue(DevPro.ExtSoftAppInfo, ref appInfo);
 				if (appInfo == null) {
 					// 拡張アプリ情報が無い場合
 					break;

@@ -187,7 +187,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
                 else {
                     bUserAuth = false;
                 }
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_EXTENSIONAPP, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref obj);
                 foreach (ExtensionAppInfo info in (ExtensionAppInfo[])obj) {
                     extAppInfoList.Add(info);
                 }

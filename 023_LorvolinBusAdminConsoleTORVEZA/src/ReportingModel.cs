@@ -1287,7 +1287,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     bool isSetting = false;
                     // H.264拡張の申請チェック
                     object outValue = new object();
-                    devData.GetItemValue(DevSettingData.DeviceProperty.ExtensionAppInfo, ref outValue);
+                    devData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref outValue);
                     var extensionApp = (ExtensionAppInfo[])outValue;
                     for (int cnt = 0; cnt < extensionApp.Length; cnt++)
                     {

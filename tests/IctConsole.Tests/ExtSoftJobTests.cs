@@ -111,6 +111,9 @@ namespace IctConsole.Tests
                 UpdateInfo(other);
                 Assert.Equal("1.23", Face(other).AplVersion);
                 Assert.NotEqual(string.Empty, Face(other).InstallId);
+                // the list's extension software tab of the install page shows the device, the application's state and version
+                System.Data.DataRow row = ((System.Data.DataRowView)Assert.Single(StandIn.ExtTabTable(other, Define.MenuID_ExtInstall).DefaultView)).Row;
+                Assert.Equal("Registered 1.23", row["xae200w"] + " " + row["xae200w" + DGDataManager.VERSIONCOL]);
             }
         }
 

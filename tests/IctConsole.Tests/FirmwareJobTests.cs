@@ -109,6 +109,10 @@ namespace IctConsole.Tests
                 Assert.Equal("2.40", version);
                 Assert.Equal(eProgressDeviceStates.Error, states[2].Last());
                 Assert.Equal("2.10", other.Device.Version);
+                // the progress list (GetItemData_ProgressDevListWindowView's ids): each device's row, its address and state
+                DataTable progress = StandIn.Table(new List<int> { 340, 382, 345, 347, 348, 364, 365, 374 }, verupDevList);
+                Assert.Equal(verupDevList.Select(d => d.Id + " " + d.IpAddress + " " + d.State),
+                    progress.Rows.Cast<DataRow>().Select(r => r[Names.Index] + " " + r[Names.IPAddr] + " " + r[Names.State]));
             }
         }
 

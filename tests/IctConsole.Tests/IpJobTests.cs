@@ -104,6 +104,11 @@ namespace IctConsole.Tests
                     Assert.Equal(device.Device.HttpPort.ToString(), Item(data, DeviceProperty.PortNo));
                     Assert.Equal(device.Device.Model, Item(data, DeviceProperty.ModelNo));
                 }
+                // the detect-result window (GetItemData_DetectResultView's ids): a row per device, its model and HTTP port
+                DataTable found = StandIn.Table(System.Enum.GetValues(typeof(DGDataManager.ComId)).Cast<int>().Concat(new[] { tool.GetColIDHTTP() }).ToList(),
+                    tool.DevDataDic, StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                Assert.Equal(new[] { cam, other }.Select(d => d.Device.Model + " " + d.Device.HttpPort).OrderBy(s => s),
+                    found.Rows.Cast<DataRow>().Select(r => r[Column.ModelName] + " " + r[Column.Http]).OrderBy(s => s));
 
                 SetDataRequestModel request = tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false);
                 Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(request, tool.SetDataConvert);

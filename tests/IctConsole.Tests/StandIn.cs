@@ -117,6 +117,33 @@ namespace IctConsole.Tests
             return table;
         }
 
+        /// <summary>A job's grid of its targets as MakeDgData(colList, devInfos) makes its table: one row per target (PackDataRow)</summary>
+        public static System.Data.DataTable Table(List<int> columns, List<TargetDeviceInfo> targets)
+        {
+            DGDataManager grid = new DGDataManager();
+            typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
+            System.Data.DataTable table = null;
+            grid.MakeDataTable(ref table);
+            grid.PackDataTable(ref table, targets);
+            return table;
+        }
+
+        /// <summary>
+        /// The main list's extension software tab of a page (MainController: GetDeviceListData_ExtApp(menu, .., true)) as MakeDgData
+        /// makes its table: the list's columns and rows, the page's columns of each application, the tab's row filter.
+        /// </summary>
+        public static System.Data.DataTable ExtTabTable(MainModel tool, int naviMenuID)
+        {
+            List<ExtAppSupportData> apps = (List<ExtAppSupportData>)typeof(MainModel).GetMethod("SupportApps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tool, null);
+            DGDataManager grid = new DGDataManager();
+            System.Data.DataTable table = Table(Field<List<int>>(tool, "DevListColumns"), tool.DevDataDic, Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+            grid.MakeDataTable(ref table, apps, naviMenuID);
+            grid.PackDataTable(ref table, tool.DevDataDic, apps, naviMenuID);
+            grid.PackDataTable(ref table, tool.DevDataDic, naviMenuID, 0);
+            typeof(DGDataManager).GetMethod("DataTableFilter", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { table, true, tool.DevDataDic, apps });
+            return table;
+        }
+
         /// <summary>A private field of the tool (its word table _objItemWordCtrl, its device list's columns DevListColumns ...)</summary>
         public static T Field<T>(MainModel tool, string name)
         {
