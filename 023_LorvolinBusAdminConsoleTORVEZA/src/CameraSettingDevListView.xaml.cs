@@ -30,7 +30,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.ColumnListProperty,
                                         "ColumnList", BindingMode.OneWay, UpdateSourceTrigger.Default);
             AcWpfUtility.SetBindControl(this.dgDeviceList, ItemsControl.ItemsSourceProperty,
-                                        "DeviceDataTable", BindingMode.OneWay, UpdateSourceTrigger.Default);
+                                        "DeviceDataTable.DefaultView", BindingMode.OneWay, UpdateSourceTrigger.Default);
             AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.FilterSettingProperty,
                                         "FilterSet", BindingMode.OneWay, UpdateSourceTrigger.Default);
             AcWpfUtility.SetBindControl(this.dgDeviceList, DataGridCustom.FilteringUniqueIdListProperty,

@@ -18,7 +18,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // 一覧の列と行、表示中の行、絞り込み後の機器ID
             this.dgDeviceList.SetBindControl(DataGridCustom.ColumnListProperty, "ColumnList");
-            this.dgDeviceList.SetBindControl(ItemsControl.ItemsSourceProperty, "DeviceDataTable");
+            this.dgDeviceList.SetBindControl(ItemsControl.ItemsSourceProperty, "DeviceDataTable.DefaultView");
             this.dgDeviceList.SetBindControl(DataGridCustom.DrawDeviceDataProperty, "DrawDataTable", BindingMode.OneWayToSource);
             this.dgDeviceList.SetBindControl(DataGridCustom.FilteringUniqueIdListProperty, "FilterUniqueIdList", BindingMode.TwoWay);
 

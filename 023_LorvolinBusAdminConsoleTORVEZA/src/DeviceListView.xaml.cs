@@ -131,7 +131,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.CheckCountProperty, "CheckNum", BindingMode.TwoWay);
             // 一覧の列と行、表示中の行、絞り込み
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.ColumnListProperty, "ColumnList", BindingMode.OneWay);
-            this.dgDeviceList.SetBindControl(ItemsControl.ItemsSourceProperty, "DeviceDataTable", BindingMode.OneWay);
+            this.dgDeviceList.SetBindControl(ItemsControl.ItemsSourceProperty, "DeviceDataTable.DefaultView", BindingMode.OneWay);
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.DrawDeviceDataProperty, "DrawDataTable", BindingMode.OneWayToSource);
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.FilterSettingProperty, "FilterSet", BindingMode.OneWay);
             this.dgDeviceList.SetBindControl(Bus.AdminConsole.AcWpfControl.DataGridCustom.FilteringUniqueIdListProperty, "FilteringUniqueIdList", BindingMode.TwoWay);

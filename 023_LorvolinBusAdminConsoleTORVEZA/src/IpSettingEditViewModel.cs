@@ -1861,13 +1861,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 retValueIp = false;
             }
 
-            // When the recorder-side fields are enabled, their result replaces the camera-side
+            // When the recorder-side fields are enabled, their result joins the camera-side
             // result. The camera address is then written to the list only if the recorder-side
             // check also passes.
             if (chkIpPcEnable)
             {
                 bool retValue = this.InputCheckIpPc();
-                retValueIp = retValue;
+                retValueIp = retValueIp && retValue;
                 retValueIpPc = retValue;
             }
             else

@@ -245,7 +245,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
     /// <summary>設定チャンネル</summary>
     public enum SettableCh
     {
-        Common = 0,
+        Common = 3,     // 機器共通(チャンネル行は 0～2)
     }
     public static class ProgressDevListWindowModel
     {

@@ -326,6 +326,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // デバイス未検出メッセージ表示
                 case (int)ViewCommandManager.CommandButton.DeviceNone:
+                case EventID_MainWindow.NoSelectedItemWarningWindowEventID:     // 未選択警告(IPアドレス設定の開始)
                     // An empty string gives only the standard "device not found" text.
                     MsgDeviceNone("");
                     break;

@@ -29,7 +29,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             AcWpfUtility.SetBindControl(this, Window.TitleProperty, "WindowTitle");
             AcWpfUtility.SetBindControl(lblDispMessage, TextBlock.TextProperty, "DispMessage");
             AcWpfUtility.SetBindControl(dgDeviceList, DataGridCustom.ColumnListProperty, "ColumnList");
-            AcWpfUtility.SetBindControl(dgDeviceList, ItemsControl.ItemsSourceProperty, "DeviceDataTable");
+            AcWpfUtility.SetBindControl(dgDeviceList, ItemsControl.ItemsSourceProperty, "DeviceDataTable.DefaultView");
             AcWpfUtility.SetBindControl(prgTotal, RangeBase.MinimumProperty, "AutoProgMin");
             AcWpfUtility.SetBindControl(prgTotal, RangeBase.MaximumProperty, "AutoProgMax");
             AcWpfUtility.SetBindControl(prgTotal, RangeBase.ValueProperty, "ProgressValue");
