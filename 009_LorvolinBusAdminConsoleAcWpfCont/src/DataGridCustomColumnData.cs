@@ -15,25 +15,26 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         {
             Text = 0,               // 文字列
             CheckBox,               // チェックボックス
-            Image,                  // 画像
             ProgressBar,            // プログレスバー
-            DevState,               // 機器状態
             DevStatus,              // 装置のステータス表示
             FWStatus,               // ファームウエアバージョン照合表示
             Status,                 // ステータス表示
             UniqId,                 // 固有ID列（表示しない）
             JPegPicture,            // Jpegファイル表示
             AdjustmentAdvice,       // 調整アドバイス表示
-            JudgmentText,           // 判定文字列
-            LeftAlignTxt,           // 左寄せ文字列
-            Normal,                 // 通常
-            NormalTxt,              // 通常文字列
-            PasswordHidden,         // パスワード（非表示）
-            Hidden,                 // 非表示
-            STANDARD,               // 標準
-            COMBO,                  // コンボ
-            ComboBox,               // コンボボックス
-            TextHideColMode,        // 列非表示モード付き文字列
+            PasswordHidden,         // パスワード（非表示：パスワードそのものの列は作らない）
+            // 以下は列作成側(TORVEZA)の名前：DataGridCustomが描く列タイプの別名
+            Image = Status,                     // 画像（状態のアイコン番号）
+            DevState = Status,                  // 機器状態（状態のアイコン番号）
+            JudgmentText = FWStatus,            // 判定文字列（ファームウエアの状態）
+            LeftAlignTxt = AdjustmentAdvice,    // 左寄せ文字列（車番の調整アドバイス列）
+            Normal = Text,                      // 通常
+            NormalTxt = Text,                   // 通常文字列
+            Hidden = UniqId,                    // 非表示（固有ID列）
+            STANDARD = Normal,                  // 標準
+            COMBO = ComboBox,                   // コンボ
+            ComboBox = AdjustmentAdvice,        // コンボボックス（車番の調整アドバイス列）
+            TextHideColMode = Text,             // 列非表示モード付き文字列
         }
 
         /// <summary>
@@ -43,9 +44,9 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         {
             Label = 0,              // ラベル（テキストブロック）
             CheckBox,               // 全選択チェックボックス
-            NormalTxt,              // 通常文字列
-            OneRow,                 // 一行表示
-            TextBlock,              // テキストブロック
+            NormalTxt = Label,      // 通常文字列
+            OneRow = Label,         // 一行表示
+            TextBlock = Label,      // テキストブロック
         }
 
         /// <summary>
@@ -69,24 +70,24 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         public string HeaderDispWord { get; set; }
 
         /// <summary>
-        /// セル属性（CELLSTYLE_*のビット値）を保持する列名
+        /// セル属性（CELLSTYLE_*のビット値）を保持する列名（表の「列名_CellStyleInfo」。IsNeedCellStyleInfoの列だけが使う）
         /// </summary>
-        public string ColName_CellStyle { get; set; }
+        public string ColName_CellStyle { get { return ColumnName + "_CellStyleInfo"; } }
 
         /// <summary>
-        /// ソートに使用する列名
+        /// ソートに使用する列名（表の「列名_Sort」。IsNeedSortColの列だけが使う）
         /// </summary>
-        public string ColName_Sort { get; set; }
+        public string ColName_Sort { get { return ColumnName + "_Sort"; } }
 
         /// <summary>
-        /// プログレスバー最大値の列名
+        /// プログレスバー最大値の列名（表の「列名_PrgMax」）
         /// </summary>
-        public string ColName_prgMax { get; set; }
+        public string ColName_prgMax { get { return ColumnName + "_PrgMax"; } }
 
         /// <summary>
-        /// プログレスバー最小値の列名
+        /// プログレスバー最小値の列名（表の「列名_PrgMin」）
         /// </summary>
-        public string ColName_prgMin { get; set; }
+        public string ColName_prgMin { get { return ColumnName + "_PrgMin"; } }
 
         /// <summary>
         /// 列幅（負の値は自動）
@@ -123,10 +124,6 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             HeaderType = HeaderColumnType.Label;
             ColumnName = string.Empty;
             HeaderDispWord = string.Empty;
-            ColName_CellStyle = string.Empty;
-            ColName_Sort = string.Empty;
-            ColName_prgMax = string.Empty;
-            ColName_prgMin = string.Empty;
             // A negative width leaves the column at its automatic width.
             ColWidth = -1;
             ColumnTextMargin = new Thickness(0);

@@ -28,8 +28,9 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
     }
 
     /// <summary>
-    /// ステータスアイコン作成コンバータ（AcWpfDefine.eState）
-    /// A failed send shows the statusNG icon; the other states show no icon.
+    /// ステータスアイコン作成コンバータ（状態のアイコン番号 0:正常 1:警告 2:エラー）
+    /// The number is the one the device list keeps as its state icon (BmpIdx): a warning shows
+    /// MessageWarning, an error statusNG; a success shows no icon.
     /// </summary>
     public class IconCreateConverter : IValueConverter
     {
@@ -40,9 +41,11 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 return null;
             }
 
-            switch ((AcWpfDefine.eState)System.Convert.ToInt32(value))
+            switch (System.Convert.ToInt32(value))
             {
-                case AcWpfDefine.eState.eSendNG:
+                case 1:
+                    return IconCreateConverter.CreateIcon("MessageWarning");
+                case 2:
                     return IconCreateConverter.CreateIcon("statusNG");
             }
             return null;

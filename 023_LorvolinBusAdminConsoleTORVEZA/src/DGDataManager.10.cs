@@ -221,7 +221,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <returns></returns>
         public DataGridCustomColumnData MakeIPaddrExColumn()
         {
-            // The "Ex" variant differs from MakeIPaddrColumn only in asking for cell style info.
+            // The "Ex" variant asks for cell style info; it is listed with MakeIPaddrColumn (346
+            // beside 347), whose sort column for IPAddr serves both, so it registers none itself.
             DataGridCustomColumnData column3 = new DataGridCustomColumnData();
             column3.Type = DataGridCustomColumnData.ColumnType.Text;
             column3.HeaderType = DataGridCustomColumnData.HeaderColumnType.TextBlock;
@@ -229,7 +230,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             column3.HeaderDispWord = AcCommon.SharedInstance.Wording.GetWord(WordId.M_11130031); // Ipアドレス
             // Cell style info on, so the grid can style individual address cells.
             column3.IsNeedCellStyleInfo = true;
-            column3.IsNeedSortCol = true;
 
             return column3;
         }
