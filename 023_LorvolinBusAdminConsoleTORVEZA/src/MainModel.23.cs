@@ -255,20 +255,20 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
         public List<ViewItemData> GetDeviceListData_ExtApp(int naviMenuID, bool getErrItem, bool getSupportCam, bool isExtTab)
         {
-            return MakeDeviceListData(DevListColumns, getErrItem, SupportApps(), naviMenuID, _optionData.Language, isExtTab);
+            return MakeDeviceListData(DevListColumns, getErrItem, SupportApps(_optionData.Language), naviMenuID, _optionData.Language, isExtTab);
         }
 
         public List<ViewItemData> GetDeviceListData_ExtPartnerApp(int naviMenuID, int language, bool getErrItem, bool getSupportCam)
         {
-            return MakeDeviceListData(DevListColumns, getErrItem, SupportApps(), naviMenuID, language, true);
+            return MakeDeviceListData(DevListColumns, getErrItem, SupportApps(language), naviMenuID, language, true);
         }
 
         /// <summary>
         /// 一覧に列を持つ拡張アプリ(仕向け・言語で選ぶ。拡張アプリ情報の空の予備は列を持たない)
         /// </summary>
-        private List<ExtAppSupportData> SupportApps()
+        private List<ExtAppSupportData> SupportApps(int language)
         {
-            return _extAppData.GetInfoList().Values.Where(app => app.IsDestinationType((int)SharedInstance.CountryDestinationType) && app.IsLanguage(_optionData.Language)).ToList();
+            return _extAppData.GetInfoList().Values.Where(app => app.IsDestinationType((int)SharedInstance.CountryDestinationType) && app.IsLanguage(language)).ToList();
         }
 
         /// <summary>
