@@ -134,7 +134,7 @@ namespace IctConsole.Tests
         /// </summary>
         public static System.Data.DataTable ExtTabTable(MainModel tool, int naviMenuID)
         {
-            List<ExtAppSupportData> apps = (List<ExtAppSupportData>)typeof(MainModel).GetMethod("SupportApps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tool, null);
+            List<ExtAppSupportData> apps = (List<ExtAppSupportData>)typeof(MainModel).GetMethod("SupportApps", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tool, new object[] { tool.OptionData.Language });
             DGDataManager grid = new DGDataManager();
             System.Data.DataTable table = Table(Field<List<int>>(tool, "DevListColumns"), tool.DevDataDic, Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
             grid.MakeDataTable(ref table, apps, naviMenuID);
