@@ -323,7 +323,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             AcWpfControl.DataGridCustomColumnData textColumn = new AcWpfControl.DataGridCustomColumnData();
             textColumn.Type = AcWpfControl.DataGridCustomColumnData.ColumnType.TextHideColMode;
             textColumn.HeaderType = AcWpfControl.DataGridCustomColumnData.HeaderColumnType.OneRow;
-            textColumn.ColumnName = DataGridColumnName.AiPrivacyGuardVer;
+            textColumn.ColumnName = DataGridColumnName.AiPrivacyGuardId;
             // This literal is not run through Wording and appears the same in every language.
             textColumn.HeaderDispWord = "InstallID";
             return textColumn;

@@ -40,10 +40,49 @@ public partial class DGDataManager
                     goto case (int)Define.DataGridColumn.IntegrateModel;
                 case (int)DataGridCustomColumn.ColumnID.HttpState when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.HttpState;
-                case (int)DataGridCustomColumn.ColumnID.CamTitle when !IsMultiMode:
-                    goto case (int)Define.DataGridColumn.CamTitle;
                 case (int)DataGridCustomColumn.ColumnID.Quantity when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.Quantity;
+                case (int)DataGridCustomColumn.ColumnID.Password when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Password;
+                case (int)DataGridCustomColumn.ColumnID.PasswordHidden when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.PasswordHidden;
+                case (int)DataGridCustomColumn.ColumnID.MprIdHidden when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.MprId;
+                case (int)DataGridCustomColumn.ColumnID.ROMRemainSizeHidden when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.RomRemainSize;
+                case (int)DataGridCustomColumn.ColumnID.RAMRemainSizeHidden when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.RamRemainSize;
+                case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardKey when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiPrivacyGuardKey;
+                case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardVer when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiPrivacyGuardVer;
+                case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardInstallId when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiPrivacyGuardId;
+                case (int)DataGridCustomColumn.ColumnID.AIVMDKey when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiVMDKey;
+                case (int)DataGridCustomColumn.ColumnID.AIVMDVer when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiVMDVer;
+                case (int)DataGridCustomColumn.ColumnID.AIVMDInstallId when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiVMDInstallId;
+                case (int)DataGridCustomColumn.ColumnID.AIVMDInstallState when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.AiVMDInstallState;
+                // 表示列と隠し列(検出結果・拡張ソフト一覧)は同じ列: 一覧に両方あれば列は一つ
+                case (int)DataGridCustomColumn.ColumnID.SerialNo when !IsMultiMode:
+                case (int)DataGridCustomColumn.ColumnID.SerialNoHidden when !IsMultiMode:
+                    if (!dt.Columns.Contains(Define.DataGridColumnName.SerialNo)) goto case (int)Define.DataGridColumn.SerialNo;
+                    break;
+                case (int)DataGridCustomColumn.ColumnID.Version when !IsMultiMode:
+                case (int)DataGridCustomColumn.ColumnID.VersionAH when !IsMultiMode:
+                case (int)DataGridCustomColumn.ColumnID.VersionHidden when !IsMultiMode:
+                    if (!dt.Columns.Contains(Define.DataGridColumnName.Version)) goto case (int)Define.DataGridColumn.Version;
+                    break;
+                case (int)DataGridCustomColumn.ColumnID.CamTitle when !IsMultiMode:
+                case (int)DataGridCustomColumn.ColumnID.CamTitleHidden when !IsMultiMode:
+                    if (!dt.Columns.Contains(Define.DataGridColumnName.CamTitle)) goto case (int)Define.DataGridColumn.CamTitle;
+                    break;
+                case (int)DataGridCustomColumn.ColumnID.HttpUrlHidden when !IsMultiMode:
+                    if (!dt.Columns.Contains(Define.DataGridColumnName.Http)) goto case (int)Define.DataGridColumn.HttpEdit;
+                    break;
                 // ユニークなキー
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DB_ID:
                     // The column name is the enum member's name, so renaming a DeviceProperty

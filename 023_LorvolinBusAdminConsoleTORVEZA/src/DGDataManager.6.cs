@@ -1105,6 +1105,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.camera_http_check:
                         case (int)DataGridCustomColumn.ColumnID.HttpUrl:
                         case (int)DataGridCustomColumn.ColumnID.HttpUrlEx:
+                        case (int)DataGridCustomColumn.ColumnID.HttpUrlHidden:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref objVal);
                             row[Define.DataGridColumnName.Http] = objVal;
 
@@ -1152,27 +1153,34 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.camera_password_str: //パスワード
+                        case (int)DataGridCustomColumn.ColumnID.Password:
                             // The camera password is never shown. The cell always holds a fixed
                             // mask, whatever the password's length or value.
                             row[Define.DataGridColumnName.Password] = "***********";
                             break;
 
                         case (int)DevSettingData.DeviceProperty.camera_password_hidden: //パスワード非表示用
+                        case (int)DataGridCustomColumn.ColumnID.PasswordHidden:
                             // The real password goes into a separate hidden column, so the visible
                             // column never needs it.
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.camera_password, ref objVal);
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.UserPass, ref objVal);
                             row[Define.DataGridColumnName.PasswordHidden] = objVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.serialno_str:   // シリアルNo
                         case (int)DevSettingData.DeviceProperty.serialno_disp:   // シリアルNo(表示専用)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.serialno, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.SerialNo:
+                        case (int)DataGridCustomColumn.ColumnID.SerialNoHidden:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.SerialNo, ref objVal);
                             row[Define.DataGridColumnName.SerialNo] = objVal;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.version_str:    // バージョン
                         case (int)DevSettingData.DeviceProperty.version_disp:    // バージョン(表示専用)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.version, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.Version:
+                        case (int)DataGridCustomColumn.ColumnID.VersionAH:
+                        case (int)DataGridCustomColumn.ColumnID.VersionHidden:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref objVal);
                             row[Define.DataGridColumnName.Version] = objVal;
                             break;
 
@@ -1327,6 +1335,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DevSettingData.DeviceProperty.camera_title_disp:    // カメラタイトル(表示専用)
                         case (int)Define.DataGridColumn.CamTitle:
                         case (int)DataGridCustomColumn.ColumnID.CamTitle:
+                        case (int)DataGridCustomColumn.ColumnID.CamTitleHidden:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref objVal);
                             row[Define.DataGridColumnName.CamTitle] = objVal;
                             break;
@@ -1427,12 +1436,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.ai_vmd_ver:  // シーン変化検知 インストールバージョン列
+                        case (int)DataGridCustomColumn.ColumnID.AIVMDVer:
                             // The install check is repeated for every extension column of the same
                             // app and device. Each column reads its field from a fresh lookup.
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAiVMD);
                             row[Define.DataGridColumnName.AiVMDVer] = exInfo.AplVersion;
                             break;
                         case (int)DevSettingData.DeviceProperty.ai_vmd_key:   // シーン変化検知 アクティベーションキー列
+                        case (int)DataGridCustomColumn.ColumnID.AIVMDKey:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAiVMD);
                             int vmd_exkind = (int)Define.ExtKinds.UAiVMD;
                             // The app counts as present only when FuncId equals the extension kind
@@ -1478,14 +1489,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             }
                             break;
                         case (int)DevSettingData.DeviceProperty.ai_vmd_activetion_id:   // シーン変化検知 システムアクティベーションID列
+                        case (int)DataGridCustomColumn.ColumnID.AIVMDInstallId:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAiVMD);
                             row[Define.DataGridColumnName.AiVMDInstallId] = (string)exInfo.InstallId;
                             break;
                         case (int)DevSettingData.DeviceProperty.ai_privacy_guard_ver:  // PrivacyGuard インストールバージョン列
+                        case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardVer:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UPvcGuard);
                             row[Define.DataGridColumnName.AiPrivacyGuardVer] = exInfo.AplVersion;
                             break;
                         case (int)DevSettingData.DeviceProperty.ai_privacy_guard_key:   // PrivacyGuard アクティベーションキー列
+                        case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardKey:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UPvcGuard);
                             int pg_exkind = (int)Define.ExtKinds.UPvcGuard;
                             // PrivacyGuard uses the same rules as the scene-change detection app:
@@ -1529,11 +1543,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             }
                             break;
                         case (int)DevSettingData.DeviceProperty.ai_privacy_guard_activetion_id:        // PrivacyGuard システムアクティベーションID列
+                        case (int)DataGridCustomColumn.ColumnID.AIPrivacyGuardInstallId:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UPvcGuard);
                             row[Define.DataGridColumnName.AiPrivacyGuardId] = (string)exInfo.InstallId;
                             break;
 
                         case (int)DevSettingData.DeviceProperty.ai_vmd_install:    // シーン変化検知 インストール状態列
+                        case (int)DataGridCustomColumn.ColumnID.AIVMDInstallState:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAiVMD);
                             vmd_exkind = (int)Define.ExtKinds.UAiVMD;
                             // The install state is Install when a key is registered or trial time

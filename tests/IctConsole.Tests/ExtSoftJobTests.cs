@@ -114,6 +114,14 @@ namespace IctConsole.Tests
                 // the list's extension software tab of the install page shows the device, the application's state and version
                 System.Data.DataRow row = ((System.Data.DataRowView)Assert.Single(StandIn.ExtTabTable(other, Define.MenuID_ExtInstall).DefaultView)).Row;
                 Assert.Equal("Registered 1.23", row["xae200w"] + " " + row["xae200w" + DGDataManager.VERSIONCOL]);
+                // the extension software window after the update (OpenSubwindowExtensionSoftware: the KMS cameras' copies, the
+                // ids of GetItemData_ExtensionSoftwareView): the camera's address, MAC, port and the AI applications it has not
+                other.SetExtensionSoftwareTargetDataToTmp(other.DevDataDic.Keys.ToList());
+                row = Assert.Single(StandIn.Table(new List<int> { 340, 342, 344, 373, 347, 395, 396, 384, 398, 380, 397, 399, 400, 401, 402, 403, 404, 405, 406, 407, 408, 409 },
+                    StandIn.Field<Dictionary<int, DevSettingData>>(other, "_tmpDevDataDic"), StandIn.Field<ItemWordCtrl>(other, "_objItemWordCtrl")).Rows.Cast<System.Data.DataRow>());
+                Assert.Equal(string.Join(" ", "127.0.0.1", cam.Device.Mac, cam.Device.HttpPort, "Expired", "Expired", (int)DevSettingData.eExtSoftware.NoInstall),
+                    string.Join(" ", new[] { Define.DataGridColumnName.IPAddr, Define.DataGridColumnName.MacAddr, Define.DataGridColumnName.Http, Define.DataGridColumnName.AiVMDKey,
+                        Define.DataGridColumnName.AiPrivacyGuardKey, Define.DataGridColumnName.AiVMDInstallState }.Select(c => row[c])));
             }
         }
 
