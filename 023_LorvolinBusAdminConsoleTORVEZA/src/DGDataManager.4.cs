@@ -83,6 +83,24 @@ public partial class DGDataManager
                 case (int)DataGridCustomColumn.ColumnID.HttpUrlHidden when !IsMultiMode:
                     if (!dt.Columns.Contains(Define.DataGridColumnName.Http)) goto case (int)Define.DataGridColumn.HttpEdit;
                     break;
+                case (int)DataGridCustomColumn.ColumnID.IPaddrSetTxtAfterChange when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.IPAddrAfterChange;
+                case (int)DataGridCustomColumn.ColumnID.SubnetMaskAfterChange when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.SubNetAfterChange;
+                case (int)DataGridCustomColumn.ColumnID.GatewayAddressAfterChange when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.GatewayAfterChange;
+                case (int)DataGridCustomColumn.ColumnID.HttpUrlAfterChange when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.HttpAfterChange;
+                case (int)DataGridCustomColumn.ColumnID.FileName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.FileName;
+                case (int)DataGridCustomColumn.ColumnID.KazoolAppName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Kazool_AppName;
+                case (int)DataGridCustomColumn.ColumnID.KazoolAppVer when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Kazool_AppVer;
+                case (int)DataGridCustomColumn.ColumnID.KazoolNickname when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Kazool_Nickname;
+                case (int)DataGridCustomColumn.ColumnID.KazoolGroupName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Kazool_GroupName;
                 // ユニークなキー
                 case (int)AcSettingCtrl.DevSettingData.DeviceProperty.DB_ID:
                     // The column name is the enum member's name, so renaming a DeviceProperty

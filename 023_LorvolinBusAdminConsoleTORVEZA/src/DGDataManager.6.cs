@@ -1603,22 +1603,45 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         // UIA連携アプリ表示
                         case (int)DevSettingData.DeviceProperty.kazool_app_name:    // CA-RNGL1 拡張アプリ名(初期画面)
+                        case (int)DataGridCustomColumn.ColumnID.KazoolAppName:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAssist);
                             // The app name comes from the word ID of the matched extension entry,
                             // so the wording table decides the text.
                             row[Define.DataGridColumnName.Kazool_AppName] = SharedInstance.Wording.GetWord(exInfo.WordID);
                             break;
                         case (int)DevSettingData.DeviceProperty.kazool_app_version:
+                        case (int)DataGridCustomColumn.ColumnID.KazoolAppVer:
                             exInfo = this.ExtSoftware_InstallCheck(devDataVal, (int)Define.ExtKinds.UAssist);
                             row[Define.DataGridColumnName.Kazool_AppVer] = (string)exInfo.AplVersion;
                             break;
                         case (int)DevSettingData.DeviceProperty.kazool_name_str:    // CA-RNGL1 設置機器ニックネーム(初期画面)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.kazool_name, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.KazoolNickname:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.KazoolNickname, ref objVal);
                             row[Define.DataGridColumnName.Kazool_Nickname] = objVal;
                             break;
                         case (int)DevSettingData.DeviceProperty.kazool_group_name_str:    // CA-RNGL1 グループ名(初期画面)
-                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.kazool_group_name, ref objVal);
+                        case (int)DataGridCustomColumn.ColumnID.KazoolGroupName:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.KazoolGroupName, ref objVal);
                             row[Define.DataGridColumnName.Kazool_GroupName] = objVal;
+                            break;
+
+                        // MAC-IP一括設定の変更後の値(MakeMacIpAssignData)
+                        case (int)DataGridCustomColumn.ColumnID.IPaddrSetTxtAfterChange:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.GRANULE_IPADDR, ref objVal);
+                            row[Define.DataGridColumnName.IPAddrAfterChange] = objVal;
+                            row[Define.DataGridColumnName.IPAddrAfterChange + "_Sort"] = IPAddress.NetworkToHostOrder(ConvertIp.ToInt(objVal.ToString()));
+                            break;
+                        case (int)DataGridCustomColumn.ColumnID.SubnetMaskAfterChange:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.GRANULE_SUBNET, ref objVal);
+                            row[Define.DataGridColumnName.SubNetAfterChange] = objVal;
+                            break;
+                        case (int)DataGridCustomColumn.ColumnID.GatewayAddressAfterChange:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.GRANULE_GATEWAY, ref objVal);
+                            row[Define.DataGridColumnName.GatewayAfterChange] = objVal;
+                            break;
+                        case (int)DataGridCustomColumn.ColumnID.HttpUrlAfterChange:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.GRANULE_HTTP, ref objVal);
+                            row[Define.DataGridColumnName.HttpAfterChange] = objVal;
                             break;
 
                         // 機器状態詳細画面

@@ -101,10 +101,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             BrightnessDefference,
             VehicleID,
             Advice,
-            KazoolAppName,
-            KazoolAppVer,
-            KazoolNickname,
-            KazoolGroupName,
             IPaddrSetTxtAfterChange,
             SubnetMaskAfterChange,
             GatewayAddressAfterChange,
@@ -118,6 +114,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             CamStatusDispActiveTime,
             CamStatusDispCertExpiratDate,
             FileName,
+            KazoolAppName,
+            KazoolAppVer,
+            KazoolNickname,
+            KazoolGroupName,
         }
     }
 }

@@ -10,6 +10,7 @@ using Lorvolin.Bus.AdminConsole.AcRecCamCtrl;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
+using TORVEZA = Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 
 namespace IctConsole.Tests
@@ -133,6 +134,17 @@ namespace IctConsole.Tests
                     new ViewItemData { ItemID = ViewParamDefine.KazoolEndDate, Value = day.AddDays(1) },
                 });
                 Assert.False(tool.IsSelectKazoolReporting() || tool.IsSelectKazoolGetData_AfterReport());
+
+                // the window's list (GetItemData_KazooLSettingView's ids) of the people-count cameras shows each one's stored
+                // nickname, the cell its OK (ReflectKazoolData) keeps
+                tool.DevDataDic[1].SetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, new[] { new ExtensionAppInfo { ExtKind = TORVEZA.Define.ExtKinds.AIPeopleCount, InstallId = "1" } });
+                tool.DevDataDic[1].SetItemValue(DevSettingData.DeviceProperty.SerialNo, cam.Device.Serial);
+                StandIn.Field<KazoolDevData>(tool, "_kazoolDevData").SetDevData(new KazoolOneDevData { ModelID = Utility.GetKazoolIdentifyID(cam.Device.Model, cam.Device.Serial), Nickname = "Gate" });
+                tool.SetKazoolTargetDataToTmp(new List<int> { 1 });
+                System.Data.DataRow row = Assert.Single(StandIn.Table(new List<int> { 340, 342, 344, 372, 347, 383, 440, 441, 443, 442, 348, 364, 365, 358 },
+                    StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"), StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl")).Rows.Cast<System.Data.DataRow>());
+                Assert.Equal("Gate", row[TORVEZA.Define.DataGridColumnName.Kazool_Nickname]);
+                Assert.Equal(string.Empty, row[TORVEZA.Define.DataGridColumnName.Kazool_GroupName]);
 
                 // StartKazoolData: the devices of the list
                 Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeKazoolModel(tool.MakeTargetDeviceList(new List<int> { 1 }), new CancellationTokenSource()));
