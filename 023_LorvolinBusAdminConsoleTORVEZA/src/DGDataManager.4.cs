@@ -88,9 +88,13 @@ public partial class DGDataManager
                 case (int)DataGridCustomColumn.ColumnID.SubnetMaskAfterChange when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.SubNetAfterChange;
                 case (int)DataGridCustomColumn.ColumnID.GatewayAddressAfterChange when !IsMultiMode:
+                    // MAC-IP一覧に変更前のゲートウェイ列はない: OK(ReflectMacIpSetting)が変更後の値を写し、ReflectIPSettingが読む列
+                    if (!dt.Columns.Contains(Define.DataGridColumnName.Gateway)) dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Gateway, typeof(string)));
                     goto case (int)Define.DataGridColumn.GatewayAfterChange;
                 case (int)DataGridCustomColumn.ColumnID.HttpUrlAfterChange when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.HttpAfterChange;
+                case (int)DataGridCustomColumn.ColumnID.MessageNoColName when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Message;
                 case (int)DataGridCustomColumn.ColumnID.FileName when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.FileName;
                 case (int)DataGridCustomColumn.ColumnID.KazoolAppName when !IsMultiMode:
@@ -704,6 +708,7 @@ public partial class DGDataManager
 
                 // 接続モード
                 case (int)Define.DataGridColumn.ConnectMode:
+                case (int)DataGridCustomColumn.ColumnID.ConnectMode:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.ConnectMode, typeof(string)));
                     break;
                 case (int)Define.DataGridColumn.ConnectModeEdit:

@@ -1221,6 +1221,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case (int)DevSettingData.DeviceProperty.connect_str:    // 接続種別
+                        case (int)DataGridCustomColumn.ColumnID.ConnectMode:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.IpAddrMode, ref objVal);
                             // The connection type must be an int to be mapped to its localized
                             // word.
@@ -1642,6 +1643,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         case (int)DataGridCustomColumn.ColumnID.HttpUrlAfterChange:
                             devDataVal.GetItemValue(DevSettingData.DeviceProperty.GRANULE_HTTP, ref objVal);
                             row[Define.DataGridColumnName.HttpAfterChange] = objVal;
+                            break;
+                        // 入力チェック・IP重複の結果(SetMacIpCsvDataToTable)
+                        case (int)DataGridCustomColumn.ColumnID.MessageNoColName when !IsMultiMode:
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.ERROR_INFO, ref objVal);
+                            row[Define.DataGridColumnName.Message] = objVal;
                             break;
 
                         // 機器状態詳細画面
