@@ -727,6 +727,7 @@ public partial class DGDataManager
                     break;
                 case (int)Define.DataGridColumn.DeviceState:
                 case (int)DataGridCustomColumn.ColumnID.DeviceState:
+                case (int)DataGridCustomColumn.ColumnID.DeviceStateNoColName:
                 case (int)Define.DataGridColumn.DeviceStateUpdate:
                     // DeviceState and DeviceStateUpdate share one column.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.DeviceState, typeof(int)));

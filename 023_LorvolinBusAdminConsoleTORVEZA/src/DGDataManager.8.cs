@@ -178,6 +178,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         break;
                     case Define.PresetDataGridColumnID.DeviceState:
+                    case (int)DataGridCustomColumn.ColumnID.DeviceStateNoColName:
                         //Acc Level lock / unlock
                         if (!devInfo.Https)
                         {
