@@ -135,8 +135,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
 			object ipAddress = null;
 			object port = null;
-			selectData.GetItemValue(DevPro.IPADDRESS, ref ipAddress);
-			selectData.GetItemValue(DevPro.PORT, ref port);
+			selectData.GetItemValue(DevPro.IpAddress, ref ipAddress);
+			selectData.GetItemValue(DevPro.PortNo, ref port);
 
 			bool httpsState = selectData.HttpsState;
 
@@ -231,9 +231,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				foreach (ExtensionAppInfo info in (ExtensionAppInfo[])appInfo) {
 					if (info.FuncId == searchFunc) {
 						object connectSetting = null;
-						connectData.GetItemValue(DevPro.IPADDRESS, ref connectSetting);
+						connectData.GetItemValue(DevPro.IpAddress, ref connectSetting);
 						ipAddr = (string)connectSetting;
-						connectData.GetItemValue(DevPro.PORT, ref connectSetting);
+						connectData.GetItemValue(DevPro.PortNo, ref connectSetting);
 						port = connectSetting.ToString();
 						installId = info.InstallId;
 						// A matching entry with an empty InstallId still leaves installFlag at 0,
@@ -358,9 +358,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				foreach (ExtensionAppInfo info in (ExtensionAppInfo[])appInfo) {
 					if (info.FuncId == searchFunc) {
 						object connectSetting = null;
-						connectData.GetItemValue(DevPro.IPADDRESS, ref connectSetting);
+						connectData.GetItemValue(DevPro.IpAddress, ref connectSetting);
 						ipAddr = (string)connectSetting;
-						connectData.GetItemValue(DevPro.PORT, ref connectSetting);
+						connectData.GetItemValue(DevPro.PortNo, ref connectSetting);
 						port = connectSetting.ToString();
 						if (info.InstallId.Length > 0) {
 							installFlag = 1;
@@ -462,9 +462,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				foreach (ExtensionAppInfo info in (ExtensionAppInfo[])appInfo) {
 					if (info.FuncId == searchFunc) {
 						object connectSetting = null;
-						connectData.GetItemValue(DevPro.IPADDRESS, ref connectSetting);
+						connectData.GetItemValue(DevPro.IpAddress, ref connectSetting);
 						ipAddr = (string)connectSetting;
-						connectData.GetItemValue(DevPro.PORT, ref connectSetting);
+						connectData.GetItemValue(DevPro.PortNo, ref connectSetting);
 						port = connectSetting.ToString();
 						installId = info.InstallId;
 						if (info.InstallId.Length > 0) {
