@@ -13,6 +13,7 @@ namespace Lorvolin.Bus.AdminConsole.AcProtocol
         public int GatewayIpAddr { get; private set; }
         public int HttpPortNo { get; private set; }
         public bool EnableDhcp { get; private set; }
+        public int DnsMode { get; private set; }
 
         /// <summary>ポート番号（レコーダ）</summary>
         public int Index { get; set; }
@@ -26,6 +27,7 @@ namespace Lorvolin.Bus.AdminConsole.AcProtocol
             GatewayIpAddr = newIpInfo.GatewayIpAddr;
             HttpPortNo = newIpInfo.HttpPortNo;
             EnableDhcp = newIpInfo.EnableDhcp;
+            DnsMode = newIpInfo.DnsMode;
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Lorvolin.Bus.AdminConsole.AcProtocol
     /// 電文はUTF-8のテキストで、1行目が "LVBOOTP/1.0 コマンド"、以降が "項目=値" の行。
     ///   SEARCH        PC→機器  KIND
     ///   INFO          機器→PC  KIND MAC IP MASK GW HTTP DHCP AUTOIP PUBLIC MODEL ...（ToDetectedDevice 参照）
-    ///   SETIP         PC→機器  KIND MAC INDEX IP MASK GW HTTP DHCP
+    ///   SETIP         PC→機器  KIND MAC INDEX IP MASK GW HTTP DHCP DNS
     ///   SETIP_RESULT  機器→PC  MAC RESULT(DLL_RETCODE)
     /// 機器は要求の送信元へ応答する。送信先は設定 BootpSearchAddress（既定は255.255.255.255）と
     /// BootpSearchPort（既定は DEFAULT_PORT）で、実行構成ファイル(exe.config)の appSettings から読む。
@@ -488,6 +488,7 @@ namespace Lorvolin.Bus.AdminConsole.AcProtocol
                 { "GW", ConvertIp.ToString(request.GatewayIpAddr) },
                 { "HTTP", request.HttpPortNo.ToString() },
                 { "DHCP", ((int)(request.EnableDhcp ? eIPv4Dhcp.ON : eIPv4Dhcp.OFF)).ToString() },
+                { "DNS", request.DnsMode.ToString() },
             };
         }
 

@@ -128,6 +128,34 @@ INSERT INTO t_initialdata VALUES (3, 97, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (1, 98, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (2, 98, '0.0.0.0', 0);
 INSERT INTO t_initialdata VALUES (3, 98, '0.0.0.0', 0);
+-- The MAC-IP assignment (MainModel.SetMacIpCsvDataToTable, MacIpCheckError): a device the CSV does not name has no
+-- after-change address, subnet, gateway or HTTP port ('', as IpSendCompletedWork leaves them, the CSV sets the port as a
+-- number) and is not ticked (GRANULE_CHECK). Its connection type (CONNECT_TYPE) is 1, which the check passes (its other
+-- word, IpSetting_MacIpOver20min, is a refusal the device itself reports to the IP change, 2034).
+INSERT INTO t_deviceproperty_id VALUES (81, 'DeviceProperty::GRANULE_IPADDR', 1);
+INSERT INTO t_deviceproperty_id VALUES (82, 'DeviceProperty::GRANULE_SUBNET', 1);
+INSERT INTO t_deviceproperty_id VALUES (83, 'DeviceProperty::GRANULE_GATEWAY', 1);
+INSERT INTO t_deviceproperty_id VALUES (84, 'DeviceProperty::GRANULE_HTTP', 5);
+INSERT INTO t_deviceproperty_id VALUES (85, 'DeviceProperty::GRANULE_CHECK', 8);
+INSERT INTO t_deviceproperty_id VALUES (86, 'DeviceProperty::CONNECT_TYPE', 5);
+INSERT INTO t_initialdata VALUES (1, 81, '', 0);
+INSERT INTO t_initialdata VALUES (2, 81, '', 0);
+INSERT INTO t_initialdata VALUES (3, 81, '', 0);
+INSERT INTO t_initialdata VALUES (1, 82, '', 0);
+INSERT INTO t_initialdata VALUES (2, 82, '', 0);
+INSERT INTO t_initialdata VALUES (3, 82, '', 0);
+INSERT INTO t_initialdata VALUES (1, 83, '', 0);
+INSERT INTO t_initialdata VALUES (2, 83, '', 0);
+INSERT INTO t_initialdata VALUES (3, 83, '', 0);
+INSERT INTO t_initialdata VALUES (1, 84, '', 0);
+INSERT INTO t_initialdata VALUES (2, 84, '', 0);
+INSERT INTO t_initialdata VALUES (3, 84, '', 0);
+INSERT INTO t_initialdata VALUES (1, 85, 'False', 0);
+INSERT INTO t_initialdata VALUES (2, 85, 'False', 0);
+INSERT INTO t_initialdata VALUES (3, 85, 'False', 0);
+INSERT INTO t_initialdata VALUES (1, 86, '1', 0);
+INSERT INTO t_initialdata VALUES (2, 86, '1', 0);
+INSERT INTO t_initialdata VALUES (3, 86, '1', 0);
 -- The DNS mode (DNS_SETTING, which ReflectIPSetting reads and search writes, not its other name DnsMode) in the words
 -- of the IP setting dialog's DNS combo (ComboItemManager, 0 not reported, 1 reported):
 -- 0 where search gives none (it gives a recorder's only).

@@ -944,6 +944,13 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             row[checkStyle] = DataGridCustom.CELLSTYLE_NORMAL;
                             break;
 
+                        // The MAC-IP confirmation's lone check (its list has no 342) shows each device's CHECKED, as SetMacIpCsvDataToTable sets it
+                        case (int)DataGridCustomColumn.ColumnID.MarkCheckBox when !this._colIDList.Contains((int)DataGridCustomColumn.ColumnID.CheckType_DevMainte):
+                            devDataVal.GetItemValue(DevSettingData.DeviceProperty.CHECKED, ref objVal);
+                            row[Define.DataGridColumnName.Check] = objVal;
+                            row[Define.DataGridColumnName.Check + "_CellStyleInfo"] = DataGridCustom.CELLSTYLE_NORMAL;
+                            break;
+
                         case (int)DevSettingData.DeviceProperty.check_on:   // チェック(固定でON)
                         case (int)DataGridCustomColumn.ColumnID.CheckType_DevMainte:
                         case (int)DataGridCustomColumn.ColumnID.MarkCheckBox:

@@ -277,6 +277,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.SubnetMask) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.DefGateway) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.Dns1Adress) == true
+                || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.DNS_SETTING) == true
                 || devData.GetValueChangeFlag(DevSettingData.DeviceProperty.Dns2Adress) == true)
 
                 return true;

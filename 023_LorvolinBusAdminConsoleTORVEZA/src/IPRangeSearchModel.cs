@@ -67,7 +67,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public override async void ProcessStart()
         {
             TargetDeviceInfo[] targets = _devInfoList.ToArray();
-            await Task.Run(() => new PingControl().PingDevicesTTL(targets, _segmentHopLimit, CallbackPingExecute, _cancelTokenSrc));
+            // タイムアウトは PingControl の他の Ping と同じ 3000 ms
+            await Task.Run(() => new PingControl { PingTimeOut = 3000 }.PingDevicesTTL(targets, _segmentHopLimit, CallbackPingExecute, _cancelTokenSrc));
             _devInfoList = new List<TargetDeviceInfo>(Array.FindAll(targets, d => PingControl.IsSuccess(d.Result)));
 
             await ProcessStartAsync();

@@ -448,7 +448,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     DevSettingData devData = DevDataDic[key];
 
                     // チェック状態か
-                    devData.GetItemValue(DevSettingData.DeviceProperty.CHECKED, ref oVal);
+                    devData.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref oVal);
                     if ((bool)oVal)
                     {
                         // 検索結果に存在するか
@@ -547,7 +547,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     //MACアドレスが一致するか
                     mac = null;
-                    dev.GetItemValue(DevSettingData.DeviceProperty.MAC_ADDR, ref mac);
+                    dev.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref mac);
                     // The match is an exact string comparison, so MACs that differ in case or
                     // separator do not match. If several rows share a MAC, the later row wins.
                     if ((string)mac != data.MacAddr)
@@ -629,8 +629,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // IPアドレス未入力
             object oVal = null;
             devData.GetItemValue(DevSettingData.DeviceProperty.GRANULE_IPADDR, ref oVal);
-            // A missing IP returns at once, with only this message, and skips all other checks. A
-            // null value does not equal the empty string, so it falls through.
+            // A missing IP returns at once, with only this message, and skips all other checks.
             if ((string)oVal == string.Empty)
             {
                 string retWord = GetWord(13070030);

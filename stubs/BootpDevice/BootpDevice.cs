@@ -31,6 +31,7 @@ namespace BootpDevice
         public string SubnetMask = "255.255.255.0";
         public string Gateway = "192.168.0.1";
         public string Dhcp = "1";   // eIPv4Dhcp: 0 = ON, 1 = OFF
+        public string Dns = "0";    // DNS mode (InfoIpAddr.DnsMode) of the last SETIP
         public int HttpPort = 80;
         public string Model = "WV-S1131";
         public string Title = "Camera1";
@@ -144,6 +145,7 @@ namespace BootpDevice
                         Gateway = gw.ToString();
                         HttpPort = nHttp;
                         Dhcp = Get(items, "DHCP") ?? Dhcp;
+                        Dns = Get(items, "DNS") ?? Dns;
                         nResult = RESULT_OK;
                     }
                     return string.Format("SETIP_RESULT\nMAC={0}\nRESULT={1}\n", Mac, nResult);

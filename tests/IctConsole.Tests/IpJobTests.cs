@@ -69,6 +69,10 @@ namespace IctConsole.Tests
                 {
                     tool.ChangedSelectDeviceData(grid, id, cell, cell == Column.IPAddr ? "192.168.0.20" : row[cell].ToString());
                 }
+                // and the DNS combo's report (IpSettingEditViewModel: the word of DNS mode 1)
+                string dnsOn = null;
+                StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl").GetItemStringValue(DeviceProperty.DNS_SETTING, 1, ref dnsOn);
+                tool.ChangedSelectDeviceData(grid, id, Column.DNS, dnsOn);
                 tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
                 // StartIPAddrSetting: the changed devices, each device's end handled by IpSendCompletedWork
                 List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
@@ -79,8 +83,16 @@ namespace IctConsole.Tests
                 List<eProgressDeviceStates> states = StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork)[id];
 
                 Assert.Equal(eProgressDeviceStates.Completed, states.Last());
-                Assert.Equal("192.168.0.20 " + port, cam.Device.IpAddr + " " + cam.Device.HttpPort);    // the row's port kept
+                Assert.Equal("192.168.0.20 " + port + " 1", cam.Device.IpAddr + " " + cam.Device.HttpPort + " " + cam.Device.Dns);    // the row's port kept, the new DNS mode
                 Assert.Equal("192.168.0.20", Item(tool.DevDataDic[id], DeviceProperty.IpAddress));   // the list has it
+
+                // the dialog again with only the DNS mode changed back: the device takes it (IPAddrSettingModel sends a DNS-only change)
+                tool.SetIPSetTargetDataToTmp(new List<int> { id });
+                grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"), StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                tool.ChangedSelectDeviceData(grid, id, Column.DNS, "Off");
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
+                StandIn.Run(tool.MakeIPAddrSettingModel(tool.MakeIPChangeTargetDeviceList(), new CancellationTokenSource()), tool.IpSendCompletedWork);
+                Assert.Equal("192.168.0.20 0", cam.Device.IpAddr + " " + cam.Device.Dns);
             }
         }
 
@@ -191,6 +203,75 @@ namespace IctConsole.Tests
                 Assert.All(new[] { cam, other }, d => Assert.Equal("198.51.100.1", d.Device.Gateway));
                 Assert.All(new[] { cam, other }, d => Assert.Equal(8080, d.Device.HttpPort));
                 Assert.Equal(assigned, tool.DevDataDic.Values.Select(d => Item(d, DeviceProperty.IpAddress)).OrderBy(a => a));   // the list has them
+            }
+        }
+
+        [Fact]
+        public void MacIpAssign_TheCameraTheCsvNamesTakesItsAddressTheOtherKeepsItsOwn()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                cam.Device.Model = other.Device.Model = "WV-SPN611";
+                cam.Device.UserName = other.Device.UserName = null;
+                MainModel tool = ExtSoftJobTests.Ticked(StandIn.SearchedList(cam, other));
+                // OpenMacIpSettingConfirm: the ticked cameras copied, then the page's CSV (naming the second) read and checked
+                tool.MakeMacIpSetting_DevData(string.Empty, new List<int>());
+                Assert.Equal(2, tool.MakeTargetDeviceListForTmp(false, false, false).Count);
+                string csv = Path.Combine(StandIn.NewFolder(), "macip.csv");
+                File.WriteAllText(csv, "AutoAssign(MAC-IP)\nMachineMacAdr,MachineIpAdr,MachineSubnetMask,MachineGateway,MachineHttp\nsample\n"
+                    + other.Device.Mac + ",192.168.0.21,255.255.255.0,192.168.0.1,8080\n");
+                tool.SetItemData_MacIpAssign(new List<ViewItemData> { new ViewItemData { ItemID = (int)MacIpAssignConstant_ForCstV21.Mac_Path, Value = csv } });
+                Assert.Equal(0, tool.MakeMacIpAssignData());
+                // the confirmation's table (GetItemData_MacIpAssignConfirm's ids): the named camera ticked first with its new address,
+                // the other unticked with the check's message
+                DataTable grid = StandIn.Table(new List<int> { 340, 426, 347, 348, 373, 365, 375, 370, 344, 349, 351, tool.GetColIDHTTP(), 380, 427, 428, 429, 430 },
+                    StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"), StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                int[] ids = new[] { other, cam }.Select(d => tool.DevDataDic.Single(p => Item(p.Value, DeviceProperty.MacAddress) == d.Device.Mac).Key).ToArray();
+                Assert.Equal(new[] { ids[0] + " True 192.168.0.21 8080 ", ids[1] + " False   The MAC-IP file has no data." },
+                    grid.Rows.Cast<DataRow>().Select(r => string.Join(" ", r[Column.Index], r[Column.Check], r[Column.IPAddrAfterChange], r[Column.HttpAfterChange], r[Column.Message])));
+                int port = cam.Device.HttpPort;
+                // its OK: ReflectMacIpSetting, ReflectIPSetting, StartIPAddrSetting
+                tool.ReflectMacIpSetting(grid);
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
+                List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
+                tool.UpdatePCNicData();
+                ProtocolBootP.SearchPort = cam.Device.Port;     // the first stand-in passes the request on to the second
+                StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork);
+
+                Assert.Equal("192.168.0.21 8080", other.Device.IpAddr + " " + other.Device.HttpPort);
+                Assert.Equal("127.0.0.1 " + port, cam.Device.IpAddr + " " + cam.Device.HttpPort);
+            }
+        }
+
+        [Fact]
+        public void IpRangeSearch_PutsTheDeviceThatAnswersInTheList()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.UserName = null;
+                MainModel tool = StartDataTests.StartedModel();
+                int count = 0;
+                Assert.Equal(2, tool.MakeTargetIPRange("127.0.1", ref count));     // a range missing an octet is refused
+                // the range window's OK (BeforeStartIPRangeSearch, then its values and targets, StartIPRangeSearch, IPRangeSearchEndCallBack)
+                Assert.Equal(0, tool.MakeTargetIPRange("127.0.0.1", ref count));
+                tool.SetItemData_IpAddrRangeSearchView(new List<ViewItemData>
+                {
+                    new ViewItemData { ItemID = 10247, Value = "127.0.0.1" },
+                    new ViewItemData { ItemID = 10248, Value = false },
+                    new ViewItemData { ItemID = 10249, Value = cam.Device.HttpPort },
+                });
+                IPRangeSearchModel model = tool.MakeIPRangeSearchModel(tool.MakeTargetDeviceListForIPRange(), new CancellationTokenSource());
+                model.IPRangeSearchModelIdentify = tool.ModelIdentify;
+                ManualResetEvent done = new ManualResetEvent(false);
+                model.IPRangeSearchCompleted = (sender, e) => { tool.SetIPRangeDetectData(model.DetectDeviceList, model.ReTryDevList); done.Set(); };
+                model.CallbackChangedExecuteState = dev => { };
+                model.ProcessStart();
+                Assert.True(done.WaitOne(60000));
+
+                DevSettingData found = tool.DevDataDic.Values.Single();
+                Assert.Equal(cam.Device.Model + " 127.0.0.1 " + cam.Device.HttpPort,
+                    Item(found, DeviceProperty.ModelNo) + " " + Item(found, DeviceProperty.IpAddress) + " " + Item(found, DeviceProperty.PortNo));
             }
         }
 

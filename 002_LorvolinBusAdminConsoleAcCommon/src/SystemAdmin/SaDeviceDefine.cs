@@ -57,7 +57,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 	/// </summary>
 	public enum eMC_Type
 	{
-		BB_System	= 10	// BBシステム.
+		BB_System	= ModelType.CAMERA	// BBシステム(カメラ: 機器設定の ModelType).
 	}
 
 	/// <summary>
