@@ -41,6 +41,12 @@ INSERT INTO t_initialdata VALUES (3, 91, '1', 0);
 INSERT INTO t_initialdata VALUES (1, 92, 'False', 0);
 INSERT INTO t_initialdata VALUES (2, 92, 'False', 0);
 INSERT INTO t_initialdata VALUES (3, 92, 'False', 0);
+-- The firmware version (VERSION, which a set-data request writes): empty until then, so the new-firmware check after
+-- a search (MakeFirmDownloadDevList) passes over a device not yet read.
+INSERT INTO t_deviceproperty_id VALUES (89, 'DeviceProperty::VERSION', 1);
+INSERT INTO t_initialdata VALUES (1, 89, '', 0);
+INSERT INTO t_initialdata VALUES (2, 89, '', 0);
+INSERT INTO t_initialdata VALUES (3, 89, '', 0);
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);

@@ -168,7 +168,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (ret)
             {
                 // ファームウォームアップ処理開始
-                StartCU980FWVerup();
+                FirVerUp980();
             }
         }
         /// <summary>ファームウェムアップ進捗管理開始</summary>

@@ -489,11 +489,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				devCheckBox = null;
 				if (checkOnOnly)
 				{
-					dev.GetItemValue(DevSettingData.DeviceProperty.CHECK_BOX, ref devCheckBox);
+					dev.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref devCheckBox);
 					if (!(bool)devCheckBox) continue;	// チェックされていないなら対象外
 				}
 
-				dev.GetItemValue(DevSettingData.DeviceProperty.DEVICE_NAME, ref devCheckBox);	// 機種
+				dev.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref devCheckBox);	// 機種
 				modelName = (string)devCheckBox;
 				dev.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref devCheckBox);	// バージョン
 				version = (string)devCheckBox;

@@ -116,6 +116,50 @@ namespace IctConsole.Tests
             }
         }
 
+        /// <summary>A catalogue entry (as FirmwareTests.Catalogue_... writes one, plain as ReadMode 9999 reads it): the model's image 2.40 zipped, its URL and SHA-256</summary>
+        static string Package(string folder, string model)
+        {
+            string zip = Path.Combine(folder, model + "_240.zip");
+            System.IO.Compression.ZipFile.CreateFromDirectory(Path.GetDirectoryName(Firmware(StandIn.NewFolder(), model + "_240.img", model, "2.40")), zip);
+            string sum = string.Concat(System.Security.Cryptography.SHA256.Create().ComputeHash(File.ReadAllBytes(zip)).Select(b => b.ToString("x2")));
+            return string.Format("{{\"modelName\":[\"{0}\"],\"fwInfo\":[{{\"area\":[\"{1}\"],\"fwVersion\":\"2.40\",\"fwUri\":\"{2}\",\"firmID\":\"{3}\",\"lastModified\":\"\",\"minimalfwVersion\":\"\"}}]}}",
+                model, SharedInstance.CountryDestinationType, new System.Uri(zip).AbsoluteUri, sum);
+        }
+
+        [Fact]
+        public void FirmwareDownload_SavesTheTickedDevicesNewerFirmwareAndTheNoticesReadTheRowsStates()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                MainModel tool = DeviceList(cam, other);
+                // the catalogue at FirmVerDataURL (as the settings reader sets it), loaded at start: 2.40 for both models
+                string folder = StandIn.NewFolder();
+                File.WriteAllText(Path.Combine(folder, "fw.json"), "{\"devFwInfo\":[" + Package(folder, "WV-S1131") + "," + Package(folder, "WV-S8132") + "]}");
+                StandIn.Field<ItemInitValueDataClass>(tool, "_itemValue").FirmVerDataURL = new System.Uri(Path.Combine(folder, "fw.json")).AbsoluteUri;
+                tool.OptionData.VersionUpCheck = true;
+                tool.LoadFirmVerData();
+                // FirmDownloadConfirm: the list's ticks (the WV-S1131 only), its row to download (NewFirmCheck: 3 the download notice)
+                DataTable ticks = new DataTable();
+                ticks.Columns.Add(Names.Index, typeof(int));
+                ticks.Columns.Add(Names.Check, typeof(bool));
+                ticks.Rows.Add(1, true);
+                ticks.Rows.Add(2, false);
+                tool.ReflectDevListStatus(ticks, string.Empty, new List<int>());
+                List<TargetDeviceInfo> devList = tool.MakeFirmDownloadDevDispList(tool.MakeFirmDownloadDevList(true));
+                Assert.Equal("WV-S1131 2.10 2.40 3", string.Join(",", devList.Select(d => d.ModelName + " " + d.Version + " " + d.AfterVersion + " " + d.State)));
+
+                // the confirm screen's OK: the files to fetch, the download (StartFirmDownload)
+                List<TargetDeviceInfo> downloads = tool.MakeFirmDownloadDevList(devList);
+                StandIn.Run(tool.MakeFirmDownloadModel(downloads, new CancellationTokenSource()));
+
+                Assert.Equal(new[] { "WV-S1131_240", "WV-S1131_240.zip" }, Directory.GetFileSystemEntries(tool.GetFirmDownloadPath()).Select(Path.GetFileName).OrderBy(n => n));
+                Assert.True(File.Exists(Path.Combine(tool.GetFirmDownloadPath(), "WV-S1131_240", "WV-S1131_240.img")));
+                // FirmDownloadEndCallBack's NewFirmCheck: the WV-S1131's firmware downloaded (2, the update notice), the WV-S8132's not (3)
+                Assert.Equal(new[] { "WV-S1131 2", "WV-S8132 3" }, tool.MakeFirmDownloadDevDispList(tool.MakeFirmDownloadDevList(false)).Select(d => d.ModelName + " " + d.State).OrderBy(n => n));
+            }
+        }
+
         [Fact]
         public void Initialize_TheKindsItemReachesTheDevice()
         {

@@ -1,10 +1,12 @@
 ﻿using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Lorvolin.Bus.AdminConsole.AcCommon;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using Result = Lorvolin.Bus.AdminConsole.TORVEZA.FirmVerupCU980Model.CU980ResultID;
@@ -76,8 +78,16 @@ namespace IctConsole.Tests
             byte[] data = new byte[2500];
             new Random(1).NextBytes(data);
             File.WriteAllBytes(firm, data);
-            FirmVerupCU980Model model = new FirmVerupCU980Model();
-            model.InitializeFirmVerupCU980("127.0.0.1", firm, "192.168.0.5");
+            MainModel tool = StartDataTests.StartedModel();
+            StandIn.Field<ItemInitValueDataClass>(tool, "_itemValue").MyIPAddr = ConvertIp.ToInt("192.168.0.5");
+            // the window's OK (FirmVersionupCU980 -> FirVerUp980): the window's values handed to the model, the file found, its model
+            tool.SetItemData_FirmVersionUpCU980ViewModel(new List<ViewItemData>
+            {
+                new ViewItemData { ItemID = (int)eFormCategory.CU980IPAddr, Value = "127.0.0.1" },
+                new ViewItemData { ItemID = (int)eFormCategory.CU980FirmPath, Value = firm },
+            });
+            Assert.True(tool.IsExistsCU980Firm());
+            FirmVerupCU980Model model = tool.MakeFirmVerupCU980Model();
 
             Thread unit = Unit('0');
             model.ProcessStart();
@@ -94,6 +104,7 @@ namespace IctConsole.Tests
 
             model.ProcessStart();   // nothing listens
             Assert.Equal((int)Result.DevicePortOpen, model.FirmUpResult);
+            Assert.Equal(tool.GetWord(11150105), tool.GetCU980ResultMessage(model.FirmUpResult));
         }
     }
 }

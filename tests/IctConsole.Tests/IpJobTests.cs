@@ -109,6 +109,8 @@ namespace IctConsole.Tests
                     tool.DevDataDic, StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
                 Assert.Equal(new[] { cam, other }.Select(d => d.Device.Model + " " + d.Device.HttpPort).OrderBy(s => s),
                     found.Rows.Cast<DataRow>().Select(r => r[Column.ModelName] + " " + r[Column.Http]).OrderBy(s => s));
+                // the search OK's new-firmware check (NewFirmCheck): no version read yet (VERSION empty), no firmware row
+                Assert.Empty(tool.MakeFirmDownloadDevDispList(tool.MakeFirmDownloadDevList(false)));
 
                 SetDataRequestModel request = tool.MakeSetDataRequestModel(StandIn.Targets(tool), new CancellationTokenSource(), false);
                 Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(request, tool.SetDataConvert);
@@ -117,6 +119,9 @@ namespace IctConsole.Tests
                 Assert.All(states.Values, s => Assert.Equal(eProgressDeviceStates.DeviceAfterEnd, s.Last()));
                 Assert.All(tool.DevDataDic.Values, d => Assert.Contains("cam_title,", d.SetDataBefore));
                 Assert.Contains(tool.DevDataDic.Values, d => d.SetDataBefore.Contains("cam_title,\"Yard\""));
+                // the request writes each device's version; the check again (no catalogue here: no firmware row)
+                Assert.All(tool.DevDataDic.Values, d => Assert.Equal("2.10", Item(d, DeviceProperty.VERSION)));
+                Assert.Empty(tool.MakeFirmDownloadDevDispList(tool.MakeFirmDownloadDevList(false)));
             }
         }
 

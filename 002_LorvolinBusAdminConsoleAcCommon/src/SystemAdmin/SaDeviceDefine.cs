@@ -77,9 +77,9 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 	/// </summary>
 	public enum eFirmDLState
 	{
-		OK				= 0,	// ダウンロード済み.
-		ZIP_SEARCH		= 1,	// ZIPファイル検索中.
-		MODELNAME_ERR	= 2		// 機種名エラー.
+		OK				= 2,	// ダウンロード済み.
+		ZIP_SEARCH		= 3,	// ZIPファイル検索中.
+		MODELNAME_ERR	= 4		// 機種名エラー.
 	}
 
 	/// <summary>
