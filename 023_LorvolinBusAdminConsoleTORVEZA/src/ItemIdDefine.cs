@@ -1,20 +1,20 @@
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
 {
-    /// <summary>画面項目ID(サムネイル・プレビュー・ログイン情報)</summary>
+    /// <summary>画面項目ID(サムネイル・プレビュー・ログイン情報)。サムネイル・プレビューは ThumbnailViewModel・ImagePreviewViewModel・MainController が読む ID と同じ値</summary>
     public enum ParamWord
     {
-        ThumbnailDataList = 10401,
-        ImagePreviewImg,
-        HttpPort,
-        Https,
-        ImagePreviewNo,
-        ImagePreviewMac,
-        ImagePreviewModel,
-        ImagePreviewIPAdr,
-        ImagePreviewCamTitle,
-        ImagePreviewVersion,
-        SetIntervalSec,
-        TxtPositionInfo,
+        ThumbnailDataList = 10120,
+        ImagePreviewImg = 10122,
+        HttpPort = 10130,
+        Https = 10131,
+        ImagePreviewNo = 10123,
+        ImagePreviewMac = 10124,
+        ImagePreviewModel = 10127,
+        ImagePreviewIPAdr = 10125,
+        ImagePreviewCamTitle = 10126,
+        ImagePreviewVersion = 10128,
+        SetIntervalSec = 10129,
+        TxtPositionInfo = 10412,
         chkUseContent,
         txtCameraID,
         txtCameraPassword,

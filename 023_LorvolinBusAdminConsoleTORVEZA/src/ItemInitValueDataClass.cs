@@ -26,7 +26,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public string ConfirmIctuxInfo { get; set; } = string.Empty;
         public bool CountryIsCh { get; set; }
         public bool DispFirmVerDetails { get; set; }
-        public bool DispSendAnonData { get; set; }
+        public bool DispSendAnonData { get; set; } = true;
         public bool EvaluationFlag { get; set; }
         public string ExtDownloadURL { get; set; } = string.Empty;
         public string ExtInstExtPath { get; set; } = string.Empty;

@@ -747,7 +747,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // Addした機器の会社名を登録
             object tempData = new object();
-            devData.GetItemValue(DevSettingData.DeviceProperty.modelNo, ref tempData);
+            devData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref tempData);
             string addMachine = tempData.ToString();
 
             devType = tempData.ToString();

@@ -89,7 +89,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int NumberCatchProjectName = 10371;
             public const int NumberCatchCaptureCamera = 10372;
             public const int AreaImagePath = 10381;
-            public const int ExpandedImagePath = 10391;
         }
 
         /// <summary>プロパティエディタに渡す連携元(オフライン)のキー</summary>
@@ -780,7 +779,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             return new List<ViewItemData>
             {
-                new ViewItemData() { ItemID = ViewItemId.RecModelCombo, Value = _modelComboItemList },
+                // 機種の選択肢は手動追加画面のもの(GetItemData_ManualAddView が作る 10257)
+                new ViewItemData() { ItemID = ViewItemId.RecModelCombo, Value = GetItemData_ManualAddView().Find(i => i.ItemID == 10257).Value },
             };
         }
 
@@ -1057,12 +1057,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             };
         }
 
-        /// <summary>拡大表示する画像(選択中のサムネイル)</summary>
+        /// <summary>拡大表示する機器(最後に画像プレビューを作った機器)</summary>
+        private int _expandedCameraImageId;
+
+        /// <summary>拡大表示する画像(選択中のサムネイルのカメラ画像)</summary>
         public List<ViewItemData> GetItemData_ExpandedCameraImage()
         {
             return new List<ViewItemData>
             {
-                new ViewItemData() { ItemID = ViewItemId.ExpandedImagePath, Value = _thumbnailTmpPath },
+                new ViewItemData() { ItemID = ExpandedView.CameraImage, Value = ReadJpegFile(_expandedCameraImageId) },
             };
         }
 

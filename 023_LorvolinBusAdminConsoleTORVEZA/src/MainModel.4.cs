@@ -178,10 +178,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     case (int)Define.ItemID.OPtionNup_Log:
                         OptionData.SendAnonData = (bool)data.Value;
                         break;
-                    case (int)Define.ItemID.OptionNupDecide_AutoCheckon:
+                    case (int)ItemEntry.VersionUpCheck:
                         OptionData.VersionUpCheck = (bool)data.Value;
                         break;
-                    case (int)Define.ItemID.OptionNupDecide_Anonymousdataon:
+                    case (int)ItemEntry.SendAnonData:
                         OptionData.SendAnonData = (bool)data.Value;
                         break;
                     case (int)Define.ItemID.OptionAppearance_NavigationMenu:
@@ -199,7 +199,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     case (int)Define.ItemID.OptionNwi_NicNumber:
                         OptionData.NicNumber = (int)data.Value;
                         break;
-                    case (int)Define.ItemID.OptionNwi_NicMacAddr:
+                    case (int)Define.ItemID.OptionScanDecide_DetectTime:
                         OptionData.NicMacAddr = (string)data.Value;
                         break;
                     case (int)Define.ItemID.OptionResult_FirstDetect:
@@ -232,7 +232,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         OptionData.SelIpAddr = (string)data.Value;
                         break;
-                    case (int)Define.ItemID.OptionScanDecide_DetectTime:
+                    case (int)Define.ItemID.OptionNwi_NicMacAddr:
                         if (OptionData.NicMacAddr != (string)data.Value)
                         {
                             OptionChange_SelNic = true;

@@ -194,6 +194,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
 
             ThumbnailDataClass data = _thumbnailDataList[devId];
+            // 拡大表示(GetItemData_ExpandedCameraImage)の機器
+            _expandedCameraImageId = devId;
 
             // A cached snapshot wins. If none can be read, the placeholder image set when the
             // thumbnail was built is used instead.
@@ -415,6 +417,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (DevDataDic.ContainsKey(devInfo.Id))
             {
                 DevDataDic[devInfo.Id].EncryptState = devInfo.EncryptState;
+                // 取得した版数も一覧へ(サムネイル再作成時に画像フォルダ名 _v<版数> を読む)
+                DevDataDic[devInfo.Id].SetItemValue(DevSettingData.DeviceProperty.VERSION, devInfo.Version);
             }
 
             List<ThumbnailDataClass> datalist = new List<ThumbnailDataClass>();

@@ -44,6 +44,8 @@ namespace IctConsole.Tests
                 Assert.Equal("Entrance", value);
                 data.GetItemValue(DeviceProperty.ImageBackLight, ref value);
                 Assert.Equal(1, value);
+                // anonymous usage data on (the initial value): the device's kind and model in the send list
+                Assert.Equal("C-WV-S1131", Assert.Single(tool._sendInformList));
                 // MainController.OpenSubwindowCamCollectiveSet: the camera setting window gets the devices to edit
                 bool isDispDevExist = false;
                 List<ViewItemData> window = tool.GetItemData_CameraSettingMainView(ref isDispDevExist, null);
@@ -138,12 +140,21 @@ namespace IctConsole.Tests
                 MainModel tool = StandIn.DeviceList(cam, other);
 
                 // MainController.StartThumbnail: the checked devices' snapshots into the thumbnail folder
-                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeThumbnailModel(StandIn.Targets(tool), new CancellationTokenSource()));
+                List<TargetDeviceInfo> targets = StandIn.Targets(tool);
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeThumbnailModel(targets, new CancellationTokenSource()));
 
                 Assert.All(new[] { 1, 2 }, id => Assert.Equal(eProgressDeviceStates.OK, states[id].Last()));
-                foreach (string ip in new[] { "127.0.0.1", "127.0.0.2" })
+                // the thumbnail list (GetItemData_ThumbnailView) and SetCameraJpeg, which hands each OK device's version
+                // to the list, hold WPF images, which Mono cannot load: the ids the thumbnail and preview view models
+                // read, and the snapshot each thumbnail reads by the list's model and address and that version
+                Assert.Equal(new[] { 10120, 10122, 10127 }, new[] { ParamWord.ThumbnailDataList, ParamWord.ImagePreviewImg, ParamWord.ImagePreviewModel }.Select(i => (int)i));
+                foreach (TargetDeviceInfo dev in targets)
                 {
-                    string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", "WV-S1131_" + ip + "_v2.10", "WV-S1131_" + ip + ".jpg");
+                    object model = null, ip = null;
+                    tool.DevDataDic[dev.Id].GetItemValue(DeviceProperty.ModelNo, ref model);
+                    tool.DevDataDic[dev.Id].GetItemValue(DeviceProperty.IpAddress, ref ip);
+                    Assert.Equal("2.10", dev.Version);
+                    string snapshot = Path.Combine(SharedInstance.AppDataPath, "ThumbnailTmp", model + "_" + ip + "_v" + dev.Version, model + "_" + ip + ".jpg");
                     Assert.True(new FileInfo(snapshot).Length > 0);
                 }
             }

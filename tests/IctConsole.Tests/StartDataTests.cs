@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
+using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
 using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
@@ -114,6 +115,30 @@ namespace IctConsole.Tests
             File.WriteAllText(file, "CameraConfig\t1\n", System.Text.Encoding.Unicode);
             Assert.False(model.LoadCameraList(file));
             Assert.Equal(2, model.DevDataDic.Count);
+        }
+
+        [Fact]
+        public void Options_ThePagesChoicesAreKeptForTheNextStart()
+        {
+            MainModel model = StartedModel();
+            // MainController.OpenInfoSave: each page's items to SetSaveOptionInfo (the communication page hands its
+            // NIC's MAC as OptionNwi_NicMacAddr), then the login page's to SetItemData_EntryLoginUserView too
+            model.SetSaveOptionInfo(new List<ViewItemData> {
+                new ViewItemData { ItemID = (int)Lorvolin.Bus.AdminConsole.TORVEZA.Define.ItemID.OptionScan_ParallelCnt, Value = 2 },
+                new ViewItemData { ItemID = (int)Lorvolin.Bus.AdminConsole.TORVEZA.Define.ItemID.OptionNwi_NicMacAddr, Value = "02-00-00-00-00-01" } });
+            Assert.True(model.OptionChange_SelNic);
+            List<ViewItemData> login = new List<ViewItemData> {
+                new ViewItemData { ItemID = (int)EventControlId.enumViewItemData.ChampionVersionChk, Value = false },
+                new ViewItemData { ItemID = (int)EventControlId.enumViewItemData.ReceiveAnonymizationDataChk, Value = false } };
+            model.SetSaveOptionInfo(login);
+            model.SetItemData_EntryLoginUserView(login);
+
+            MainModel next = StartedModel();
+            string err = string.Empty;
+            Assert.True(next.LoadOption(ref err), err);
+            Assert.False(next.OptionData.VersionUpCheck);
+            Assert.False(next.OptionData.SendAnonData);
+            Assert.Equal(2, next.OptionData.ParallelCnt);
         }
     }
 }
