@@ -16,8 +16,8 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 		/// </summary>
 		public enum KeyTypes
 		{
-			WEB_PASS		= 1,	// Webパスワード.
-			GROUP_AUTH_PASS	= 2		// グループ認証パスワード.
+			WEB_PASS		= 4,	// Webパスワード(機器一覧ファイルのユーザー名列: 保存は AESCryptographyManager(4)).
+			GROUP_AUTH_PASS	= 3		// グループ認証パスワード(機器一覧ファイルのパスワード列: 保存は AESCryptographyManager(3)).
 		}
 
 		/// <summary>鍵を作る元の文字列</summary>

@@ -148,6 +148,12 @@ INSERT INTO t_deviceproperty_id VALUES (88, 'DeviceProperty::CONNECT_FLAG', 8);
 INSERT INTO t_initialdata VALUES (1, 88, 'True', 0);
 INSERT INTO t_initialdata VALUES (2, 88, 'True', 0);
 INSERT INTO t_initialdata VALUES (3, 88, 'True', 0);
+-- A device without a MAC (a list file needs none) has an empty one, which device search (FindDeviceData) takes as
+-- "no MAC" and matches by its address.
+INSERT INTO t_deviceproperty_id VALUES (56, 'DeviceProperty::MacAddress', 1);
+INSERT INTO t_initialdata VALUES (1, 56, '', 0);
+INSERT INTO t_initialdata VALUES (2, 56, '', 0);
+INSERT INTO t_initialdata VALUES (3, 56, '', 0);
 -- The camera common setting window's pages (CameraSettingManager.MakeIDList) but the Basic page's camera title (CAM_TITLE, above).
 -- itemtype here is what the edit area reads (InputCtrlType.ITEM_INPUT_TYPE: 0 choice, 1 text, 2 password, 3 date and time
 -- button, 4 summer time), a text's range '' (any input, which enables its box). The set-data key is the CGI parameter

@@ -88,14 +88,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 //[#10633]エラーのみ表示モードのとき、状態＝オンラインまたは差分エラーありの行のみ生成
                 if (this._isErrOnly == true)
                 {
-                    // In errors-only mode a device gets a row only if it is online, or if it has a
+                    // In errors-only mode a device gets a row only if it is in error or warning, or has a
                     // device-level or per-channel difference error. Any one of these is enough.
                     bool bContinue = false;
                     object stateFlag = null;
-                    devDataVal.GetItemValue(DevSettingData.DeviceProperty.state, ref stateFlag);
-                    // The state item is read as a boxed int. Nothing in the console sets it, and
-                    // an unset state is not online.
-                    if (stateFlag as int? == (int)DevSettingData.eStatusFlag.Online)
+                    devDataVal.GetItemValue(DevSettingData.DeviceProperty.BmpIdx, ref stateFlag);
+                    // The state is the list's state icon (BmpIdx): a device with a state message
+                    // (SetDevDataState: an error or warning) is kept.
+                    if (stateFlag as int? > (int)DevSettingData.ConstBmpIdxNo.Success)
                     {
                         bContinue = true;
                     }

@@ -232,11 +232,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public int IsErrDeviceRow()
         {
             DataRow row = FindRow(SelectModelListID);
-            if (row == null || !row.Table.Columns.Contains(Define.DataGridColumnName.Process) || row[Define.DataGridColumnName.Process] == System.DBNull.Value)
+            if (row == null || !row.Table.Columns.Contains(Define.DataGridColumnName.DeviceState) || row[Define.DataGridColumnName.DeviceState] == System.DBNull.Value)
             {
                 return 0;
             }
-            return ((int?)row[Define.DataGridColumnName.Process] == (int?)Define.DataGridColumnProcess.Error) ? 1 : 0;
+            // 一覧の状態アイコン(BmpIdx)がエラーの行
+            return ((int)row[Define.DataGridColumnName.DeviceState] == (int)AcSettingCtrl.DevSettingData.ConstBmpIdxNo.Error) ? 1 : 0;
         }
 
         /// <summary>選択行の変化をコマンドバーへ反映する</summary>

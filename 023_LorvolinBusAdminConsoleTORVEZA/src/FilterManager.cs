@@ -98,7 +98,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             return new DataGridCustomFilterSetting()
             {
                 ColumnName = colName,
-                FilterWord = ConvertFilterStr(filterWord),
+                // The word goes as typed: DataGridCustom.SetFilter escapes it for the row filter.
+                FilterWord = filterWord,
                 Condition = true
             };
         }

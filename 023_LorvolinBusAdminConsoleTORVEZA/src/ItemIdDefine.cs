@@ -122,16 +122,17 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int PORT = 10368;
             public const int USERNAME = 10369;
             public const int PASSWORD = 10370;
-            public const int PORT_HTTP = 10371;
-            public const int PORT_HTTPS = 10372;
-            public const int PORT_SSL = 10373;
-            public const int CAM_USERNAME = 10374;
-            public const int CAM_PASSWORD = 10375;
-            public const int USERNAME_CHK = 10376;
-            public const int PASSWORD_CHK = 10377;
-            public const int USE_CONTEXT = 10378;
-            public const int NO_FIND_TARGET = 10379;
-            public const int NO_FIND_HTTPS_CLEAR = 10380;
+            // 再チャレンジ画面の項目(MainModel.GetItemData_DetectReChallengeView/SetItemData_DetectReChallengeViewの番号)
+            public const int PORT_HTTP = 10248;
+            public const int PORT_HTTPS = 10249;
+            public const int PORT_SSL = 10250;
+            public const int CAM_USERNAME = 10251;
+            public const int CAM_PASSWORD = 10252;
+            public const int USERNAME_CHK = 10253;
+            public const int PASSWORD_CHK = 10254;
+            public const int USE_CONTEXT = 10255;
+            public const int NO_FIND_TARGET = 10256;
+            public const int NO_FIND_HTTPS_CLEAR = 10315;
         }
     }
     /// <summary>開くサブウィンドウ</summary>

@@ -620,21 +620,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 switch (itemID)
                 {
-                    case Define.ApplItemID.tabDevList:
+                    case ItemID.GridSourceData:
                         dt = (DataTable)data.Value;
                         break;
                     default:
                         break;
                 }
             }
-            // If no tabDevList item was given, dt stays an empty table and the count is 0.
+            // If no table item (10115) was given, dt stays an empty table and the count is 0.
             foreach (DataRow dr in dt.Rows)
             {
-                // Only rows with a non-empty Message column count as errors. For example, three
-                // rows with messages give 3.
-                if (dr.Table.Columns.Contains(Define.DataGridColumnName.Message) == true)
+                // Only rows of a device with a state message (SetDevDataState), whose state icon
+                // is then not success, count as errors. For example, three such rows give 3.
+                if (dr.Table.Columns.Contains(Define.DataGridColumnName.DeviceState) == true)
                 {
-                    if (dr[Define.DataGridColumnName.Message].ToString().Length > 0)
+                    if ((int)dr[Define.DataGridColumnName.DeviceState] != (int)DevSettingData.ConstBmpIdxNo.Success)
                     {
                         wkRetVal++;
                     }

@@ -56,6 +56,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 			// フィルタメニュー送信データ
 			viewItem = new ViewItemData();
 			viewItem.ItemID = 10003;
+			// The filter's choices and column names are the device list's columns (its item 10114).
+			FilterMgr.ColDataList = (List<DataGridCustomColumnData>)GetDeviceListData(false).Find(item => item.ItemID == (int)DataGridCustom.ItemID.COLUMN_INFO).Value;
 			viewItem.Value = FilterMgr.MakeFilterItemList();
 			viewItemList.Add(viewItem);
 			// [表示][ネットワーク探索機器]メニュー送信データ
@@ -140,7 +142,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
 			bool httpsState = selectData.HttpsState;
 
-			// Devices in error state 1 are skipped before any URL is built. IPADDRESS and PORT are
+			// Devices in error state 1 are skipped before any URL is built. IpAddress and PortNo are
 			// read first, but they are unused in that case.
 			if (selectData.DeviceError == 1) {
 				return;

@@ -100,7 +100,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     switch ((DGDataManager.DGGridColumn)col)
                     {
                         case DGDataManager.DGGridColumn.DGGRID_TMP:
-                        case DGDataManager.DGGridColumn.DGGRID_ADAPTERINFO:
                         case DGDataManager.DGGridColumn.DGGRID_CHCOUNT:
                         case DGDataManager.DGGridColumn.DGGRID_DETAILINFO:
                         case DGDataManager.DGGridColumn.DGGRID_HWVERSION:
@@ -188,7 +187,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             strWord = WordCtrl.GetWord((int)NumberDefine.WordNo.WORD_NO_CAM_ENABLE);
                             break;
                         case DGDataManager.DGGridColumn.DGGRID_TMP:
-                        case DGDataManager.DGGridColumn.DGGRID_ADAPTERINFO:
                         case DGDataManager.DGGridColumn.DGGRID_CHCOUNT:
                         case DGDataManager.DGGridColumn.DGGRID_DETAILINFO:
                         case DGDataManager.DGGridColumn.DGGRID_HWVERSION:
@@ -298,7 +296,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         switch ((DGDataManager.DGGridColumn)col)
                         {
                             case DGDataManager.DGGridColumn.DGGRID_TMP:
-                            case DGDataManager.DGGridColumn.DGGRID_ADAPTERINFO:
                             case DGDataManager.DGGridColumn.DGGRID_CHCOUNT:
                             case DGDataManager.DGGridColumn.DGGRID_DETAILINFO:
                             case DGDataManager.DGGridColumn.DGGRID_HWVERSION:
@@ -706,7 +703,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                         strWord = no.ToString();
                                         break;
                                     case DGDataManager.DGGridColumn.DGGRID_TMP:
-                                    case DGDataManager.DGGridColumn.DGGRID_ADAPTERINFO:
                                     case DGDataManager.DGGridColumn.DGGRID_CHCOUNT:
                                     case DGDataManager.DGGridColumn.DGGRID_DETAILINFO:
                                     case DGDataManager.DGGridColumn.DGGRID_HWVERSION:

@@ -1,11 +1,13 @@
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
+using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.DeviceProperty;
 
 namespace IctConsole.Tests
 {
@@ -46,6 +48,41 @@ namespace IctConsole.Tests
             Assert.True(infos[0].IsSupport);
             Assert.Equal("256", infos[0].FuncId);
             Assert.False(infos[1].IsSupport);
+        }
+
+        [Fact]
+        public void DeviceList_SavedWithItsAccountAndMacReopensAndIsSearchedAgain()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                // the list toolbar's Save (SaveCameraList), New (DeleteAllDeviceData) and Open (LoadCameraList) of a list opened from its file
+                MainModel tool = StandIn.DeviceList(cam);
+                string file = Path.Combine(StandIn.NewFolder(), "DeviceConfig_saved.csv");
+                string message = null;
+                Assert.True(tool.SaveCameraList(file, ref message), message);
+                tool.DeleteAllDeviceData();
+                Assert.True(tool.LoadCameraList(file));
+
+                // the account decoded with the keys it was saved with, and the MAC
+                Assert.Equal(new object[] { "admin", "12345", cam.Device.Mac }, new[] { DeviceProperty.UserName, DeviceProperty.UserPass, DeviceProperty.MacAddress }
+                    .Select(p => { object v = null; tool.DevDataDic[1].GetItemValue(p, ref v); return v; }));
+                // open in browser (DeviceListOpenBrowser) reads its address and port; Mono here has no shell to hand the URL to
+                tool.OpenBrowser(1);
+                // a search finds it again by its MAC (ReflectResultEndProcess: SetDetectData, ReflectResult, SetTmpToOfficial)
+                tool.SetDetectData(StandIn.Search(tool, cam));
+                tool.ReflectResult(true);
+                tool.SetTmpToOfficial();
+                Assert.Single(tool.DevDataDic);
+
+                // a list file of the required columns only (no MAC): the search finds its device by its address
+                File.WriteAllText(file, "CameraConfig2\t1\nID\tModelNo\tIpAddress\tSubnetMask\nID\tModel\tIP address\tSubnet mask\n1\tWV-S1131\t127.0.0.1\t255.0.0.0\n", Encoding.Unicode);
+                tool.DeleteAllDeviceData();
+                Assert.True(tool.LoadCameraList(file));
+                tool.SetDetectData(StandIn.Search(tool, cam));
+                tool.ReflectResult(true);
+                tool.SetTmpToOfficial();
+                Assert.Single(tool.DevDataDic);
+            }
         }
 
         [Fact]

@@ -37,6 +37,39 @@ namespace IctConsole.Tests
                 // DeviceListViewModel and MainModel.ReflectDevListStatus read Index (the device's ID) and Check
                 Assert.Equal(new[] { "1 False 127.0.0.1 WV-S1131 Entrance", "2 False 127.0.0.2 WJ-ND400 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
                     string.Join(" ", r[Column.Index], r[Column.Check], r[Column.IPAddr], r[Column.ModelName], r[Column.CamTitle])));
+
+                // the filter on one address (MainController.SetDeviceListFilter, the wildcard choice): FilterManager on the list's
+                // columns (GetItemData_CommandBarView) and DataGridCustom.SetFilter are WPF column data and control, which Mono
+                // cannot load; their row filter (the list's text columns) on the table, the shown rows' ids, every row ticked:
+                // ReflectDevListStatus keeps the shown one only, and so do the jobs' targets
+                foreach (DataRow row in grid.Rows) row[Column.Check] = true;
+                DataView shown = new DataView(grid) { RowFilter = string.Join(" OR ", new[] { Column.ModelName, Column.IPAddr, Column.CamTitle }.Select(c => c + " LIKE '%127.0.0.2%'")) };
+                Assert.True(tool.ReflectDevListStatus(grid, "127.0.0.2", shown.Cast<DataRowView>().Select(r => (int)r[Column.Index]).ToList()));
+                Assert.Equal(new[] { 2 }, tool.MakeTargetDeviceList().Select(t => t.Id));
+            }
+        }
+
+        [Fact]
+        public void DeviceList_ErrorTabListsTheDevicesInErrorAndItsFixOpensTheDetectResult()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                // two devices found on one address: both in error (IP overlap, the state message and error icon)
+                MainModel tool = StandIn.SearchedList(cam, other);
+                List<int> columns = StandIn.Field<List<int>>(null, "DevListColumns");
+                ItemWordCtrl words = StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl");
+
+                // MainController.DispDeviceListData: the list's table (item 10115) counted (DeviceListErrDataCheck), then the
+                // error tab's table (getErrItem)
+                Assert.Equal(2, tool.DeviceListErrDataCheck(new List<ViewItemData> { new ViewItemData { ItemID = ItemID.GridSourceData, Value = StandIn.Table(columns, tool.DevDataDic, words) } }));
+                Assert.Equal(tool.DevDataDic.Keys, StandIn.Table(columns, tool.DevDataDic, words, true).Rows.Cast<DataRow>().Select(r => (int)r[Column.Index]));
+                // its fix menu on all (the row's state icon an error, DeviceListViewModel.IsErrDeviceRow): DeviceListErrModif
+                int window = 0;
+                List<int> ids = new List<int>();
+                tool.ErrCorrectionDeviceListData(tool.DevDataDic.Keys.First(), false, ref window, ref ids);
+                Assert.Equal((int)SubWindow.DETECT_RESULT, window);
+                Assert.Equal(tool.DevDataDic.Keys, ids);
             }
         }
 
@@ -93,7 +126,7 @@ namespace IctConsole.Tests
             using (StandIn cam = new StandIn())
             using (StandIn other = new StandIn("00-80-45-12-34-57", "127.0.0.2"))
             {
-                // a list opened from its file without a set-data request: no camera has a state (online, uploaded)
+                // a list opened from its file without a set-data request
                 bool isDispDevExist = false;
                 List<ViewItemData> window = StandIn.DeviceList(cam, other).GetItemData_CameraSettingMainView(ref isDispDevExist, null);
                 Dictionary<int, DevSettingData> devices = (Dictionary<int, DevSettingData>)window.Single(i => i.ItemID == 10001).Value;
@@ -106,7 +139,7 @@ namespace IctConsole.Tests
 
                 // CameraSettingManager.DevListDataToEditArea reads a picked row's Index as an int
                 Assert.Equal(new[] { "1 127.0.0.1", "2 127.0.0.2" }, all.Rows.Cast<DataRow>().Select(r => (int)r[Column.Index] + " " + r[Column.IPAddr]));
-                // an unset state is not online, and no camera has a diff error
+                // no camera is in error or has a diff error
                 Assert.Empty(errors.Rows);
             }
         }
