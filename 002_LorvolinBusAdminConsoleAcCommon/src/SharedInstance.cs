@@ -15,8 +15,8 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 		/// </summary>
 		public enum IsExtSoftSettingKind
 		{
-			Unknown			= 0,	// 対象外.
-			Setting			= 1,	// 設定する.
+			Unknown			= 1,	// 対象外.
+			Setting			= 0,	// 設定する.
 			IsAiXVercionUp	= 2		// AiXのバージョンアップが必要.
 		}
 

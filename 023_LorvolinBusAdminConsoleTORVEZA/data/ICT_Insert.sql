@@ -38,6 +38,16 @@ INSERT INTO t_deviceproperty_id VALUES (92, 'DeviceProperty::INFO_SET_FLAG', 8);
 INSERT INTO t_initialdata VALUES (1, 91, '1', 0);
 INSERT INTO t_initialdata VALUES (2, 91, '1', 0);
 INSERT INTO t_initialdata VALUES (3, 91, '1', 0);
+-- The extension software card's ROM and RAM remains (MainModel.GetItemData_ExtSoftDevData reads them as numbers), which
+-- no job reads from a camera: 0, which the card shows as an empty size.
+INSERT INTO t_deviceproperty_id VALUES (71, 'DeviceProperty::mpr_rom_remain', 5);
+INSERT INTO t_deviceproperty_id VALUES (72, 'DeviceProperty::mpr_ram_remain', 5);
+INSERT INTO t_initialdata VALUES (1, 71, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 71, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 71, '0', 0);
+INSERT INTO t_initialdata VALUES (1, 72, '0', 0);
+INSERT INTO t_initialdata VALUES (2, 72, '0', 0);
+INSERT INTO t_initialdata VALUES (3, 72, '0', 0);
 INSERT INTO t_initialdata VALUES (1, 92, 'False', 0);
 INSERT INTO t_initialdata VALUES (2, 92, 'False', 0);
 INSERT INTO t_initialdata VALUES (3, 92, 'False', 0);

@@ -30,12 +30,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public bool EvaluationFlag { get; set; }
         public string ExtDownloadURL { get; set; } = string.Empty;
         public string ExtInstExtPath { get; set; } = string.Empty;
-        public int ExtInstSelExtKind { get; set; }
-        public int ExtKeyEntrySelExtKind { get; set; }
-        public int ExtKeyIssueSelExtKind { get; set; }
-        public int ExtSettingSelExtKind { get; set; }
+        public int ExtInstSelExtKind { get; set; } = -1;
+        public int ExtKeyEntrySelExtKind { get; set; } = -1;
+        public int ExtKeyIssueSelExtKind { get; set; } = -1;
+        public int ExtSettingSelExtKind { get; set; } = -1;
         public string ExtSoftServerURL { get; set; } = string.Empty;
-        public int ExtUninstSelExtKind { get; set; }
+        public int ExtUninstSelExtKind { get; set; } = -1;
         public string FirmDownloadURL { get; set; } = string.Empty;
         public string FirmVerDataURL { get; set; } = string.Empty;
         public string GotoAdBrowserURL { get; set; } = string.Empty;

@@ -1324,6 +1324,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             _downloadFileVM.SetItemData(_mainModel.GetItemData_DownloadFileView());
 
             _uploadFileVM = new UploadFileViewModel();
+            // The category list (10144) before the chosen category and file, which a new list would clear.
+            _uploadFileVM.SetComboItemData(_mainModel.GetComboList_UploadFileView());
             _uploadFileVM.SetItemData(_mainModel.GetItemData_UploadFileView());
 
             _firmVersionUpVM = new FirmVersionUpViewModel();

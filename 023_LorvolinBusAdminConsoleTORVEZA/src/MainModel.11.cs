@@ -203,7 +203,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 DevSettingData devSetData = DevDataDic[id];
                 object value = false;
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_SEL_RECORD, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.CheckMark, ref value);
                 
                 if ((bool)value)
                 {                    
@@ -312,28 +312,28 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 proConfStartUp.No = _thumbnailDataList[id].No;
                 // value is reused for each property read; every read overwrites it before the
                 // cast, so each check sees only the property just read.
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_IPADDRESS, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.IpAddress = value.ToString();
                 }
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_MODELCODE, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.Model = value.ToString();
                 }
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_MAC_ADDRESS, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.MacAddress = value.ToString();
                 }
                 // Title takes the same model code as Model.
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_MODELCODE, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.Title = value.ToString();
                 }
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_VER, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.Version = value.ToString();
@@ -344,12 +344,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         proConfStartUp.Version = string.Format("v{0}", value.ToString());
                     }
                 }
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_USER, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.UserName, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.UserName = value.ToString();
                 }
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_PASS, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.UserPass, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     proConfStartUp.Password = value.ToString();
@@ -358,7 +358,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // A clone is passed so the tool gets its own copy of the option data.
                 proConfStartUp.OptionDataClass = _optionData.Clone();
                 proConfStartUp.EncryptState = devSetData.EncryptState;
-                devSetData.GetItemValue(DevSettingData.DeviceProperty.Prop_HTTP_PORT, ref value);
+                devSetData.GetItemValue(DevSettingData.DeviceProperty.PortNo, ref value);
                 if (!String.IsNullOrEmpty((string)value))
                 {
                     // int.Parse throws if the stored HTTP port is not a whole number; an empty
@@ -372,6 +372,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 // 今回は設定しない
                 proConfStartUp.ErrorMessage = string.Empty;
+                // The tool beside this program, and the parameter and close files it is handed in the tool data folder
+                // (the files MainController.OpenGarsaVikConfigurationToolProcess deletes when the start fails).
+                proConfStartUp.GARSAVIKConfigurationToolExecutePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, AdminConsoleConstants.GarsaVikAdvancedSettingsSetting.LOG_ERROR_MSG_FILENAME);
+                proConfStartUp.GARSAVIKConfigurationToolPRMFilePath = System.IO.Path.Combine(AdminConsoleConstants.TORVEZADataPath, proConfStartUp.MacAddress + AdminConsoleConstants.XmlSettings.SettingFileName);
+                proConfStartUp.GARSAVIKConfigurationToolONFilePath = System.IO.Path.Combine(AdminConsoleConstants.TORVEZADataPath, proConfStartUp.MacAddress + AdminConsoleConstants.XmlSettings.CloseFileName);
                 break;
             }
 

@@ -409,11 +409,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// アップロードするファイルの種類(拡張アプリケーションのうちアップロードできるもの)
+        /// アップロードするファイルの種類(AcConst.DepProcUploadCtgrClass: 画面の選択肢とアップロード処理が読む番号)
         /// </summary>
         public List<ComboItemInfo> GetComboList_UploadFileView()
         {
-            return _extAppData.MakeExtAppComboList(9, (int)SharedInstance.CountryDestinationType, _optionData.Language);
+            return ComboItemManager.GetComboItem(ComboItemManager.ItemID.UploadCategory);
         }
 
         /// <summary>アップロードするファイルがあるか</summary>
@@ -435,10 +435,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             return true;
         }
 
-        /// <summary>グループ単位のファイルのアップロードか</summary>
+        /// <summary>グループ一括アップロードか(画面が選択時に UploadFile_MsgGrpUploadWarning で確かめる種類 1)</summary>
         public bool IsGrpFileCategory()
         {
-            return _uploadCategory == Define.UPCategory_ExtApp;
+            return _uploadCategory == 1;
         }
 
         /// <summary>グループ単位のアップロードを終えたファイルを選択から外す</summary>

@@ -134,19 +134,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
                 DevSettingData curData = DevDataDic[targetID];
                 object obj = null;
 
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_MODELNAME, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref obj);
                 extSoftwareDevData.Model = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_IPADDR, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.IpAddress, ref obj);
                 extSoftwareDevData.IpAddr = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_MACADDR, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.MacAddress, ref obj);
                 extSoftwareDevData.MacAddr = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_STATION, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.SerialNo, ref obj);
                 extSoftwareDevData.SerialNo = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_TITLENAME, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.CAM_TITLE, ref obj);
                 extSoftwareDevData.CamTitle = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_KERNELVER, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.VERSION, ref obj);
                 extSoftwareDevData.Version = obj.ToString();
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_ROMSIZE, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.mpr_rom_remain, ref obj);
                 // These casts assume the properties hold an int for sizes, a string for the serial
                 // and an array for apps. Zero or negative sizes show as blank.
                 int romSizeKB = (int)obj;
@@ -155,14 +155,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
                     romSize = romSizeKB.ToString() + " kbytes";
                 }
                 extSoftwareDevData.ROM = romSize;
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_RAMSIZE, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.mpr_ram_remain, ref obj);
                 int ramSizeKB = (int)obj;
                 string ramSize = string.Empty;
                 if (ramSizeKB > 0) {
                     ramSize = ramSizeKB.ToString() + " kbytes";
                 }
                 extSoftwareDevData.RAM = ramSize;
-                curData.GetItemValue(DevSettingData.DeviceProperty.DEVPROP_ENCRYPTED_SERIALNO, ref obj);
+                curData.GetItemValue(DevSettingData.DeviceProperty.MPRID, ref obj);
                 SerialNo = (string)obj;
                 System.Text.StringBuilder sb = new System.Text.StringBuilder();
                 // Only a 16-character serial is shown, grouped as four blocks of four, for example
@@ -195,7 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
 
 
             item = new ViewItemData();
-            item.ItemID = (int)Wnd_ExtensionSoftwareView_ItemID.diviceData;
+            item.ItemID = (int)ViewItemDefine.VIEW_ID.EXTLIST;
             item.Value = extSoftwareDevData;
             ret.Add(item);
 

@@ -549,7 +549,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // columns 2 and 3. Rows 4 and 12 stay empty as separators.
                     int itemNo1 = 5;
                     // ストリーム１
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec1);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_VIDEO_TYPE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordStream1, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                     itemNo1 += 1;
@@ -561,7 +561,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     itemNo1 += 1;
 
                     // ストリーム１解像度
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize1);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_IMGSIZE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordResolution, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                     itemNo1 += 1;
@@ -574,14 +574,14 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム１ビットレート
                     // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate1);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_BITRATE);
                     // When the bit-rate text is empty, the maximum bit rate is shown followed by
                     // the bandwidth message instead. If that is empty too, the value cell is not
                     // added at all and only the label below appears. The label is added after the
                     // value, so cell order in the list differs from the other rows.
                     if (String.IsNullOrEmpty(setContent) == true)
                     {
-                        devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate1, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.STREAM1_FRAMERATE, ref outValue);
                         if (String.IsNullOrEmpty((string)outValue) == false)
                         {
                             reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, (string)outValue + wordH264BandwidthFreeInput));
@@ -608,7 +608,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム２ストリーム
                     itemNo1 = 13;
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec2);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_VIDEO_TYPE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordStream2, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                     itemNo1 += 1;
@@ -620,7 +620,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     itemNo1 += 1;
 
                     // ストリーム２解像度
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize2);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_IMGSIZE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordResolution, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                     itemNo1 += 1;
@@ -633,10 +633,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム２ビットレート
                     // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate2);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE);
                     if (String.IsNullOrEmpty(setContent) == true)
                     {
-                        devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate2, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.STREAM2_MULTI_FRAMERATE, ref outValue);
                         if (String.IsNullOrEmpty((string)outValue) == false)
                         {
                             reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, (string)outValue + wordH264BandwidthFreeInput));
@@ -663,7 +663,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム３
                     itemNo1 = 5;
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec3);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM3_VIDEO_TYPE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 2, wordStream3, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, setContent));
                     itemNo1 += 1;
@@ -675,7 +675,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     itemNo1 += 1;
 
                     // ストリーム３解像度
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize3);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM3_IMGSIZE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 2, wordResolution, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, setContent));
                     itemNo1 += 1;
@@ -688,10 +688,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム３ビットレート
                     // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate3);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE);
                     if (String.IsNullOrEmpty(setContent) == true)
                     {
-                        devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate3, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.STREAM3_MULTI_FRAMERATE, ref outValue);
                         if (String.IsNullOrEmpty((string)outValue) == false)
                         {
                             reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, (string)outValue + wordH264BandwidthFreeInput));
@@ -718,7 +718,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム４
                     itemNo1 = 13;
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec4);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM4_VIDEO_TYPE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 2, wordStream4, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, setContent));
                     itemNo1 += 1;
@@ -730,7 +730,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     itemNo1 += 1;
 
                     // ストリーム４解像度
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize4);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM4_IMGSIZE);
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 2, wordResolution, backColor));
                     reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, setContent));
                     itemNo1 += 1;
@@ -743,10 +743,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                     // ストリーム４ビットレート
                     // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate4);
+                    setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE);
                     if (String.IsNullOrEmpty(setContent) == true)
                     {
-                        devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate4, ref outValue);
+                        devData.GetItemValue(DevSettingData.DeviceProperty.STREAM4_MULTI_FRAMERATE, ref outValue);
                         if (String.IsNullOrEmpty((string)outValue) == false)
                         {
                             reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 3, (string)outValue + wordH264BandwidthFreeInput));
@@ -876,7 +876,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // ストリーム１
                         if (chCnt == 1)
                         {
-                            setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec1);
+                            setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_VIDEO_TYPE);
                         }
                         else
                         {
@@ -896,7 +896,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         itemNo1 += 1;
 
                         // ストリーム１解像度
-                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize1);
+                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_IMGSIZE);
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordResolution, backColor));
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                         itemNo1 += 1;
@@ -909,10 +909,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         // ストリーム１ビットレート
                         // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate1);
+                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM1_BITRATE);
                         if (String.IsNullOrEmpty(setContent) == true)
                         {
-                            devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate1, ref outValue);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.STREAM1_FRAMERATE, ref outValue);
                             if (String.IsNullOrEmpty((string)outValue) == false)
                             {
                                 reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, (string)outValue + wordH264BandwidthFreeInput));
@@ -941,7 +941,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         itemNo1 = 13;
                         if (chCnt == 1)
                         {
-                            setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodec2);
+                            setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_VIDEO_TYPE);
                         }
                         else
                         {
@@ -958,7 +958,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         itemNo1 += 1;
 
                         // ストリーム２解像度
-                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.ImageCodecVideoSize2);
+                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_IMGSIZE);
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 0, wordResolution, backColor));
                         reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, setContent));
                         itemNo1 += 1;
@@ -971,10 +971,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                         // ストリーム２ビットレート
                         // MJPEG対応バージョン以前はビットレートが設定できないので分岐
-                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.BitRate2);
+                        setContent = GetItemString(devData, DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE);
                         if (String.IsNullOrEmpty(setContent) == true)
                         {
-                            devData.GetItemValue(DevSettingData.DeviceProperty.MaxBitRate2, ref outValue);
+                            devData.GetItemValue(DevSettingData.DeviceProperty.STREAM2_MULTI_FRAMERATE, ref outValue);
                             if (String.IsNullOrEmpty((string)outValue) == false)
                             {
                                 reportCameraSettingInfo.SettingInfoList.Add(new ReportCellData(itemNo1, 1, (string)outValue + wordH264BandwidthFreeInput));
@@ -1179,10 +1179,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // NONEの場合空欄で表示する
             switch (devPropID)
             {
-                case DevSettingData.DeviceProperty.BitRate1:
-                case DevSettingData.DeviceProperty.BitRate2:
-                case DevSettingData.DeviceProperty.BitRate3:
-                case DevSettingData.DeviceProperty.BitRate4:
+                case DevSettingData.DeviceProperty.STREAM1_BITRATE:
+                case DevSettingData.DeviceProperty.STREAM2_MULTI_BITRATE:
+                case DevSettingData.DeviceProperty.STREAM3_MULTI_BITRATE:
+                case DevSettingData.DeviceProperty.STREAM4_MULTI_BITRATE:
                     {
                         // For bit-rate properties, the value 22 is shown as an empty cell rather
                         // than looked up. The bit-rate fallback above relies on this empty result.
@@ -1246,25 +1246,25 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 case 1:
                     {
-                        mainFormat = DevSettingData.DeviceProperty.ImageCodec1;
+                        mainFormat = DevSettingData.DeviceProperty.STREAM1_VIDEO_TYPE;
                         subFormat = DevSettingData.DeviceProperty.SendImageStream1;
                     }
                     break;
                 case 2:
                     {
-                        mainFormat = DevSettingData.DeviceProperty.ImageCodec2;
+                        mainFormat = DevSettingData.DeviceProperty.STREAM2_VIDEO_TYPE;
                         subFormat = DevSettingData.DeviceProperty.SendImageStream2;
                     }
                     break;
                 case 3:
                     {
-                        mainFormat = DevSettingData.DeviceProperty.ImageCodec3;
+                        mainFormat = DevSettingData.DeviceProperty.STREAM3_VIDEO_TYPE;
                         subFormat = DevSettingData.DeviceProperty.SendImageStream3;
                     }
                     break;
                 case 4:
                     {
-                        mainFormat = DevSettingData.DeviceProperty.ImageCodec4;
+                        mainFormat = DevSettingData.DeviceProperty.STREAM4_VIDEO_TYPE;
                         subFormat = DevSettingData.DeviceProperty.SendImageStream4;
                     }
                     break;

@@ -207,8 +207,10 @@ namespace IctConsole.Tests
                 MainModel tool = StandIn.DeviceList(cam);
                 string file = Path.Combine(StandIn.NewFolder(), "setup.dat");
                 File.WriteAllText(file, "cam_title,\"Gate\"\r\n");
-                // the upload page's kind and file (MainController.StartUploadFile takes UploadFileViewModel's items)
-                foreach (var kind in new[] { Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile, Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.Doc })
+                // the upload page's kind and file (MainController.StartUploadFile takes UploadFileViewModel's items): kinds of the list
+                // the page is handed at start (GetComboList_UploadFileView, ComboItemManager's AcConst numbers; its items' type holds WPF
+                // fields Mono cannot load), the group upload (1: the page asks before its file is picked, its end reports it) and a document
+                foreach (var kind in new[] { Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile_Extra, Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.Doc })
                 {
                     tool.SetItemData_UploadFileView(new List<ViewItemData>
                     {
@@ -217,6 +219,7 @@ namespace IctConsole.Tests
                     });
                     List<eProgressDeviceStates> states = StandIn.Run(tool.MakeFileUploadModel(StandIn.Targets(tool), new CancellationTokenSource()))[1];
                     Assert.Equal(eProgressDeviceStates.Success, states[states.Count - 1]);
+                    Assert.Equal(kind == Lorvolin.Bus.AdminConsole.AcConst.DepProcUploadCtgrClass.EngSetFile_Extra, tool.IsGrpFileCategory());
                 }
 
                 Assert.Equal("Gate", cam.Device.Settings["cam_title"]);

@@ -24,6 +24,7 @@ namespace IctConsole.Tests
     public class ExtSoftJobTests
     {
         private const int FaceKind = 1;     // KIND_ID of xae200w in KmsAppData.csv
+        private const int CountKind = 2;    // xae300w (function 258), whose settings open in the browser
 
         private static MainModel KmsDeviceList(StandIn cam, bool installed)
         {
@@ -105,8 +106,11 @@ namespace IctConsole.Tests
                 Assert.Equal("WV-SAE100_v123.ext", Assert.Single(cam.Device.Applications).Key);
                 Assert.Equal("1.23", dev.AfterVersion);
 
-                // the update of another console that knows nothing of it yet
+                // the update of another console that knows nothing of it yet (nor of a second application), which has read the
+                // camera's title, version and serial number by a set-data request
+                cam.Device.Applications.Add(new KeyValuePair<string, string>("WV-SAE300_v100.ext", "258"));
                 MainModel other = Ticked(StandIn.DeviceList(cam));
+                StandIn.Run(other.MakeSetDataRequestModel(StandIn.Targets(other), new CancellationTokenSource(), false), other.SetDataConvert);
                 Assert.Equal(string.Empty, Face(other).InstallId);
                 UpdateInfo(other);
                 Assert.Equal("1.23", Face(other).AplVersion);
@@ -122,6 +126,14 @@ namespace IctConsole.Tests
                 Assert.Equal(string.Join(" ", "127.0.0.1", cam.Device.Mac, cam.Device.HttpPort, "Expired", "Expired", (int)DevSettingData.eExtSoftware.NoInstall),
                     string.Join(" ", new[] { Define.DataGridColumnName.IPAddr, Define.DataGridColumnName.MacAddr, Define.DataGridColumnName.Http, Define.DataGridColumnName.AiVMDKey,
                         Define.DataGridColumnName.AiPrivacyGuardKey, Define.DataGridColumnName.AiVMDInstallState }.Select(c => row[c])));
+                // the row picked on the extension tab (MainController.UpdateExtSoftDevData): the device card the pages read as 10225
+                ExtSoftwareDevData card = (ExtSoftwareDevData)other.GetItemData_ExtSoftDevData(1).Single(i => i.ItemID == 10225).Value;
+                Assert.Equal(string.Join(" ", "WV-SFV631L", "127.0.0.1", cam.Device.Mac), string.Join(" ", card.Model, card.IpAddr, card.MacAddr));
+                // the setting page's application shown in the browser (MainController.ExtApp_OpenBrowser): its adam.cgi address is
+                // built and handed to Process.Start (CoopBrowser 1 names a browser that is not here)
+                other.OptionData.CoopBrowser = 1;
+                Assert.Equal(0, other.GetExtSoftSettingDisplay(CountKind));
+                Assert.True(other.ExtApp_OpenBrowser(CountKind));
             }
         }
 
