@@ -28,12 +28,12 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             PPM = 423,
             BRIGHTNESS_DIFFERENCE = 424,
             VEHICLE_ID = 425,
-            LAND_TRANSPORT_BRANCH = 435,
-            CAR_TYPE = 436,
-            TYPE = 437,
-            SEQUENCE_NUMBER = 438,
-            PLATE_TILT = 439,
-            POSITION_AREA = 440,
+            LAND_TRANSPORT_BRANCH = 431,
+            CAR_TYPE = 432,
+            TYPE = 433,
+            SEQUENCE_NUMBER = 434,
+            PLATE_TILT = 435,
+            POSITION_AREA = 436,
         }
 
         /// <summary>項目ごとの選択肢</summary>

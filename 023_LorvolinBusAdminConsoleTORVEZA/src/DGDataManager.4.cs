@@ -38,6 +38,8 @@ public partial class DGDataManager
                     goto case (int)Define.DataGridColumn.DevType;
                 case (int)DataGridCustomColumn.ColumnID.IntegrateModel when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.IntegrateModel;
+                case (int)DataGridCustomColumn.ColumnID.Reliability when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Reliability;
                 case (int)DataGridCustomColumn.ColumnID.HttpState when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.HttpState;
                 case (int)DataGridCustomColumn.ColumnID.Quantity when !IsMultiMode:
@@ -893,20 +895,24 @@ public partial class DGDataManager
                 #endregion 端末一覧
 
                 #region 端末・LPR
+                // 車番認識結果の一覧(MakeDgDataUnit)は列ID(DataGridCustomColumn.ColumnID)でも列を作る
 
 
                 // 車番画像
+                case (int)DataGridCustomColumn.ColumnID.NumberPlateImg when !IsMultiMode:
                 case (int)Define.DataGridColumn.NumberPlateImg:
                     // The plate image field is kept as a string column.
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.NumberPlateImg, typeof(string)));
                     break;
 
                 // 認識結果
+                case (int)DataGridCustomColumn.ColumnID.RecognitionResult when !IsMultiMode:
                 case (int)Define.DataGridColumn.RecognitionResult:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.RecognitionResult, typeof(string)));
                     break;
 
                 // 枠種別
+                case (int)DataGridCustomColumn.ColumnID.PlateType when !IsMultiMode:
                 case (int)Define.DataGridColumn.PlateType:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PlateType, typeof(string)));
                     break;
@@ -919,6 +925,7 @@ public partial class DGDataManager
                     break;
 
                 // 認識時刻
+                case (int)DataGridCustomColumn.ColumnID.Time when !IsMultiMode:
                 case (int)Define.DataGridColumn.Time:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Time, typeof(string)));
                     break;
@@ -954,6 +961,7 @@ public partial class DGDataManager
                     break;
 
                 // 枠幅
+                case (int)DataGridCustomColumn.ColumnID.PlateWidth when !IsMultiMode:
                 case (int)Define.DataGridColumn.PlateWidth:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PlateWidth, typeof(string)));
                     break;
@@ -964,11 +972,13 @@ public partial class DGDataManager
                     break;
 
                 // 枠輝度差
+                case (int)DataGridCustomColumn.ColumnID.BrightnessDefference when !IsMultiMode:
                 case (int)Define.DataGridColumn.BrightnessDifference:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.BrightnessDifference, typeof(string)));
                     break;
 
                 // チェック用車両ID
+                case (int)DataGridCustomColumn.ColumnID.VehicleID when !IsMultiMode:
                 case (int)Define.DataGridColumn.VehicleID:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.VehicleID, typeof(string)));
                     break;
@@ -1062,6 +1072,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 // (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.CarType when !IsMultiMode:
                 case (int)Define.DataGridColumn.CarType:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.CarType, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.CarType, "_CellStyleInfo");
@@ -1070,6 +1081,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 // (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.Type when !IsMultiMode:
                 case (int)Define.DataGridColumn.Type:
                     // Type is a generic name. It must not match any other column name made in the
                     // same list, or Add throws.
@@ -1080,6 +1092,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 // (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.SequenceNumber when !IsMultiMode:
                 case (int)Define.DataGridColumn.SequenceNumber:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.SequenceNumber, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.SequenceNumber, "_CellStyleInfo");
@@ -1096,6 +1109,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 // PositionArea (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.PositionArea when !IsMultiMode:
                 case (int)Define.DataGridColumn.PositionArea:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PositionArea, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.PositionArea, "_CellStyleInfo");

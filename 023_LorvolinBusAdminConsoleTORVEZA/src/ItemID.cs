@@ -21,25 +21,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public const int Gateway = 10706;
         public const int HttpPort = 10707;
 
-        public const int OputinNumberCatch_DetectResultSplitSetting = 10708;
-        public const int OputinNumberCatch_DetectResult = 10709;
+        /// <summary>未検出のデータの表示(ナンバー読取の設定の値の番号)</summary>
+        public const int OputinNumberCatch_DetectResultSplitSetting = (int)Define.ItemID.OptionNumberCatch_DataDeDetectedDisplayedStates;
+        // 認識結果の一覧の列は DGDataManager の列ID(統計の項目は一覧の列ではない)
+        public const int OputinNumberCatch_DetectResult = (int)DataGridCustomColumn.ColumnID.RecognitionResult;
         public const int OputinNumberCatch_DetectResultStatisticsTotalNumberOfDetections = 10710;
         public const int OputinNumberCatch_DetectResultStatisticsDetectionNumber = 10711;
         public const int OputinNumberCatch_DetectResultStatisticsDetectionRate = 10712;
         public const int OputinNumberCatch_DetectResultStatisticsCorrectNumberOfDetections = 10713;
         public const int OputinNumberCatch_DetectResultStatisticsCorrectDetectionAccuracyRate = 10714;
         public const int OputinNumberCatch_SearchTheStillBackgroundImage = 10715;
-        public const int OputinNumberCatch_PlateCountID = 10716;
-        public const int OputinNumberCatch_PlateType = 10717;
-        public const int OputinNumberCatch_FourNumber = 10718;
-        public const int OputinNumberCatch_ThreeNumber = 10719;
-        public const int OputinNumberCatch_View = 10720;
-        public const int OputinNumberCatch_TypeHiragana = 10721;
-        public const int OputinNumberCatch_PlateSize = 10722;
-        public const int OputinNumberCatch_Score = 10723;
-        public const int OputinNumberCatch_Brightness = 10724;
-        public const int OputinNumberCatch_DetectionArea = 10725;
-        public const int OputinNumberCatch_RecogTime = 10726;
+        public const int OputinNumberCatch_PlateCountID = (int)DataGridCustomColumn.ColumnID.VehicleID;
+        public const int OputinNumberCatch_PlateType = (int)DataGridCustomColumn.ColumnID.PlateType;
+        public const int OputinNumberCatch_FourNumber = (int)DataGridCustomColumn.ColumnID.SequenceNumber;
+        public const int OputinNumberCatch_ThreeNumber = (int)DataGridCustomColumn.ColumnID.CarType;
+        public const int OputinNumberCatch_View = (int)DataGridCustomColumn.ColumnID.NumberPlateImg;
+        public const int OputinNumberCatch_TypeHiragana = (int)DataGridCustomColumn.ColumnID.Type;
+        public const int OputinNumberCatch_PlateSize = (int)DataGridCustomColumn.ColumnID.PlateWidth;
+        public const int OputinNumberCatch_Score = (int)DataGridCustomColumn.ColumnID.Reliability;
+        public const int OputinNumberCatch_Brightness = (int)DataGridCustomColumn.ColumnID.BrightnessDefference;
+        public const int OputinNumberCatch_DetectionArea = (int)DataGridCustomColumn.ColumnID.PositionArea;
+        public const int OputinNumberCatch_RecogTime = (int)DataGridCustomColumn.ColumnID.Time;
         public const int PlatePositionConfirmation_ImagePath = 10727;
         public const int PlatePositionConfirmation_AreaResult = 10728;
         public const int InitializeSettings_ComboBoxVisibility = 10729;

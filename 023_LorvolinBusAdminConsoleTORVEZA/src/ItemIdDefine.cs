@@ -81,23 +81,23 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         IPAddressTitleStr = 10611,
         IPAddressSendBtnVisibility,
     }
-    /// <summary>画面項目ID(ANALYZER設定)</summary>
+    /// <summary>画面項目ID(ANALYZER設定)。MainModel.GetItemData_KazooLSettingView が画面に渡す ID と同じ値(10339 は報告の選択可否)</summary>
     public static class ViewParamDefine
     {
-        public const int KazoolSelKazGetData = 10621;
-        public const int KazoolSelKazReporting = 10622;
-        public const int KazoolSelKazEditData = 10623;
-        public const int KazoolStartDate = 10624;
-        public const int KazoolEndDate = 10625;
-        public const int KazoolIsGetAfterReport = 10626;
-        public const int KazoolEnterCntOutputId = 10627;
-        public const int KazoolIsStayCntOutput = 10628;
-        public const int KazoolOutputTagertId = 10629;
-        public const int KazoolDateTargetData = 10630;
-        public const int KazoolStartHourId = 10631;
-        public const int KazoolEndHourId = 10632;
-        public const int KazoolIsDiffData = 10633;
-        public const int KazoolDateDiffTarget = 10634;
+        public const int KazoolSelKazGetData = 10337;
+        public const int KazoolSelKazReporting = 10338;
+        public const int KazoolSelKazEditData = 10340;
+        public const int KazoolStartDate = 10341;
+        public const int KazoolEndDate = 10342;
+        public const int KazoolIsGetAfterReport = 10343;
+        public const int KazoolEnterCntOutputId = 10344;
+        public const int KazoolIsStayCntOutput = 10345;
+        public const int KazoolOutputTagertId = 10346;
+        public const int KazoolDateTargetData = 10347;
+        public const int KazoolStartHourId = 10348;
+        public const int KazoolEndHourId = 10349;
+        public const int KazoolIsDiffData = 10350;
+        public const int KazoolDateDiffTarget = 10351;
     }
     /// <summary>画面項目ID(拡大表示)</summary>
     public static class ExpandedView

@@ -460,6 +460,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         //値
                         rootNode.Element(Define.ItemID.OptionNumberCatch_DataDeDetectedDisplayedStates.ToString()).Element("Value").Value = itemData.Value.ToString();
                         break;
+                    case (int)Define.ItemID.OptionNumberCatch_ProjectName:      // 新規撮影画面のプロジェクト名(次の新規撮影の初期値)
                     case (int)Define.ItemID.OptionNumberCatch_SavedProjectName:
                         //値
                         rootNode.Element(Define.ItemID.OptionNumberCatch_SavedProjectName.ToString()).Element("Value").Value = itemData.Value.ToString();

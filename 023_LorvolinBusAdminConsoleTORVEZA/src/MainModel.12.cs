@@ -46,10 +46,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // separated by tabs.
                 string fileName = "Advice_info_Area"+area.ToString()+"_" + plateType + "(" + number + ").csv";
 
-                // FileMode.Create overwrites an earlier report for the same area and vehicle. If
-                // the Advice_Info folder does not exist, the constructor throws and the method
-                // returns false.
-                fs = new FileStream(System.IO.Path.Combine(_currentLprResultPath, "Advice_Info", fileName), FileMode.Create, FileAccess.Write);
+                // FileMode.Create overwrites an earlier report for the same area and vehicle. The
+                // AdviceInfo folder, which reanalysis deletes, is made again here.
+                Directory.CreateDirectory(System.IO.Path.Combine(_currentLprResultPath, NumberCatchConstants.LPR_RESULT_ADVICE_INFO));
+                fs = new FileStream(System.IO.Path.Combine(_currentLprResultPath, NumberCatchConstants.LPR_RESULT_ADVICE_INFO, fileName), FileMode.Create, FileAccess.Write);
                 // Encoding.Unicode writes UTF-16 little-endian with a byte-order mark, so the
                 // localized wording keeps its characters.
                 sw = new StreamWriter(fs, Encoding.Unicode);

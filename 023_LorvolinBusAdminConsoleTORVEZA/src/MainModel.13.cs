@@ -559,9 +559,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // Only detected results in the requested area (1 or 2) are candidates.
             var currentData = _currentLprResultInfo.Where(i => i.Detected == true && i.Area == area);
 
-            // The "All (...)" label returns every detected result of the area without filtering by
+            // The list's heading "Number (selected)" returns every detected result of the area without filtering by
             // plate.
-            if (areaSequenceNumber == SharedInstance.Wording.GetWord((int)WordArray.OptionItem_All) + " (" + SharedInstance.Wording.GetWord(50125) + ")")
+            if (areaSequenceNumber == SharedInstance.Wording.GetWord(50096) + " (" + SharedInstance.Wording.GetWord(50125) + ")")
             {
 
                 return currentData.ToList();

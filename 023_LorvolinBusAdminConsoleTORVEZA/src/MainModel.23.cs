@@ -86,7 +86,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             public const int ReportApproval = 10358;
             public const int AdminUserName = 10361;
             public const int AdminPassword = 10362;
-            public const int NumberCatchProjectName = 10371;
+            public const int NumberCatchProjectName = (int)Define.ItemID.OptionNumberCatch_ProjectName;   // 新規撮影画面のプロジェクト名
             public const int NumberCatchCaptureCamera = 10372;
             public const int AreaImagePath = 10381;
             public const int ExpandedImagePath = 10391;
@@ -557,6 +557,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             LprResultModel model = new LprResultModel();
             model.InitializeBasic(devList, _optionData.ParallelCnt, cancelTokenSrc);
             model.InitializeLprResultModel(_optionData.PingCheck, DevDataDic, NumberCatchProjectPath, GetOputinNumberCatchSettingDataDictionary());
+            // 撮影後の確認画面(対象の末尾の機器)・リセットが使う結果フォルダ
+            _currentLprResultPath = LprResultFolder(devList.Last());
             return model;
         }
 
@@ -921,7 +923,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// 最新の認識結果ファイル(指定のカメラのフォルダ、指定がなければ全プロジェクト)
+        /// 最新の認識結果ファイルのフォルダ(指定のカメラのフォルダ、指定がなければ全プロジェクト。確認画面はフォルダから Result.csv を読む)
         /// </summary>
         public string GetTheLastResultPath(string folderName = null)
         {
@@ -933,7 +935,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             FileInfo last = new DirectoryInfo(root).GetFiles(ResultCsvFileName, SearchOption.AllDirectories)
                 .Where(f => folderName == null || f.DirectoryName.Contains(folderName))
                 .OrderByDescending(f => f.LastWriteTime).FirstOrDefault();
-            return last == null ? string.Empty : last.FullName;
+            return last == null ? string.Empty : last.DirectoryName;
         }
 
         /// <summary>現在の認識結果ファイル(Result.csv)を削除する</summary>
@@ -1048,13 +1050,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// </summary>
         public List<ViewItemData> GetAreaImage(TargetDeviceInfo devInfo)
         {
-            string folder = Path.Combine(NumberCatchProjectPath, devInfo.IpAddress + "_" + (3 < devInfo.ModelName.Length ? devInfo.ModelName.Substring(3) : devInfo.ModelName));
+            string folder = LprResultFolder(devInfo);
             FileInfo image = Directory.Exists(folder)
                 ? new DirectoryInfo(folder).GetFiles("*.jpeg", SearchOption.AllDirectories).OrderByDescending(f => f.LastWriteTime).FirstOrDefault() : null;
             return new List<ViewItemData>
             {
                 new ViewItemData() { ItemID = ViewItemId.AreaImagePath, Value = image == null ? string.Empty : image.FullName },
             };
+        }
+
+        /// <summary>機器の認識結果のフォルダ(プロジェクトの「IPアドレス_機種名(先頭 3 文字を除く)」、撮影が書くフォルダ)</summary>
+        private string LprResultFolder(TargetDeviceInfo devInfo)
+        {
+            return Path.Combine(NumberCatchProjectPath, devInfo.IpAddress + "_" + (3 < devInfo.ModelName.Length ? devInfo.ModelName.Substring(3) : devInfo.ModelName));
         }
 
         /// <summary>拡大表示する画像(選択中のサムネイル)</summary>
@@ -1088,28 +1096,28 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         }
 
         /// <summary>
-        /// 認識エリアの座標を読む(結果フォルダの AreaSetting.txt: 1 行 1 点 "x,y")。撮像の倍率で 1280x720 の座標にする
+        /// 認識エリアの座標を読む(結果フォルダの基本情報 BaseInfo.txt のエリア寸法 "x1,y1,x2,y2"、カメラのエリアは一つ)。撮像の倍率で
+        /// 1280x720 の座標にする。背景(W)は撮影の判定と同じく検出エリア率(thumbnailOn、%)でエリアの中心から広げる
         /// </summary>
         private void GetAreaRecogareaPoint(string resultPath, int captureRate, double thumbnailOn, ref bool area1State, ref Point leftPointA, ref Point rightPointA,
             ref bool area2State, ref Point leftPointB, ref Point rightPointB, ref Point leftPointW, ref Point rightPointW, ref Point leftPoint, ref Point rightPoint)
         {
-            string path = Path.Combine(resultPath ?? string.Empty, "AreaSetting.txt");
-            if (!File.Exists(path))
+            ValueType rate, lineType;
+            string compareAreaSize, areaDimension;
+            DeviceCtrl.LoadLprResultFileBaseInfo(resultPath, out rate, out compareAreaSize, out areaDimension, out lineType);
+            double[] v = areaDimension.Split(',').Select(t => { double d; return double.TryParse(t, out d) ? d : double.NaN; }).Where(d => !double.IsNaN(d)).ToArray();
+            area1State = v.Length == 4;
+            area2State = false;
+            if (!area1State)
             {
-                area1State = false;
-                area2State = false;
                 return;
             }
-            List<Point> points = File.ReadAllLines(path).Select(l => l.Split(','))
-                .Where(v => v.Length == 2).Select(v => calculated1280x720Point(captureRate, new Point(double.Parse(v[0]), double.Parse(v[1])))).ToList();
-            Point[] slots = new Point[8];
-            points.Take(8).ToArray().CopyTo(slots, 0);
-            leftPointA = slots[0]; rightPointA = slots[1];
-            leftPointB = slots[2]; rightPointB = slots[3];
-            leftPointW = slots[4]; rightPointW = slots[5];
-            leftPoint = slots[6]; rightPoint = slots[7];
-            area1State = points.Count >= 2;
-            area2State = points.Count >= 4;
+            leftPointA = calculated1280x720Point(captureRate, new Point(v[0], v[1]));
+            rightPointA = calculated1280x720Point(captureRate, new Point(v[2], v[3]));
+            double cx = (leftPointA.X + rightPointA.X) / 2, cy = (leftPointA.Y + rightPointA.Y) / 2;
+            double hw = (rightPointA.X - leftPointA.X) * thumbnailOn / 200, hh = (rightPointA.Y - leftPointA.Y) * thumbnailOn / 200;
+            leftPointW = new Point(cx - hw, cy - hh);
+            rightPointW = new Point(cx + hw, cy + hh);
         }
 
         /// <summary>

@@ -58,7 +58,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <summary>中断・失敗した時は結果ボタンを出す</summary>
         public void SetResultButtonVisible(SystemAdmin.eProgressDeviceStates state)
         {
-            ResultButtonVisibility = (state == SystemAdmin.eProgressDeviceStates.Error) ? Visibility.Visible : Visibility.Collapsed;
+            ResultButtonVisibility = (state == SystemAdmin.eProgressDeviceStates.Broken || state == SystemAdmin.eProgressDeviceStates.Stopped) ? Visibility.Visible : Visibility.Collapsed;
         }
 
         /// <summary>撮影中／停止中で表示を切り替える</summary>

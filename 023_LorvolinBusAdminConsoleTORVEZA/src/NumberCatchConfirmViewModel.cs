@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Media;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcWpfControl;
 
 namespace Lorvolin.Bus.AdminConsole.TORVEZA
@@ -14,6 +15,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public bool Area1State;
         /// <summary>エリア2の枠線の状態</summary>
         public bool Area2State;
+
+        /// <summary>車両の一覧の見出し(エリアのすべての車両)</summary>
+        private static string AllNumbers
+        {
+            get { return SharedInstance.Wording.GetWord(50096) + " (" + SharedInstance.Wording.GetWord(50125) + ")"; }
+        }
 
         private ImageSource _frameImage;
         private int _filterColId = -1;
@@ -37,8 +44,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         public string ImageFilePath { get; set; } = string.Empty;
         public string ResultCsvFilePath { get; set; } = string.Empty;
         public int ImageType { get; set; }
-        public string Area1NumberSelected { get; set; } = string.Empty;
-        public string Area2NumberSelected { get; set; } = string.Empty;
+        /// <summary>エリアの選択中の車両(初めは一覧の見出し、ReloadNumberCatchConfirmVM と同じ)</summary>
+        public string Area1NumberSelected { get; set; } = AllNumbers;
+        public string Area2NumberSelected { get; set; } = AllNumbers;
         public string SelectedPlateTypeArea1 { get; set; } = string.Empty;
         public string SelectedPlateTypeArea2 { get; set; } = string.Empty;
         public string SelectedAdviceNumberArea1 { get; set; } = string.Empty;

@@ -77,6 +77,33 @@ namespace IctConsole.Tests
                 string compareAreaSize, areaDimension;
                 Assert.True(DeviceCtrl.LoadLprResultFileBaseInfo(folder, out captureRate, out compareAreaSize, out areaDimension, out lineType));
                 Assert.Equal(new object[] { 0, "120", "200,300,1080,700", 1 }, new object[] { captureRate, compareAreaSize, areaDimension, lineType });
+
+                // the result window after the capture (OpenNumberCatchConfirm(1), the last ticked device): GetItemData_NumberCatchConfirmView
+                // takes the device's results as the window's, then makes the grid, whose view columns Mono cannot load (WPF); its
+                // table of GetResultCsvData_NumberCatchConfirmView's ids: the read plates' rows, each with its number, plate type
+                // and vehicle ID (the camera's recognition id)
+                Assert.IsType<TypeInitializationException>(Record.Exception(() => tool.GetItemData_NumberCatchConfirmView(1)));
+                List<LprResultInfo> read = list.Where(r => r.Detected).ToList();
+                System.Data.DataTable table = StandIn.ResultTable(new List<int> { ItemID.OputinNumberCatch_DetectResult, ItemID.OputinNumberCatch_PlateCountID,
+                    ItemID.OputinNumberCatch_PlateType, ItemID.OputinNumberCatch_FourNumber, ItemID.OputinNumberCatch_ThreeNumber, ItemID.OputinNumberCatch_View,
+                    ItemID.OputinNumberCatch_TypeHiragana, ItemID.OputinNumberCatch_PlateSize, ItemID.OputinNumberCatch_Score, ItemID.OputinNumberCatch_Brightness,
+                    ItemID.OputinNumberCatch_DetectionArea, ItemID.OputinNumberCatch_RecogTime }, tool.DevDataDic[1].ListLprResultInfo.Where(r => r.Detected).ToList());
+                Assert.Equal(read.Select(r => r.FourNumber + r.PlateType), table.Rows.Cast<System.Data.DataRow>().Select(r => (string)r[TORVEZA.Define.DataGridColumnName.SequenceNumber] + r[TORVEZA.Define.DataGridColumnName.PlateType]));
+                Assert.Equal(cam.Device.LprResults.Where(l => l.Split('\t')[6].Length > 0).Select(l => l.Split('\t')[0]), table.Rows.Cast<System.Data.DataRow>().Select(r => r[TORVEZA.Define.DataGridColumnName.VehicleID]));
+                // area 1's vehicles under the list's heading (all of them); a picked one's marks: that plate, in the camera's area
+                List<string> vehicles = (List<string>)tool.GetFullVehicleIDData_NumberCatchConfirmView(1, 1).Single().Value;
+                Func<string, int> marked = pick => ((List<LprResultInfo>)typeof(MainModel).GetMethod("GetEffectAreaData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(tool, new object[] { pick, 1, null })).Count;
+                Assert.Equal(read.Count(r => r.Area == 1), marked(vehicles[0]));
+                Assert.Equal(1, marked(vehicles[1]));
+                bool area1 = false, area2 = false;
+                List<ViewItemData> marks = tool.GetAreaMarkLinePoints_PlatePositionConfirmation(vehicles[1], vehicles[0], false, false, false, false, true, ref area1, ref area2);
+                Assert.True(File.Exists((string)marks[0].Value) && area1 && !area2);
+                Assert.NotEmpty(((List<LprAdviceInfo>)tool.GetAdjustmentAreaAdviceContents_NumberCatchConfirmView("", "", 1).Single().Value)[0].Advice);
+                // from the menu (OpenNumberCatchConfirm(0)): the camera's last result folder; Reset deletes the capture's result
+                Assert.Equal(Path.GetFullPath(folder), tool.GetTheLastResultPath("127.0.0.1_S1131"));
+                tool.DelteResultDataFile();
+                Assert.False(Load(folder, out list));
             }
         }
 
@@ -104,6 +131,18 @@ namespace IctConsole.Tests
                 Assert.True(Load(folder, out after));
                 Assert.Equal(before.Count, after.Count);
                 Assert.All(after, r => Assert.Equal("0", r.AreaIn));
+                // the settings window (OptionCommandProcess) widens the judged area 20 times: its item, saved as the save case
+                // of its id (SaveNumberCatchSettingData) keeps it, and the next reanalysis finds the plates in the area
+                List<ViewItemData> options = tool.GetItemData_OputinNumberCatchSettingData();
+                options.Single(i => i.ItemID == (int)TORVEZA.Define.ItemID.OptionNumberCatch_DetectionAreaRate).Value = "2000";
+                System.Xml.Linq.XElement root = System.Xml.Linq.XElement.Load(Path.Combine(SharedInstance.AppDataPath, "NumberCatch.xml"));
+                foreach (ViewItemData item in options.Where(i => Enum.IsDefined(typeof(TORVEZA.Define.ItemID), i.ItemID)))
+                    root.Element(((TORVEZA.Define.ItemID)item.ItemID).ToString()).Element("Value").Value = item.Value.ToString();
+                root.Save(Path.Combine(SharedInstance.AppDataPath, "NumberCatch.xml"));
+                tool.ReanalyzeNumberCatchResult(image, folder, settings, 1).Wait();
+                List<LprResultInfo> widened;
+                Assert.True(Load(folder, out widened));
+                Assert.All(widened, r => Assert.Equal("1", r.AreaIn));
                 // the points are scaled from 1920 to 1280 wide, and the plate width is compared with 60 pixels
                 double width = int.Parse(before[0].Plate_Width) * 1280 / 1920.0;
                 Assert.Equal(width.ToString("0"), after[0].Plate_Width);
@@ -124,14 +163,15 @@ namespace IctConsole.Tests
                 cam.Device.PeopleCounts[day.AddDays(2)] = new[] { 7, 7 };
                 MainModel tool = ExtSoftJobTests.Ticked(StandIn.DeviceList(cam));
                 tool.InitKazoolPath();
-                // the ANALYZER settings window: get the data (no report) of 10 and 11 May
+                // the ANALYZER settings window: get the data (no report) of 10 and 11 May, handed back under the ids the window
+                // got (GetItemData_KazooLSettingView)
                 tool.SetItemData_KazooLSettingView(new List<ViewItemData>
                 {
-                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazGetData, Value = true },
-                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazReporting, Value = false },
-                    new ViewItemData { ItemID = ViewParamDefine.KazoolSelKazEditData, Value = false },
-                    new ViewItemData { ItemID = ViewParamDefine.KazoolStartDate, Value = day },
-                    new ViewItemData { ItemID = ViewParamDefine.KazoolEndDate, Value = day.AddDays(1) },
+                    new ViewItemData { ItemID = 10337, Value = true },
+                    new ViewItemData { ItemID = 10338, Value = false },
+                    new ViewItemData { ItemID = 10340, Value = false },
+                    new ViewItemData { ItemID = 10341, Value = day },
+                    new ViewItemData { ItemID = 10342, Value = day.AddDays(1) },
                 });
                 Assert.False(tool.IsSelectKazoolReporting() || tool.IsSelectKazoolGetData_AfterReport());
 

@@ -197,5 +197,19 @@ namespace IctConsole.Tests
             Assert.True(done.Task.Wait(60000));
             return states;
         }
+
+        /// <summary>
+        /// The plate results' grid table as DGDataManager.MakeDgDataUnit makes it (item 10115) for its column ids and the results
+        /// (MakeDataTable, PackDataTableUnit); its view column list (MakeColumnList) is WPF column data, which Mono cannot load.
+        /// </summary>
+        public static System.Data.DataTable ResultTable(List<int> columns, List<LprResultInfo> results)
+        {
+            DGDataManager grid = new DGDataManager();
+            typeof(DGDataManager).GetField("_colIDList", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(grid, columns);
+            System.Data.DataTable table = null;
+            grid.MakeDataTable(ref table);
+            grid.PackDataTableUnit(ref table, new DevSettingData { ListLprResultInfo = results });
+            return table;
+        }
     }
 }

@@ -220,19 +220,19 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             };
             adviceList = new List<LprAdviceInfo>
             {
-                item(rate(r => LprInt(r.Ppm, 0) >= 100), 10906, 10907),
-                item(rate(r => tilt(r) <= LprThreshold(rateThreshold, 10908, 11)), 10909, 10910),
-                item(rate(r => LprInt(r.Score, 0) >= LprThreshold(rateThreshold, 10921, 60)), 10911, 10912),
-                item(rate(r => r.AreaIn == "1"), 10913, 10914),
+                item(rate(r => LprInt(r.Ppm, 0) >= 100), 10045, 10047),
+                item(rate(r => tilt(r) <= LprThreshold(rateThreshold, 10049, 11)), 10051, 10053),
+                item(rate(r => LprInt(r.Score, 0) >= LprThreshold(rateThreshold, 10075, 60)), 10055, 10057),
+                item(rate(r => r.AreaIn == "1"), 10059, 10061),
             };
             foreach (Func<LprResultInfo, string> part in new Func<LprResultInfo, string>[] { r => r.Pref, r => r.ThreeNumber, r => r.TypeHiragana, r => r.FourNumber })
             {
                 string most = target.GroupBy(part).OrderByDescending(g => g.Count()).Select(g => g.Key).FirstOrDefault();
-                adviceList.Add(item(rate(r => part(r) == most), 10917, 10918));
+                adviceList.Add(item(rate(r => part(r) == most), 10067, 10069));
             }
-            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = target.Count.ToString(), Color = color(target.Count, 10915, 10916), Advice = string.Empty });
+            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = target.Count.ToString(), Color = color(target.Count, 10063, 10065), Advice = string.Empty });
             int missing = inArea.Count == 0 ? 0 : inArea.Count(r => !r.Detected) * 100 / inArea.Count;
-            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = missing.ToString(), Color = missing > LprThreshold(rateThreshold, 10927, 1) ? "3" : "1", Advice = string.Empty });
+            adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = missing.ToString(), Color = missing > LprThreshold(rateThreshold, 10087, 1) ? "3" : "1", Advice = string.Empty });
             int noImage = target.Count(r => !File.Exists(r.JpegSavePath) && !File.Exists((resultPath ?? string.Empty) + r.JpegSavePath));
             adviceList.Add(new LprAdviceInfo { ProjectName = number, Value = noImage.ToString(), Color = noImage > 0 ? "3" : "1", Advice = string.Empty });
             return true;

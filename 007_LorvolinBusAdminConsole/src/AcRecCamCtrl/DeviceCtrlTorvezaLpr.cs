@@ -37,7 +37,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
         /// <summary>
         /// 車番認識の結果取得: 0 機器情報 1 StGetInfo 2 DevSettingData 3 Ping 確認 4 状態通知 5 中止 6 保存先(プロジェクト)
         /// 11 ナンバー読取の設定(項目 ID → 値)。機器の認識の設定(get_lprsetting)から基本情報を書き、中止されるまで(最大検出時間
-        /// 10926 秒まで)機器の認識とスナップショットを取り、判定した結果を Result.csv に書く。
+        /// 10085 秒まで)機器の認識とスナップショットを取り、判定した結果を Result.csv と機器の結果一覧(DevSettingData)に書く。
         /// 中止で終わると Stopped、取得できないと Broken、最大検出時間で終わると Success を通知する。
         /// </summary>
         public static void ThreadLprResultGet(object[] threadParm)
@@ -65,7 +65,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 string mode;
                 SaveLprResultFileBaseInfo(folder, setting, AnalyzeSetdata(setting).TryGetValue("lpr_capture_mode", out mode) ? LprInt(mode, 0) : 0);
             }
-            DateTime end = DateTime.Now.AddSeconds(LprThreshold(options, 10926, 300));
+            DateTime end = DateTime.Now.AddSeconds(LprThreshold(options, 10085, 300));
             int nLastId = 0;
             while (IsSuccess(nRet) && DateTime.Now < end && !(cancelTokenSrc != null && cancelTokenSrc.IsCancellationRequested))
             {
@@ -79,7 +79,9 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 nRet = SaveLprRecognitions(devInfo, folder, response, ref nLastId);
                 if (IsSuccess(nRet))
                 {
-                    WriteLprResultFile(folder, ReadLprRecognitions(folder, options));
+                    // 機器の結果一覧(撮影後の確認画面が読む)にもする
+                    ((DevSettingData)threadParm[2]).ListLprResultInfo = ReadLprRecognitions(folder, options);
+                    WriteLprResultFile(folder, ((DevSettingData)threadParm[2]).ListLprResultInfo);
                 }
                 if (cancelTokenSrc != null)
                 {
@@ -192,12 +194,12 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             double[] area = LprNumbers(areaDimension).Select(n => n * scale).ToArray();
             if (4 == area.Length)
             {
-                // 判定するエリアは設定の検出エリア率(10922、%)でエリアの中心から広げる
-                double rate = LprThreshold(settingData, 10922, 100) / 100.0;
+                // 判定するエリアは設定の検出エリア率(10077、%)でエリアの中心から広げる
+                double rate = LprThreshold(settingData, 10077, 100) / 100.0;
                 double cx = (area[0] + area[2]) / 2, cy = (area[1] + area[3]) / 2, hw = (area[2] - area[0]) * rate / 2, hh = (area[3] - area[1]) * rate / 2;
                 area = new double[] { cx - hw, cy - hh, cx + hw, cy + hh };
             }
-            int compare = LprInt(compareAreaSize, LprThreshold(settingData, 10919, 120));
+            int compare = LprInt(compareAreaSize, LprThreshold(settingData, 10071, 120));
             List<LprResultInfo> list = new List<LprResultInfo>();
             foreach (string line in File.ReadAllLines(path))
             {
@@ -232,6 +234,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                     Plate_Width = width.ToString("0"),
                     Ppm = (0 < compare ? width * 100 / compare : 0).ToString("0"),
                     JpegSavePath = v[10],
+                    PlateCountID = Path.GetFileNameWithoutExtension(v[10]),     // 車両の ID: 機器の認識の番号(スナップショットの名前)
                     Detected = 0 < v[5].Length,
                 });
             }
