@@ -57,6 +57,19 @@ INSERT INTO t_deviceproperty_id VALUES (89, 'DeviceProperty::VERSION', 1);
 INSERT INTO t_initialdata VALUES (1, 89, '', 0);
 INSERT INTO t_initialdata VALUES (2, 89, '', 0);
 INSERT INTO t_initialdata VALUES (3, 89, '', 0);
+-- The extension software card's title, serial number and MPR ID (CAM_TITLE above, SerialNo, MPRID, which a set-data
+-- request writes): empty until then, so the card shows a camera not yet read. An initial value raises no change flag.
+INSERT INTO t_deviceproperty_id VALUES (57, 'DeviceProperty::SerialNo', 1);
+INSERT INTO t_deviceproperty_id VALUES (58, 'DeviceProperty::MPRID', 1);
+INSERT INTO t_initialdata VALUES (1, 1, '', 0);
+INSERT INTO t_initialdata VALUES (1, 57, '', 0);
+INSERT INTO t_initialdata VALUES (1, 58, '', 0);
+INSERT INTO t_initialdata VALUES (2, 1, '', 0);
+INSERT INTO t_initialdata VALUES (2, 57, '', 0);
+INSERT INTO t_initialdata VALUES (2, 58, '', 0);
+INSERT INTO t_initialdata VALUES (3, 1, '', 0);
+INSERT INTO t_initialdata VALUES (3, 57, '', 0);
+INSERT INTO t_initialdata VALUES (3, 58, '', 0);
 INSERT INTO t_setdata_item_get VALUES (1, 'cam_title', 'NONE', '', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::Off', '0', 0);
 INSERT INTO t_setdata_item_get VALUES (2, 'back_light', 'eOnOffKinds::On', '1', 0);

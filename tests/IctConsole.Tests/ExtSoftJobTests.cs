@@ -92,6 +92,10 @@ namespace IctConsole.Tests
             using (StandIn cam = new StandIn())
             {
                 MainModel tool = KmsDeviceList(cam, false);
+                // the card (10225) of the list's camera before any set-data request: its serial number and title empty, not a change to send
+                ExtSoftwareDevData unread = (ExtSoftwareDevData)tool.GetItemData_ExtSoftDevData(1).Single(i => i.ItemID == 10225).Value;
+                Assert.Equal(string.Join(" ", "WV-SFV631L", "127.0.0.1", cam.Device.Mac, "", ""), string.Join(" ", unread.Model, unread.IpAddr, unread.MacAddr, unread.SerialNo, unread.CamTitle));
+                Assert.False(tool.DevDataDic[1].GetValueChangeFlag(DeviceProperty.CAM_TITLE));
                 string package = Path.Combine(StandIn.NewFolder(), "WV-SAE100_v123.ext");
                 File.WriteAllText(package, "package");
                 tool.SetItemData_ExtSoftInstallView(new List<ViewItemData>
