@@ -938,13 +938,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             return last == null ? string.Empty : last.DirectoryName;
         }
 
-        /// <summary>現在の認識結果ファイル(Result.csv)を削除する</summary>
+        /// <summary>現在の認識結果ファイル(Result.csv)と機器の認識(RecogData.txt)を削除する</summary>
         public void DelteResultDataFile()
         {
-            string path = Path.Combine(_currentLprResultPath ?? string.Empty, ResultCsvFileName);
-            if (File.Exists(path))
+            foreach (string path in new[] { ResultCsvFileName, "RecogData.txt" }.Select(name => Path.Combine(_currentLprResultPath ?? string.Empty, name)))
             {
-                File.Delete(path);
+                if (File.Exists(path))
+                {
+                    File.Delete(path);
+                }
             }
         }
 

@@ -92,18 +92,29 @@ namespace IctConsole.Tests
                 Assert.Equal(cam.Device.LprResults.Where(l => l.Split('\t')[6].Length > 0).Select(l => l.Split('\t')[0]), table.Rows.Cast<System.Data.DataRow>().Select(r => r[TORVEZA.Define.DataGridColumnName.VehicleID]));
                 // area 1's vehicles under the list's heading (all of them); a picked one's marks: that plate, in the camera's area
                 List<string> vehicles = (List<string>)tool.GetFullVehicleIDData_NumberCatchConfirmView(1, 1).Single().Value;
-                Func<string, int> marked = pick => ((List<LprResultInfo>)typeof(MainModel).GetMethod("GetEffectAreaData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Invoke(tool, new object[] { pick, 1, null })).Count;
-                Assert.Equal(read.Count(r => r.Area == 1), marked(vehicles[0]));
-                Assert.Equal(1, marked(vehicles[1]));
+                Func<MainModel, string, int> marked = (shown, pick) => ((List<LprResultInfo>)typeof(MainModel).GetMethod("GetEffectAreaData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(shown, new object[] { pick, 1, null })).Count;
+                Assert.Equal(read.Count(r => r.Area == 1), marked(tool, vehicles[0]));
+                Assert.Equal(1, marked(tool, vehicles[1]));
                 bool area1 = false, area2 = false;
                 List<ViewItemData> marks = tool.GetAreaMarkLinePoints_PlatePositionConfirmation(vehicles[1], vehicles[0], false, false, false, false, true, ref area1, ref area2);
                 Assert.True(File.Exists((string)marks[0].Value) && area1 && !area2);
                 Assert.NotEmpty(((List<LprAdviceInfo>)tool.GetAdjustmentAreaAdviceContents_NumberCatchConfirmView("", "", 1).Single().Value)[0].Advice);
                 // from the menu (OpenNumberCatchConfirm(0)): the camera's last result folder; Reset deletes the capture's result
                 Assert.Equal(Path.GetFullPath(folder), tool.GetTheLastResultPath("127.0.0.1_S1131"));
+                // a new start's window from the menu reads that folder: the same vehicles, and a picked one marks its plate
+                MainModel menu = StartDataTests.StartedModel();
+                menu.OptionData.OutputDirPath = tool.OptionData.OutputDirPath;
+                menu.LoadLprResultFile_NumberCatchConfirmView(menu.GetTheLastResultPath());
+                Assert.Equal(vehicles, (List<string>)menu.GetFullVehicleIDData_NumberCatchConfirmView(1).Single().Value);
+                Assert.Equal(1, marked(menu, vehicles[1]));
                 tool.DelteResultDataFile();
                 Assert.False(Load(folder, out list));
+                // Reset, then a capture into the project again: each of the camera's recognitions once
+                int before = cam.Device.LprResults.Count;
+                Capture(tool, () => Load(folder, out list) && list.Count > before);
+                Assert.True(Load(folder, out list));
+                Assert.Equal(cam.Device.LprResults.Select(line => line.Split('\t')[1]), list.Select(r => r.RecogTime));
             }
         }
 

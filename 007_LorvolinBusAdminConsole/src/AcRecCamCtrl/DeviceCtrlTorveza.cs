@@ -149,6 +149,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                     Plate_Width = v[(int)LprResultColumn.Plate_Width],
                     Ppm = v[(int)LprResultColumn.Ppm],
                     JpegSavePath = v[(int)LprResultColumn.JpegSavePath],
+                    PlateCountID = Path.GetFileNameWithoutExtension(v[(int)LprResultColumn.JpegSavePath]),
                     Detected = v[(int)LprResultColumn.FourNumber].Length > 0,
                 });
             }
