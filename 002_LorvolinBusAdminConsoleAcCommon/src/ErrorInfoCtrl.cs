@@ -168,8 +168,8 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			int		nCnt;
 
 			m_errInfoMutex.WaitOne();
+			try{
 			nCnt = m_errInfoArry.Count;
-			m_errInfoMutex.ReleaseMutex();
 
 			if( 0		<=	nIdx &&
 				nCnt	>	nIdx ){
@@ -179,6 +179,9 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon
 			}else{
 				// 情報の格納位置と異なる値が指定された.
 				return false;
+			}
+			}finally{
+				m_errInfoMutex.ReleaseMutex();
 			}
 		}
 		/// <summary>
