@@ -248,14 +248,15 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
                      ret < size;
                      ret++)
                 {
-                    // Post-event rate is not set to prohibited here, only manual, schedule and
-                    // pre-event rates.
+                    // Manual, schedule, pre-event and post-event rates are all set to prohibited.
                     SetValue((int)GetItem.ItemUser1SchCamManualRate,
                              programIdex, ret, (int)CnmIdPropVal.EventRate.PROHIBITION);
                     SetValue((int)GetItem.ItemUser1SchCamScheduleRate,
                              programIdex, ret, (int)CnmIdPropVal.EventRate.PROHIBITION);
                     // Pre-Alt
                     SetValue((int)GetItem.ItemUser1SchCamEvtPreRate,
+                             programIdex, ret, (int)CnmIdPropVal.EventRate.PROHIBITION);
+                    SetValue((int)GetItem.ItemUser1SchCamEvtPostRate,
                              programIdex, ret, (int)CnmIdPropVal.EventRate.PROHIBITION);
                 }
             }
