@@ -504,12 +504,16 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             #region Adjusting the avairbility of valid period of time
             // Checking
             Boolean theTMP = false;
-            // This walks the second dimension of m_schTimeTable (16 tables). The first empty one
-            // is enough to trigger the erase, and the loop then stops.
+            // This walks the second dimension of m_schTimeTable (16 tables). The erase happens
+            // only when every one is empty; the first non-empty one stops the loop.
             for (int tblNo = 0; tblNo < m_schTimeTable.GetLength(1); tblNo++)
             {
                 IsEmptySchTimePeriodTblDisp(index, tblNo, ref theTMP);
-                if (isCheck == theTMP)
+                if (isCheck != theTMP)
+                {
+                    break;
+                }
+                if (tblNo == m_schTimeTable.GetLength(1) - 1)
                 {
                     // Vanishing
                     // Erasing if all of the available time of time range is cleared
