@@ -961,7 +961,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         {
             int i;
 
-            i = 0;
+            i = max;
             if(ss.Length < max) i = ss.Length;
             pt = ss.Substring(0, i);
         }
