@@ -435,7 +435,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         
         public static void ssCharCopy(ref string pt, string ss, int max)
         {
-            int n = 0;
+            int n = max;
 
             if (ss.Length < max)
             {
@@ -922,6 +922,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 		    x4 = ss.Length;
 		    x = ss.IndexOf("UID=",0);
+		    if(x < 0) return null;
 		    x += 4;
 		    x2 = x;
 		    if(x < x4){	
