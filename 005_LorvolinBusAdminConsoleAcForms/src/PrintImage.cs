@@ -133,8 +133,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             if (flagPaperLandScape)
             {
                 // 横向きであるとき
-                pos.Width = (width - intImgHeight) / 2;
-                pos.Height = (height - intImgWidth) / 2;
+                pos.Width = (height - intImgWidth) / 2;
+                pos.Height = (width - intImgHeight) / 2;
                 if (pos.Width < 0) { pos.Width = 0; }
                 if (pos.Height < 0) { pos.Height = 0; }
             }
