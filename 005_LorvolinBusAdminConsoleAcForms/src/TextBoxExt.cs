@@ -187,7 +187,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             try
             {
                 // テキスト以外は処理を行わない
-                if (!Clipboard.ContainsText()) return;
+                if (this.ReadOnly || !Clipboard.ContainsText()) return;
 
                 // 貼り付け文字列を作成
                 string data = string.Empty;
@@ -282,7 +282,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             try
             {
                 // An empty selection writes nothing, so the clipboard keeps its previous contents.
-                if (this.SelectedText.Length == 0) return;
+                if (this.SelectedText.Length == 0 || this.UseSystemPasswordChar || this.PasswordChar != '\0') return;
                 Clipboard.SetText(this.SelectedText);
             }
             // エラー処理
@@ -508,7 +508,7 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 // WM_CHAR carries a character, so the Keys values below compare as characters.
                 // Back and Escape are 8 and 27, while Left, Up, Down, Home and End equal '%', '&',
                 // '(', '$' and '#'. These skip the check only when Shift is up; with Shift down
-                // every character is checked.
+                // every other character is checked. Control characters are never checked.
                 bool shiftChk = false;
                 if ((int)Keys.Shift == (int)(Control.ModifierKeys & Keys.Shift)) shiftChk = true;
 
@@ -526,7 +526,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                         )
                     )) &&
                     // Shiftキー
-                    ((uint)Keys.ShiftKey != (ushort)m.WParam)
+                    ((uint)Keys.ShiftKey != (ushort)m.WParam) &&
+                    !char.IsControl((char)m.WParam)
                    )
                 {
                     // 入力チェック
