@@ -160,6 +160,11 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             // Also drops the node's image, so the dictionary keeps no removed node.
             m_treeImageList.Remove(removeTarget);
+            foreach (object key in new ArrayList(m_nodeHash.Keys))
+            {
+                if (m_nodeHash[key] == removeTarget)
+                    m_nodeHash.Remove(key);
+            }
             Nodes.Remove(removeTarget);
         }
 
