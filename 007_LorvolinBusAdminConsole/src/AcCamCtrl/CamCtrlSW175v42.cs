@@ -78,8 +78,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
             {
                 Directory.CreateDirectory(viewingDataPath);
             }
-            // The setdata is decoded as UTF-8 here, while UploadPropertyS2 decodes the same data
-            // as ASCII.
+            // The setdata is decoded as UTF-8 here, as UploadPropertyS2 decodes the same data.
             setdataText = Encoding.UTF8.GetString(body);
             new DiffControl().SaveCGIFile(setdataText, viewingDataPath, strWinSaveFileName);
             return returnCode;
@@ -146,7 +145,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 setdataText = string.Empty;
                 // The merge flag 1 is passed unchanged to the setdata upload.
                 long mergeFlg = 1L;
-                setdataText = Encoding.ASCII.GetString(setdata);
+                setdataText = Encoding.UTF8.GetString(setdata);
                 // Sends back the setdata read before the upload, with no network info, after the
                 // camera has restarted with the new file.
                 result = this.UploadSetdata3(iPAddr, setdataText, camNetworkInfo, mergeFlg);
