@@ -72,8 +72,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             bool toThreeMega = IsCaptureModeSwitchedTo(eImageCaptureMode.Image3MegaPixel_30fps, captureMode, beforeMode, errlist);
 
             // Indexes from 0 to smallMax form the group of smaller sizes; the H.264 streams are
-            // forced to 6 only when they sit in the larger group (8 to 12 for stream 1, 9 to 12
-            // for stream 2) or the mode just switched to 2 megapixel.
+            // forced to 6 only when they sit in the larger group (8 to 12 for stream 1 and
+            // stream 2) or the mode just switched to 2 megapixel.
             if (IsInRange(jpegValue, 0, smallMax))
             {
                 JpegResolutionChange(jpegProperty, ref errlist);
@@ -84,7 +84,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // The frame rate is rechecked after the stream 1 resolution is set and before
                 // stream 2 is adjusted.
                 H264Framerate1AutoChange(ref errlist);
-                if (toTwoMega || IsInRange(h264Res2, 9, 12))
+                if (toTwoMega || IsInRange(h264Res2, 8, 12))
                 {
                     H264Resolution2AutoChange(6, ref errlist);
                 }
