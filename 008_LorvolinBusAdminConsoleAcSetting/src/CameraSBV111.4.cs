@@ -27,8 +27,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             ref Dictionary<CameraBase.DeviceProperty, int> errlist)
         {
             // Candidate lists for the three codecs, all null until a 4:3-mode branch below fills
-            // them. Outside 4:3 capture mode they stay null and the second switch is handed null
-            // lists.
+            // them. Outside 4:3 capture mode no table applies and nothing is moved.
             List<int> jpegSumList4_3 = null;
             List<int> jpeg2SumList4_3 = null;
             List<int> jpeg3SumList4_3 = null;
@@ -123,6 +122,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         jpeg2SumList4_3 = this.m_JpegResolutionChange_13M_16_9[CameraBase.DeviceProperty.Jpeg2Resolution];
                     }
                 }
+            }
+            else
+            {
+                return;
             }
 
             // Each case keeps the changed codec fixed and moves the other two. A replacement is
@@ -638,7 +641,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     if (CHANGED == this.GetValueChangeFlag(CameraBase.DeviceProperty.JpegResolution))
                     {
                         // Only the first changed property in this order is read. The rest stay
-                        // Unknown, and Unknown is treated as 4:3 by the check below.
+                        // Unknown; the check below treats Unknown as 4:3 only when none was read.
                         this.GetItemValue(CameraBase.DeviceProperty.JpegResolution, ref jpegVal);
                     }
                     else if (CHANGED == this.GetValueChangeFlag(CameraBase.DeviceProperty.Jpeg2Resolution))
@@ -664,13 +667,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         || ((eJpegResolution)jpegVal == eJpegResolution.JpegResolution640x480)
                         || ((eJpegResolution)jpegVal == eJpegResolution.JpegResolution400x300)
                         || ((eJpegResolution)jpegVal == eJpegResolution.JpegResolution320x240)
-                        || ((eJpegResolution)jpegVal == eJpegResolution.Unknown)
+                        || (((eJpegResolution)jpegVal == eJpegResolution.Unknown) && ((eH264Resolution)h264Val == eH264Resolution.Unknown))
                         || ((eH264Resolution)h264Val == eH264Resolution.H264Resolution1280x960)
                         || ((eH264Resolution)h264Val == eH264Resolution.H264Resolution800x600)
                         || ((eH264Resolution)h264Val == eH264Resolution.H264Resolution640x480)
                         || ((eH264Resolution)h264Val == eH264Resolution.H264Resolution400x300)
                         || ((eH264Resolution)h264Val == eH264Resolution.H264Resolution320x240)
-                        || ((eH264Resolution)h264Val == eH264Resolution.Unknown))
+                        || (((eH264Resolution)h264Val == eH264Resolution.Unknown) && ((eJpegResolution)jpegVal == eJpegResolution.Unknown)))
                     {
                         //画像取得設定を4:3モードへ変更コマンド生成
                         ret = CreateCGIParm(CameraBase.eCamParamKinds.CamCgiSetDataImageCaptureMode, (int)eImageCaptureMode.Mode4_3, ref buf);
