@@ -371,17 +371,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                     }
                                 }
 
-                                // This rollback restores and reports JpegResolution, not
-                                // Jpeg2Resolution, which was the item the user changed.
+                                // This rollback restores and reports Jpeg2Resolution, which was
+                                // the item the user changed.
                                 if (resolution1 == converted1)
                                 {
                                     // 1枚目の解像度が変更できない行き止まり状態
-                                    chgprev = (int)m_PropertyBeforeValue[(int)CameraBase.DeviceProperty.JpegResolution];
-                                    SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, chgprev);
+                                    chgprev = (int)m_PropertyBeforeValue[(int)CameraBase.DeviceProperty.Jpeg2Resolution];
+                                    SetItemValueFlag(CameraBase.DeviceProperty.Jpeg2Resolution, chgprev);
 
-                                    if (!(errlist.ContainsKey(CameraBase.DeviceProperty.JpegResolution)))
+                                    if (!(errlist.ContainsKey(CameraBase.DeviceProperty.Jpeg2Resolution)))
                                     {
-                                        errlist.Add(CameraBase.DeviceProperty.JpegResolution, 1);
+                                        errlist.Add(CameraBase.DeviceProperty.Jpeg2Resolution, 1);
                                     }
                                     return;
                                 }
