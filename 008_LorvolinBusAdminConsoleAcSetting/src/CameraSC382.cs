@@ -1696,9 +1696,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             // 640×480
             dic = new Dictionary<int, object>();
             // The second table uses keys 11 and 12, which the label lists tie to 1280x960 and
-            // 1600x1200. It sends "320" and "640" for them.
-            dic.Add(11, "320");     // QVGA
-            dic.Add(12, "640");     // VGA
+            // 1600x1200. It sends "1280" and "1600" for them.
+            dic.Add(11, "1280");    // 1.3MP
+            dic.Add(12, "1600");    // 2MP
             this.m_DeviceValTable.Add((int)CameraCgiType.JpegResolution2, dic);
 
             // 800×600
@@ -1735,9 +1735,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // H.264 ch1, ch2共通 640×480
             dic = new Dictionary<int, object>();
-            // Keys 11 and 12 send "320" and "640", the same as the JPEG table.
-            dic.Add(11, "320");     // QVGA
-            dic.Add(12, "640");     // VGA
+            // Keys 11 and 12 send "1280" and "1600", the same as the JPEG table.
+            dic.Add(11, "1280");    // 1.3MP
+            dic.Add(12, "1600");    // 2MP
             this.m_DeviceValTable.Add((int)CameraCgiType.H264Ch1Resolution2, dic);
             this.m_DeviceValTable.Add((int)CameraCgiType.H264Ch2Resolution2, dic);
 
