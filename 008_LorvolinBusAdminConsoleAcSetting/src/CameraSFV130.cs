@@ -67,7 +67,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort3] = "33024";
             
             this.m_PropertyValue[(int)DeviceProperty.H264TransmissionPriority4] = eH264TransmissionPriority.H264TransmissionFrameRate;
-            this.m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = eH264BitRate.H264Rate512kbps;
+            this.m_PropertyValue[(int)DeviceProperty.H264Bandwidth4] = (int)eCameraMenu.H264_512_kbps;
             this.m_PropertyValue[(int)DeviceProperty.H264Quality4] = eH264Quality.H264QualityNormal;
             this.m_PropertyValue[(int)DeviceProperty.H264UnicastImagePort4] = "33034";
             
@@ -318,8 +318,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             lang = new List<LanguageItemInfo>();
             lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000690), (int)eCameraMenu.H264_4096_kbps));
             lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000691), (int)eCameraMenu.H264_1536_kbps));
-            // This bandwidth list is shorter than the other three. It offers 4096, 1536, 32, 16,
-            // 1280, 1152, 896, 768 and 384 kbps only.
+            // This bandwidth list is shorter than the other three. It offers 4096, 1536, 512, 32,
+            // 16, 1280, 1152, 896, 768 and 384 kbps only.
+            lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000693), (int)eCameraMenu.H264_512_kbps));
             lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000642), (int)eCameraMenu.H264_32_kbps));
             lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000643), (int)eCameraMenu.H264_16_kbps));
             lang.Add(new LanguageItemInfo(wordCtrl.GetWord((int)WordingID.WORD_ID_77000694), (int)eCameraMenu.H264_1280_kbps));
