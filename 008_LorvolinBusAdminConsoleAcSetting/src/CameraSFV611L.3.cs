@@ -566,6 +566,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl {
                 textData.CGIName = GetCgiName(eCGIKinds.CamCgiImgMode);
                 textData.CGIParm = CombainCGIParms(data_list);
                 CgiSendTable.Add(textData);
+                data_list = new List<string>();
             }
 
             // EasyIP機器画像送信方式
