@@ -96,6 +96,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 now.CGIParm = CombainCGIParms(paramArray);
 
                 CgiSendTable.Add(now);
+                paramArray = new List<string>();
             }
 
             param = null;
