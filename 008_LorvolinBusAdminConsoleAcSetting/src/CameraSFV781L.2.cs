@@ -1055,7 +1055,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404192), 5 ) );
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404191), 6 ) );
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404195), 7 ) );
-            tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404194), 12 ) );
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404190), 9 ) );
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404189), 10 ) );
             tbl.Add ( new LanguageItemInfo( wordCtrl.GetWord(77404194), 12 ) );
