@@ -1227,10 +1227,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
 					}
-					else if( ImageCaptureMode == eImageCaptureMode.Image2MegaPixel_25fps )
+					else if( ImageCaptureMode == eImageCaptureMode.Image2MegaPixel_25fps || ImageCaptureMode == eImageCaptureMode.Image3MegaPixel_25fps )
 					{
-						// This auto-gain slow-shutter check covers only the 2 MP 25 fps mode. The
-						// 3 MP 25 fps mode gets no slow-shutter check in this auto-gain branch.
+						// This auto-gain slow-shutter check covers both the 2 MP and 3 MP 25 fps
+						// modes.
 						if( LightControlMode == eLightControlMode.OutdoorScene
 							|| LightControlMode == eLightControlMode.ELC )
 						{
