@@ -302,17 +302,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             newjpeg1 = resolutionlist1[i];
                             break;
                         }
-                        // This failure reverts stream 1, not stream 2, and records the error under
-                        // JpegResolution.
+                        // This failure reverts stream 2, the property the user changed, and records
+                        // the error under Jpeg2Resolution.
                         if (newjpeg1 == jpeg1)
                         {
                             // 見つからなかったらエラー処理（前値に戻す）
-                            int backup = (int)m_PropertyBeforeValue[(int)eDeviceProperty.JpegResolution];
-                            SetItemValueFlag(eDeviceProperty.JpegResolution, backup);
+                            int backup = (int)m_PropertyBeforeValue[(int)eDeviceProperty.Jpeg2Resolution];
+                            SetItemValueFlag(eDeviceProperty.Jpeg2Resolution, backup);
 
-                            if (!errlist.ContainsKey(eDeviceProperty.JpegResolution))
+                            if (!errlist.ContainsKey(eDeviceProperty.Jpeg2Resolution))
                             {
-                                errlist.Add(eDeviceProperty.JpegResolution, (int)eChangeInfoCode.Value_Not_Supported);
+                                errlist.Add(eDeviceProperty.Jpeg2Resolution, (int)eChangeInfoCode.Value_Not_Supported);
                             }
                             return;
                         }
