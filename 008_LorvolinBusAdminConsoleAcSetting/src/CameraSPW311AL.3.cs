@@ -1436,10 +1436,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
                             JpegResolutionChange(CameraBase.DeviceProperty.JpegResolution, ref errlist);
 
-                            // Here the value tested is h264B, but the call adjusts stream 1.
-                            // Whether stream 1 is lifted therefore depends on stream 2's index as
+                            // Here the value tested is h264A, and the call adjusts stream 1.
+                            // Whether stream 1 is lifted therefore depends on its own index as
                             // read on entry.
-                            switch (h264B) {
+                            switch (h264A) {
                                 case 0: // "1344×756（16:9）"
                                 case 1: // "960×540（16:9）"
                                 case 2: // "640×360（16:9）"
@@ -1450,7 +1450,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             }
                             H264Framerate1AutoChange(ref errlist);
                             // JPEG解像度を比較して、H264画像解像度2を変更する
-                            switch (h264C) {
+                            switch (h264B) {
                                 case 0: // "1344×756（16:9）"
                                 case 1: // "960×540（16:9）"
                                 case 2: // "640×360（16:9）"
@@ -1460,7 +1460,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                     break;
                             }
                             // JPEG解像度を比較して、H264画像解像度3を変更する
-                            switch (h264D) {
+                            switch (h264C) {
                                 case 0: // 5463 "1344×756（16:9）"	
                                 case 1: // 5464 "960×540（16:9）"
                                 case 2: // 5465 "640×360（16:9）"
