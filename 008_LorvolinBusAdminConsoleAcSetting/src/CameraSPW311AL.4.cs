@@ -275,8 +275,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             }
                             // When JPEG3 cannot be separated, JPEG1 is moved instead, to an entry
                             // distinct from all three current values. If that also fails, the
-                            // error is recorded against JPEG1, not JPEG2, while JPEG2 keeps the
-                            // user's value.
+                            // JPEG2 edit is rolled back and reported.
                             if (jpeg3IndexTmp == jpeg3Index)
                             {
                                 foreach (int item in jpeg1List)
@@ -289,10 +288,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 }
                                 if (jpeg1IndexTmp == jpeg1Index)
                                 {
-                                    jpeg1Index = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
-                                    this.SetItemValueFlag(DeviceProperty.JpegResolution, jpeg1Index);
-                                    if (errlist.ContainsKey(DeviceProperty.JpegResolution) == false)
-                                        errlist.Add(DeviceProperty.JpegResolution, (int)1);
+                                    jpeg2Index = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
+                                    this.SetItemValueFlag(DeviceProperty.Jpeg2Resolution, jpeg2Index);
+                                    if (errlist.ContainsKey(DeviceProperty.Jpeg2Resolution) == false)
+                                        errlist.Add(DeviceProperty.Jpeg2Resolution, (int)1);
                                     return;
                                 }
                                 jpeg1IndexTmp = jpeg1Index;
