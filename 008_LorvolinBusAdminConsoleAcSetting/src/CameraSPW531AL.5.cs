@@ -1293,7 +1293,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 							}
 						}
 					}
-					else if (gImageCaptureMode == eImageCaptureMode.Image2MegaPixel_25fps)
+					else if (gImageCaptureMode == eImageCaptureMode.Image2MegaPixel_25fps ||
+							 gImageCaptureMode == eImageCaptureMode.Image3MegaPixel_25fps)
 					{
 						// 条件５：光制御モードが屋外または標準シャッター３０ｆｐｓ／６０ｆｐｓの場合
 						if (gLightControlMode == eLightControlMode.OutdoorScene ||
