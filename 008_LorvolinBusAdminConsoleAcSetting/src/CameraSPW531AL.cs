@@ -245,8 +245,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
                     // プリセット呼び出し画像
                     case CameraBase.DeviceProperty.JPEG_RESOLUTION_CALL:            // JPEG解像度(プリセット呼出)
-                        // Changing the preset-call resolution starts no check here. Only the
-                        // preset-call update speed is re-checked.
+                        // Changing the preset-call resolution re-checks the update speed through
+                        // the shared speed check.
+                        ret = JpegUpdateImgSpeedPropertyCheck(ref errlist);
                         break;
                     case CameraBase.DeviceProperty.JPEG_MANUAL_QUALITY_CTL_CALL:    // JPEG画質調整(プリセット呼出)
                         break;
