@@ -268,11 +268,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 }
                                 if (newresol == jpeg1resol)
                                 {
-                                    SetItemValueFlag(DeviceProperty.JpegResolution, (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution]);
+                                    SetItemValueFlag(DeviceProperty.Jpeg2Resolution, (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution]);
 
-                                    if (!errlist.ContainsKey(DeviceProperty.JpegResolution))
+                                    if (!errlist.ContainsKey(DeviceProperty.Jpeg2Resolution))
                                     {
-                                        errlist.Add(DeviceProperty.JpegResolution, 1);
+                                        errlist.Add(DeviceProperty.Jpeg2Resolution, 1);
                                     }
                                     break;
                                 }
