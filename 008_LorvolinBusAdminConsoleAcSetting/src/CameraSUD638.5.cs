@@ -1321,8 +1321,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             case 3:
                             case 4:
                             case 5:
-                            case 6:
-                            case 7:
                                 H264Resolution1AutoChange(14, ref errlist);
                                 break;
                         }
@@ -1335,8 +1333,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             case 3:
                             case 4:
                             case 5:
-                            case 6:
-                            case 7:
                                 H264Resolution2AutoChange(14, ref errlist);
                                 break;
                         }
