@@ -124,7 +124,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             //  DeviceProperty.JpegResolution
             list = new List<LanguageItemInfo>();
             // The JPEG resolution values are 1, 3, 4, 9, 10 and 11. CreateCgiTextJPEG chooses
-            // between the 4:3 and 16:9 parameter by the number alone, treating 1, 3, 4, 5 and 7 as
+            // between the 4:3 and 16:9 parameter by the number alone, treating 3, 4, 5, 7 and 10 as
             // 4:3. A value added here must fit that test.
             list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_RESOLUTION16_9_1280), 1));
             list.Add(new LanguageItemInfo(wordCtrl.GetWord(AcWord.WID_CONFIG_RESOLUTION4_3_1280),  3));
@@ -2063,10 +2063,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 {
                     int ret;
                     int resolution = (int)objValue;
-                    // The resolution value chooses the parameter kind. 1, 3, 4, 5 and 7 use the
+                    // The resolution value chooses the parameter kind. 3, 4, 5, 7 and 10 use the
                     // 4:3 form and anything else uses 16:9. For example, 9 gives 16:9 and 3 gives
                     // 4:3.
-                    if (1 != resolution && 3 != resolution && 4 != resolution && 5 != resolution && 7 != resolution)
+                    if (3 != resolution && 4 != resolution && 5 != resolution && 7 != resolution && 10 != resolution)
                     {
                         ret = CreateCGIParm(eCamParamKinds.CamParmJpegResolution16_9, resolution, ref tmpString);
                     }
