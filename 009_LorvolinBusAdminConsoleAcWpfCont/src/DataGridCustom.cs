@@ -1128,9 +1128,10 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl {
                 if (disableStyleCol.Length <= 0
                     || (((int)dataRow[disableStyleCol] & CELLSTYLE_DISABLE) != CELLSTYLE_DISABLE)) {
                     // FilteringUniqueIdList.Count < 0 is never true. Without an active filter
-                    // word, every enabled row is changed; with one, only rows whose int id is in
-                    // the filtered list are changed.
+                    // word or without a unique-id column, every enabled row is changed; with both,
+                    // only rows whose int id is in the filtered list are changed.
                     if (FilteringUniqueIdList == null || FilteringUniqueIdList.Count < 0 ||
+                        String.IsNullOrEmpty(UniqueIdColumnName) ||
                         FilterSetting == null || FilterSetting.FilterWord.Length <= 0 ||
                         FilteringUniqueIdList.Contains((int)dataRow[UniqueIdColumnName])) {
                         dataRow[_checkBoxColumnName] = toChangeChkState;
