@@ -44,6 +44,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         private static void MarksPropertyChangedCallback(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
             var c = (DrawCanvas)d;
+            if (c.Marks == null) { c.Children.Clear(); return; }
             // New marks are appended in Marks order after the children that stay. Contains uses
             // the element's equality, so an element listed twice is added once.
             foreach (var mark in c.Marks) { if (!c.Children.Contains(mark)) { c.Children.Add(mark); } };
