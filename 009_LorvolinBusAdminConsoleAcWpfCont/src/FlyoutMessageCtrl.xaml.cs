@@ -198,6 +198,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 return;
             }
 
+            ctrl.btnControl.Visibility = Visibility.Visible;
             ctrl.btnControl.Content = AcCommon.SharedInstance.Wording.GetWord(msgId);
         }
 
