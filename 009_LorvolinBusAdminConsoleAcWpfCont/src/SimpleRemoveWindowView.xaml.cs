@@ -51,11 +51,12 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
 
         private void SimpleRemoveWindowView_KeyUp(object sender, System.Windows.Input.KeyEventArgs e)
         {
-            // The callback runs only when the event's key state matches the state Keyboard reports
-            // for either Ctrl key.
-            if ((e.KeyStates == System.Windows.Input.Keyboard.GetKeyStates(System.Windows.Input.Key.LeftCtrl)) ||
+            // The callback runs only when the released key is a Ctrl key and the event's key state
+            // matches the state Keyboard reports for either Ctrl key.
+            if (((e.KeyStates == System.Windows.Input.Keyboard.GetKeyStates(System.Windows.Input.Key.LeftCtrl)) ||
                 (e.KeyStates == System.Windows.Input.Keyboard.GetKeyStates(System.Windows.Input.Key.RightCtrl))
-                )
+                ) &&
+                (e.Key == System.Windows.Input.Key.LeftCtrl || e.Key == System.Windows.Input.Key.RightCtrl))
             {
                 if (KeyUpCommand != null)
                 {
