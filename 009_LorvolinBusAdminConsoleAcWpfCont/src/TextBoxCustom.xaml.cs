@@ -185,7 +185,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         {
             try
             {
-                if (!Clipboard.ContainsText())
+                if (IsReadOnly || !Clipboard.ContainsText())
                 {
                     return;
                 }
@@ -280,7 +280,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             try
             {
                 //¥テキスト範囲が０ならなにもしない
-                if (0 == SelectedText.Length)
+                if (IsReadOnly || 0 == SelectedText.Length)
                 {
                     return;
                 }
@@ -342,7 +342,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             //----------------------------------
             //数値
             //----------------------------------
-            if (!retVal && 2 == (2 & InputLimit.InputMode) && !retVal && !shift)
+            if (!retVal && 2 == (2 & InputLimit.InputMode) && !retVal)
             {
                 retVal = IsNumeric(characterCode);
             }
@@ -397,7 +397,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
                 }
                 if (!retVal)
                 {
-                    return characterCode == '.';
+                    retVal = characterCode == '.';
                 }
             }
 
