@@ -639,10 +639,11 @@ namespace Lorvolin.Bus.Asx.Logic.ASDBService
             APLog.Print(method.ReflectedType.Name + "." + method.Name, APLog.LogLevel.Trace, "Start");
 
             Boolean result = false;
+            Lorvolin.Bus.Asx.Logic.Setting.DatabaseMaintenance maintenance = null;
 
             try
             {
-                Lorvolin.Bus.Asx.Logic.Setting.DatabaseMaintenance maintenance = new Lorvolin.Bus.Asx.Logic.Setting.DatabaseMaintenance();
+                maintenance = new Lorvolin.Bus.Asx.Logic.Setting.DatabaseMaintenance();
                 int tmpResult = 0;
                 // 削除バッチ停止
                 tmpResult = maintenance.StopAutoDeleterServerService();
@@ -667,24 +668,10 @@ namespace Lorvolin.Bus.Asx.Logic.ASDBService
 
                 APLog.Print(method.ReflectedType.Name + "." + method.Name, APLog.LogLevel.Trace, "File.Copy(" + copy_DbPath3 + ", " + target_DbPath3 + ", true)");
                 // overwrite is true, so the live database file is replaced by the initial one. If
-                // this throws, the catch skips the restarts below and the stopped services stay
-                // down.
+                // this throws, the restarts in the finally block still run.
                 System.IO.File.Copy(copy_DbPath3, target_DbPath3, true);
                 APLog.Print(method.ReflectedType.Name + "." + method.Name, APLog.LogLevel.Trace, "File.Copy(" + copy_DbPath4 + ", " + target_DbPath4 + ", true)");
                 System.IO.File.Copy(copy_DbPath4, target_DbPath4, true);
-
-                // 削除バッチ復旧
-                tmpResult = maintenance.StartAutoDeleterService();
-                if (tmpResult != 0)
-                {
-                    APLog.PrintEx("AsdbService", APLog.LogLevel.Emergency, "maintenance.StartAutoDeleterService ret=" + tmpResult);
-                }
-                // アラーム受信サービス復旧
-                tmpResult = maintenance.StartLorvolinAlarmReceiverService();
-                if (tmpResult != 0)
-                {
-                    APLog.PrintEx("AsdbService", APLog.LogLevel.Emergency, "maintenance.StartLorvolinAlarmReceiverService ret=" + tmpResult);
-                }
 
             }
             catch (Exception exp)
@@ -692,6 +679,25 @@ namespace Lorvolin.Bus.Asx.Logic.ASDBService
                 // The failure is logged at Emergency level because the log services may still be
                 // stopped at this point.
                 APLog.PrintEx("AsdbService", APLog.LogLevel.Emergency, "ex=" + exp);
+            }
+            finally
+            {
+                if (maintenance != null)
+                {
+                    int tmpResult = 0;
+                    // 削除バッチ復旧
+                    tmpResult = maintenance.StartAutoDeleterService();
+                    if (tmpResult != 0)
+                    {
+                        APLog.PrintEx("AsdbService", APLog.LogLevel.Emergency, "maintenance.StartAutoDeleterService ret=" + tmpResult);
+                    }
+                    // アラーム受信サービス復旧
+                    tmpResult = maintenance.StartLorvolinAlarmReceiverService();
+                    if (tmpResult != 0)
+                    {
+                        APLog.PrintEx("AsdbService", APLog.LogLevel.Emergency, "maintenance.StartLorvolinAlarmReceiverService ret=" + tmpResult);
+                    }
+                }
             }
 
             // The method can return true even when a copy or restart failed, since result is set
