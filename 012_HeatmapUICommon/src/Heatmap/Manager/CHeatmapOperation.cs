@@ -1476,7 +1476,7 @@ namespace Heatmap.Manager
                         ret = this.SetPsApiToCsvFileReg(mode, get_path, local_start_time);
                         if (ret != PsaipResultCode.Ok)
                         {
-                            return PsaipResultCode.Ok;
+                            return ret;
                         }
                         break;
                     case GetPsApiDataState.CsvAndJpeg:
@@ -1489,7 +1489,7 @@ namespace Heatmap.Manager
                         ret = this.SetPsApiToCsvFileReg(mode, get_path, local_start_time);
                         if (ret != PsaipResultCode.Ok)
                         {
-                            return PsaipResultCode.Ok;
+                            return ret;
                         }
                         break;
                     case GetPsApiDataState.LackCsvAndJpeg:
@@ -1548,7 +1548,7 @@ namespace Heatmap.Manager
                             ret = this.SetPsApiToCsvFileReg(mode, get_path, dateTimeSpan.Start, dateTimeSpan);
                             if (ret != PsaipResultCode.Ok)
                             {
-                                return PsaipResultCode.Ok;
+                                return ret;
                             }
                         }
                         break;
@@ -3689,7 +3689,7 @@ namespace Heatmap.Manager
             // once however many gaps it has.
             for (int i = 0; i < deficit_Time.Count; i++)
             {
-                for (int j = 0; j < display_time_list.Count - 1; j++)
+                for (int j = 0; (j == 0 && display_time_list.Count == 1) || j < display_time_list.Count - 1; j++)
                 {
                     if (display_time_list.Count == 1)
                     {
@@ -4254,7 +4254,7 @@ namespace Heatmap.Manager
                     {
                         time = -int.Parse(data[5].Substring(1, 2));
                         minites = -int.Parse(data[5].Substring(4));
-                        timezone_and_dtr.TimeZone = -(time * 60 + minites);
+                        timezone_and_dtr.TimeZone = time * 60 + minites;
                     }
                     else
                     {
