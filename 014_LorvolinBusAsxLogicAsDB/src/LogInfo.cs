@@ -1420,8 +1420,8 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
 
             // The loop relies on logData being ordered newest first. A recovery entry is then met
             // before the fault it closes, and the fault is dropped when CheckLog finds the stored
-            // recovery. If logData is null, the foreach throws.
-            foreach (var log in logData)
+            // recovery. A null logData is treated as empty.
+            foreach (var log in logData ?? new Collection<LogInfoModel>())
             {
                 // Entries whose message or contents match no pair, and every entry of other log
                 // types, stay summarized and are kept, subject only to the date window and the
@@ -1805,6 +1805,8 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
         /// </summary>
         public void AddAlarmLog(List<AlarmLogArgs> alarmLogArgsList)
         {
+            try
+            {
             alarmLogArgsList.ForEach(args =>
             {
                 // Every entry except the last sets isExecLater, so only the final AddAlarmLog call
@@ -1816,6 +1818,14 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
                 AddAlarmLog(args.outbreakTime, args.logContents, args.logEquipmentId, args.logCameraId,
                 args.summerTimesFlag, args.timeZone, args.messageId, args.categoryDiv, args.repFlag, args.cameraOutbreakTime);
             });
+            }
+            catch
+            {
+                isExecLater = false;
+                sqlLogInfoList.ForEach(info => info.Dispose());
+                sqlLogInfoList.Clear();
+                throw;
+            }
         }
 
         /// <summary>
