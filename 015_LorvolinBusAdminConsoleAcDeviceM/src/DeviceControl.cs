@@ -532,6 +532,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDeviceManager
             // their same-subnet address and cameras by their own address.
             for (int i = 0; i < TargetDevInfoCollection.Length; i++)
             {
+                if (null == TargetDevInfoCollection[i].UserSetupProperty)
+                {
+                    continue;
+                }
                 if (0 == TargetDevInfoCollection[i].DeviceType)
                 {
                     propRec = (PropRecorder)TargetDevInfoCollection[i].UserSetupProperty;
@@ -1300,6 +1304,9 @@ namespace Lorvolin.Bus.AdminConsole.AcDeviceManager
             // The mutex must exist before the BOOTP callbacks can call SetAsyncState, so it is
             // created before either side is started.
             m_devResMutex = new Mutex(false, m_cstrDevResMutex);
+            m_CallbackChangeIpResult = callback;
+            // m_bFinished is cleared before either side starts, so an early finish signal is kept.
+            m_bFinished = false;
             int nRet;
             bool ret = true;
             if (0 < RecBootP.GetChangeIpRequestCount())
@@ -1328,9 +1335,6 @@ namespace Lorvolin.Bus.AdminConsole.AcDeviceManager
                     ret = false;
                 }
             }
-            // m_bFinished is cleared here, after both sides have started. A finish signal that
-            // arrives before this line is therefore lost.
-            m_bFinished = false;
             bool bRet = WaitForAsyncRequest();
             if (true == SharedInstance.EnableLog)
             {
@@ -1459,6 +1463,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDeviceManager
         /// <returns>取得結果</returns>
         public int GetPossibleForUseIpAddresses(int nCurPercent, int nPcIpAddr, int nSubnetMask, int nStartHostAddr, int nWantIpAddrCnt, ref int[] nIpNgAddrs)
         {
+            m_bCanceled = false;
             if (0 >= nWantIpAddrCnt)
             {
                 // Returns 3 when zero or fewer addresses are wanted, 1 when cancelled, 17 when the
