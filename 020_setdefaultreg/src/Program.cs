@@ -19,7 +19,7 @@ namespace setdefaultreg {
                     // the values read so far, and every later one stays at its initial default
                     // above.
                     sysdateFormat = (Int32)rKey.GetValue( "DateFormatDefault" );
-                    syslanguage = (string)rKey.GetValue( "LanguageDefault");
+                    syslanguage = (string)rKey.GetValue( "LanguageDefault", syslanguage );
                     systimeFormat = (Int32)rKey.GetValue( "TimeFormatDefault" );
                     sysfullrange = (Int32)rKey.GetValue( "FullrangeDefault" );
                 }
