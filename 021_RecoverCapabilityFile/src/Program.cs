@@ -32,8 +32,10 @@ namespace RecoverCapabilityFile
                 // Move throws if the target still exists, so the original is deleted first.
                 System.IO.File.Move(tmpFile, orgFile);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Console.Error.WriteLine(ex.ToString());
+                Environment.ExitCode = 1;
             }
         }
     }
