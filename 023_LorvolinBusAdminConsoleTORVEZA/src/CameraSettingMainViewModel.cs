@@ -3424,9 +3424,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             // The view model reference is dropped after closing, so a new open always creates a
             // fresh dialog.
-            _progressWindowVM.CloseWindow();
-            _progressWindowVM = null;
-            _owner.IsEnabled = true;
+            if (_owner != null)
+            {
+                _progressWindowVM.CloseWindow();
+                _progressWindowVM = null;
+                _owner.IsEnabled = true;
+            }
         }
 
         #endregion
