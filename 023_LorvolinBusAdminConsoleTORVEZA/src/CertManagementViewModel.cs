@@ -562,6 +562,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 this.RemoveError("Password");
                 this.IsEnableRePassword = true;
             }
+            this.RePasswordValidate();
             CheckStartBtnEnable();
         }
 
