@@ -105,18 +105,19 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // 同期コンテキストを取得
             _context = SynchronizationContext.Current;
 
+            // Set before the send; the callback clears it when the search window
+            // ends.
+            this.IsBusy = true;
+
             // カメラに対してDiscoverの送信
             int ret = _cameraBootP.DetectDevices(detectTime, callbackDetectDevice, null, null);
 
-            // IsBusy stays false when the send fails, so the caller can retry at once.
+            // IsBusy is reset when the send fails, so the caller can retry at once.
             if (_cameraBootP.IsSuccess(ret) == false)
             {
+                this.IsBusy = false;
                 return -1;
             }
-
-            // Set only after the send succeeds; the callback clears it when the search window
-            // ends.
-            this.IsBusy = true;
 
             return 0;
         }
