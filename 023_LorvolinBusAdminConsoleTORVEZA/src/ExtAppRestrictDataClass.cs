@@ -175,8 +175,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     {
                         string[] separator = { "\r\n" };
                         // Every nine-field line of the decrypted text becomes a row. The matching
-                        // check skips index 0, so the first nine-field line of the payload is
-                        // never matched.
+                        // check reads every row, starting at index 0.
                         string[] srcDataLine = decode.Split(separator, StringSplitOptions.None);
                         foreach (string line in srcDataLine)
                         {
@@ -302,11 +301,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             double installAplVerLower = double.NaN;
             double installAplVerUpper = double.NaN;
 
-            // At least two rows are needed, because index 0 is skipped as a title row.
-            if (_AppRestrictDataList != null && 1 < _AppRestrictDataList.Count)
+            // At least one row is needed; the title line is not part of the decrypted table.
+            if (_AppRestrictDataList != null && 0 < _AppRestrictDataList.Count)
             {
-                //先頭はタイトル行
-                for (int index = 1; index < _AppRestrictDataList.Count; index++)
+                //タイトル行は暗号化時に除かれているため先頭から判定
+                for (int index = 0; index < _AppRestrictDataList.Count; index++)
                 {
                     //型番の比較
                     if (_AppRestrictDataList[index].TargetType == devType
