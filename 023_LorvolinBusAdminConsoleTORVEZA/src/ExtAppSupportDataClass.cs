@@ -291,10 +291,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         // An empty or undecryptable table gets no padding and still returns true.
                         if (_firmInfoList.Count > 0)
                         {
-                            // The padding keys continue from the last enumerated key, not the
-                            // largest one. Example: if the keys are 1, 5, 3, the padding tries 4,
-                            // 5, 6; the duplicate 5 makes Add throw, and Load returns false.
-                            int maxKey = _firmInfoList.Last().Key;
+                            // The padding keys continue from the largest key. Example: if the
+                            // keys are 1, 5, 3, the padding uses 6, 7, 8.
+                            int maxKey = _firmInfoList.Keys.Max();
                             for (int i = 0; i < 3; i++)
                             {
                                 // Padding entries have every flag false and WordId int.MinValue,
