@@ -589,8 +589,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
             else
             {
-                // A kind missing from the support list clears the numbers only. The column names
-                // and the text box enable state keep their previous values.
+                // A kind missing from the support list clears the numbers and the column names,
+                // and disables the text boxes.
                 ExtAppSupportData selectData = new ExtAppSupportData();
                 bool ret = _supportAppList.TryGetValue(SelectExtKindId, out selectData);
                 if (ret == false)
@@ -599,6 +599,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     IdNumber = string.Empty;
                     PassNumber = string.Empty;
                     _isInputMode = true;
+                    _selectDevIdNumColName = string.Empty;
+                    _selectDevPassNumColName = string.Empty;
+                    //入力不可
+                    IsEnableNumberTextBox = false;
                     return;
                 }
                 // Only the first device entry of the matching kind is used. If none matches, the
