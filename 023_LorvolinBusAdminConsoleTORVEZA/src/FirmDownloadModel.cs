@@ -22,6 +22,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         private int _terminatCnt;
         private bool _isRecFirmNameAddUX;
         private bool _isCallEnd;
+        private readonly object _terminateLock = new object();
 
         /// <summary>
         /// コンストラクタ
@@ -76,9 +77,38 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // This check covers the case where every device was cancelled, because no completion
             // handler then runs to fire the end callback.
-            if (_terminatCnt >= _devInfoList.Count && _isCallEnd == true)
+            bool callEnd = false;
+            lock (_terminateLock)
             {
-                _isCallEnd = false;
+                if (_terminatCnt >= _devInfoList.Count && _isCallEnd == true)
+                {
+                    _isCallEnd = false;
+                    callEnd = true;
+                }
+            }
+            if (callEnd == true)
+            {
+                CallbackEndProcess.Invoke();
+            }
+        }
+
+        /// <summary>
+        /// 終了した機器を数え、全機器が終了したら一度だけ終了コールバックを呼びます。
+        /// </summary>
+        private void CountTerminated()
+        {
+            bool callEnd = false;
+            lock (_terminateLock)
+            {
+                _terminatCnt++;
+                if (_terminatCnt >= _devInfoList.Count && _isCallEnd == true)
+                {
+                    _isCallEnd = false;
+                    callEnd = true;
+                }
+            }
+            if (callEnd == true)
+            {
                 CallbackEndProcess.Invoke();
             }
         }
@@ -104,7 +134,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // and still counts toward the total.
                     devInfo.Result = DeviceCtrl.MakeDllRetCode(18001, 5059);
                     this.CallbackChangedExecuteState(devInfo);
-                    _terminatCnt++;
+                    lock (_terminateLock)
+                    {
+                        _terminatCnt++;
+                    }
                     this._semaphore.Release();
                     return;
                 }
@@ -122,18 +155,31 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         {
             WebClientCustom webClient = (WebClientCustom)threadParm[(int)eParmFirmDownloadProperty.WebClient];
 
-            //1. ダウンロード元のファームのUrl
-            Uri fileUrl = new Uri(webClient.DevInfo.FirmwarePath1);
+            try
+            {
+                //1. ダウンロード元のファームのUrl
+                Uri fileUrl = new Uri(webClient.DevInfo.FirmwarePath1);
 
-            // FirmUpEnd is reused as the time of the last progress report, which throttles the
-            // progress handler below.
-            webClient.DevInfo.DeviceState = SystemAdmin.eProgressDeviceStates.Processing;
-            webClient.DevInfo.Quantity = 0;
-            webClient.DevInfo.FirmUpEnd = DateTime.Now;
-            CallbackChangedExecuteState(webClient.DevInfo);
+                // FirmUpEnd is reused as the time of the last progress report, which throttles the
+                // progress handler below.
+                webClient.DevInfo.DeviceState = SystemAdmin.eProgressDeviceStates.Processing;
+                webClient.DevInfo.Quantity = 0;
+                webClient.DevInfo.FirmUpEnd = DateTime.Now;
+                CallbackChangedExecuteState(webClient.DevInfo);
 
-            //2.ダウンロード先のファーム
-            webClient.DownloadFileAsync(fileUrl, webClient.DevInfo.FirmwarePath2);
+                //2.ダウンロード先のファーム
+                webClient.DownloadFileAsync(fileUrl, webClient.DevInfo.FirmwarePath2);
+            }
+            catch (Exception ex)
+            {
+                webClient.DevInfo.Quantity = -1;
+                webClient.DevInfo.DeviceState = SystemAdmin.eProgressDeviceStates.Finish;
+                webClient.DevInfo.Message = ex.Message;
+                webClient.DevInfo.Result = DeviceCtrl.MakeDllRetCode(5006, 28043);
+                this.CallbackChangedExecuteState(webClient.DevInfo);
+                this.CountTerminated();
+                this._semaphore.Release();
+            }
         }
 
         /// <summary>
@@ -354,12 +400,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 // Runs on every path, including early returns, so each device counts once and
                 // frees its semaphore slot.
-                _terminatCnt++;
-                if (_terminatCnt >= _devInfoList.Count && _isCallEnd == true)
-                {
-                    _isCallEnd = false;
-                    CallbackEndProcess.Invoke();
-                }
+                this.CountTerminated();
                 this._semaphore.Release();
             }
         }
