@@ -376,33 +376,37 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <returns></returns>
         private bool IsMakeConfirmTask(ref TargetDeviceInfo devInfo, ref bool confirmEnd)
         {
-            // For an idle device, the last non-empty path decides which even flag
-            // (Result2/4/6/8/10) must be set before the device counts as done. An empty string is
-            // checked here, not null.
+            // For an idle device, the last path of the unbroken run of non-empty paths from path 1
+            // decides which even flag (Result2/4/6/8/10) must be set before the device counts as
+            // done. An empty string is checked here, not null.
             if (devInfo.FirmUpdate == false)
             {
-                if (devInfo.FirmwarePath5 != "" )
+                if (devInfo.DeviceState == SystemAdmin.eProgressDeviceStates.Unsupport)
+                {
+                    return false;
+                }
+                if (devInfo.FirmwarePath5 != "" && devInfo.FirmwarePath4 != "" && devInfo.FirmwarePath3 != "" && devInfo.FirmwarePath2 != "" && devInfo.FirmwarePath1 != "")
                 {
                     if(devInfo.Result10 == false)
                     {
                         confirmEnd = false;
                     }
                 }
-                else if( devInfo.FirmwarePath4 != "")
+                else if( devInfo.FirmwarePath4 != "" && devInfo.FirmwarePath3 != "" && devInfo.FirmwarePath2 != "" && devInfo.FirmwarePath1 != "")
                 {
                     if (devInfo.Result8 == false)
                     {
                         confirmEnd = false;
                     }
                 }
-                else if( devInfo.FirmwarePath3 != "")
+                else if( devInfo.FirmwarePath3 != "" && devInfo.FirmwarePath2 != "" && devInfo.FirmwarePath1 != "")
                 {
                     if (devInfo.Result6 == false)
                     {
                         confirmEnd = false;
                     }
                 }
-                else if( devInfo.FirmwarePath2 != "")
+                else if( devInfo.FirmwarePath2 != "" && devInfo.FirmwarePath1 != "")
                 {
                     if (devInfo.Result4 == false)
                     {
@@ -433,26 +437,27 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             //　復帰しているか確認
 
             int fileNum = 0;
-            // Counts the non-empty paths; when the file being confirmed is number fileNum,
-            // FirmwareLastFile is set. Example: with paths 1 and 2 set, fileNum is 2 and
-            // confirming file 2 marks the last file. These Length checks throw if a path is null.
+            // Counts the unbroken run of non-empty paths from path 1, as the files are started;
+            // when the file being confirmed is number fileNum, FirmwareLastFile is set. Example:
+            // with paths 1 and 3 set, fileNum is 1 and confirming file 1 marks the last file.
+            // These Length checks throw if a path is null.
             if(devInfo.FirmwarePath1.Length > 0)
             {
                 fileNum++;
             }
-            if(devInfo.FirmwarePath2.Length > 0)
+            if(devInfo.FirmwarePath2.Length > 0 && fileNum == 1)
             {
                 fileNum++;
             }
-            if(devInfo.FirmwarePath3.Length > 0)
+            if(devInfo.FirmwarePath3.Length > 0 && fileNum == 2)
             {
                 fileNum++;
             }
-            if(devInfo.FirmwarePath4.Length > 0)
+            if(devInfo.FirmwarePath4.Length > 0 && fileNum == 3)
             {
                 fileNum++;
             }
-            if(devInfo.FirmwarePath5.Length > 0)
+            if(devInfo.FirmwarePath5.Length > 0 && fileNum == 4)
             {
                 fileNum++;
             }
