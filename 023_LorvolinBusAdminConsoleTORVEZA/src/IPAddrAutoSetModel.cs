@@ -174,7 +174,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 nEndHostAddr = nStartHostAddr;
                 // In descending mode the batch ends at the start host and never goes below host
                 // START_HOST_ADDR.
-                if (nEndHostAddr < nOnceStdHostNum)
+                if (nEndHostAddr <= nOnceStdHostNum)
                 {
                     nStHostAddr = START_HOST_ADDR;
                 }
@@ -195,6 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 if (protocol.IsSuccess(nRet) == false)
                 {
                     /// 実パケット送信中にエラーになったら、それ以上検索しない
+                    nIpNgAddrs = new int[0];
                     return -1;
                 }
 
@@ -244,6 +245,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 {
                     if (nLimit <= nNumTest)
                     {
+                        Array.Resize(ref nIpNgAddrs, nCopyPos);
                         return -1;
                     }
                     if (nOnceStdHostNum > (nLimit - nNumTest))
@@ -279,7 +281,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         nEndHostAddr = nStHostAddr - 1;
                     }
 
-                    if (nEndHostAddr < nOnceStdHostNum)
+                    if (nEndHostAddr <= nOnceStdHostNum)
                     {
                         nStHostAddr = START_HOST_ADDR;
                     }
