@@ -421,31 +421,30 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <returns>クローンインスタンス</returns>
         public IPDuplicateManager Clone()
         {
-            // Each dictionary is new, but the id lists are the same list objects as in this
-            // instance. Adding an id to or removing one from an existing key in either instance
-            // therefore also shows in the other.
+            // Each dictionary and each id list is new, so adding an id to or removing one from
+            // an existing key in either instance does not show in the other.
             IPDuplicateManager instance = new IPDuplicateManager();
 
             foreach (string item in this.IPDupliData.Keys)
             {
                 // Adding an item to a fresh dictionary in key order cannot hit a duplicate key,
                 // because the source keys are already unique.
-                instance.IPDupliData.Add(item, this.IPDupliData[item]);
+                instance.IPDupliData.Add(item, new List<int>(this.IPDupliData[item]));
             }
 
             foreach (string item in this.IPPCPortDupliData.Keys)
             {
-                instance.IPPCPortDupliData.Add(item, this.IPPCPortDupliData[item]);
+                instance.IPPCPortDupliData.Add(item, new List<int>(this.IPPCPortDupliData[item]));
             }
 
             foreach (string item in this.PORTDupliData.Keys)
             {
-                instance.PORTDupliData.Add(item, this.PORTDupliData[item]);
+                instance.PORTDupliData.Add(item, new List<int>(this.PORTDupliData[item]));
             }
 
             foreach (string item in this.IpAndPortDupliData.Keys)
             {
-                instance.IpAndPortDupliData.Add(item, this.IpAndPortDupliData[item]);
+                instance.IpAndPortDupliData.Add(item, new List<int>(this.IpAndPortDupliData[item]));
             }
 
             return instance;
