@@ -193,8 +193,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 machinelistdata.NwInfo.IpAddr = AcCommon.ConvertIp.ToInt(data[this._colIndex.MachineIpAdr]);
             }
 
-            // The MAC is not checked here; an unformattable value becomes an empty string.
+            // An unformattable MAC becomes an empty string and is reported as invalid.
             machinelistdata.MacAddr = ConvertMacHyphen(data);
+            if (string.IsNullOrEmpty(machinelistdata.MacAddr))
+            {
+                errData.Add(DataColumnName.MachineMacAdr, data[this._colIndex.MachineMacAdr]);
+            }
 
             if (string.IsNullOrEmpty(data[this._colIndex.MachineSubnetMask]) || !IPAddrCheck(string.Empty, data[this._colIndex.MachineSubnetMask], string.Empty, 2))
             {
@@ -342,9 +346,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         {
                             sb.Append("-------------\n");
                             // Reached only for a row with fewer than five cells, so this index may
-                            // fall outside the row; the throw is caught below and the method
-                            // returns 3.
-                            sb.AppendFormat("{0} : {1}\n", _word.Item_MacAddress, bufColumn[_colIndex.MachineMacAdr]);
+                            // fall outside the row; an empty value is logged then.
+                            sb.AppendFormat("{0} : {1}\n", _word.Item_MacAddress, bufColumn.Length > _colIndex.MachineMacAdr ? bufColumn[_colIndex.MachineMacAdr] : string.Empty);
                             sb.AppendFormat("{0}\n", _word.Msg_ErrFileFormat);
                         }
                         else
@@ -401,8 +404,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // 機器の重複チェック
                 //
                 List<string> dupMacAddrList = new List<string>();
-                // Rows whose MAC could not be formatted all hold an empty string and so are
-                // reported as duplicates of one another.
+                // Only rows that passed validation are in the list, so every MAC compared here
+                // was formatted.
                 dupMacAddrList = GetDuplicatedMacAddrList();
                 foreach (string macAddr in dupMacAddrList)
                 {
