@@ -766,6 +766,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 process.StartInfo.Arguments = String.Format("\"{0}\" \"{1}\" \"{2}\"", prmfilePath, onfilePath, SharedInstance.ViewingMode);
                 process.StartInfo.UseShellExecute = true;
                 process.Start();
+                if (!this._dGarsaVikAdvancedSettingsDic.ContainsKey(mac))
+                {
+                    this._dGarsaVikAdvancedSettingsDic.Add(mac, process);
+                }
 
                 // 起動までの時間を稼ぐ
                 int launchWaitCounter = 0;
@@ -783,8 +787,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         break;
                     }
                 }
-                // 30秒経過したらプロセスはキル
-                if (launchWaitCounter > 300)
+                // 10分経過したらプロセスはキル
+                if (launchWaitCounter > 6000)
                 {
                     // 終了
                     process.Kill();
