@@ -90,9 +90,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             {
                 // Closes the currently active window before reopening the confirm view on the
                 // device settings tab. SingleOrDefault returns null when no window is active, and
-                // the Close call needs a window to be found here.
+                // the Close call is then skipped.
                 Window wnd = Application.Current.Windows.OfType<Window>().SingleOrDefault(w => w.IsActive);
-                wnd.Close();
+                wnd?.Close();
                 OpenNumberCatchConfirm(NumberCatchTabInitialize.DeviceSetting);
 
                 return;
