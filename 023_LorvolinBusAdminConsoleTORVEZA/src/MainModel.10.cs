@@ -480,8 +480,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				var devData = DevDataDic[devInfo.Id];
 				devData.GetItemValue(DevSettingData.DeviceProperty.ExtSoftAppInfo, ref device_value);
 				var partnerAppIndex = -1;
-				// device_value is cast without a null check. Stop scanning this device's entries
+				// A device with no extension info is skipped. Stop scanning this device's entries
 				// once one entry makes it a target.
+				if (device_value == null) { continue; }
 				foreach (var devExtInfo in (ExtensionAppInfo[])device_value)
 				{
 					if (isTarget == true)
