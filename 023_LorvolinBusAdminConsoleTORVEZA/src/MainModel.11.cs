@@ -403,11 +403,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             var lists = DevDataSelected.ListLprResultInfo;
             for (int i = 0; i < lists.Count; i++)
             {
+                string jpegSavePath = lists[i].JpegSavePath;
                 if (lists[i].Detected)
                 {
                     // Only detected entries carry an image, so only their relative path is joined
                     // with the folder last loaded.
-                    lists[i].JpegSavePath = _currentLprResultPath + lists[i].JpegSavePath;
+                    jpegSavePath = _currentLprResultPath + lists[i].JpegSavePath;
                 }
                 LprResultInfo wLprResultInfo = new LprResultInfo();
                 wLprResultInfo.Area = lists[i].Area;
@@ -420,7 +421,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 wLprResultInfo.FourNumber = lists[i].FourNumber;
                 wLprResultInfo.InOut = lists[i].InOut;
                 wLprResultInfo.Jpeg = lists[i].Jpeg;
-                wLprResultInfo.JpegSavePath = lists[i].JpegSavePath;
+                wLprResultInfo.JpegSavePath = jpegSavePath;
                 wLprResultInfo.Level_Hi = lists[i].Level_Hi;
                 wLprResultInfo.Level_Lo = lists[i].Level_Lo;
                 wLprResultInfo.MissingCount = lists[i].MissingCount;
@@ -438,7 +439,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 wLprResultInfo.TypeHiragana = lists[i].TypeHiragana;
                 _currentLprResultInfo.Add(wLprResultInfo);
             }
-            return GetResultCsvData_NumberCatchConfirmView(DevDataSelected.ListLprResultInfo);
+            return GetResultCsvData_NumberCatchConfirmView(_currentLprResultInfo);
         }
 
         public List<LprResultInfo> LoadLprResultFile_NumberCatchConfirmView(string filePath)
@@ -497,10 +498,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // touching the stored list.
             for (int i = 0; i < _currentLprResultInfo.Count; i++)
             {
-                if (_currentLprResultInfo[i].Detected)
-                {
-                    _currentLprResultInfo[i].JpegSavePath = _currentLprResultPath + _currentLprResultInfo[i].JpegSavePath;
-                }
                 LprResultInfo wLprResultInfo = new LprResultInfo();
                 wLprResultInfo.Area = _currentLprResultInfo[i].Area;
                 wLprResultInfo.AreaIn = _currentLprResultInfo[i].AreaIn;
