@@ -159,9 +159,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 endIp = startIp;
             }
             // When the end address is 0 the range collapses to the start address. The count is the
-            // difference of the two values after HostToNetworkOrder, taken as unsigned, so an end
-            // address below the start wraps to a very large count; the loop then stops only when
-            // the registration limit is reached.
+            // difference of the two values after HostToNetworkOrder, taken as unsigned. An end
+            // address below the start registers nothing.
+            if ((uint)endIp < (uint)startIp)
+            {
+                return;
+            }
             uint ips = (uint)(endIp - startIp);
 
             DevSettingData devSetBase = null;
