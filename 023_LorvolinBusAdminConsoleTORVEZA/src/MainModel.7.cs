@@ -893,15 +893,16 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         //IP設定対象機器についてのみ一時登録用のインスタンスを作成する
                         if (dispFlg)
                         {
-                            // MODEL_MODE_ENABLE is set to false on the stored instance itself,
-                            // before it is cloned, so the DevDataDic entry changes as well.
-                            devSettingData.SetItemValue(DevSettingData.DeviceProperty.MODEL_MODE_ENABLE, false);
+                            // MODEL_MODE_ENABLE is set to false on the clone only, so the
+                            // DevDataDic entry keeps its value.
+                            DevSettingData tmpClone = devSettingData.Clone();
+                            tmpClone.SetItemValue(DevSettingData.DeviceProperty.MODEL_MODE_ENABLE, false);
                             // チェックを外しておく (IsDoneAllDevIpAddrChanging reads it until the device's send is done)
                             devSettingData.SetItemValue(DevSettingData.DeviceProperty.IPADDRESS_SENT, false);
                             // The temporary dictionary holds a clone, so edits on the IP screens
                             // do not reach DevDataDic directly. A duplicate ID in targetIDList
                             // makes Add throw.
-                            _tmpDevDataDic.Add(devID, devSettingData.Clone());
+                            _tmpDevDataDic.Add(devID, tmpClone);
                         }
                     }                    
                 }
