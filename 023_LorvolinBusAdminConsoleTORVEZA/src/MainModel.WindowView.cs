@@ -58,8 +58,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
         }
 
         /// <summary>
-        /// Rewrites word 11150056 as its current text plus the language's tool message. Each call
-        /// appends again, so calling it twice without reloading the word files repeats the suffix.
+        /// Rewrites word 11150056 as its current text plus the language's tool message. The message
+        /// is appended only when the word does not already end with it, so repeated calls do not
+        /// repeat the suffix.
         /// </summary>
         public string UpdateNewToolVersionNotification() {
             string str = string.Empty;
@@ -81,8 +82,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA {
                     loc_str = _itemValue.ToolMessage_E;
                     break;
             }
-            str = this.GetWord(wordId) + loc_str;
-            this.SetWord(wordId, str);
+            str = this.GetWord(wordId) ?? string.Empty;
+            if (!string.IsNullOrEmpty(loc_str) && !str.EndsWith(loc_str, StringComparison.Ordinal)) {
+                str = str + loc_str;
+                this.SetWord(wordId, str);
+            }
             return loc_str;
         }
 
