@@ -502,8 +502,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 				else
 				{
 					//カメラ登録台数最大以上はスキップ
-					int nowCnt = DevDataDic.Count + _tmpDevDataDic.Count;
-					// The limit counts registered devices plus those already collected in this
+					int nowCnt = DevDataDic.Count + _tmp2DevDataDic.Count;
+					// The limit counts registered devices plus new ones already collected in this
 					// detection. Devices past the limit are skipped without being recorded.
 					if(nowCnt >= _itemValue.CameraRegistMax)
 					{
