@@ -185,8 +185,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // 親メニューだった場合
                     HamburgerMenuItemCollection control = new HamburgerMenuItemCollection();
                     // The toggle happens before the list is rebuilt; the list is always built from
-                    // the full MenuItemList, so other parents' children are filtered only against
-                    // this item.
+                    // the full MenuItemList, so when closing, other parents' children are filtered
+                    // only against this item.
                     item.IsOpen = !item.IsOpen;   // 開閉メニューを逆にする
                     foreach (HamburgerMenuIconItemCustom menuItemAct in this.MenuItemList)
                     {
@@ -208,8 +208,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         }
                         else
                         {
-                            // 開状態の場合はすべて追加
-                            control.Add(menuItemAct);
+                            // 開状態の場合は、閉状態の親メニューに属する子メニュー以外を追加
+                            if (!this.IsChildOfClosedParent(menuItemAct))
+                            {
+                                control.Add(menuItemAct);
+                            }
                         }
                     }
                     this.HamburgerMenuControl.ItemsSource = control;
@@ -225,6 +228,21 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     }
                 }
             }
+        }
+
+        /// <summary> 閉状態の親メニューに属する子メニューか </summary>
+        private bool IsChildOfClosedParent(HamburgerMenuIconItemCustom menuItemAct)
+        {
+            foreach (HamburgerMenuIconItemCustom parent in this.MenuItemList)
+            {
+                if (!parent.IsOpen
+                    && Lorvolin.Bus.AdminConsole.AcWpfControl.NaviMenuDataClass.IsMenuParent(parent.MenuID)
+                    && Lorvolin.Bus.AdminConsole.AcWpfControl.NaviMenuDataClass.IsMenuChild(menuItemAct.MenuID, parent.MenuID))
+                {
+                    return true;
+                }
+            }
+            return false;
         }
 
         //--------------------------------------------------------------------------------
