@@ -219,6 +219,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // Values are copied into this instance so that existing references to it see
                     // the loaded settings.
                     ImportData(data);
+                    return true;
                 }
                 catch (Exception e)
                 {
@@ -244,8 +245,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     return false;
                 }
             }
-            // This is reached both when the file is absent and after a successful load, so the
-            // return value does not tell success from absence.
+            // This is reached only when the file is absent, so the return value tells success
+            // from absence.
             return false;
         }
 
