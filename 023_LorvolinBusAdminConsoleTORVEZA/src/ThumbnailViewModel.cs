@@ -293,8 +293,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     //左矢印ボタンだった場合に右に描画する配置数/2回転したら一番上の配置数/2回転したら一番左行に戻る
                     if(rightButtonFlg == true) 
                     {
-                        // Moving right past the end counts how many slots overflow; with i+k
-                        // compared by greater-than, the slot exactly at Count is not counted.
+                        // Moving right past the end counts how many slots overflow, including
+                        // the slot exactly at Count.
                         if(i + this.DrawImageNum > this.ThumbnailDataList.Count)
                         {
                             indexShiftNum = 0;
@@ -302,7 +302,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             {
                                 for(int k = 0; k < this.DrawImageNum; k++)
                                 {
-                                    if(i + k > this.ThumbnailDataList.Count)
+                                    if(i + k >= this.ThumbnailDataList.Count)
                                     {
                                         indexShiftNum = indexShiftNum + 1;
 
