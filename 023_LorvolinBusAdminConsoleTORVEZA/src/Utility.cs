@@ -385,8 +385,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 case 0x284A:
                     inputLimit.InputMode = (int)InputMode.IMNumeric;
                     inputLimit.NumRangeMode = true;
-                    inputLimit.MinNum = 128;
-                    inputLimit.MaxNum = 12288;
+                    inputLimit.MinNum = 1;
+                    inputLimit.MaxNum = 65535;
                     inputLimit.MaxLength = 5;
                     break;
                 #endregion
