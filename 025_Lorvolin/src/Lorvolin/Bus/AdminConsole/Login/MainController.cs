@@ -173,7 +173,7 @@ namespace Lorvolin.Bus.AdminConsole.Login
 
                 // WaitOne with a zero timeout only tests the mutex and takes it when it is free.
                 // False means another copy of this program holds it.
-                if (hMutexBoot != null || !hMutex.WaitOne(0, false))
+                if (hMutexBoot != null || (!hMutex.WaitOne(0, false) && _mainModel.OptionData.CheckMultipleStartup != 0))
                 {
                     // 先にツールが起動中
                     MessageBoxManager mbm = new MessageBoxManager();
