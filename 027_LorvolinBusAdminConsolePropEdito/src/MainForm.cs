@@ -534,14 +534,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
         /// <summary>
         /// A hand-over other than ND200/ND300 first offers to save, and Cancel keeps the form open
         /// and drops the hand-over. ND200/ND300 are set only by New in Debug mode, after
-        /// SaveEditingData has already run, so they skip the prompt. A plain close with None runs
-        /// no prompt here.
+        /// SaveEditingData has already run, so they skip the prompt. A plain close with None also
+        /// offers to save, and Cancel keeps the form open.
         /// </summary>
         private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (OtherAppIds.AdminNd200 != m_otherApp
-            && OtherAppIds.AdminNd300 != m_otherApp
-            && OtherAppIds.None != m_otherApp)
+            && OtherAppIds.AdminNd300 != m_otherApp)
             {
                 // 編集中のデータを保存するか確認し保存する
                 if (!SaveEditingData())
@@ -668,7 +667,10 @@ namespace Lorvolin.Bus.AdminConsole.PropEditor
 
                         clObjFileIo.PSICTMode = true;
 
-                        SaveAsFile(MainApp.PropRec, clObjFileIo);
+                        if (!SaveAsFile(MainApp.PropRec, clObjFileIo))
+                        {
+                            return false;
+                        }
                     }
                     // ｷｬﾝｾﾙする場合
                     else if (DialogResult.Cancel == result)

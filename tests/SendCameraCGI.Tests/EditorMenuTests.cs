@@ -46,7 +46,11 @@ namespace SendCameraCGI.Tests
             editor.Start();
             Form main = WaitForm<Lorvolin.Bus.AdminConsole.PropEditor.MainForm>();
             Assert.Equal("ND400", Editor.DevInfo.ModelString);
-            main.Invoke(new Action(() => main.Close()));
+            // Closing offers to save to the default file; No ends the editor.
+            main.BeginInvoke(new Action(() => main.Close()));
+            Form box = null;
+            Assert.True(SpinWait.SpinUntil(() => (box = ToolHost.OpenForms().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && f.Visible)) != null, 30000), "no save prompt");
+            box.Invoke(new Action(() => box.Controls.OfType<Button>().First(b => b.Text == "No").PerformClick()));
             Assert.True(editor.Join(30000), "the editor did not end: " + string.Join(" | ", ToolHost.OpenForms().Select(f => f.GetType().Name + ":" + ToolHost.MessageText(f))));
         }
     }
