@@ -23,6 +23,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             int[] termArray = new int[1];
             int[] prePeriodArray = new int[1];
             int[] postPeriodArray = new int[1];
+            int[] faceRecCheckArray = new int[1];
+            int[] faceRecTermArray = new int[1];
+            int[] faceRecPrePeriodArray = new int[1];
+            int[] sirenCheckArray = new int[1];
+            int[] sirenTermArray = new int[1];
+            int[] sirenPrePeriodArray = new int[1];
             int[] privacyCamArray = new int[1];
             int i;
             int intVal;
@@ -300,28 +306,28 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
                     case 193:
                         aiFaceDetectRecFlag = true;
-                        checkAlmArray = new int[Define.RecCamNum];
+                        faceRecCheckArray = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            checkAlmArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            faceRecCheckArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         // The full list length is written, so the list count decides how many
                         // slots are set. Slots past the end are left unchanged.
                         break;
 
                     case 194:
-                        termArray = new int[Define.RecCamNum];
+                        faceRecTermArray = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            termArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            faceRecTermArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         break;
 
                     case 195:
-                        prePeriodArray = new int[Define.RecCamNum];
+                        faceRecPrePeriodArray = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            prePeriodArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            faceRecPrePeriodArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         break;
 
@@ -334,26 +340,26 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
 
                     case 202:
                         aiFaceDetectSirenFlag = true;
-                        checkAlmArray = new int[128];
+                        sirenCheckArray = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            checkAlmArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            sirenCheckArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         break;
 
                     case 203:
-                        termArray = new int[128];
+                        sirenTermArray = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            termArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            sirenTermArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         break;
 
                     case 204:
-                        prePeriodArray = new int[128];
+                        sirenPrePeriodArray = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            prePeriodArray[i] = ((int[])pageDataDTRow.Value)[i];
+                            sirenPrePeriodArray[i] = ((int[])pageDataDTRow.Value)[i];
                         }
                         break;
 
@@ -1343,6 +1349,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // because no post-period row feeds this group.
             if (aiFaceDetectRecFlag)
             {
+                checkAlmArray = faceRecCheckArray;
+                termArray = faceRecTermArray;
+                prePeriodArray = faceRecPrePeriodArray;
                 for (i = 0; i < Define.RecCamNum; i++)
                 {
                     if (checkAlmArray[i] == 0)
@@ -1393,6 +1402,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // entries.
             if (aiFaceDetectSirenFlag)
             {
+                checkAlmArray = sirenCheckArray;
+                termArray = sirenTermArray;
+                prePeriodArray = sirenPrePeriodArray;
                 for (i = 0; i < 128; i++)
                 {
                     if (checkAlmArray[i] == 0)
