@@ -22,6 +22,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
 
         #endregion Properties
 
+        private Point tls12Origin;
+        private Point tls13Origin;
+
         #region Constructors
 
         public PageExtensionSecurityView()
@@ -29,6 +32,8 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             // Must run first. SetCtrlColors in InitializeView walks Controls, which stays empty
             // until the designer code adds the panels.
             this.InitializeComponent();
+            this.tls12Origin = this.chk_TLS12.Location;
+            this.tls13Origin = this.chk_TLS13.Location;
             this.InitializeView();
         }
 
@@ -51,6 +56,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
         /// </summary>
         protected override void SetPageData()
         {
+            bool hasTls11 = false;
             foreach (PageDataDS.PageDataDTRow row in this.PageDataDS.PageDataDT.Rows)
             {
                 switch (row.ItemID)
@@ -75,6 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                     #endregion
                     #region TLS1.1
                     case (int)ENItems.TLS1_1:
+                        hasTls11 = true;
                         this.chk_TLS11.Text = row.Title;
                         this.SetCheckBoxData(ref this.chk_TLS11, row);
                         break;
@@ -101,10 +108,17 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             }
 
             // Moves TLS 1.3 into TLS 1.2's place and TLS 1.2 into TLS 1.1's place. The order
-            // matters: TLS 1.2's position is read before it is overwritten. This runs after the
-            // loop whatever rows were present.
-            this.chk_TLS13.Location = new System.Drawing.Point(chk_TLS12.Location.X, chk_TLS12.Location.Y);
-            this.chk_TLS12.Location = new System.Drawing.Point(chk_TLS11.Location.X, chk_TLS11.Location.Y);
+            // matters: TLS 1.2's position is read before it is overwritten. This runs only when
+            // no TLS 1.1 row was present, and TLS 1.1 is then hidden; otherwise the designer
+            // positions are restored.
+            this.chk_TLS13.Location = this.tls13Origin;
+            this.chk_TLS12.Location = this.tls12Origin;
+            this.chk_TLS11.Visible = hasTls11;
+            if (!hasTls11)
+            {
+                this.chk_TLS13.Location = new System.Drawing.Point(chk_TLS12.Location.X, chk_TLS12.Location.Y);
+                this.chk_TLS12.Location = new System.Drawing.Point(chk_TLS11.Location.X, chk_TLS11.Location.Y);
+            }
         }
 
         /// <summary>
