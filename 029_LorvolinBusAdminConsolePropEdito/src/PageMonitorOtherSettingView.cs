@@ -489,6 +489,16 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                             dr.Value = 0;
                         }
                         break;
+                    case 317:
+                        if (chk_AlaemChangeScreen.Checked)
+                        {
+                            dr.Value = 1;
+                        }
+                        else
+                        {
+                            dr.Value = 0;
+                        }
+                        break;
                     default:
                         break;
                 }
