@@ -541,7 +541,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                 //--------
                 // 非表示
                 lbl_NWPc_Title.Visible = false;
-                pnl_NWPc_SubNet.Visible = false;
+                pnl_NWPc_IPAddr.Visible = false;
 
                 pnl_NWPc_SubNet.Visible = false;
                 pnl_NWPc_LinkSpeed.Visible = false;
