@@ -213,9 +213,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                         // The whole 588 row is kept in rowData.
                         rowData = row;
 
-                        // The value must be a List<int> with at least four entries, one per
-                        // terminal. Fewer entries throw when indexed.
-                        List<int> val = (List<int>)row.Value;
+                        // The value must be a list or array of int with at least four entries, one
+                        // per terminal. Fewer entries throw when indexed.
+                        IList<int> val = (IList<int>)row.Value;
 
                         lbl_GeneralpurposeIOterminalSet.Text = row.Title;
 
@@ -404,9 +404,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                 pnl_Generalpurpose4.Visible = false;
                 pnl_Note.Visible = false;
 
-                // Without the I/O block, the display mode row takes the PoE row's Y directly
-                // instead of continuing from y.
-                pnl_WebBrowserDispMode.Location = new Point(pnl_WebBrowserDispMode.Location.X, pnl_PoeSupErrDetect.Location.Y);
+                // Without the I/O block, the display mode row continues from y.
+                y = y + h + m;
+                pnl_WebBrowserDispMode.Location = new Point(pnl_WebBrowserDispMode.Location.X, y);
 
                 // The resolution row is always placed one slot below display mode here, and y is
                 // left at that slot.
