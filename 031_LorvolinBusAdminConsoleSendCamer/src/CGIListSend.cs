@@ -155,7 +155,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         {
             // Start browsing in the folder of the current list file. When the path has no folder
             // part, or that folder no longer exists, fall back to the desktop.
-            var folderPath = Path.GetDirectoryName(CGIListPath);
+            var folderPath = String.IsNullOrEmpty(CGIListPath) ? null : Path.GetDirectoryName(CGIListPath);
 
             if (String.IsNullOrEmpty(folderPath))
             {
