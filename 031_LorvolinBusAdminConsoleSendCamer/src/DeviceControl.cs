@@ -216,6 +216,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 nSearchTime = SearchDeviceTime;
             }
 
+            MainApp.DeviceControl.m_bFinished = false;
+
             //カメラIP再設定
             if (0 < MainApp.DeviceControl.CamBootP.GetChangeIpRequestCount())
             {
@@ -223,10 +225,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 if (!MainApp.DeviceControl.CamBootP.IsSuccess(nSCSRet))
                 {
                     MainApp.ErrorInfo.Add((int)MSG_ID.CAM_CHANGE_IP, nSCSRet);      //エラー出力
+                    MainApp.DeviceControl.m_bFinished = true;
                 }
             }
 
-            MainApp.DeviceControl.m_bFinished = false;
             if (CmnApp.EnableLogging)
             {
                 CmnApp.AppLog.Write("\t Wait for end of change ip thread of all ...");
