@@ -124,6 +124,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 new ProtocolBootP.DelegateCallbackDetectDevice(CallbackDetectDeviceCamera),
                 new ProtocolBootP.DelegateCallbackDetectDeviceProgress(CallbackDetectDeviceProgress),
                 this);
+            if (0 != nRet)
+            {
+                MainApp.MainForm.ShowErrMsg((int)eErrMsg.msgErrDisableDetectDevice, (int)eErrMsg.ErrorTitleDetectionFailureCamera2);
+                return;
+            }
 
             CmnMainForm mainForm = MainApp.MainForm as CmnMainForm;
             // The progress form is shown after DetectDevices returns. Its range of 0 to 10000 is
@@ -1052,16 +1057,17 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 pingTargetInfoList = new List<TargetDeviceInfo>();
                 TargetDeviceInfo retryAuthTarget = null;
                 // There is at most one row per responder. authInfo[k] holds the user name and
-                // password stored for the k-th device added to Devices.
+                // password for the k-th device in the enumeration order of Devices.
                 string[,] authInfo = new string[pingTarget.Length, 2];
+                Hashtable authByMac = new Hashtable();
                 int cntSuccess = 0;
                 int i1 = 0;
 
                 TargetDeviceInfo authTarget = null;
                 System.Collections.Generic.List<TargetDeviceInfo> targetInfoList = new System.Collections.Generic.List<TargetDeviceInfo>();
 
-                // Forbidden targets from the previous round are carried into this round's list, so
-                // they are passed to ResolveUserAuthOutSegStart again.
+                // Forbidden targets still pending from the previous round are carried into this
+                // round's list; the list is emptied once ResolveUserAuthOutSegStart has finished.
                 if ((null != retryAuthArrayTmp) && (0 != retryAuthArrayTmp.Length))
                 {
                     targetInfoList.AddRange(retryAuthArrayTmp);
@@ -1150,6 +1156,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             if (!Devices.ContainsKey(devInfo[i1].mac))
                             {
                                 Devices.Add(devInfo[i1].mac, detDevInfo);
+                                authByMac.Add(devInfo[i1].mac, new string[] { authTarget.UserName, authTarget.Password });
                                 authInfo[cntSuccess,0] = authTarget.UserName;
                                 authInfo[cntSuccess,1] = authTarget.Password;
                                 cntSuccess++;
@@ -1166,6 +1173,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
                 // Registration happens before this round's retry lists are acted on, so devices
                 // found now are in the table before authentication starts.
+                int authRow = 0;
+                foreach (DictionaryEntry entAuth in Devices)
+                {
+                    string[] authPair = (string[])authByMac[entAuth.Key];
+                    authInfo[authRow, 0] = authPair[0];
+                    authInfo[authRow, 1] = authPair[1];
+                    authRow++;
+                }
                 DetectDeviceInfoAllGetOutSeg(Devices, authInfo);
 
                 // retryAuthArray feeds the re-search dialog and becomes the next round's targets.
@@ -1210,6 +1225,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         // 完了待ち
                         System.Threading.Thread.Sleep(100);
                     }
+                    retryAuthArrayTmp = new TargetDeviceInfo[0];
                 }
                 
                 // 再検索対象がある場合は、再検索画面を表示する
@@ -1838,9 +1854,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             if (m_DetectCamera.ContainsKey(id))
             {
-                m_DetectCamera.Remove(id);
                 // 構造体 機種設定
-                if (MainApp.CameraModel.GetDeviceClass(modelno, devType, ref newCamera))
+                if (!MainApp.CameraModel.GetDeviceClass(modelno, devType, ref newCamera))
+                {
+                    return false;
+                }
+                m_DetectCamera.Remove(id);
                 {
                     // The replacement starts from PropertyValueInit, with only DeviceID carried
                     // over; all detected values of the old entry are dropped.
