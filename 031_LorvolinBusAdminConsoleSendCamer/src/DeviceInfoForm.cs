@@ -432,7 +432,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                                         break;
                                     }
                                     int value;
-                                    if (!int.TryParse(octetStr[octetCount], out value))
+                                    if (!int.TryParse(octetStr[octetCount], out value) || value > 255)
                                     {
                                         bErr = true;
                                         break;
@@ -454,7 +454,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                                     {
                                         //レンジ指定なし
                                         int value;
-                                        if (!int.TryParse(octetStr[octetCount], out value))
+                                        if (!int.TryParse(octetStr[octetCount], out value) || value > 255)
                                         {
                                             bErr = true;
                                             break;
