@@ -1739,21 +1739,21 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 object beforeDeviceIp = string.Empty;
                 this.m_CameraList[this.Index].GetItemBeforeValue(CameraBase.DeviceProperty.IpAddress, ref beforeDeviceIp);
-                m_IpAddrInfo.IpAddr = ConvertIp.ToInt((string)beforeDeviceIp);
+                nChangeIpInfo.IpAddr = ConvertIp.ToInt((string)beforeDeviceIp);
                 m_CameraList[Index].SetItemValueFlag(CameraBase.DeviceProperty.IpAddress, (string)beforeDeviceIp);
 				// 変更フラグのクリア
                 m_CameraList[Index].ClearValueChangeFlag(CameraBase.DeviceProperty.IpAddress);
 
                 object beforeSubnetMask = string.Empty;
                 this.m_CameraList[this.Index].GetItemBeforeValue(CameraBase.DeviceProperty.SubnetMask, ref beforeSubnetMask);
-                m_IpAddrInfo.SubnetIpAddr = ConvertIp.ToInt((string)beforeSubnetMask);
+                nChangeIpInfo.SubnetIpAddr = ConvertIp.ToInt((string)beforeSubnetMask);
                 m_CameraList[Index].SetItemValueFlag(CameraBase.DeviceProperty.SubnetMask, (string)beforeSubnetMask);
                 m_CameraList[Index].ClearValueChangeFlag(CameraBase.DeviceProperty.SubnetMask);
                 m_SubnetMaskCopy = string.Empty;
 
                 object beforeDefaultGateway = string.Empty;
                 this.m_CameraList[this.Index].GetItemBeforeValue(CameraBase.DeviceProperty.DefaultGateway, ref beforeDefaultGateway);
-                m_IpAddrInfo.GatewayIpAddr = ConvertIp.ToInt((string)beforeDefaultGateway);
+                nChangeIpInfo.GatewayIpAddr = ConvertIp.ToInt((string)beforeDefaultGateway);
                 m_CameraList[Index].SetItemValueFlag(CameraBase.DeviceProperty.DefaultGateway, (string)beforeDefaultGateway);
                 m_CameraList[Index].ClearValueChangeFlag(CameraBase.DeviceProperty.DefaultGateway);
                 m_GatewayCopy = string.Empty;
