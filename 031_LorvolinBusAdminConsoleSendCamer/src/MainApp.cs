@@ -166,6 +166,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             // WaitOne below, once the dictionary is loaded so the duplicate-launch message can be
             // worded; it is closed in the finally after Application.Run returns.
             System.Threading.Mutex mutex = new Mutex(false, "LORVOLIN_SEND_CAMERA_CGI_MAIN");
+            bool bWordLoaded = false;
             bool ownMutex = false;
             MainApp mainApp = new MainApp();
 
@@ -314,6 +315,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 SharedInstance.Wording = new WordingCtrl();
                 // word dictionary environment preparation
                 SetupWordEnvironment((int)SharedInstance.Language, Path.Combine(SharedInstance.DataPath, STR_WORD_FILE));
+                bWordLoaded = true;
 
                 // ツールバージョン情報
                 SharedInstance.ToolVersionHdr = SharedInstance.Wording.GetWord((int)eWordIDs.HdrAdminConsoleVersion);
@@ -485,6 +487,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 else if((int)eRET.ErrIsNotParentProcess == exp.ErrorCode)
                 {
                     MessageBox.Show(CmnApp.WordCtrl.GetWord((int)eWordIDs.msgErrLaunchApp), CmnApp.WordCtrl.GetWord((int)eWordIDs.lblStartupError), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+                else if((int)eRET.ErrXmlOpen == exp.ErrorCode && !bWordLoaded)
+                {
+                    MessageBox.Show("Could not load the configuration file.");
                 }
                 else if((int)eRET.ErrXmlOpen == exp.ErrorCode)
                 {
