@@ -251,6 +251,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     camera.SetItemValue(CameraBase.DevicePropertyCh.Check, obj, ConvertChNo_UItoCameraBase(num4));
                 }
             }
+            else
+            {
+                dataGridView1.EndEdit();
+                return;
+            }
             // num counts the checked rows after the toggle, and num2 counts the other rows that
             // now match the clicked row. Example: 3 rows, 2 checked, the third gets checked. Then
             // num2 = 2 = count - 1, so the state is 1 (all on) and num is 3.
