@@ -114,6 +114,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 				MainApp.MyGatewayAddr = nwInfo[MainApp.NicNo].GatewayAddress;
 
 				MainApp.DeviceControl = new DeviceControl(MainApp.NicNo);
+				MainApp.DeviceControl.SearchDeviceTime = this.m_SearchDeviceTime * MilliSecondsPerSecond;
 				int temp = MainApp.DeviceDetect.SearchDeviceTime;
 				MainApp.DeviceDetect = new DeviceDetect(MainApp.NicNo);
 				// A new DeviceDetect starts with its own search time, so the previous value is
