@@ -519,7 +519,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
 
 			// DataGridViewの範囲から出たとき
-			if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.V) == Keys.V)
+			if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.V)
 			{							// ペースト
 				if(dataGridView1.CurrentCell.ReadOnly == false)
 				{
@@ -539,7 +539,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 					}
 				}
 			}
-			else if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.C) == Keys.C)
+			else if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.C)
 			{							// コピー
 				if(dataGridView1.CurrentCell.Value != null)
 				{
@@ -548,7 +548,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     Clipboard.SetDataObject(st, true);
                 }
 			}
-			else if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.X) == Keys.X)
+			else if((keyData & Keys.Control) == Keys.Control && (keyData & Keys.KeyCode) == Keys.X)
 			{							// カット
 				if(dataGridView1.CurrentCell.ReadOnly == false)
 				{
