@@ -38,13 +38,13 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 // セル以外を選択時の範囲チェック用
                 var isValid_column = false;
                 var isValid_row = false;
-                // Both checks start above index 0. A click in column 0 or row 0 still shows the
+                // Both checks start at index 0. A click outside the cells still shows the
                 // menu but leaves the current cell unchanged.
-                if (0 < e.ColumnIndex && e.ColumnIndex < dataGridView1.ColumnCount)
+                if (0 <= e.ColumnIndex && e.ColumnIndex < dataGridView1.ColumnCount)
                 {
                     isValid_column = true;
                 }
-                if (0 < e.RowIndex && e.RowIndex <  dataGridView1.RowCount)
+                if (0 <= e.RowIndex && e.RowIndex <  dataGridView1.RowCount)
                 {
                     isValid_row = true;
                 }
