@@ -29,8 +29,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             if (null == cameralist || cameralist.Length == 0)
                 return cameraInfo;
             cameraInfo = new TargetDeviceInfo[cameralist.Length];
-            // changeValue, devType and devModel are declared outside the loop, so each camera
-            // starts from whatever the previous read left in them; nothing resets them per camera.
+            // changeValue, devType and devModel are declared outside the loop; changeValue starts
+            // from whatever the previous read left in it, and ChangeModelNo sets devType and
+            // devModel for each camera (-1 for a name it does not know).
             object changeValue = null;
             System.Net.IPAddress address = null;
             Int32 devType = -1;
@@ -70,14 +71,14 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     info.ModelName = changeValue.ToString();
                 }
-                String modelName = MainApp.CameraModel.ChangeModelName(changeValue.ToString());
+                String modelName = MainApp.CameraModel.ChangeModelName(Convert.ToString(changeValue));
                 // ChangeModelNo writes the device type and model number through ref; its bool
                 // result is not used here.
                 DeviceInfoBasic.ChangeModelNo(modelName, ref devType, ref devModel);
                 info.ModelNo = devModel;
                 info.DevType = devType;
-                cameralist[i].GetItemValue(CameraBase.DeviceProperty.SetDefaultRouter, ref changeValue);
-                if (false == String.IsNullOrEmpty((string)changeValue))
+                cameralist[i].GetItemValue(CameraBase.DeviceProperty.SetHttpPortNo, ref changeValue);
+                if (false == String.IsNullOrEmpty(Convert.ToString(changeValue)))
                 {
                     info.HttpPort = int.Parse(changeValue.ToString());
                 }
