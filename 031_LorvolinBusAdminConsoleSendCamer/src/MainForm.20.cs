@@ -320,6 +320,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         {
                             info.HttpPort = int.Parse(o.ToString());
                         }
+                        bases[i].GetItemValue(CameraBase.DeviceProperty.VERSION, ref o);
                         if (!string.IsNullOrEmpty((string) o))
                         {
                             info.Version = o.ToString();
