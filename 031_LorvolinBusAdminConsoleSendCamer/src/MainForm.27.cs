@@ -451,7 +451,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 device.ModelName = value.ToString();
             }
-            String strModel = MainApp.CameraModel.ChangeModelName(value.ToString());
+            String strModel = MainApp.CameraModel.ChangeModelName(Convert.ToString(value));
             TargetDeviceInfo.ChangeModelNo(strModel, ref nDevType, ref nModelNo);
 
             device.ModelNo = nModelNo;
