@@ -20,9 +20,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             //---- 画像補正 ---- 
             if (property == CameraBase.DeviceProperty.CurrentImageSaturation)  // Saturation
             {
-                // Saturation is left as it is. This branch returns before any flag is set, so a
-                // Saturation request changes nothing on the camera object.
-                return;
+                // Saturation is a numeric item, so it is reset to -1 like the other image items.
+                camera.SetItemValueFlag(CameraBase.DeviceProperty.CurrentImageSaturation, -1);
             }
             else if (property == CameraBase.DeviceProperty.ColorGain)    //シェージングゲインR
             {
