@@ -489,7 +489,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 					}
 
 					// 機種情報(タイプ、機種番号)を外す
-					String sModel = MainApp.CameraModel.ChangeModelName(objMacAddress.ToString());
+					String sModel = MainApp.CameraModel.ChangeModelName(Convert.ToString(objMacAddress));
 					DeviceInfoBasic.ChangeModelNo(sModel, ref nModelType, ref nModelNo);
 					devinfo.ModelNo = nModelNo;
 					devinfo.DevType = nModelType;
