@@ -111,7 +111,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                             if (DeviceInfoBasic.IsModelMultiChannel((ModelCamera)model) && (chNo != 0) && chNo != -1)
                             {
                                 CameraBase.DevicePropertyCh propertych = (CameraBase.DevicePropertyCh)CameraBase.DevicePropertyChChange(property);
-                                camera.GetItemValue(propertych, (int)obj1, ref sendValue, chNo);
+                                camera.GetItemValue(propertych, (int)obj1, ref sendValue, chNo - 1);
                             }
                             else
                             {
