@@ -170,12 +170,12 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         }
         public void NtpAddressTextEnableSet()
         {
-            string myString = txtNtpAddr.ToString();
+            string myString = txtNtpAddr.Text;
             if(myString != "")
             {
-                chkNtpAddr.Enabled = false;
-                txtNtpAddr.Enabled = false;
-                chkNtpAddr.Checked = false;
+                chkNtpAddr.Enabled = true;
+                txtNtpAddr.Enabled = true;
+                chkNtpAddr.Checked = true;
 
             }
             else
