@@ -329,7 +329,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             cmbNoticeAlarm6.SetInternalVal(-1);
             cmbNoticeDiag6.SetInternalVal(-1);
             cmbNoticeAlarm7.SetInternalVal(-1);
-            cmbNoticeDiag8.SetInternalVal(-1);
+            cmbNoticeDiag7.SetInternalVal(-1);
             cmbNoticeAlarm8.SetInternalVal(-1);
             cmbNoticeDiag8.SetInternalVal(-1);
 
