@@ -368,6 +368,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
     {
       DataGridView dg = (DataGridView)sender;
 
+      if (e.RowIndex < 0)
+      {
+        return;
+      }
+
       int checkMaxCount = 0, checkCount = 0, checkFound = 0, checkNum = 0;
 
       // 編集リンク押下の場合
