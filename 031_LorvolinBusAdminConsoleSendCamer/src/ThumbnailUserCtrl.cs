@@ -629,6 +629,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 picSnapshotImg.Controls.Add(LabelMsg);
                 LabelMsg.Visible = true;
             }
+            else
+            {
+                picSnapshotImg.Controls.Remove(LabelMsg);
+            }
         }
 
         /// <summary>
