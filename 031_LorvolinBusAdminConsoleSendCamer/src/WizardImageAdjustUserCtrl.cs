@@ -523,7 +523,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 thumbnailCtrl = ThumbnailListAllCamera.GetThumbCtrl(i);
                 if (!thumbnailCtrl.Used)
                 {
-                    this.AddThumbnailToAllCamera(propCam, i, 4);
+                    this.AddThumbnailToAllCamera(propCam, i, 2);
                     return;
                 }
             }
