@@ -156,7 +156,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 // built in Setdata3ParamMergeFlgToUpload are applied.
                 long mergeFr = 1; // 1:Setdata部分は何もアップしない (既存装置の設定で上書きしない)
 
-                strSetdataBef = System.Text.Encoding.ASCII.GetString(iSetdataBuffer);
+                strSetdataBef = System.Text.Encoding.UTF8.GetString(iSetdataBuffer);
 
                 //setdata情報からparam毎にcgi送信する設定内容を作成
                 //マージフラグを使用して送信する設定を作る
