@@ -78,7 +78,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 // works without any setup.
                 Directory.CreateDirectory(viewingDataDir);
             }
-            // Decoded as UTF-8 here, while the upload path decodes the same kind of data as ASCII.
+            // Decoded as UTF-8 here, as the upload path decodes the same kind of data.
             setdata = Encoding.UTF8.GetString(getDatabuffer);
             DiffControl diffCtrl = new DiffControl();
             diffCtrl.SaveCGIFile(setdata, viewingDataDir, strWinSaveFileName);
@@ -182,9 +182,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                 // iCamNetWorkInfo is left null so no network settings are changed.
                 mergeFlg = 1;
 
-                // ASCII maps every byte above 127 to '?', so non-ASCII values read from the camera
-                // will not come back unchanged.
-                strSetdataUTF8 = Encoding.ASCII.GetString(strSetdata);
+                strSetdataUTF8 = Encoding.UTF8.GetString(strSetdata);
                 retcode = UploadSetdata3(iPAddr, strSetdataUTF8, iCamNetWorkInfo, mergeFlg);
                 if (!DeviceCtrl.IsSuccess(retcode))
                 {
