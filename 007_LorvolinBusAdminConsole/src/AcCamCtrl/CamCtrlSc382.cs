@@ -305,7 +305,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                         // changed.
                         long reboot = 1; //共通カメラ部のみでもカメラ再起動を行うように修正
 
-                        settingData = Encoding.ASCII.GetString(getSetDataBackup);
+                        settingData = Encoding.UTF8.GetString(getSetDataBackup);
 
                         // Writes back the settings backed up from the camera earlier, not the
                         // file's own setdata, and includes the reboot.
