@@ -286,7 +286,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCamCtrl
                         // set_data.cgi
                         iKeychgmode = string.Empty;
                         const Int64 SYSFLAG_KEYCHGMODE = 1L; // 「鍵更新モード」
-                        iKeychgmode = Encoding.ASCII.GetString(oSetFileData);
+                        iKeychgmode = Encoding.UTF8.GetString(oSetFileData);
                         // This runs last, so the key-change-mode flag is applied after all other
                         // settings have been written.
                         dllRet = UploadSetdata3(ipAddr, iKeychgmode, webResult, SYSFLAG_KEYCHGMODE);
