@@ -119,6 +119,25 @@ namespace AcDocument.Tests
             Assert.Equal((int)CnmIdPropVal.EventRate.PROHIBITION, ch8);
         }
 
+        [Fact]
+        public void Hd700EightChannelModeProhibitsThePostEventRateToo()
+        {
+            var prop = Open<RecPropertiesHd700v10x>();
+            int post = (int)GetItem.ItemUser1SchCamEvtPostRate;
+            int rate30 = (int)CnmIdPropVal.EventRate.FRAME_RATE30;
+            int program = 0;
+            Assert.Equal(0, prop.SetValue(post, program, 7, rate30));
+            Assert.Equal(0, prop.SetValue(post, program, 8, rate30));
+
+            prop.SetValue((int)GetItem.ItemUser1SchCamMaxRecRate, program, (int)RecPropertiesHd700v10x.RecMaxRate.SetupNTSC8ch_30ips);
+
+            int ch7 = -1, ch8 = -1;
+            prop.GetValue(post, program, 7, ref ch7);
+            prop.GetValue(post, program, 8, ref ch8);
+            Assert.Equal(rate30, ch7);
+            Assert.Equal((int)CnmIdPropVal.EventRate.PROHIBITION, ch8);
+        }
+
         // Job 2: option list and display text.
 
         [Fact]
