@@ -746,6 +746,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             //H264_2の解像度選択中の指定値を取得
                             switch (H264Resolution2Val)
                             {
+                                case 8:
                                 case 9:
                                 case 10:
                                 case 11:
@@ -867,6 +868,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             //H264_2の解像度選択中の指定値を取得
                             switch (H264Resolution2Val)
                             {
+                                case 8:
                                 case 9:
                                 case 10:
                                 case 11:
@@ -991,6 +993,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             //H264_2の解像度選択中の指定値を取得
                             switch (H264Resolution2Val)
                             {
+                                case 8:
                                 case 9:
                                 case 10:
                                 case 11:
