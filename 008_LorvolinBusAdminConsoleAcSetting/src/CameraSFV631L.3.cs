@@ -894,6 +894,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 newcgi.CGIName = GetCgiName(CameraBase.eCGIKinds.CamCgiImgMode);
                 newcgi.CGIParm = CombainCGIParms(strlist);
                 CgiSendTable.Add(newcgi);
+                strlist = new List<string>();
             }
 
             //H.264送信設定の設定
@@ -1233,9 +1234,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 }
             }
 
-            // The H264_1 command is queued only if at least one parameter was added. strlist is
-            // not cleared after the ImgMode command at 855, so any ratio parameter is also
-            // repeated here in front of the stream parameters.
+            // The H264_1 command is queued only if at least one parameter was added.
             if (0 < strlist.Count)
             {
                 SendCGIText newcgi = new SendCGIText();
