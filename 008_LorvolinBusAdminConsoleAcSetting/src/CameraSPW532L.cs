@@ -2955,13 +2955,13 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         // 割り当てなし
                         if (nResolution == iresolution)
                         {
-                            nSetValue = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
-                            SetItemValueFlag(DeviceProperty.JpegResolution, nSetValue);
+                            nSetValue = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
+                            SetItemValueFlag(DeviceProperty.Jpeg2Resolution, nSetValue);
 
-                            // JPEG映像サイズのエラーセット
-                            if (!errlist.ContainsKey(DeviceProperty.JpegResolution))
+                            // JPEG2映像サイズのエラーセット
+                            if (!errlist.ContainsKey(DeviceProperty.Jpeg2Resolution))
                             {
-                                errlist.Add(DeviceProperty.JpegResolution, 1);
+                                errlist.Add(DeviceProperty.Jpeg2Resolution, 1);
                             }
                             return;
                         }
