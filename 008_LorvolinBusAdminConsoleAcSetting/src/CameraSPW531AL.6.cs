@@ -301,16 +301,16 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                             break;
                                         }
                                     }
-                                    // If the first resolution cannot move either, it is reverted
-                                    // to its previous value rather than the second, and the change
-                                    // is recorded under JpegResolution.
+                                    // If the first resolution cannot move either, the second is
+                                    // reverted to its previous value and the change is recorded
+                                    // under Jpeg2Resolution.
                                     if (jpegResolution == temp)
                                     {
-                                        temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
-                                        SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, temp);
-                                        if (!errlist.ContainsKey(CameraBase.DeviceProperty.JpegResolution))
+                                        temp = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
+                                        SetItemValueFlag(CameraBase.DeviceProperty.Jpeg2Resolution, temp);
+                                        if (!errlist.ContainsKey(CameraBase.DeviceProperty.Jpeg2Resolution))
                                         {
-                                            errlist.Add(CameraBase.DeviceProperty.JpegResolution, 1);
+                                            errlist.Add(CameraBase.DeviceProperty.Jpeg2Resolution, 1);
                                         }
                                         return;
                                     }
