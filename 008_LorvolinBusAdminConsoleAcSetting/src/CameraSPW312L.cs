@@ -2084,16 +2084,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                         break;
                                     }
                                 }
-                                // JPEG1 could not move. This path reverts JPEG1 rather than the
-                                // second stream that was changed, unlike the other failure paths
-                                // in this branch.
+                                // JPEG1 could not move. Like the other failure paths in this
+                                // branch, the second stream that was changed is reverted.
                                 if (jpeg1 == prevJpeg1)
                                 {
-                                    int beforeVal = (int)m_PropertyBeforeValue[(int)DeviceProperty.JpegResolution];
-                                    SetItemValueFlag(DeviceProperty.JpegResolution, beforeVal);
-                                    if (!errlist.ContainsKey(DeviceProperty.JpegResolution))
+                                    int beforeVal = (int)m_PropertyBeforeValue[(int)DeviceProperty.Jpeg2Resolution];
+                                    SetItemValueFlag(DeviceProperty.Jpeg2Resolution, beforeVal);
+                                    if (!errlist.ContainsKey(DeviceProperty.Jpeg2Resolution))
                                     {
-                                        errlist.Add(DeviceProperty.JpegResolution, (int)(Lorvolin.Bus.AdminConsole.AcCommon.eSettingConflict.SettingConflictError));
+                                        errlist.Add(DeviceProperty.Jpeg2Resolution, (int)(Lorvolin.Bus.AdminConsole.AcCommon.eSettingConflict.SettingConflictError));
                                     }
                                     break;
                                 }
