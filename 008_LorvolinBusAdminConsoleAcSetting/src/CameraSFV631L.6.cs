@@ -349,15 +349,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                                 break;
                             }
                         }
-                        // JPEG1 has no alternative either. This path reverts and flags JPEG1,
-                        // while the later failure below reverts JPEG2.
+                        // JPEG1 has no alternative either, so the JPEG2 edit is reverted and
+                        // flagged.
                         if (newJpeg1 == jpegResolution)
                         {
-                            int before = (int)this.m_PropertyBeforeValue[20];
-                            this.SetItemValueFlag(DeviceProperty.JpegResolution, before);
-                            if (!errlist.ContainsKey(DeviceProperty.JpegResolution))
+                            int before = (int)this.m_PropertyBeforeValue[0x17];
+                            this.SetItemValueFlag(DeviceProperty.Jpeg2Resolution, before);
+                            if (!errlist.ContainsKey(DeviceProperty.Jpeg2Resolution))
                             {
-                                errlist.Add(DeviceProperty.JpegResolution, 1);
+                                errlist.Add(DeviceProperty.Jpeg2Resolution, 1);
                             }
                             return;
                         }
