@@ -362,15 +362,14 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             if (newVal1 == jpegResVal)
                             {
                                 int valTmp = Convert.ToInt32(
-                                    this.m_PropertyBeforeValue[(int)CameraBase.DeviceProperty.JpegResolution]);
+                                    this.m_PropertyBeforeValue[(int)CameraBase.DeviceProperty.Jpeg2Resolution]);
 
-                                // Here codec 1 is the property reverted and flagged, even though
-                                // codec 2 is the one the user changed.
-                                SetItemValueFlag(CameraBase.DeviceProperty.JpegResolution, valTmp);
+                                // Codec 2, the one the user changed, is reverted and flagged.
+                                SetItemValueFlag(CameraBase.DeviceProperty.Jpeg2Resolution, valTmp);
 
-                                if (!errlist.ContainsKey(CameraBase.DeviceProperty.JpegResolution))
+                                if (!errlist.ContainsKey(CameraBase.DeviceProperty.Jpeg2Resolution))
                                 {
-                                    errlist.Add(CameraBase.DeviceProperty.JpegResolution, 1);
+                                    errlist.Add(CameraBase.DeviceProperty.Jpeg2Resolution, 1);
                                 }
                                 return;
                             }
