@@ -116,7 +116,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             int jpegResolution = (int)this.m_PropertyValue[20];
             int jpeg2Resolution = (int)this.m_PropertyValue[0x17];
             int jpeg3Resolution = (int)this.m_PropertyValue[0x1a];
-            // The lists stay null for capture modes other than the three handled below.
+            // The lists stay null for capture modes other than the three handled below, and then
+            // nothing is moved.
             List<int> jpegList = null;
             List<int> jpeg2List = null;
             List<int> jpeg3List = null;
@@ -181,6 +182,10 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 jpegList = this.m_JpegResolutionChange_3M_4_3[DeviceProperty.JpegResolution];
                 jpeg2List = this.m_JpegResolutionChange_3M_4_3[DeviceProperty.Jpeg2Resolution];
                 jpeg3List = this.m_JpegResolutionChange_3M_4_3[DeviceProperty.Jpeg3Resolution];
+            }
+            else
+            {
+                return;
             }
 
             if (DeviceProperty.JpegResolution == type)
