@@ -168,5 +168,37 @@ namespace AcSettingCtrl.Tests
                 Assert.True(10 < presets, camera.GetType().Name + ": " + presets);
             }
         }
+
+        [Fact]
+        public void SFV631L_SmallJpegSize_MovesStream2OutOfTheLargeGroup()
+        {
+            CameraSettingTests.LoadWords();
+            CameraSFV631L camera = new CameraSFV631L();
+            // stream 2 at 8, the first index of the large group, as stream 1 is treated
+            Assert.True(camera.SetItemValue(DeviceProperty.H264Resolution2, 8));
+            Assert.True(camera.SetItemValueFlag(DeviceProperty.JpegResolution, 3));
+
+            Dictionary<DeviceProperty, int> errlist = new Dictionary<DeviceProperty, int>();
+            camera.ItemPropertyCheck(DeviceProperty.JpegResolution, ref errlist);
+            object size = null;
+            camera.GetItemValue(DeviceProperty.H264Resolution2, ref size);
+            Assert.Equal(6, size);
+        }
+
+        [Fact]
+        public void SFV631L_RatioGoesInTheImageModeText_NotAgainInTheStreamText()
+        {
+            CameraSettingTests.LoadWords();
+            foreach (DeviceProperty stream in new[] { DeviceProperty.H264Resolution1, DeviceProperty.H264Resolution2 })
+            {
+                CameraSFV631L camera = new CameraSFV631L();
+                Assert.True(camera.SetItemValueFlag(stream, (int)eH264Resolution.H264Resolution640x480));
+                int err = 0;
+                Assert.Equal(0, camera.CreateCgiTexts(ref err));
+                List<string> texts = camera.CgiSendTable.Select(text => text.CGIName + "?" + text.CGIParm).ToList();
+                Assert.Single(texts, text => text.Contains("imgratio"));
+                Assert.Contains(texts, text => text.Contains("h264_resolution=640"));
+            }
+        }
     }
 }
