@@ -1876,7 +1876,7 @@ namespace Heatmap.Manager
             {
                 time = -int.Parse(split_data[5].Substring(1, 2));
                 minites = -int.Parse(split_data[5].Substring(4));
-                timezone_and_dtr.TimeZone = -(time * 60 + minites);
+                timezone_and_dtr.TimeZone = time * 60 + minites;
             }
             else
             {
@@ -2417,7 +2417,7 @@ namespace Heatmap.Manager
                 {
                     int time = 0;
                     int minites = 0;
-                    // For "-hh:mm" both parts are parsed negative and then negated again.
+                    // For "-hh:mm" both parts are parsed negative.
                     if (data[5][0].ToString() == "+")
                     {
                         time = int.Parse(data[5].Substring(1, 2));
@@ -2428,7 +2428,7 @@ namespace Heatmap.Manager
                     {
                         time = -int.Parse(data[5].Substring(1, 2));
                         minites = -int.Parse(data[5].Substring(4));
-                        timezone_and_dtr.TimeZone = -(time * 60 + minites);
+                        timezone_and_dtr.TimeZone = time * 60 + minites;
                     }
                     else
                     {
