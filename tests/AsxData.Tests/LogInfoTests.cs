@@ -107,5 +107,16 @@ namespace AsxData.Tests
             Assert.Equal("Camera 2 lost", Assert.Single(logData).LogContents);
             Assert.Equal(1, logCount);
         }
+
+        [Fact]
+        public void AnEmptyHistoryIsReadAsAnEmptyList()
+        {
+            Collection<LogInfoModel> logData;
+            int logCount;
+            new LogInfo().GetDatePeriodLog(true, LogIndex.HardwareErrorLogIndex, false, out logData, out logCount);
+
+            Assert.Empty(logData);
+            Assert.Equal(0, logCount);
+        }
     }
 }
