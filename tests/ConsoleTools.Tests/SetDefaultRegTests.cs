@@ -37,5 +37,26 @@ namespace ConsoleTools.Tests
                 Assert.Equal("fr", key.GetValue("LanguageSetting"));
             }
         }
+
+        [Fact]
+        public void AbsentLanguageDefaultGivesJapaneseAndTheLaterSettingsAreStillWritten()
+        {
+            ProgramRunner.UseTestRegistry();
+            Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Lorvolin\ASM300", false);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Lorvolin\ASM300"))
+            {
+                key.SetValue("DateFormatDefault", 2);
+                key.SetValue("TimeFormatDefault", 0);
+                key.SetValue("FullrangeDefault", 1);
+            }
+
+            ProgramRunner.RunMain("setdefaultreg", "setdefaultreg.Program");
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Lorvolin\ASM300"))
+            {
+                Assert.Equal("ja", key.GetValue("LanguageSetting"));
+                Assert.Equal(0, key.GetValue("TimeFormatSetting"));
+                Assert.Equal(1, key.GetValue("Fullrange"));
+            }
+        }
     }
 }
