@@ -116,6 +116,27 @@ namespace IctConsole.Tests
             }
         }
 
+        [Fact]
+        public void FirmwareUpdate_AnEmptySecondFileEndsTheUpdateAfterTheFirst()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                MainModel tool = StandIn.DeviceList(cam);
+                tool.DevDataDic[1].SetItemValue(DeviceProperty.VERSION, "2.10");
+                tool.OptionData.PingCheck = false;
+                string image = Firmware(StandIn.NewFolder(), "WV-S1131_240.img", "WV-S1131", "2.40");
+                List<TargetDeviceInfo> deviceList = SearchFirmware(tool, Path.GetDirectoryName(image));
+                // files 1 and 3 set, file 2 empty: the update stops at the gap
+                deviceList[0].FirmwarePath3 = image;
+                Assert.Equal(new[] { image, "" }, new[] { deviceList[0].FirmwarePath1, deviceList[0].FirmwarePath2 });
+
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeFirmVerupModel(deviceList, new CancellationTokenSource(), 0), tool.FirmUpComplete);
+
+                Assert.Equal(eProgressDeviceStates.Success, states[1].Last());
+                Assert.Equal("2.40", cam.Device.Version);
+            }
+        }
+
         /// <summary>A catalogue entry (as FirmwareTests.Catalogue_... writes one, plain as ReadMode 9999 reads it): the model's image 2.40 zipped, its URL and SHA-256</summary>
         static string Package(string folder, string model)
         {
