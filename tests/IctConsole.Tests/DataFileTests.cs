@@ -48,6 +48,13 @@ namespace IctConsole.Tests
             Assert.True(infos[0].IsSupport);
             Assert.Equal("256", infos[0].FuncId);
             Assert.False(infos[1].IsSupport);
+
+            // the kinds listed out of id order: the table loads, the blank entries after the largest id
+            File.WriteAllText(Path.Combine(dir, "KmsAppData.csv"), "ver,1\r\nKIND_NAME,KIND_ID\r\n"
+                + "Count,2,XAE300W,13600002,0,0,0,1,0,0,0,0,1,1,1,1,1,0,0,0,0,0,0,0,0,0\r\n"
+                + "Face,1,XAE200W,13600001,1,1,1,1,1,1,0,1,1,0,0,1,0,0,0,0,0,0,0,0,0,1\r\n", sjis);
+            Assert.True(apps.Load(dir));
+            Assert.Equal(new[] { "xae300w", "xae200w", "", "", "" }, apps.MakeExtAppInfoList().ConvertAll(i => i.ExtKind));
         }
 
         [Fact]
