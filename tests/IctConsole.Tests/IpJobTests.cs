@@ -298,6 +298,10 @@ namespace IctConsole.Tests
             File.WriteAllText(csv, head + "008045123456,192.168.0.20,255.255.255.0,192.168.0.1,80\n008045123457,192.168.0.20,255.255.255.0,192.168.0.1,80\n");
             Assert.Equal(5, data.ReadMacIpCsv(csv, Path.Combine(dir, "dup.log")));
             Assert.Contains("192.168.0.20", File.ReadAllText(Path.Combine(dir, "dup.log")));
+            // a row whose MAC has five parts: refused and logged, the other row read
+            File.WriteAllText(csv, head + "00:80:45:12:34,192.168.0.20,255.255.255.0,192.168.0.1,80\n008045123457,192.168.0.21,255.255.255.0,192.168.0.1,80\n");
+            Assert.Equal(5, data.ReadMacIpCsv(csv, Path.Combine(dir, "mac.log")));
+            Assert.Equal(new[] { "00-80-45-12-34-57" }, data.GetDataList().ConvertAll(d => d.MacAddr));
 
             // the IP setting screen asks the duplicate manager before it takes an address
             IPDuplicateManager dupli = new IPDuplicateManager();
