@@ -36,6 +36,12 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             int[] alarmVoltTemp = new int[1];
             int[] alarmTimeTemp = new int[1];
             int[] alarmChTemp = new int[1];
+            int[] recordUseTemp = new int[1];
+            int[] recordVoltTemp = new int[1];
+            int[] recordTimeTemp = new int[1];
+            int[] areaUseTemp = new int[1];
+            int[] areaVoltTemp = new int[1];
+            int[] areaTimeTemp = new int[1];
             int[] matchLvlTemp = new int[1];
             bool[] adTypeTemp = new bool[1];
             _ = new int[1];
@@ -320,28 +326,28 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                     ////<diff_japan_security_alarm>
                     case 199:
                         recordFlg = true;
-                        // This group is sized by RecCamNum rather than TermAlarmNum, and it writes
-                        // into the same arrays as the sensor group.
-                        alarmUseTemp = new int[Define.RecCamNum];
+                        // This group is sized by RecCamNum rather than TermAlarmNum, and it keeps
+                        // arrays of its own.
+                        recordUseTemp = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            alarmUseTemp[i] = ((int[])rowPageData.Value)[i];
+                            recordUseTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
                     case 200:
-                        alarmVoltTemp = new int[Define.RecCamNum];
+                        recordVoltTemp = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            alarmVoltTemp[i] = ((int[])rowPageData.Value)[i];
+                            recordVoltTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
                     case 201:
-                        alarmTimeTemp = new int[Define.RecCamNum];
+                        recordTimeTemp = new int[Define.RecCamNum];
                         for (i = 0; i < Define.RecCamNum; i++)
                         {
-                            alarmTimeTemp[i] = ((int[])rowPageData.Value)[i];
+                            recordTimeTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
@@ -355,27 +361,27 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
                         alarmAreaFlg = true;
 
                         // Area data is fixed at 128 entries, independent of RecCamNum, and it
-                        // reuses the same arrays as the sensor and camera groups.
-                        alarmUseTemp = new int[128];
+                        // keeps arrays of its own.
+                        areaUseTemp = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            alarmUseTemp[i] = ((int[])rowPageData.Value)[i];
+                            areaUseTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
                     case 210:
-                        alarmVoltTemp = new int[128];
+                        areaVoltTemp = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            alarmVoltTemp[i] = ((int[])rowPageData.Value)[i];
+                            areaVoltTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
                     case 211:
-                        alarmTimeTemp = new int[128];
+                        areaTimeTemp = new int[128];
                         for (i = 0; i < 128; i++)
                         {
-                            alarmTimeTemp[i] = ((int[])rowPageData.Value)[i];
+                            areaTimeTemp[i] = ((int[])rowPageData.Value)[i];
                         }
 
                         break;
@@ -1775,12 +1781,11 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             // and the enable entry to 2 for every camera. This block writes a time but no contact.
             if (recordFlg)
             {
+                alarmUseTemp = recordUseTemp;
+                alarmVoltTemp = recordVoltTemp;
+                alarmTimeTemp = recordTimeTemp;
                 for (int i = 0; i < Define.RecCamNum; i++)
                 {
-                    // alarmUseTemp, alarmVoltTemp and alarmTimeTemp are shared with items 187 to
-                    // 189 and 209 to 211. This block reads them as the last of those rows left
-                    // them, so their length and contents depend on which alarm group was read
-                    // last.
                     if (alarmUseTemp[i] == 0)
                     {
                         tempValueInt = 0;
@@ -1826,6 +1831,9 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             ////<diff_japan_security_ivs>
             if (alarmAreaFlg)
             {
+                alarmUseTemp = areaUseTemp;
+                alarmVoltTemp = areaVoltTemp;
+                alarmTimeTemp = areaTimeTemp;
                 // Areas use the same encoding over 128 areas and 128 link positions, so a use
                 // value v from 1 to 128 selects position v - 1. Both bounds are fixed at 128 and
                 // do not follow RecCamNum.
