@@ -85,6 +85,35 @@ namespace PropEditor.Tests
             run.WaitExit();
         }
 
+        private static void Press(Form box, string button)
+        {
+            OnUi(box, () => box.Controls.OfType<Button>().First(b => b.Text == button).PerformClick());
+        }
+
+        [Fact]
+        public void Nd400_ClosingWithAnEdit_OffersToSave_ACancelledSaveKeepsTheWindow()
+        {
+            string file = MakeFile<RecPropertiesNd4V25x>("ND400_J.dat", new DataFileNd4V25x(), Path.Combine(m_dir, "start.bin"), r => r.SetValue(209, 0, 5));
+
+            EditorRun run = StartOffline("Nd4V250", file);
+            MainForm main = WaitForm<MainForm>();
+            OnUi(main, () => FirstInterval(main).SetInternalVal(10));
+
+            // Yes, then Cancel in the save dialog: nothing is saved, so the window stays.
+            Post(main, () => main.Close());
+            Press(WaitMessageBox(), "Yes");
+            SaveDialogForm dialog = WaitForm<SaveDialogForm>();
+            OnUi(dialog, () => Find<Button>(dialog, "btnCancel").PerformClick());
+            Thread.Sleep(500);
+            Assert.False(main.IsDisposed, "the window closed with the edit unsaved");
+            Assert.Equal(10, OnUi(main, () => FirstInterval(main).GetInternalVal()));
+
+            // No drops the edit and closes.
+            Post(main, () => main.Close());
+            Press(WaitMessageBox(), "No");
+            run.WaitExit();
+        }
+
         [Fact]
         public void DebugStart_NewOpenSave_AFileNameWithoutModelAndVersionIsRefused()
         {
