@@ -82,6 +82,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 {
                     info.HttpPort = int.Parse(changeValue.ToString());
                 }
+                cameralist[i].GetItemValue(CameraBase.DeviceProperty.Version, ref changeValue);
                 if (false == String.IsNullOrEmpty((string)changeValue))
                 {
                     info.Version = changeValue.ToString();
