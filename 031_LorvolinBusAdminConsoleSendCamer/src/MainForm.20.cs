@@ -65,7 +65,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         // This relies on o still holding the NAME value read above, so it must
                         // stay right after that read. An empty name leaves ModelName unset but is
                         // still passed on here.
-                        string str2 = MainApp.CameraModel.ChangeModelName(o.ToString());
+                        string str2 = MainApp.CameraModel.ChangeModelName(Convert.ToString(o));
                         DeviceInfoBasic.ChangeModelNo(str2, ref iType, ref iModelNo);
                         info.ModelNo = iModelNo;
                         info.DevType = iType;
@@ -311,7 +311,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                         {
                             info.ModelName = o.ToString();
                         }
-                        string strModelName = MainApp.CameraModel.ChangeModelName(o.ToString());
+                        string strModelName = MainApp.CameraModel.ChangeModelName(Convert.ToString(o));
                         DeviceInfoBasic.ChangeModelNo(strModelName, ref iType, ref iModelNumber);
                         info.ModelNo = iModelNumber;
                         info.DevType = iType;
