@@ -29,7 +29,7 @@ namespace  Lorvolin.Bus.AdminConsole.SendCameraCGI
             {
                 //型番から機種形番を取得(nType、nModelNo)
                 AllCameraList[nCount].GetItemValue(AcSettingCtrl.CameraBase.DeviceProperty.Model, ref objModel);
-                string strModel = MainApp.CameraModel.ChangeModelName(objModel.ToString());
+                string strModel = MainApp.CameraModel.ChangeModelName(Convert.ToString(objModel));
                 DeviceInfoBasic.ChangeModelNo(strModel, ref nType, ref nModelNo);
 
                 //IPv4
