@@ -670,7 +670,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     targetDev.ModelName = objValue.ToString();
 
                 }
-                String chgModeleName = MainApp.CameraModel.ChangeModelName(objValue.ToString());
+                String chgModeleName = MainApp.CameraModel.ChangeModelName(Convert.ToString(objValue));
                 DeviceInfoBasic.ChangeModelNo(chgModeleName, ref modelType, ref modelNo);
                 targetDev.ModelNo = modelNo;
                 targetDev.DevType = modelType;
