@@ -229,7 +229,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             int count = 0;
             int num = 0;
             int num2 = 0;
-            if (e.ColumnIndex != 2)
+            if (e.ColumnIndex != 2 || e.RowIndex < 0)
             {
                 return;
             }
