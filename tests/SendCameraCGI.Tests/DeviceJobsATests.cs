@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcForms;
 using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 using Lorvolin.Bus.AdminConsole.SendCameraCGI;
@@ -34,6 +36,35 @@ namespace SendCameraCGI.Tests
                 Answer("Yes");
                 WaitRows(host, 2);
                 Assert.Equal(new[] { "127.0.0.21", "127.0.0.23" }, Rows(host, CameraBase.DeviceProperty.MachineIPAdr));
+                host.Stop();
+            }
+        }
+
+        /// <summary>Ctrl+Z (undo) in the camera title cell is no cut: the title stays. The user auth targets of a camera with
+        /// a default gateway take its port and version.</summary>
+        [Fact]
+        public void AnAddedCamera_UndoKeepsItsTitle_ItsUserAuthTargetHasItsPortAndVersion()
+        {
+            ToolHost host = new ToolHost();
+            using (new Mutex(false, CmnApp.MUTEX_NAME_MAIN_CONSOLE))
+            {
+                host.Start();
+                Add("127.0.0.91", "127.0.0.91", 8080);
+                WaitRows(host, 1);
+                MainForm main = MainApp.MainForm;
+                MethodInfo keyUp = typeof(MainForm).GetMethod("dataGridView1_KeyUp", BindingFlags.NonPublic | BindingFlags.Instance);
+                host.OnUi(() => (main.dataGridView1.CurrentCell = main.dataGridView1[19, 0]).Value = "Gate");
+                // (a cut would go on to Mono's clipboard, which may not return under Xvfb: the cell is read after a while)
+                main.BeginInvoke(new Action(() => keyUp.Invoke(main, new object[] { main.dataGridView1, new KeyEventArgs(Keys.Control | Keys.Z) }))).AsyncWaitHandle.WaitOne(5000);
+                Assert.Equal("Gate", main.dataGridView1[19, 0].Value);
+
+                CameraBase camera = null;
+                Assert.True(host.OnUi(() => MainApp.DeviceDetect.GetCameraInstance((int)main.dataGridView1.Rows[0].Cells[0].Value, ref camera)));
+                camera.SetItemValue(CameraBase.DeviceProperty.SetDefaultRouter, "127.0.0.1");
+                camera.SetItemValue(CameraBase.DeviceProperty.Version, "2.10");
+                MethodInfo targets = typeof(MainForm).GetMethod("TargetDeviceInfoChange", BindingFlags.NonPublic | BindingFlags.Instance);
+                TargetDeviceInfo target = ((TargetDeviceInfo[])targets.Invoke(main, new object[] { new[] { camera } }))[0];
+                Assert.Equal("8080 2.10", target.HttpPort + " " + target.Version);
                 host.Stop();
             }
         }
