@@ -21,7 +21,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
 
         /// <summary>ビューアの状態</summary>
-        protected ViewerState pActivex = new ViewerState();
+        protected ViewerState m_ViewerState = new ViewerState();
 
         /// <summary>
         /// コンストラクタ。プロパティ格納域を確保し、機種共通の値とテーブルを作成する。

@@ -115,7 +115,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                     // 九州判定時、この処理に来たらエラーで抜けてしまうため、暫定対応
                     // 画像調整の設定不備があった時のチェック用(一番後ろに指定されている値からの設定を許可する， KYUSHU判定に非活性　AV-VN-241 ###
                     // 調整前の値見て、カメラ動作モードを決める暫定対応
-                    if (pActivex.KiridashiGet())
+                    if (m_ViewerState.KiridashiGet())
                     {
                         if (!ItemPropValueCheck(DeviceProperty.JpegResolution, ref errlist))
                         {
