@@ -6475,7 +6475,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         }
 #endregion //値の変換
 
-#region どうでもいい関数群
+#region 補助関数群
         /// <summary>
         /// CameraNameのように一個ずつ送信していたものを１ＣＧＩの複合送信(&)で行けるように気持ちをこめて
         /// </summary>
