@@ -2583,7 +2583,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             int count = 0;
             char chTarget;
-            bool bAnser = false;
+            bool hasInvalidChar = false;
 
             // Empty input passes, so this check alone does not enforce that a user name is
             // present.
@@ -2613,9 +2613,9 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         && (chTarget < '0' || '9' < chTarget)
                         && (IsSignCheck(chTarget, SaCommonDefine.ValidSpecialStringsDeviceAccessUserName2) == false))
                     {
-                        // bAnser marks that a disallowed character was found. The scan stops at
+                        // hasInvalidChar marks that a disallowed character was found. The scan stops at
                         // the first one.
-                        bAnser = true;
+                        hasInvalidChar = true;
                         break;
                     }
                     count++;
@@ -2624,7 +2624,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             }
 
             // The result is inverted here, so true means every character was allowed.
-            if (bAnser == true)
+            if (hasInvalidChar == true)
             {
                 return false;
             }
