@@ -294,7 +294,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 { eCamParamKinds.CamCgiSetDataH264MulticastTtl, @"H264MLTTL={0}" },
                 { eCamParamKinds.CamCgiSetDataH264MulticastTtl_2, @"H264MLTTL_2={0}" },
 
-                // 簡単画質調整のプリセット(CameraSW396.4・機種の .4・SW458 系)が使う種別。パラメータ名を示すファイルはないので、種別名から付ける
+                // 簡単画質調整のプリセット(CameraSW396.DemoPresetsChecks・機種の DeviceTables・SW458 系)が使う種別。パラメータ名を示すファイルはないので、種別名から付ける
                 // (第3・第4ストリームは第1・第2と同じ名前、JPEG の _2/_3 は jpeg2/jpeg3、Ex は元の種別と同じ、スーパーダイナミックは sd)
                 { eCamParamKinds.CamParmH264AbrBandwidthMax_3, @"avbr_bandwidth_max={0}" },
                 { eCamParamKinds.CamParmH264AbrBandwidthMax_4, @"avbr_bandwidth_max={0}" },

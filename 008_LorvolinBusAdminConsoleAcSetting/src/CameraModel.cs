@@ -290,7 +290,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
 
         /// <summary>
-        /// カメラの機種ごとのカメラ型の情報を作成する(CameraModel.2.cs: 機種クラスとともにビルドされる)
+        /// カメラの機種ごとのカメラ型の情報を作成する(CameraModel.SupportedClasses.cs: 機種クラスとともにビルドされる)
         /// </summary>
         partial void CreateSupportedCameraClass();
 
