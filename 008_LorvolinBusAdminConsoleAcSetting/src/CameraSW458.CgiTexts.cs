@@ -444,7 +444,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             if (0 < cgiTextList.Count)
             {
                 SendCGIText send_cgiText = new SendCGIText();
-                send_cgiText.CGIType = (int)CGIFactory.CGITypes.CGITypeJpegH264Mode;
+                send_cgiText.CGIType = (int)CgiKinds.CGITypes.CGITypeJpegH264Mode;
                 send_cgiText.CGIName = this.GetCgiName(eCGIKinds.CamCgiImgMode);
                 // All collected parameters, layout first and then pattern, go out in a single
                 // image-mode request.
@@ -830,7 +830,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             if (0 < cgiTextList.Count)
             {
                 SendCGIText send_cgiText = new SendCGIText();
-                send_cgiText.CGIType = (int)CGIFactory.CGITypes.CGITypeJpeg;
+                send_cgiText.CGIType = (int)CgiKinds.CGITypes.CGITypeJpeg;
                 send_cgiText.CGIName = this.GetCgiName(eCGIKinds.CamCgiJpeg);
                 send_cgiText.CGIParm = this.CombainCGIParms(cgiTextList);
                 this.CgiSendTable.Add(send_cgiText);
@@ -850,19 +850,19 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // The first four entries reset the color level, black cancel, white level and yellow
             // color level to 0 in every scene.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
             // Scene 1 presets contrast and brightness to 1; scenes 2 to 5 use the values 1 to 3 in
             // their own combinations.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)1));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             // Records the preset as QualitySceneSelect index 0. Scenes 1 to 7 and Advanced 1 and 2
@@ -877,17 +877,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)2));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)2));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)2));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)2));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             // Scene 2 differs from scene 1 only in contrast and brightness 2 and in the scene
@@ -902,21 +902,21 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
             // Scene 3 is the only preset that sets black cancel to 1.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)3));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
             // Scenes 3 to 7 add hard crush set to 1; scenes 1 and 2 and the Advanced presets leave
             // it out.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)2);
@@ -929,18 +929,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)1));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)3);
@@ -953,18 +953,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)2));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)2));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmContr, (int)2));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBrighter, (int)2));
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)4);
@@ -977,17 +977,17 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
             // Scene 6 sends no contrast or brightness entry, so the values already on the camera
             // stay as they are.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)5);
@@ -1000,18 +1000,18 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
             // Scene 7 lowers sharpness to 2 and is the only preset that sends a noise-reduction
             // speed value, set to 0.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)2));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmNrspeed, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)2));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmHardcrush, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmNrspeed, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)6);
@@ -1024,15 +1024,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
             // Advanced 1 sends no contrast, brightness or hard crush entry.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)3));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)7);
@@ -1045,15 +1045,15 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         {
             List<CameraCgiInfo> cgiInfoList = new List<CameraCgiInfo>();
 
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetup, (int)CameraBase.eCamParamKinds.CamParmColorLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmBlackCancel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmWhiteLevel, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmColorLevelYellow, (int)0));
 
             // Advanced 2 matches Advanced 1 apart from sharpness 1 and the scene index.
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)1));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
-            cgiInfoList.Add(new CameraCgiInfo((int)CGIFactory.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmSharp, (int)1));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgSetupAler, (int)CameraBase.eCamParamKinds.CamParmChroma, (int)0));
+            cgiInfoList.Add(new CameraCgiInfo((int)CgiKinds.eCgiPage.CGIPageImgMode, (int)CameraBase.eCamParamKinds.CamParmLightingCompen, (int)1));
 
             cgiList = cgiInfoList;
             SetItemValueFlag(CameraBase.DeviceProperty.QualitySceneSelect, (int)8);

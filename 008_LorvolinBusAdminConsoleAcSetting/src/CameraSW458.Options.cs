@@ -45,7 +45,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         private enum JpegImageSelectType { JpegImage1 = 1, JpegImage2 = 2 }
 
         /// <summary>CGIの種別</summary>
-        private static class CGIFactory
+        private static class CgiKinds
         {
             public enum eCgiPage
             {
