@@ -42,11 +42,11 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         private void OnSelectedPopupMenuOnStartButton(object sender, EventArgs e)
         {
             var menuItem = (ToolStripMenuItem)sender;
-            // Nothing happens when t is null; otherwise the checkbox remembered at right-click is
+            // Nothing happens when m_MenuPanelJump is null; otherwise the checkbox remembered at right-click is
             // passed as the sender, not the menu item.
-            if (t != null)
+            if (m_MenuPanelJump != null)
             {
-                t(m_ClickCheckBox, new EventArgs());
+                m_MenuPanelJump(m_ClickCheckBox, new EventArgs());
             }
         }
         #endregion

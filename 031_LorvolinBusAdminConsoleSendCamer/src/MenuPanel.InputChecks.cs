@@ -48,7 +48,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         #region フィールド
         private IContainer components = null;
-        private MenuPanelJumpEventHandler t;
+        private MenuPanelJumpEventHandler m_MenuPanelJump;
         private CameraBase m_CameBase;
         private Control m_ClickCheckBox;
         private int m_H264SetFlag;

@@ -17,8 +17,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         {
             // Adding the same handler twice makes it run twice per jump; each removal takes out
             // one copy.
-            add { t += value; }
-            remove { t -= value; }
+            add { m_MenuPanelJump += value; }
+            remove { m_MenuPanelJump -= value; }
         }
 
         /// <summary>
