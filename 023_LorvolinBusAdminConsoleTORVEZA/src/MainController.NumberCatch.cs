@@ -503,12 +503,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         try
                         {
                             //プロジェクト名の取得
-                            var hoge = _numberCatchConfirmVM.ResultCsvFilePath.Substring(index + 12);
+                            var projectPathTail = _numberCatchConfirmVM.ResultCsvFilePath.Substring(index + 12);
                             // Takes the project folder name between "NumberCatch\" and the next
                             // backslash. For example, "...\NumberCatch\ProjA\result.csv" gives
                             // "ProjA". If there is no later backslash, IndexOf returns -1 and
                             // Substring throws; the catch below handles that like a read failure.
-                            var projectName = hoge.Substring(0, hoge.IndexOf("\\"));
+                            var projectName = projectPathTail.Substring(0, projectPathTail.IndexOf("\\"));
                             this._mainModel.SetResultModelProjectName(projectName);
 
                             //アクセス権限に弾かれないように、事前にチェックせず例外でキャッチする
