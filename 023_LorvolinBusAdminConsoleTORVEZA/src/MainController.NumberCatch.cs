@@ -517,7 +517,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             ViewItemData viewItemData2 = new ViewItemData();
                             //プロジェクト名
                             viewItemData2.ItemID = (int)Define.ItemID.OptionNumberCatch_ProjectName;
-                            viewItemData2.Value = (object)projectName;
+                            viewItemData2.Value = projectName;
                             viewItemDataList2.Add(viewItemData2);
                             viewItemDataList.AddRange(viewItemDataList2);
                             viewItemDataList.AddRange(this._mainModel.GetFullVehicleIDData_NumberCatchConfirmView((int)Define.AreaID.Area_1));
