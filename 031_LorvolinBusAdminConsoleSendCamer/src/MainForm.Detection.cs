@@ -511,8 +511,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // Each group is ordered by the key built above. Duplicates stay one group; the rest
             // are split by auth state below, added in this order.
-            List<KeyValuePair<int, int>> tmpList1 = sortDicValue(tmpListIpOverlap);
-            List<KeyValuePair<int, int>> tmpList2 = sortDicValue(tmpListNormarl);
+            List<KeyValuePair<int, int>> sortedOverlapList = sortDicValue(tmpListIpOverlap);
+            List<KeyValuePair<int, int>> sortedNormalList = sortDicValue(tmpListNormarl);
 
             Dictionary<int, CameraBase> sortedCameraList = new Dictionary<int, CameraBase>();
             Dictionary<int, CameraBase> ipOverlapList = new Dictionary<int, CameraBase>();
@@ -526,9 +526,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             int tmpValue;
 
             // IP Address Overlap
-            for (int i = 0; i < tmpList1.Count; i++)
+            for (int i = 0; i < sortedOverlapList.Count; i++)
             {
-                int tmpMonitorNo = tmpList1[i].Key;
+                int tmpMonitorNo = sortedOverlapList[i].Key;
 
                 // Duplicates are removed from targetCameraList so the auth-state pass below sees
                 // only the rest.
@@ -540,9 +540,9 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 }
             }
 
-            for (int j = 0; j < tmpList2.Count; j++)
+            for (int j = 0; j < sortedNormalList.Count; j++)
             {
-                tmpValue = tmpList2[j].Key;
+                tmpValue = sortedNormalList[j].Key;
                 // Each sorted entry scans the whole remaining table for its monitor number. The
                 // ContainsKey guards keep a device from being added twice.
                 foreach (KeyValuePair<int, CameraBase> kvp in targetCameraList)
