@@ -39,10 +39,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     switch (i)
                     {
                         // 0:画質画面, 2:メニュー画面, 4:確認画面５，8：アクセス情報画面は条件なくすため変更する。
-                        case 0:
-                        case 2:
-                        case 4:
-                        case 8:
+                        case (int)CommonDefine.eMenuPage.CategoryIntroduction:
+                        case (int)CommonDefine.eMenuPage.CategoryImageAdjust:
+                        case (int)CommonDefine.eMenuPage.CategoryCameraSetup:
+                        case (int)CommonDefine.eMenuPage.CategoryOther:
                             break;
                         default:
                             m_MultiPageMenu.SetLabelFontStyle(i, CmnForm.GetWord(110000010), Convert.ToSingle(CmnApp.WordCtrl.GetWord(110000001)) + 1);
@@ -51,20 +51,20 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 }
 
                 // Bug #35946対応
-                MenuPageSetupMenuCopy menupage = (MenuPageSetupMenuCopy)this.m_MenuPageCollection[6];
+                MenuPageSetupMenuCopy menupage = (MenuPageSetupMenuCopy)this.m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraItemCopy];
                 // Fixed indexes: reordering m_MenuPageCollection makes these casts throw
                 // InvalidCastException.
                 menupage.ActivatedProc();
 
                 // SendCameraCGI対応
-                MenuPageCameraCgiSend cgisend = (MenuPageCameraCgiSend)this.m_MenuPageCollection[7];
+                MenuPageCameraCgiSend cgisend = (MenuPageCameraCgiSend)this.m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraCgiSend];
                 cgisend.ActivatedProc();
 
                 // Bug #35729対応
                 MainApp.WizImageAdjustBeforeAfter.labelResult.Font = new Font(MainApp.WizImageAdjustBeforeAfter.labelResult.Font.FontFamily, MainApp.WizImageAdjustBeforeAfter.labelResult.Font.Size, FontStyle.Bold);
 
                 // SetupMenuメニューをSelectMenu追加する。
-                MenuPageSetupMenuSelect setupmenuselect = (MenuPageSetupMenuSelect)this.m_MenuPageCollection[5];
+                MenuPageSetupMenuSelect setupmenuselect = (MenuPageSetupMenuSelect)this.m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraItemSelect];
                 setupmenuselect.AddMenuPanelToSetupMenuSelect();
 
                 // Closed last, so the splash covers the setup and later activations skip this

@@ -49,7 +49,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <summary>
         /// There are twelve menu page slots.
         /// </summary>
-        private UserControl[] m_MenuPageCollection = new UserControl[12];
+        private UserControl[] m_MenuPageCollection = new UserControl[(int)CommonDefine.eMenuPage.Max];
 
         // Thumbnail image refresh type
         private int m_ThumbnailRefreshType = -1;// 0:Command reply,1:Automatic,2:Manual

@@ -31,31 +31,31 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             m_MultiPageMenu.AutoScroll = true;
 
             // カメラ設定項目：ダミーメニュー(一番上)
-            m_MenuPageCollection[0] = new MenuPageDummy();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CategoryIntroduction] = new MenuPageDummy();
 
             // カメラ設定項目
-            m_MenuPageCollection[1] = new MenuPageIpSetup();
-            m_MenuPageCollection[2] = new MenuPageDummy();
-            m_MenuPageCollection[3] = new MenuPageImageAdjust();
-            m_MenuPageCollection[4] = new MenuPageDummy();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect] = new MenuPageIpSetup();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CategoryImageAdjust] = new MenuPageDummy();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect] = new MenuPageImageAdjust();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CategoryCameraSetup] = new MenuPageDummy();
 
             // コピー：セットアップメニュー画面情報
-            m_MenuPageCollection[5] = new MenuPageSetupMenuSelect();
-            m_MenuPageCollection[6] = new MenuPageSetupMenuCopy();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraItemSelect] = new MenuPageSetupMenuSelect();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraItemCopy] = new MenuPageSetupMenuCopy();
 
             // データ転送
-            m_MenuPageCollection[7] = new MenuPageCameraCgiSend();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraCgiSend] = new MenuPageCameraCgiSend();
 
-            m_MenuPageCollection[8] = new MenuPageDummy();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CategoryOther] = new MenuPageDummy();
 
             // maintenance
-            m_MenuPageCollection[9] = new MenuPageMaintenance();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.Maintenance] = new MenuPageMaintenance();
 
             // CGIリスト転送
-            m_MenuPageCollection[10] = new MenuPageCgiListSend();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.CgiListSend] = new MenuPageCgiListSend();
 
             // IEEE802
-            m_MenuPageCollection[11] = new MenuPageIEEE802();
+            m_MenuPageCollection[(int)CommonDefine.eMenuPage.IEEE802_1x] = new MenuPageIEEE802();
 
             for (int i = 0; i < m_MenuPageCollection.Length; i++)
             {
@@ -68,10 +68,10 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                     switch (i)
                     {
                         // メニュー項目：カメラ設定
-                        case 0:
-                        case 2:
-                        case 4:
-                        case 8:
+                        case (int)CommonDefine.eMenuPage.CategoryIntroduction:
+                        case (int)CommonDefine.eMenuPage.CategoryImageAdjust:
+                        case (int)CommonDefine.eMenuPage.CategoryCameraSetup:
+                        case (int)CommonDefine.eMenuPage.CategoryOther:
                             // The styling calls use the array slot i as the page index. They match
                             // the page just added only while no earlier slot is null, which holds
                             // here because slots 0 to 11 are all filled.
@@ -134,7 +134,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         protected Boolean ChangeWizardPage(int nNewActivePage)
         {
             GetMenuPage(nNewActivePage);
-            if (nNewActivePage == 3)
+            if (nNewActivePage == (int)CommonDefine.eMenuPage.QualitySceneSelect)
             {
                 // 画像合成のプレビューのために追加
                 pnlThumbnailRec.Hide();
@@ -154,7 +154,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 this.toolStripNew.Enabled = false;
                 this.toolStripOpen.Enabled = false;
                 // 更新ボタンのみEnableにする
-                MenuPageImageAdjust tempMenuPage = (MenuPageImageAdjust)m_MenuPageCollection[3];
+                MenuPageImageAdjust tempMenuPage = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
                 if (tempMenuPage != null)
                 {
                     tempMenuPage.ButtonRefresh.Visible = true;
@@ -213,7 +213,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
             }
             // The bound 12 covers the twelve slots 0 to 11 filled in MultiPageMenuCreate. Only the
             // upper end is checked, so a negative number reaches the array index and throws there.
-            if (nPageNo >= 12)
+            if (nPageNo >= (int)CommonDefine.eMenuPage.Max)
             {
                 return null;
             }
@@ -230,7 +230,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         {
             // These setters do nothing when slot 1 is empty. A different page type in slot 1 makes
             // the cast throw.
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonAddEnable = state;
@@ -238,7 +238,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         }
         public void ButtonDelEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonDelEnable = state;
@@ -246,7 +246,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         }
         public void ButtonGetSetDataEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonGetSetDataEnable = state;
@@ -254,7 +254,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         }
         public void ButtonBrowserEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonBrowserEnable = state;
@@ -263,7 +263,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public void ButtonIpAddrSetEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonIpAddrSetEnable = state;
@@ -272,7 +272,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public void ButtonIpAddrEditEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonIpAddrEditEnable = state;
@@ -281,7 +281,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public void ButtonIpAddrAutoEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ButtonIpAddrAutoEnable = state;
@@ -290,7 +290,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public void GroupUserNamePasswordEnableChange(bool state)
         {
-            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[1];
+            MenuPageIpSetup pageIpSetup = (MenuPageIpSetup)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraDetect];
             if (pageIpSetup != null)
             {
                 pageIpSetup.ChangeCtrl(state);
@@ -309,7 +309,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 return;
             }
 
-            MenuPageSetupMenuCopy setupMenuCopy = (MenuPageSetupMenuCopy)m_MenuPageCollection[6];
+            MenuPageSetupMenuCopy setupMenuCopy = (MenuPageSetupMenuCopy)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraItemCopy];
             if (setupMenuCopy != null)
             {
                 setupMenuCopy.ButtonReflectEnable = state;
@@ -318,7 +318,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public void ButtonStartEnableChange(bool state)
         {
-            MenuPageCameraCgiSend cameraSend = (MenuPageCameraCgiSend)m_MenuPageCollection[7];
+            MenuPageCameraCgiSend cameraSend = (MenuPageCameraCgiSend)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CameraCgiSend];
             if (cameraSend != null)
             {
                 cameraSend.ButtonStartEnable = state;
@@ -332,7 +332,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonQualitySceneSelectRunEnableChange(bool state)
         {
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 imageAdjust.ButtonQualitySceneSelectRunEnable = state;
@@ -346,7 +346,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonQualitySceneSelectBackEnableChange(bool state)
         {
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 imageAdjust.ButtonQualitySceneSelectBackEnable = state;
@@ -359,7 +359,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonRefreshEnableChange(bool state)
         {
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 // The Refresh button can follow state only in the before/after preview (mode 3).
@@ -382,7 +382,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonQualityAdjustChange(bool state)
         {
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 imageAdjust.ButtonQualityAdjustEnable = state;
@@ -396,7 +396,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         public void ButtonMaintenanceEnableChange(bool state)
         {
             // The maintenance page exposes a method instead of a property to set its button state.
-            MenuPageMaintenance maintenance = (MenuPageMaintenance)m_MenuPageCollection[9];
+            MenuPageMaintenance maintenance = (MenuPageMaintenance)m_MenuPageCollection[(int)CommonDefine.eMenuPage.Maintenance];
             if (maintenance != null)
             {
                 maintenance.ButtonMaintenanceEnable(state);
@@ -409,7 +409,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonCGIListSendEnableChange(bool state)
         {
-            MenuPageCgiListSend cgiListSend = (MenuPageCgiListSend)m_MenuPageCollection[10];
+            MenuPageCgiListSend cgiListSend = (MenuPageCgiListSend)m_MenuPageCollection[(int)CommonDefine.eMenuPage.CgiListSend];
             if (cgiListSend != null)
             {
                 cgiListSend.ButtonCGIListSendEnable = state;
@@ -422,7 +422,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonIEEE802EnableChange(bool state)
         {
-            MenuPageIEEE802 fileCopyIEEE802 = (MenuPageIEEE802)m_MenuPageCollection[11];
+            MenuPageIEEE802 fileCopyIEEE802 = (MenuPageIEEE802)m_MenuPageCollection[(int)CommonDefine.eMenuPage.IEEE802_1x];
             if (fileCopyIEEE802 != null)
             {
                 fileCopyIEEE802.ButtonIEEE802Enable = state;
@@ -435,7 +435,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
         /// <param name="state"></param>
         public void ButtonAutoBackFocusEnableChange(bool state)
         {
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 imageAdjust.ButtonAutoBackFocusEnable = state;
@@ -461,7 +461,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
             // The flag is read from the settings file on every call, so changes to the file apply
             // the next time this runs.
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 if (xmlQualityPath == "off")
@@ -491,7 +491,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
                 xmlQualityPath = xmlNode.InnerText;
             }
 
-            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[3];
+            MenuPageImageAdjust imageAdjust = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
             if (imageAdjust != null)
             {
                 if (xmlQualityPath == "off")

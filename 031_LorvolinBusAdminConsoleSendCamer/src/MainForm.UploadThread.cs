@@ -472,7 +472,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 					}
                     // Page 3 of m_MenuPageCollection must be a MenuPageImageAdjust, or this cast
                     // throws.
-                    MenuPageImageAdjust menu = (MenuPageImageAdjust)m_MenuPageCollection[3];
+                    MenuPageImageAdjust menu = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
 					menu.BeforeAfterProc();
 				}
 			}
@@ -486,7 +486,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 					return;
 				}
 
-                MenuPageImageAdjust menu = (MenuPageImageAdjust)m_MenuPageCollection[3];
+                MenuPageImageAdjust menu = (MenuPageImageAdjust)m_MenuPageCollection[(int)CommonDefine.eMenuPage.QualitySceneSelect];
 				menu.BeforeAfterProc();
 
 				// (EASY)ｲﾒｰｼﾞ調整で設定された品質を削除する。
