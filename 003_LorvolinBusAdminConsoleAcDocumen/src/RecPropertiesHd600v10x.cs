@@ -6,8 +6,8 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument {
    public partial class RecPropertiesHd600v10x : RecPropertiesHd600 {
 
         /// <summary>
-        /// Fields below are copied field by field in Copy(RecProperties), so a new field must also
-        /// be added there or copies will keep the constructor default.
+        /// Copy() first deep-copies every field below through the base Copy(RecProperties); the
+        /// override of Copy(RecProperties) then copies some of them again.
         /// </summary>
         protected byte m_SimpleChangeFlag;
         protected byte m_SimpleResolution;
