@@ -621,7 +621,7 @@ INSERT INTO t_param_range VALUES (3, 128, '', 0);
 INSERT INTO t_param_range VALUES (3, 129, '', 0);
 -- Stream 1 page.
 -- A stream's bit rate (here and on the Stream 2-4 pages) is the bitrate combo's choice: a rate of AcDefine.H26X_VALUEOFKBPS,
--- sent as CameraBase.9's device value (the kbps figure), or the free input (DevSettingData.BitrateSelectId.FREE_INPUT,
+-- sent as the device value of 008 CameraBase.CgiTexts.cs (the kbps figure), or the free input (DevSettingData.BitrateSelectId.FREE_INPUT,
 -- no device value, a rate outside the 21 reads as it), whose rate the edit area keeps under the stream's _FRAMERATE (313-316),
 -- a kbps figure under the same key.
 INSERT INTO t_deviceproperty_id VALUES (130, 'DeviceProperty::STREAM1_SELECTABLE', 0);
