@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 	/// システム管理のカメラのプロパティ
 	/// </summary>
 	/// <remarks>
-	/// 015 DeviceControl keeps one per camera: its address, login data, and the state, version,
+	/// AcDeviceManager DeviceControl keeps one per camera: its address, login data, and the state, version,
 	/// model text and serial number read from the camera.
 	/// </remarks>
 	public class PropCamera : SADeviceProperty

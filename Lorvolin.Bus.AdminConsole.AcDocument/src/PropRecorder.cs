@@ -9,7 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 	/// システム管理のレコーダのプロパティ
 	/// </summary>
 	/// <remarks>
-	/// 015 DeviceControl keeps one per recorder: two network ports, the cameras registered on the
+	/// AcDeviceManager DeviceControl keeps one per recorder: two network ports, the cameras registered on the
 	/// recorder, and the state and login data read from the device.
 	/// </remarks>
 	public class PropRecorder : SADeviceProperty

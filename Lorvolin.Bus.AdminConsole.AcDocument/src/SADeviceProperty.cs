@@ -41,7 +41,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			Manual = 1,
 			Detect = 2,
 			/// <summary>
-			/// Made from the summary downloaded from a recorder (015 DeviceControl).
+			/// Made from the summary downloaded from a recorder (AcDeviceManager DeviceControl).
 			/// </summary>
 			Download = 3,
 		};
@@ -66,7 +66,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 			/// </summary>
 			Max = 10,
 
-			// 呼び出し側 (005, 015, 031) が使う別名。新しい状態ではない。
+			// 呼び出し側 (AcForms, AcDeviceManager, SendCameraCGI) が使う別名。新しい状態ではない。
 			// Names the callers use for the states above; they are aliases, not new states.
 			Online = Ok,
 			DEVSTATE_ONLINE = Ok,

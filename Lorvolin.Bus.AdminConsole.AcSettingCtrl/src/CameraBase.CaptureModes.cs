@@ -211,7 +211,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             ImageFogCompensationLevel,
             ImageHLC,
             ImageHLCLevel,
-            // SendCameraCGI (031) が使う項目
+            // SendCameraCGI が使う項目
             Registration_Check,
             DuplicationCheck,
             ChNo,

@@ -1064,7 +1064,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
             /// サマータイム
             /// </summary>
             SummerTime = 0x9C,
-            // SendCameraCGI (031) の名前。同じ設定の別名は既存の名前を指し、新しい設定は 0x600 から。
+            // SendCameraCGI の名前。同じ設定の別名は既存の名前を指し、新しい設定は 0x600 から。
             AGCLevelManual = 0x600,
             Alarm = 0x601,
             AlarmMonitoring1 = 0x602,

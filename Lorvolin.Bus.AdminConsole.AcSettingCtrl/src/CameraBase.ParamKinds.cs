@@ -293,7 +293,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 			/// This value is fixed at 253 and does not follow the count of the members above it.
 			/// </summary>
 			KindCnt = 0xfd,//DLL呼び出し元の最大値[IMAGE_MODE]
-			// SendCameraCGI (031) が設定データの比較で使う項目 (0x4C0 以降)
+			// SendCameraCGI が設定データの比較で使う項目 (0x4C0 以降)
 			LANGUAGE = CamParmLanguage,
 			IMAGE_CAPTURE_MODE = CamCgiSetDataImageCaptureMode,
 			RESOLUTION = CamCgiSetDataJpegResolution4_3,

@@ -214,8 +214,8 @@ INSERT INTO t_initialdata VALUES (3, 56, '', 0);
 -- The camera common setting window's pages (CameraSettingManager.MakeIDList) but the Basic page's camera title (CAM_TITLE, above).
 -- itemtype here is what the edit area reads (InputCtrlType.ITEM_INPUT_TYPE: 0 choice, 1 text, 2 password, 3 date and time
 -- button, 4 summer time), a text's range '' (any input, which enables its box). The set-data key is the CGI parameter
--- (README 023), a choice is sent as its number, and each setting's own DeviceProperty name stands as its parameter id
--- (BASE_OSD_TITLE_DISPLAY, whose number CamParmInitial has, its eCamParamKinds member). The CGI is the one 008 names
+-- (README IctConsole), a choice is sent as its number, and each setting's own DeviceProperty name stands as its parameter id
+-- (BASE_OSD_TITLE_DISPLAY, whose number CamParmInitial has, its eCamParamKinds member). The CGI is the one AcSettingCtrl names
 -- for the parameter (set_basic, set_h264, set_camfunc), else the common setdata. Summer time: below the Basic page.
 INSERT INTO t_cgi_kinds VALUES ('eCGIKinds::CamCgiH264_1', 'set_h264');
 INSERT INTO t_cgi_kinds VALUES ('eCGIKinds::CamCgiImageAdjust', 'set_camfunc');
@@ -399,10 +399,10 @@ INSERT INTO t_param_range VALUES (3, 117, '', 0);
 INSERT INTO t_param_range VALUES (3, 118, '', 0);
 INSERT INTO t_param_range VALUES (3, 119, '', 0);
 -- Summer time start/end (NTP_SUMMERTIME/NTP_WINTERTIME, a DayTimeInfo each): five parts, read from the set-data items
--- 012 reads (STIMES_MON ... STIMEE_AMPM) and sent as 008 CameraBase sends them (set_basic start_month ... end_ampm). A
+-- HeatmapUICommon reads (STIMES_MON ... STIMEE_AMPM) and sent as AcSettingCtrl CameraBase sends them (set_basic start_month ... end_ampm). A
 -- part's value is the DateTimeProperty it fills (Month, Week, DayOfWeek, H, AmPm), its device value the number itself.
 -- The date-and-time words: DesignationStart* word a cell (Utility.GetSummerTimeWord), Month ... AmPm the edit area's
--- combos (SummerTimeCtrl), with the word ids 008 CameraBase gives them.
+-- combos (SummerTimeCtrl), with the word ids AcSettingCtrl CameraBase gives them.
 INSERT INTO t_cgiparamkinds_id VALUES (112, 'eCGIKinds::CamCgiBase');
 INSERT INTO t_cgiparamkinds_id VALUES (113, 'eCGIKinds::CamCgiBase');
 INSERT INTO t_item_relevance VALUES (112, 'DeviceProperty::NTP_SUMMERTIME', 112);
@@ -621,7 +621,7 @@ INSERT INTO t_param_range VALUES (3, 128, '', 0);
 INSERT INTO t_param_range VALUES (3, 129, '', 0);
 -- Stream 1 page.
 -- A stream's bit rate (here and on the Stream 2-4 pages) is the bitrate combo's choice: a rate of AcDefine.H26X_VALUEOFKBPS,
--- sent as the device value of 008 CameraBase.CgiTexts.cs (the kbps figure), or the free input (DevSettingData.BitrateSelectId.FREE_INPUT,
+-- sent as the device value of AcSettingCtrl CameraBase.CgiTexts.cs (the kbps figure), or the free input (DevSettingData.BitrateSelectId.FREE_INPUT,
 -- no device value, a rate outside the 21 reads as it), whose rate the edit area keeps under the stream's _FRAMERATE (313-316),
 -- a kbps figure under the same key.
 INSERT INTO t_deviceproperty_id VALUES (130, 'DeviceProperty::STREAM1_SELECTABLE', 0);

@@ -2599,7 +2599,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                     DevSettingData.DeviceProperty devProp = inputItem.ColKind;
                                     // Each stream's bitrate column maps to the frame-rate
                                     // property of the same stream, where the edit area reads the
-                                    // free rate (as 008 CameraBase.ChangeBitrateProperty keeps it).
+                                    // free rate (as AcSettingCtrl CameraBase.ChangeBitrateProperty keeps it).
                                     // Any other column keeps the combo property itself.
                                     switch (inputItem.ColKind)
                                     {

@@ -81,7 +81,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
         /// <summary>
         /// アドレス欄: 見出し、値、有効/無効、エラー(ViewModel はエラーを ...ErrTxt の名前で付ける)、
-        /// 入力制限(009 IpInputControl のアドレス欄と同じく数字と "."、15 文字まで)
+        /// 入力制限(AcWpfControl IpInputControl のアドレス欄と同じく数字と "."、15 文字まで)
         /// </summary>
         private static void SetIpBox(TextBlock label, string wordPath, TextBoxCustom box, string valuePath, string enablePath, string errPath)
         {

@@ -1,5 +1,5 @@
 // Stand-in for AxIPROPSAPILib, the interop assembly of the vendor's PS-API ActiveX control (not served
-// anywhere), with only the members 012 HeatmapUICommon's DownloadDataWindow calls. The real control
+// anywhere), with only the members HeatmapUICommon's DownloadDataWindow calls. The real control
 // downloads a camera's analytics CSV files and index JPEGs from the camera's SD card; that camera protocol
 // is not rebuilt. This plain Windows Forms control checks the camera's HTTP(S) port: when it does not
 // answer, it reports the PS-API communication error (-22442701 for one interval, -22490701 by hours);

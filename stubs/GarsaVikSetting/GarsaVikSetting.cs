@@ -1,6 +1,6 @@
 // Stand-in for the library of the external GARSAVIK camera setting tool (garsaVikAdvancedSettings.exe
 // with its camera setting and playback windows), which is not in the repository. It holds only the
-// types and members 023 IctConsole uses to start that tool and exchange data with it: the start-up
+// types and members IctConsole uses to start that tool and exchange data with it: the start-up
 // parameter class, the per-camera setting store (an XML file), the shared-memory flags and the
 // window view models the console looks for. The tool itself is not rebuilt.
 using System;

@@ -1,6 +1,6 @@
 // Stand-in for the MahApps.Metro control library, which NuGet does not serve here. It holds only
-// the types, members and XAML namespace that 009 AcWpfControl, 011 ASMPacketCapture, 023 TORVEZA
-// and 025 Login use, built on plain WPF controls: the windows, flyouts and menus work, without the
+// the types, members and XAML namespace that AcWpfControl, ASMPacketCapture, IctConsole
+// and Login use, built on plain WPF controls: the windows, flyouts and menus work, without the
 // Metro look.
 using System;
 using System.Collections.ObjectModel;

@@ -1,5 +1,5 @@
 // Stand-in for the MaterialDesignThemes.Wpf library, which NuGet does not serve here. It holds only
-// the types, members and XAML namespace that 009 AcWpfControl, 023 TORVEZA and 025 Login use, built
+// the types, members and XAML namespace that AcWpfControl, IctConsole and Login use, built
 // on plain WPF: cards, icons and hints work without the Material Design look.
 using System;
 using System.Windows;

@@ -1,5 +1,5 @@
 // Stand-in for the vendor's PS-API camera-analytics library (PsAPIWpfLib), which is not served anywhere.
-// It has only the members 012 HeatmapUICommon's CHeatmapOperation calls. The real library reads a camera's
+// It has only the members HeatmapUICommon's CHeatmapOperation calls. The real library reads a camera's
 // analytics and renders heat maps and line-cross counts over the camera's index JPEG; neither the camera
 // protocol nor the renderer is rebuilt here. This plain stand-in checks the camera's HTTP port on Open,
 // gives the PC's time zone as the camera's, keeps the registered CSV files, mask, range and line settings,

@@ -11,7 +11,7 @@ namespace AcDocument.Tests
     {
         static T Open<T>() where T : RecProperties, new()
         {
-            // The editors create the model object and then build its tables (027 MainForm).
+            // The editors create the model object and then build its tables (PropEditor MainForm).
             T prop = new T();
             prop.InitFuncs(true);
             return prop;

@@ -9,7 +9,7 @@ using Xunit;
 namespace AcForms.Tests
 {
     /// <summary>
-    /// A main window of the tools, as 024 and 031 derive theirs, running its own message loop on
+    /// A main window of the tools, as KmsApplication and SendCameraCGI derive theirs, running its own message loop on
     /// one STA thread for the whole test run. Tests call it from their own thread, as a worker
     /// does, so every call goes through the form's Invoke.
     /// </summary>
@@ -30,7 +30,7 @@ namespace AcForms.Tests
             CallbackChangedDeviceState(devInf);
         }
 
-        /// <summary>Adds a result row keyed by address, as 031 does for each detected device.</summary>
+        /// <summary>Adds a result row keyed by address, as SendCameraCGI does for each detected device.</summary>
         public void AddResultRow(TargetDeviceInfo devInf)
         {
             if (m_IPv4ListItemHash == null) m_IPv4ListItemHash = new System.Collections.Generic.Dictionary<int, ListViewItem>();

@@ -94,7 +94,7 @@ namespace IctConsole.Tests
                 Assert.Equal(new[] { "1 127.0.0.1 Entrance", "2 127.0.0.2 Exit" }, grid.Rows.Cast<DataRow>().Select(r =>
                     string.Join(" ", r[Column.Index], r[Column.IPAddr], r[DeviceProperty.CAM_TITLE.ToString()])));
 
-                // The window's view models derive from 009 ViewModelBase, whose WPF fields Mono cannot load: their steps
+                // The window's view models derive from AcWpfControl ViewModelBase, whose WPF fields Mono cannot load: their steps
                 // are taken on the same data. Both rows ticked, the title typed into the edit area's text box (a text
                 // item builds ControlKind.textbox, which UpdateDevListAndCamBase takes as ItemKind.NumberBox) and pasted
                 // to all: ReflectDevListStatus reads Index and Check, each ticked camera's copy takes the title

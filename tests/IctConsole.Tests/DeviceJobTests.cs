@@ -15,7 +15,7 @@ using DeviceProperty = Lorvolin.Bus.AdminConsole.AcSettingCtrl.DevSettingData.De
 namespace IctConsole.Tests
 {
     /// <summary>
-    /// The batch jobs over the device list: each job model (ProcessBaseModel) hands its object[] to a 007
+    /// The batch jobs over the device list: each job model (ProcessBaseModel) hands its object[] to an AcRecCamCtrl
     /// DeviceCtrl worker, which talks to the device stand-in and reports each device's state back.
     /// </summary>
     public class DeviceJobTests

@@ -63,7 +63,7 @@ namespace IctConsole.Tests
                 Assert.Equal((int)DevType.Cam, row[Column.DevType]);
                 // a new address typed for the picked row (the host's SelectModelListID hands the page the row): the page reports
                 // it with the row's subnet, gateway and PC port pair (InputCheckIpMain), and MainController.IpSettingEditDevListEventProcess
-                // writes each into the picked row. The view models cannot load under Mono (009 ViewModelBase holds PresentationCore
+                // writes each into the picked row. The view models cannot load under Mono (AcWpfControl ViewModelBase holds PresentationCore
                 // types), so the test makes the page's reports; then the OK hands the table on
                 foreach (string cell in new[] { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort })
                 {

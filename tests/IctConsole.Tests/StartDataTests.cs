@@ -15,7 +15,7 @@ namespace IctConsole.Tests
 {
     /// <summary>
     /// The data IctConsole reads at start (Data beside the exe): AdminConsoleConfig.xml, the database scripts
-    /// ICT_Create.sql/ICT_Insert.sql in 013's DBMemAccess, and the words.
+    /// ICT_Create.sql/ICT_Insert.sql in DBAccess's DBMemAccess, and the words.
     /// </summary>
     public class StartDataTests
     {

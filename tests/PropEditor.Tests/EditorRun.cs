@@ -12,7 +12,7 @@ using Xunit;
 namespace PropEditor.Tests
 {
     /// <summary>
-    /// PropEditor.exe started as 031 and 023 start it: MainApp.Main with the start arguments, on
+    /// PropEditor.exe started as SendCameraCGI and IctConsole start it: MainApp.Main with the start arguments, on
     /// its own STA thread. The test drives the windows it opens through their Invoke.
     /// </summary>
     sealed class EditorRun

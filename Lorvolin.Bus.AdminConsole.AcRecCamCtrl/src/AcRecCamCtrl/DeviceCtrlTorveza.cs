@@ -35,7 +35,7 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
     }
 
     /// <summary>
-    /// IctConsole(023)が呼ぶ DeviceCtrl のメンバー。機器ごとの処理(Thread*)は呼び出し元の処理モデルが
+    /// IctConsoleが呼ぶ DeviceCtrl のメンバー。機器ごとの処理(Thread*)は呼び出し元の処理モデルが
     /// 作る object[] の引数を位置で読み、状態通知で機器の状態と結果を返す。通信を書いていない処理は
     /// 対象の機器を「未サポート」として通知する。
     /// </summary>

@@ -13,7 +13,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
 {
     /// <summary>
-    /// IctConsole(023)の拡張ソフトウェアの処理(ExtSoftManagementModel・ExtensionSoftwareModel が呼ぶ)。
+    /// IctConsoleの拡張ソフトウェアの処理(ExtSoftManagementModel・ExtensionSoftwareModel が呼ぶ)。
     /// 引数: 0 機器情報 1 DevSettingData(ExtSoftAppInfo) 2 状態通知 3 Ping 確認 4 変更か(拡張ソフトのバージョンが
     /// ない: 未導入)、ExtensionSoftwareModel では中止 5 中止 6 拡張ソフトウェア配信サーバーの URL。
     /// 対象の拡張ソフトは機器情報の KMS_FuncID・RegKey・FirmwarePath1(導入するファイル)・MprId で、呼び出し元が

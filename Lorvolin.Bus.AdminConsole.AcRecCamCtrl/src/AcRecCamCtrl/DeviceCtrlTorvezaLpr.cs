@@ -13,7 +13,7 @@ using Lorvolin.Bus.AdminConsole.AcSettingCtrl;
 namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
 {
     /// <summary>
-    /// IctConsole(023)の車番認識の結果取得(LprResultModel)と人数カウント(ANALYZER、KazoolModel)の処理。
+    /// IctConsoleの車番認識の結果取得(LprResultModel)と人数カウント(ANALYZER、KazoolModel)の処理。
     /// 車番認識の結果フォルダ(プロジェクトのフォルダの「IPアドレス_機種名(先頭 3 文字を除く)」)には、機器の認識を
     /// 受けた順に RecogData.txt(機器の応答の行とスナップショットのパス)、スナップショット(Image フォルダ)、
     /// 判定した結果の Result.csv、基本情報の BaseInfo.txt、枠線を描く元の画像(Still_ImageWithFrame.jpeg)を置く。

@@ -1,5 +1,5 @@
 // Stand-in for the EnterpriseLibrary 3.x configuration and ObjectBuilder types (not served by NuGet).
-// Only the members that 018 APLogLib uses; own code, written from those callers.
+// Only the members that APLogLib uses; own code, written from those callers.
 using System;
 using System.Configuration;
 

@@ -1,5 +1,5 @@
 // Stand-in for the EnterpriseLibrary 3.x logging block (not served by NuGet): log entry, text formatter,
-// flat-file trace listener and the listener configuration that 018 APLogLib uses. Own code, written from
+// flat-file trace listener and the listener configuration that APLogLib uses. Own code, written from
 // those callers.
 using System;
 using System.Collections.Generic;

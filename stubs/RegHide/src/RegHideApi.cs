@@ -1,4 +1,4 @@
-// Stand-in for the vendor's hidden-registry DLL that LicenceKeyManage (022) reaches through its RegHide*
+// Stand-in for the vendor's hidden-registry DLL that LicenceKeyManage (Asx.FW) reaches through its RegHide*
 // functions. Own code, written from those callers: keys are folders, the values of a key sit in one file
 // protected with ProtectedData (current user). The store lies under $MONO_REGISTRY_PATH/RegHide when that
 // is set (as Mono's own registry does), else under the local application data folder.

@@ -1,5 +1,5 @@
 // Stand-in for the COM interop assembly WEBMEDIALib: the dispatch interface of the WebMedia live-video
-// ActiveX control, as the wrapper AxWEBMEDIALib.AxWebMedia (016) calls it. The control itself is a
+// ActiveX control, as the wrapper AxWEBMEDIALib.AxWebMedia (AxWEBMEDIALib) calls it. The control itself is a
 // renderer on Windows only; WebMediaClass stands in for it.
 namespace WEBMEDIALib
 {
