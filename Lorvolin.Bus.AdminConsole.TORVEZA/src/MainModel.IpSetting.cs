@@ -83,11 +83,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 DevSettingData devSettingData = null;
                 //--機種情報が同じ場合、解析前のデータからインスタンスを作成
                 object tmpModelName = null;
-                // The stored model name is read back from the existing entry; if that entry has no
-                // model name, tmpModelName stays null and the ToString call below throws.
+                // The stored model name is read back from the existing entry (none gives an empty name).
                 tmpDevSettingData.GetItemValue(DevSettingData.DeviceProperty.ModelNo, ref tmpModelName);
 
-                string modelName = _objDeviceModel.ChangeModelName(tmpModelName.ToString());
+                string modelName = _objDeviceModel.ChangeModelName(Convert.ToString(tmpModelName));
 
                 //指定した機種の変換前の機種種別、変換前の機種情報を取得する
                 //保存している機種名の内容から、機種種別を取得する。
