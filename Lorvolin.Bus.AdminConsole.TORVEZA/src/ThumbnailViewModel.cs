@@ -327,12 +327,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                         {
                             if(i - this.DrawImageNum < 0)
                             {
-                                // Starting from Count and subtracting one per slot before index 0
+                                // Starting from Count and subtracting one per slot at or before index 0
                                 // wraps the start toward the end of the list.
                                 indexShiftNum = this.ThumbnailDataList.Count;
                                 for (int k = 0; k < this.DrawImageNum; k++)
                                 {
-                                    if (i - k < 0)
+                                    if (i - k <= 0)
                                     {
                                         indexShiftNum = indexShiftNum - 1;
 
