@@ -9,11 +9,7 @@ namespace Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin
 		// An element of the small number of bits is located at the front of an array. 
 		PP_ALL							=0xFFFFFFFF,
 		PP_SITE_ALARM_PORT_NUM			=0x01000000,
-		/// <summary>
-		/// This value sets two bits, one of which is also PP_REC_PROGRAM. A HasFlag test for either
-		/// flag will match it.
-		/// </summary>
-		PP_ENABLE_SITE_ALARM			=0x00800001,
+		PP_ENABLE_SITE_ALARM			=0x00800000,
 		PP_ALARM_RETRY_CNT				=0x00400000,
 		PP_ALARM_PORT_NUM				=0x00200000,
 		PP_ENABLE_RECORDING				=0x00100000,
