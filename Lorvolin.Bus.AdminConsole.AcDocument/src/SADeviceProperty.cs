@@ -1923,12 +1923,11 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 						wkValue = wkValue.Replace("*", "9");
 						cmpVerMinor = Convert.ToInt32(wkValue);
 
-						// The test compares the running major against both the candidate major and
-						// the candidate minor, so any entry with the same major replaces the
-						// running best. The kept entry is therefore the last one enumerated, not
-						// necessarily the highest one.
-						if ((nMaxCmpVerMajor <= cmpVerMajor) ||
-							(nMaxCmpVerMajor <= cmpVerMinor))
+						// Only an entry not newer than the device replaces the running best, and
+						// only when its minor is not below it, so the kept entry is the nearest
+						// older one whatever the enumeration order.
+						if ((nMaxCmpVerMinor <= cmpVerMinor) &&
+							(cmpVerMinor <= nVerMinor))
 						{
 							nMaxCmpVerMajor = cmpVerMajor;
 							nMaxCmpVerMinor = cmpVerMinor;

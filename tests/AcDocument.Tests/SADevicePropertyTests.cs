@@ -1,3 +1,6 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
 using Lorvolin.Bus.AdminConsole.AcDocument;
@@ -58,6 +61,35 @@ namespace AcDocument.Tests
             Assert.Equal(SADeviceProperty.DeviceStates.ErrorPing, SADeviceProperty.DeviceStates.DEVSTATE_NG_ERROR);
             rec.CreateType = SADeviceProperty.CreateTypes.Download;
             Assert.Equal(SADeviceProperty.CreateTypes.Download, rec.CreateType);
+        }
+
+        class VersionFinder : PropRecorder
+        {
+            public static bool Find(int major, int minor, ref Type ctlClass)
+            {
+                return FindCtrlClass(eSaDeviceKinds.Recorder, 99, FindVersion.IsMatchOrLater, major, minor, ref ctlClass);
+            }
+        }
+
+        [Fact]
+        public void MatchOrLaterTakesTheNearestOlderVersion()
+        {
+            // Nothing in the repo fills the version table, so the test puts one model in it.
+            FieldInfo field = typeof(SADeviceProperty).GetField("m_SupportedCtrlClassTypes", BindingFlags.NonPublic | BindingFlags.Static);
+            var table = new[] { new Dictionary<int, Dictionary<string, Type>>() };
+            table[0][99] = new Dictionary<string, Type> { { "1.2*", typeof(int) }, { "1.0*", typeof(long) }, { "1.5*", typeof(string) } };
+            field.SetValue(null, table);
+            try
+            {
+                Assert.True(SADeviceProperty.IsSupportModel(eSaDeviceKinds.Recorder, 99, SADeviceProperty.FindVersion.IsMatchOrLater, "1.35"));
+                Type ctlClass = null;
+                Assert.True(VersionFinder.Find(1, 35, ref ctlClass));
+                Assert.Equal(typeof(int), ctlClass);
+            }
+            finally
+            {
+                field.SetValue(null, null);
+            }
         }
 
         [Fact]
