@@ -854,6 +854,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
         CH11_Instant_Recording_MAIN_Only = 6300004,
         No_Setting = 6300005,
         Whitelist = 6300006,
+        VCA = 6300007,
     }
 
     public enum ErrorCode : int

@@ -116,6 +116,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
             // word directly.
             keyValueList.Add((Int32)AcDefine.NV3_EVENT_FACE_ALM_MODE_MANUAL, m_wordCtrl.GetWord((Int32)AcWordId.MANUAL));  /* MANUAL */
             keyValueList.Add((Int32)AcDefine.NV3_EVENT_FACE_ALM_MODE_ALARM, m_wordCtrl.GetWord((Int32)AcWordId.ALARM));    /* ALARM */
+            keyValueList.Add((Int32)AcDefine.NV3_EVENT_FACE_ALM_MODE_VCA, m_wordCtrl.GetWord((Int32)AcWordId.VCA));        /* VCA */
             m_tblStrings.Add((Int32)EM_SABUN.EM_OPT_EVFACEALMALMMODENv3V13x, keyValueList);
          }
 

@@ -160,6 +160,22 @@ namespace AcDocument.Tests
         }
 
         [Fact]
+        public void Nv3V13xFaceAlarmModesAllHaveTexts()
+        {
+            var prop = Open<RecPropertiesNv3V13x>();
+            int mode = (int)EM_SABUN.EM_OPT_EVFACEALMALMMODENv3V13x;
+
+            int[] options = null;
+            Assert.Equal(0, prop.GetOption(mode, ref options));
+            Assert.Equal(3, options.Length);
+            foreach (int option in options)
+            {
+                string text = null;
+                Assert.Equal(0, prop.GetString(mode, option, ref text));
+            }
+        }
+
+        [Fact]
         public void Nv3UserNameTextPropertyDrivesTheCheck()
         {
             var prop = Open<RecPropertiesNv3V10x>();
