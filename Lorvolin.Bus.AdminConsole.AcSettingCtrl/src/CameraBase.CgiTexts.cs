@@ -1885,12 +1885,11 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                             iAeScanMode = 18;
                             iAeShuttermode = 17;
                             break;
-                        // The plain 1/1000 entry uses scan value 20, and the 1/1000 _TWDR entry
-                        // uses 19. The two tables do not match for this speed.
+                        // The plain 1/1000 entry uses scan value 19, as the 1/1000 _TWDR entry does.
                         case (int)eLightControlMode.ShutterPriority_1_1000:
                             iAeMode = 4;
-                            iAeScanMode = 20;
-                            iAeShuttermode = 19;
+                            iAeScanMode = 19;
+                            iAeShuttermode = 18;
                             break;
                         case (int)eLightControlMode.ShutterPriority_1_6000_TWDR:
                             iAeMode = 3;
