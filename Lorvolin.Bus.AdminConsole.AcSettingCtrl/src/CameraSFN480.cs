@@ -948,8 +948,8 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                 // intended.
                 case GlobalDefine.DevSeriesCode.CSR_CODE:       // 監視カメラ製品
                     li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404189), (int)eImageAutoSlowShutter.SPE1_8));    
-                    li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404201), (int)eImageAutoSlowShutter.SPE1_10));   
-                    li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), (int)eImageAutoSlowShutter.SPE1_15));   
+                    li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404191), (int)eImageAutoSlowShutter.SPE1_10));   
+                    li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404195), (int)eImageAutoSlowShutter.SPE1_15));   
                     li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404190), (int)eImageAutoSlowShutter.SPE1_25));   
                     li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404400), (int)eImageAutoSlowShutter.SPE1_30));   
                     li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404181), (int)eImageAutoSlowShutter.SPE1_60));   
@@ -963,8 +963,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
 
             // 取込設定・画質共通設定・昼夜思考切替	昼夜連動	昼⇔夜切換レベル	滞留時間
             li = new List<LanguageItemInfo>();
-            // These two word ids are also used for two of the slow-shutter choices above. The text
-            // shown depends only on the id.
             li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404200), 0));    // カラー⇔白黒
             li.Add(new LanguageItemInfo(wordCtrl.GetWord(77404201), 1));    // 白黒⇔カラー
             li.Add(new LanguageItemInfo(Constant.STRING_OUTER_RANGE, (int)eImageDayNight.Unknown));
