@@ -15,6 +15,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         public CameraSFN611L()
         {
+            CameraTitle = "WV-SFN611L";
         }
         #endregion
 

@@ -15,6 +15,7 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
         /// </summary>
         public CameraSFR611L()
         {
+            CameraTitle = "WV-SFR611L";
         }
         #endregion
 
