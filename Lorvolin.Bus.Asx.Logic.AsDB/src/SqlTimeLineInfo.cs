@@ -1689,11 +1689,11 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
             + "       MAX(AA.PERIOD_END) AS PERIOD_END "
             + "  FROM (SELECT @equipmentipadr AS IP_ADDRESS, "
             + "               @equipmentportno AS PORT_NO, "
-            + "               ASTLDB.dbo.T_TCOL_RANGE.RECNO AS RECNO, "
-            + "               ASTLDB.dbo.T_TCOL_RANGE.PERIOD_START AS PERIOD_START, "
-            + "               ASTLDB.dbo.T_TCOL_RANGE.PERIOD_END AS PERIOD_END "
-            + "          FROM ASTLDB.dbo.T_TCOL_RANGE, "
-            + "         WHERE ASTLDB.dbo.T_TCOL_RANGE.EQUIPMENT_ID = @equipmentid "
+            + "               T_TCOL_RANGE.RECNO AS RECNO, "
+            + "               T_TCOL_RANGE.PERIOD_START AS PERIOD_START, "
+            + "               T_TCOL_RANGE.PERIOD_END AS PERIOD_END "
+            + "          FROM T_TCOL_RANGE "
+            + "         WHERE T_TCOL_RANGE.EQUIPMENT_ID = @equipmentid "
             + "        ) AS AA ";
 
             // "WHERE" is added only when at least one of the filters below will follow it, so an
