@@ -1681,8 +1681,8 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
             }
 
             #region 検索クエリの充填
-            // MAX and MIN over the subquery give one row per equipment. It holds the highest RECNO
-            // and the earliest start and latest end across all that equipment's ranges.
+            // MAX and MIN over the subquery give at most one row per equipment. It holds the highest
+            // RECNO and the earliest start and latest end across all that equipment's ranges.
             string sqltext = ""
             + "SELECT MAX(AA.RECNO) AS RECNO, "
             + "       MIN(AA.PERIOD_START) AS PERIOD_START, "
@@ -1724,6 +1724,8 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
                 //ポート番号を設定してデータを絞り込む
                 sqltext += "       AA.PORT_NO = @portNo ";
             }
+            // An equipment left with no range rows gives no row instead of a row of NULLs.
+            sqltext += " GROUP BY AA.IP_ADDRESS ";
             #endregion
 
             //コネクション情報の確認
@@ -1763,10 +1765,10 @@ namespace Lorvolin.Bus.Asx.Logic.AsDB
                         {
                             TimeLineColRangeResult Result = new TimeLineColRangeResult();
 
-                            // With no matching range rows, the aggregates return NULL, and
-                            // Convert.ToDateTime fails on DBNull. That failure clears every result
-                            // gathered so far, including rows added for earlier equipment in this
-                            // loop.
+                            // When all of an equipment's periods are NULL, the aggregates return
+                            // NULL, and Convert.ToDateTime fails on DBNull. That failure clears
+                            // every result gathered so far, including rows added for earlier
+                            // equipment in this loop.
                             try
                             {
                                 Result.PeriodStart = Convert.ToDateTime(dr["PERIOD_START"]);

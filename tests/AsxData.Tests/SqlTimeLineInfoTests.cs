@@ -33,5 +33,20 @@ namespace AsxData.Tests
             Assert.Equal(new DateTime(2024, 3, 1, 9, 0, 0), range.PeriodStart);
             Assert.Equal(new DateTime(2024, 3, 1, 11, 0, 0), range.PeriodEnd);
         }
+
+        [Fact]
+        public void ColRangeFilteredByIpIsKeptWhenOtherEquipmentFollows()
+        {
+            TestDb.Sql(TlDb, "INSERT INTO T_MEQUIPMENT (EQUIPMENT_ID, IP_ADDRESS, DISP_CATALOG_NAME) VALUES (2, '192.168.0.20', 'WV-ASR500');"
+                + " INSERT INTO T_TCOL_RANGE VALUES (1, 1, @p0, @p1), (2, 1, @p0, @p1);",
+                new DateTime(2024, 3, 1, 10, 0, 0), new DateTime(2024, 3, 1, 11, 0, 0));
+
+            SqlTimeLineInfo sql = new SqlTimeLineInfo();
+            sql.DataTimeLineColRangeParam.IpAddress = "192.168.0.10";
+            SQLiteDBConnection.ExecTransCommand(TlDb, sql.GetEquipmentInfo2ExecTrans);
+            SQLiteDBConnection.ExecTransCommand(TlDb, sql.GetTimeLineColRangeExecTrans);
+
+            Assert.Equal(new DateTime(2024, 3, 1, 10, 0, 0), Assert.Single(sql.TimeLineColRangeResults).PeriodStart);
+        }
     }
 }
