@@ -186,11 +186,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 return;
             }
 
-            // The reanalysis task starts here, before any confirmation dialog is shown. Choosing
-            // "No" below returns without awaiting or cancelling it; only the IsNumberCatching flag
-            // is reset.
-            Task task = _mainModel.ReanalyzeNumberCatchResult(_numberCatchConfirmVM.ImageFilePath, _numberCatchConfirmVM.ResultCsvFilePath, _mainModel._camIPSettingFilePath, _numberCatchConfirmVM.ImageType);
-            
             if (hasMessage)
             {
                 //オフライン測位プロジェクトの再分析には時間がかかります。  測位結果を再分析しますか？
@@ -199,8 +194,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
                 if(ret != MessageBoxResult.Yes)
                 {
-                    // Clears the running flag so a later reanalysis request is not blocked by the
-                    // reentry guard.
+                    // Nothing was started; the running flag stays cleared so a later reanalysis
+                    // request is not blocked by the reentry guard.
                     _mainModel.IsNumberCatching = false;
                     return;
                 }
@@ -220,6 +215,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     return;
                 }
             }
+
+            // The reanalysis task starts only after both confirmations, so choosing "No" starts
+            // nothing.
+            Task task = _mainModel.ReanalyzeNumberCatchResult(_numberCatchConfirmVM.ImageFilePath, _numberCatchConfirmVM.ResultCsvFilePath, _mainModel._camIPSettingFilePath, _numberCatchConfirmVM.ImageType);
 
             OpenProgressDevListWindow((int)WID.WELCOME_REDO_ING_MESSAGE, null, (int)WID.WELCOME_CANCEL_MESSAGE);
 
