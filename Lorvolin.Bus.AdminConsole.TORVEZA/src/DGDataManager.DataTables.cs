@@ -68,6 +68,8 @@ public partial class DGDataManager
                     goto case (int)Define.DataGridColumn.AiVMDInstallId;
                 case (int)DataGridCustomColumn.ColumnID.AIVMDInstallState when !IsMultiMode:
                     goto case (int)Define.DataGridColumn.AiVMDInstallState;
+                case (int)DataGridCustomColumn.ColumnID.Area when !IsMultiMode:
+                    goto case (int)Define.DataGridColumn.Area;
                 // 表示列と隠し列(検出結果・拡張ソフト一覧)は同じ列: 一覧に両方あれば列は一つ
                 case (int)DataGridCustomColumn.ColumnID.SerialNo when !IsMultiMode:
                 case (int)DataGridCustomColumn.ColumnID.SerialNoHidden when !IsMultiMode:
@@ -936,26 +938,31 @@ public partial class DGDataManager
                     break;
 
                 // 分類
+                case (int)DataGridCustomColumn.ColumnID.Division when !IsMultiMode:
                 case (int)Define.DataGridColumn.Division:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.Division, typeof(string)));
                     break;
 
                 // 左中心位置
+                case (int)DataGridCustomColumn.ColumnID.PlatePositionLeftCenter when !IsMultiMode:
                 case (int)Define.DataGridColumn.PlatePositionLeftCenter:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PlatePositionLeftCenter, typeof(string)));
                     break;
 
                 // 右中心位置
+                case (int)DataGridCustomColumn.ColumnID.PlatePositionRightCenter when !IsMultiMode:
                 case (int)Define.DataGridColumn.PlatePositionRightCenter:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PlatePositionRightCenter, typeof(string)));
                     break;
 
                 // 黒と白の閾値
+                case (int)DataGridCustomColumn.ColumnID.HighBrightnessPixel when !IsMultiMode:
                 case (int)Define.DataGridColumn.HighBrightnessPixel:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.HighBrightnessPixel, typeof(string)));
                     break;
 
                 // 白と黒の閾値
+                case (int)DataGridCustomColumn.ColumnID.LowBrightnessPixel when !IsMultiMode:
                 case (int)Define.DataGridColumn.LowBrightnessPixel:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.LowBrightnessPixel, typeof(string)));
                     break;
@@ -967,6 +974,7 @@ public partial class DGDataManager
                     break;
 
                 // ドット数/メートル
+                case (int)DataGridCustomColumn.ColumnID.PPM when !IsMultiMode:
                 case (int)Define.DataGridColumn.PPM:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PPM, typeof(string)));
                     break;
@@ -1061,6 +1069,7 @@ public partial class DGDataManager
 
                 #region 車番監視（車番枠検知結果）用 + 車両情報（リアルタイム）用
                 // (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.LandTransportBranch when !IsMultiMode:
                 case (int)Define.DataGridColumn.LandTransportBranch:
                     // Every field in this plate-detection group gets three columns: a string
                     // value, an int _CellStyleInfo and an int _Sort. For example, CarType gives
@@ -1101,6 +1110,7 @@ public partial class DGDataManager
                     dt.Columns.Add(new DataColumn(colName2, typeof(int)));
                     break;
                 // PlateTilt (車番枠検知結果)
+                case (int)DataGridCustomColumn.ColumnID.PlateTilt when !IsMultiMode:
                 case (int)Define.DataGridColumn.PlateTilt:
                     dt.Columns.Add(new DataColumn(Define.DataGridColumnName.PlateTilt, typeof(string)));
                     colName = string.Format("{0}{1}", Define.DataGridColumnName.PlateTilt, "_CellStyleInfo");
