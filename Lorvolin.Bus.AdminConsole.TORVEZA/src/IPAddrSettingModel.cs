@@ -197,11 +197,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             if (info2 == null)
                 return;
 
-            // A 200 or 202 callback reports the device as Completed with an OK code; a failure
-            // code reports it as Failure through MakeErrCode.
+            // A 200 callback reports the device as Completed and a 202 callback as still running,
+            // both with an OK code; a failure code reports it as Failure through MakeErrCode.
             if (nState != (int)AsynchronousState.Ng)
             {
-                info2.DeviceState = SystemAdmin.eProgressDeviceStates.Completed;
+                info2.DeviceState = (nState == (int)AsynchronousState.Ok) ? SystemAdmin.eProgressDeviceStates.Completed : SystemAdmin.eProgressDeviceStates.Run;
                 info2.Result = DeviceCtrl.MakeDllRetCode(200, 0); // OK
             }
             else
