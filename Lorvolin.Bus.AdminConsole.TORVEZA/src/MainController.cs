@@ -1143,13 +1143,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                         // IProウィンドウだったら
                                         if (window.DataContext is PlayBackViewModel)
                                         {
-                                            // Every playback window showing the same MAC is
-                                            // rebound to the sender, and its title and device type
-                                            // are updated.
+                                            // Every playback window showing the same MAC has its
+                                            // title and device type updated from the sender.
                                             if (((PlayBackViewModel)window.DataContext).Equipment.CameraInfo.MacAddress == macAddress_Same)
                                             {
                                                 var ctrl = (CustomCameraSettingWindowViewModel)sender;
-                                                window.DataContext = ctrl;
                                                 ((PlayBackViewModel)window.DataContext).Equipment.CameraInfo.CameraTitle = ctrl.CurrentSettingsDeviceListInfo.CameraTitle;
                                                 ((PlayBackViewModel)window.DataContext).Equipment.CameraInfo.DevType = ctrl.CurrentSettingsDeviceListInfo.DevType;
                                             }
