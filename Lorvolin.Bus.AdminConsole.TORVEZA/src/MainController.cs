@@ -1117,10 +1117,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                                 if (macAddress_Same == ((GarsaVikSetting.ViewModel.GarsaVikSettingViewModel)window.DataContext).MacAddress)
                                                 {
                                                     var ctrl = (CustomCameraSettingWindowViewModel)sender;
-                                                    // The matching window's DataContext is replaced by
-                                                    // the sender, and the camera title is then set
-                                                    // through that new context.
-                                                    window.DataContext = ctrl;
+                                                    // The matching window keeps its DataContext; the
+                                                    // camera title is set from the sender.
                                                     ((GarsaVikSetting.ViewModel.GarsaVikSettingViewModel)window.DataContext).CameraName = ctrl.CurrentSettingsDeviceListInfo.CameraTitle;
                                                 }
                                             }
