@@ -86,10 +86,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             if ((int)oConnectMode != iConnectMode)
                             {
                                 checkFlag = true;
-                                // Each mode sets a fixed pair of stored code and IP-info flags. In
-                                // the plain DHCP case EnablePublic is not assigned, so it keeps
-                                // its earlier value. A code that matches no case sets checkFlag
-                                // but changes neither the stored mode nor the flags.
+                                // Each mode sets a fixed pair of stored code and IP-info flags. A
+                                // code that matches no case sets checkFlag but changes neither the
+                                // stored mode nor the flags.
                                 switch ((eDhcpState)iConnectMode)
                                 {
                                     case eDhcpState.DirectlyNoDhcp:
@@ -101,6 +100,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                                         break;
                                     case eDhcpState.DirectlyDhcp:
                                         devData.SetItemValueFlag(DevSettingData.DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyDhcp);
+                                        devInfoIp.EnablePublic = false;
                                         devInfoIp.EnableDhcp = true;
                                         devInfoIp.EnableAutoIp = false;
                                         devInfoIp.EnableNetWorkModev4 = false;
