@@ -195,7 +195,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 if (IsGetImageModel(devInfo.DevType, devInfo.ModelNo) == false)
                 {
                     // 処理本体へ渡すパラメータを作成
-                    devInfo.DeviceState = SystemAdmin.eProgressDeviceStates.Working;
+                    devInfo.DeviceState = SystemAdmin.eProgressDeviceStates.RESULT_OK;
                     //処理結果
                     devInfo.Result = DeviceCtrl.MakeDllRetCode(200, 0);
                     CallbackChangedExecuteState(devInfo);
