@@ -47,7 +47,7 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNX
             // MakeComboData stores a default 0 in Value when the list-only flag is set. The
             // per-face list must be assigned to Value after this call, or the default would
             // replace it.
-            MakeComboData(844, row, recProp, false, true);
+            MakeComboData((int)CXRecorderPropDef.PROPID_RECORDER_CONF_DEWARP, row, recProp, false, true);
             for (int iIdx = 0; iIdx < Define.RecFaceNum; ++iIdx)
             {
                 // iTemp is reset for each face, so a read that leaves it untouched yields 0 rather

@@ -291,6 +291,15 @@ namespace PropEditor.Tests
         }
 
         [Fact]
+        public void NxAnalyticsPage_TheDewarpRowListsTheDewarpChoices()
+        {
+            PageDataDS page = new PropEditorNXMainModel().GetPageData_PageExtensionBusinessView(new AnalyticsRecord());
+            PageDataDS.PageDataDTRow dewarp = page.PageDataDT.Rows.Cast<PageDataDS.PageDataDTRow>()
+                .Single(r => (int)ExtensionProperty.IDItemType.IDItemType_COMBOBOX_CONF_DEWARP == r.ItemID);
+            Assert.Equal(new[] { "3200:0", "3200:1" }, ((System.Collections.Generic.List<ComboItemInfo>)dewarp.SelectedRange).Select(i => i.ValueString).ToArray());
+        }
+
+        [Fact]
         public void Nv_TheStandInShowsTheFileAndHandsItBackUnchanged()
         {
             string file = Path.Combine(m_dir, "nv300.bin");
@@ -303,6 +312,29 @@ namespace PropEditor.Tests
             OnUi(editor, () => editor.Close());
             run.WaitExit();
             Assert.Equal(before, File.ReadAllBytes(file));
+        }
+    }
+
+    /// <summary>
+    /// A record holding the analytics page's kinds (3200-3206): two choices each, shown as
+    /// "kind:value", every face and scalar read giving 0.
+    /// </summary>
+    sealed class AnalyticsRecord : RecProperties
+    {
+        public AnalyticsRecord()
+        {
+            m_fGetValue = new System.Collections.Hashtable();
+            m_fGetOption = new System.Collections.Hashtable();
+            m_tblStrings = new System.Collections.Hashtable();
+            for (int kind = 3200; kind <= 3206; kind++)
+            {
+                m_fGetOption[kind] = new GetOptNone((ref int[] options) => { options = new[] { 0, 1 }; return 0; });
+                m_tblStrings[kind] = new System.Collections.Hashtable { { 0, kind + ":0" }, { 1, kind + ":1" } };
+                m_fGetValue[kind] = new GetValInt_Idx((int index, ref int value) => { value = 0; return 0; });
+            }
+            // The operation mode and the high image mode are single settings, not per face.
+            m_fGetValue[3203] = new GetValInt((ref int value) => { value = 0; return 0; });
+            m_fGetValue[3206] = new GetValInt((ref int value) => { value = 0; return 0; });
         }
     }
 
