@@ -547,12 +547,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             break;
 
                         case ((int)AcSettingCtrl.ItemWordCtrl.WordIDListDataGridCol.PLATE_TILT):
-                            // The tilt in degrees of the line from the plate's left end to its right end
-                            // ("x,y" each); "-" when a point is not a number (a plate not read).
-                            string[] tiltL = data.Plate_Lpoint.Split(','), tiltR = data.Plate_Rpoint.Split(',');
-                            double lx, ly, rx, ry;
-                            row[Define.DataGridColumnName.PlateTilt] = (tiltL.Length == 2 && tiltR.Length == 2 && double.TryParse(tiltL[0], out lx) && double.TryParse(tiltL[1], out ly) && double.TryParse(tiltR[0], out rx) && double.TryParse(tiltR[1], out ry))
-                                ? Math.Abs(Math.Atan2(ry - ly, rx - lx) * 180 / Math.PI).ToString("0") : "-";
+                            // 傾き(度): 車番の左端から右端への線の角度(未検出は "-")
+                            row[Define.DataGridColumnName.PlateTilt] = data.Detected ? AcRecCamCtrl.DeviceCtrl.LprTilt(data).ToString("0") : "-";
                             break;
 
                         case ((int)AcSettingCtrl.ItemWordCtrl.WordIDListDataGridCol.POSITION_AREA):

@@ -426,8 +426,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
             if (isPlateTiltChecked)
             {
-                var num = Convert.ToInt32(item.Ppm);
-                // The Ppm value passes only when it is below 11, so 10 passes and 11 fails.
+                var num = AcRecCamCtrl.DeviceCtrl.LprTilt(item);
+                // The plate's tilt (degrees) passes only when it is below 11.
                 if (result &&  num < 11)
                 {
                 }

@@ -214,15 +214,10 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
                 value >= LprThreshold(rateThreshold, best, 100) ? "1" : value >= LprThreshold(rateThreshold, better, 100) ? "2" : "3";
             Func<int, int, int, LprAdviceInfo> item = (value, best, better) =>
                 new LprAdviceInfo { ProjectName = number, Value = value.ToString(), Color = target.Count == 0 ? "3" : color(value, best, better), Advice = string.Empty };
-            Func<LprResultInfo, double> tilt = r =>
-            {
-                double[] l = LprNumbers(r.Plate_Lpoint), rp = LprNumbers(r.Plate_Rpoint);
-                return (l.Length < 2 || rp.Length < 2) ? 90 : Math.Abs(Math.Atan2(rp[1] - l[1], rp[0] - l[0]) * 180 / Math.PI);
-            };
             adviceList = new List<LprAdviceInfo>
             {
                 item(rate(r => LprInt(r.Ppm, 0) >= 100), 10045, 10047),
-                item(rate(r => tilt(r) <= LprThreshold(rateThreshold, 10049, 11)), 10051, 10053),
+                item(rate(r => LprTilt(r) <= LprThreshold(rateThreshold, 10049, 11)), 10051, 10053),
                 item(rate(r => LprInt(r.Score, 0) >= LprThreshold(rateThreshold, 10075, 60)), 10055, 10057),
                 item(rate(r => r.AreaIn == "1"), 10059, 10061),
             };

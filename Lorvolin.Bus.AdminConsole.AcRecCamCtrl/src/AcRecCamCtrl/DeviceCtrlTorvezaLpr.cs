@@ -284,6 +284,15 @@ namespace Lorvolin.Bus.AdminConsole.AcRecCamCtrl
             double value;
             return (text ?? string.Empty).Split(',').Where(s => double.TryParse(s, out value)).Select(double.Parse).ToArray();
         }
+
+        /// <summary>
+        /// 車番の傾き(度): 左端から右端への線の角度。端が数値でなければ 90
+        /// </summary>
+        public static double LprTilt(LprResultInfo r)
+        {
+            double[] l = LprNumbers(r.Plate_Lpoint), rp = LprNumbers(r.Plate_Rpoint);
+            return (l.Length < 2 || rp.Length < 2) ? 90 : Math.Abs(Math.Atan2(rp[1] - l[1], rp[0] - l[0]) * 180 / Math.PI);
+        }
         #endregion
 
         #region 人数カウント(ANALYZER)
