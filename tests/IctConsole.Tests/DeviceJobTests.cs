@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -298,6 +299,62 @@ namespace IctConsole.Tests
                 Assert.Equal(eProgressDeviceStates.Error, Assert.Single(states));
                 Assert.Equal(DeviceCtrl.MakeDllRetCode((int)eCrbDllResult.CONTROL_ERR, (int)eDllRetArgErr.CM_SEND_CANCEL), targets[0].Result);
             }
+        }
+
+        /// <summary>Runs the posts of an async void method on the pool, keeps what they throw, and tells when the method ends.</summary>
+        sealed class EndContext : SynchronizationContext
+        {
+            public readonly ManualResetEventSlim Ended = new ManualResetEventSlim();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                ThreadPool.QueueUserWorkItem(_ => { try { d(state); } catch (Exception) { } });
+            }
+
+            public override void OperationCompleted()
+            {
+                Ended.Set();
+            }
+        }
+
+        [Fact]
+        public void Report_ADeviceWithoutSnapshotIsReportedCompleted()
+        {
+            MainModel tool = StartDataTests.StartedModel();
+            // a recorder and a test camera model (193): neither gets a snapshot
+            List<TargetDeviceInfo> targets = new List<TargetDeviceInfo>
+            {
+                new TargetDeviceInfo { Id = 1, DevType = 0, IpAddress = System.Net.IPAddress.Parse("127.0.0.1"), ModelName = "Recorder" },
+                new TargetDeviceInfo { Id = 2, DevType = 1, ModelNo = 193, IpAddress = System.Net.IPAddress.Parse("127.0.0.2"), ModelName = "Test" },
+            };
+            List<TargetDeviceInfo> reported = new List<TargetDeviceInfo>();
+            List<string> messages = new List<string>();
+            EndContext context = new EndContext();
+            SynchronizationContext before = SynchronizationContext.Current;
+            // StartReporting: the model with the controller's context, its state callback (ProccessStateCallBack's message)
+            ReportingModel model = tool.MakeReportingModel(targets, new CancellationTokenSource(), context);
+            model.CallbackChangedExecuteState = dev =>
+            {
+                int percentage = 2;
+                string message = tool.GetProgressMessage(dev, ref percentage);
+                lock (reported) { reported.Add(dev); messages.Add(percentage + " " + message); }
+            };
+            model.CallbackEndProcess = () => { };
+            SynchronizationContext.SetSynchronizationContext(context);
+            try
+            {
+                model.ProcessStart();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(before);
+            }
+            // the report itself is WPF (Mono cannot build it); the run ends either way
+            Assert.True(context.Ended.Wait(30000));
+
+            Assert.Equal(new[] { 1, 2 }, reported.Select(d => d.Id));
+            Assert.All(reported, d => Assert.Equal(eProgressDeviceStates.Success, d.DeviceState));
+            Assert.Equal(new[] { "1 Completed.", "1 Completed." }, messages);
         }
     }
 }

@@ -313,5 +313,54 @@ namespace IctConsole.Tests
             dupli.AddIPData("192.168.0.21", 2);
             Assert.False(dupli.IsIPDupliData("192.168.0.20"));
         }
+
+        [Fact]
+        public void IpSetting_APublicDeviceSwitchedToDhcpIsSentPlainDhcp()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                cam.Device.Model = "WV-SPN611";
+                cam.Device.UserName = null;
+                MainModel tool = StandIn.SearchedList(cam);
+                int id = tool.DevDataDic.Keys.Single();
+                // the device as the list keeps one found in public mode (DHCP with the public flag)
+                DevSettingData stored = tool.DevDataDic[id];
+                stored.SetItemValue(DeviceProperty.IpAddrMode, (int)eDhcpState.Public);
+                stored.InfoIpAddress.EnablePublic = stored.InfoIpAddress.EnableDhcp = stored.InfoIpAddress.EnableAutoIp = stored.InfoIpAddress.EnableNetWorkModev4 = true;
+                // the IP setting dialog (OpenIpSettingEdit) with the connection mode DHCP chosen, then its OK
+                tool.SetIPSetTargetDataToTmp(new List<int> { id });
+                Dictionary<int, DevSettingData> tmp = StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic");
+                ItemWordCtrl words = StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl");
+                // the dialog's column ids (IpJobTests.IpSettingEditColumns)
+                DataTable grid = StandIn.Table(new List<int> { 340, 342, 344, 373, 347, (int)GridColumn.IntegrateModel, 348, (int)GridColumn.CamTitle,
+                    (int)DataGridCustomColumn.ColumnID.MacAddrHidden, 346, 370, 349, 351, tool.GetColIDHTTP(), 353, 355, (int)DataGridCustomColumn.ColumnID.SubnetMaskPcPort,
+                    (int)GridColumn.ModelNo, (int)GridColumn.DevType, (int)GridColumn.HttpState }, tmp, words);
+                string dhcp = null;
+                words.GetItemStringValue(DeviceProperty.IpAddrMode, (int)eDhcpState.DirectlyDhcp, ref dhcp);
+                grid.Rows[0][Column.ConnectMode] = dhcp;
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
+
+                // what IPAddrSettingModel sends: plain DHCP
+                InfoIpAddr sent = tmp[id].InfoIpAddress;
+                Assert.Equal("True False False False", string.Join(" ", sent.EnableDhcp, sent.EnablePublic, sent.EnableAutoIp, sent.EnableNetWorkModev4));
+            }
+        }
+
+        [Fact]
+        public void IpSetting_ReportsADoneChangeAsCompletedAndOneStillRunningAsRunning()
+        {
+            TargetDeviceInfo cam = new TargetDeviceInfo { Id = 1, DevType = (int)DevSettingData.DeviceKinds.Camera, MacAddr = new byte[] { 0x00, 0x80, 0x45, 0x12, 0x34, 0x56 } };
+            IPAddrSettingModel model = new IPAddrSettingModel(0);
+            model.InitializeBasic(new List<TargetDeviceInfo> { cam }, 1, new CancellationTokenSource());
+            List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
+            model.CallbackChangedExecuteState = dev => states.Add(dev.DeviceState);
+            MethodInfo answer = typeof(IPAddrSettingModel).GetMethod("CallbackChangeCamIP", BindingFlags.Instance | BindingFlags.NonPublic);
+
+            // the camera's answers to its change (the BootP callback): 202 in progress, then 200 done
+            answer.Invoke(model, new object[] { 202, cam.MacAddr });
+            answer.Invoke(model, new object[] { 200, cam.MacAddr });
+
+            Assert.Equal(new[] { eProgressDeviceStates.Run, eProgressDeviceStates.Completed }, states.ToArray());
+        }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Threading;
@@ -12,6 +13,8 @@ using Lorvolin.Bus.AdminConsole.AcWpfControl;
 using Lorvolin.Bus.AdminConsole.TORVEZA;
 using TORVEZA = Lorvolin.Bus.AdminConsole.TORVEZA;
 using Xunit;
+using Column = Lorvolin.Bus.AdminConsole.TORVEZA.Define.DataGridColumnName;
+using ColumnID = Lorvolin.Bus.AdminConsole.TORVEZA.DataGridCustomColumn.ColumnID;
 
 namespace IctConsole.Tests
 {
@@ -204,6 +207,30 @@ namespace IctConsole.Tests
                 string file = Path.Combine(tool.OptionData.OutputDirPath, "#PeopleCount", "Storage\\Project000", "WV-S1131_127.0.0.1", "20240510_20240511.csv");
                 Assert.Equal(new[] { "Time,In,Out", "2024/05/10 09:00,12,3", "2024/05/11 18:00,4,9" }, File.ReadAllLines(file));
             }
+        }
+
+        [Fact]
+        public void PlateResultGrid_FillsEachChosenColumnAndTheTiltFromThePlatesEnds()
+        {
+            // a level plate, one at 45 degrees, and a plate not read (its points "-", as the result window keeps it)
+            List<LprResultInfo> results = new List<LprResultInfo>
+            {
+                new LprResultInfo { Detected = true, Area = 1, InOut = 2, Pref = "Tokyo", Plate_Lpoint = "100,300", Plate_Rpoint = "400,300", Level_Lo = "5", Level_Hi = "9", Ppm = "250" },
+                new LprResultInfo { Detected = true, Area = 2, InOut = 1, Pref = "Osaka", Plate_Lpoint = "100,300", Plate_Rpoint = "200,400", Level_Lo = "6", Level_Hi = "8", Ppm = "83" },
+                new LprResultInfo { Area = 1, InOut = 0, Pref = "-", Plate_Lpoint = "-", Plate_Rpoint = "-", Level_Lo = "-", Level_Hi = "-", Ppm = "-" },
+            };
+            DataTable table = StandIn.ResultTable(new List<int> { (int)ColumnID.Area, (int)ColumnID.Division, (int)ColumnID.PlatePositionLeftCenter,
+                (int)ColumnID.PlatePositionRightCenter, (int)ColumnID.LowBrightnessPixel, (int)ColumnID.HighBrightnessPixel, (int)ColumnID.PPM,
+                (int)ColumnID.LandTransportBranch, (int)ColumnID.PlateTilt }, results);
+
+            string[] columns = { Column.Area, Column.Division, Column.PlatePositionLeftCenter, Column.PlatePositionRightCenter, Column.LowBrightnessPixel,
+                Column.HighBrightnessPixel, Column.PPM, Column.LandTransportBranch, Column.PlateTilt };
+            Assert.Equal(new[]
+            {
+                "1 2 100,300 400,300 5 9 250 Tokyo 0",
+                "2 1 100,300 200,400 6 8 83 Osaka 45",
+                "1 0 - - - - - - -",
+            }, table.Rows.Cast<DataRow>().Select(row => string.Join(" ", columns.Select(c => row[c]))));
         }
     }
 }
