@@ -89,5 +89,13 @@ namespace AsxFW.Tests
 
             Assert.Equal(new[] { "retried" }, ReadNames());
         }
+
+        [Fact]
+        public void ServerTransactionThatCannotOpenThrowsAndRunsNoCallback()
+        {
+            bool called = false;
+            Assert.ThrowsAny<Exception>(() => DBConnection.ExecTransCommand("Server", delegate (DBConnection connection) { called = true; }));
+            Assert.False(called);
+        }
     }
 }

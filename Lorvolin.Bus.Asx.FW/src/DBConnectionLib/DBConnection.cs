@@ -210,8 +210,8 @@ namespace Lorvolin.Bus.Asx.FW.DBConnectionLib
 			try
 			{
 				conn.SqlConnection();
-				// When opening fails, the callback is never run and the method returns without an
-				// exception. The cause is only in the log.
+				// When opening fails, the callback is never run and the open error is thrown below,
+				// so the caller does not take the work as committed.
 				if (0 == conn.ErrorCode)
 				{
 					APLog.Print(mb.ReflectedType.Name + "." + mb.Name, APLog.LogLevel.Debug, "call callback(conn)");
@@ -222,6 +222,7 @@ namespace Lorvolin.Bus.Asx.FW.DBConnectionLib
 					// the callback goes to the catch blocks and rolls back.
 					conn.Commit();
 				}
+				else throw new DataException("DB open failed. ErrorCode=" + conn.ErrorCode);
 			}
 			catch (SqlException ex)
 			{
@@ -292,6 +293,7 @@ namespace Lorvolin.Bus.Asx.FW.DBConnectionLib
 					APLog.Print(mb.ReflectedType.Name + "." + mb.Name, APLog.LogLevel.Debug, "call conn.Commit()");
 					conn.Commit();
 				}
+				else throw new DataException("DB open failed. ErrorCode=" + conn.ErrorCode);
 			}
 			catch (SqlException ex)
 			{
