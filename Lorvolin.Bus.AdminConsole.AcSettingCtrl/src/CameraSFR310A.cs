@@ -321,9 +321,6 @@ namespace Lorvolin.Bus.AdminConsole.AcSettingCtrl
                         break;
 
                     case DeviceProperty.H264Ch1NominalBitrateUnspec4:
-                        break;
-                    // For stream 4, only the masked-off nominal bitrate triggers the transmission
-                    // and bandwidth checks.
                     case DeviceProperty.H264Ch1NominalBitrate4WithoutMask:
                         H264Transmission4PropertyCheck(ref errlist);
                         retFlg = H264Bandwidth4PropertyCheck(ref errlist);

@@ -186,6 +186,24 @@ namespace AcSettingCtrl.Tests
         }
 
         [Fact]
+        public void SFN310A_UnspecifiedBitrateOfStream4_RaisesABestEffortBandBelowItsMinimum()
+        {
+            CameraSettingTests.LoadWords();
+            CameraSFN310A camera = new CameraSFN310A();
+            Assert.True(camera.SetItemValue(DeviceProperty.H264TransmissionPriority4, (int)eH264TransmissionPriority.H264TransmissionBestEffort));
+            Assert.True(camera.SetItemValue(DeviceProperty.H264Bandwidth4, 2));
+            Assert.True(camera.SetItemValue(DeviceProperty.H264BandwidthMin4, 5));
+
+            // as for streams 1 to 3, the unspecified bitrate runs the transmission check
+            Dictionary<DeviceProperty, int> errlist = new Dictionary<DeviceProperty, int>();
+            camera.ItemPropertyCheck(DeviceProperty.H264Ch1NominalBitrateUnspec4, ref errlist);
+            Assert.Equal(3, errlist[DeviceProperty.H264Bandwidth4]);
+            object band = null;
+            camera.GetItemValue(DeviceProperty.H264Bandwidth4, ref band);
+            Assert.Equal(5, band);
+        }
+
+        [Fact]
         public void SFV631L_RatioGoesInTheImageModeText_NotAgainInTheStreamText()
         {
             CameraSettingTests.LoadWords();
