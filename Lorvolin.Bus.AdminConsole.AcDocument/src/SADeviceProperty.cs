@@ -1224,8 +1224,7 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 
 					int wkVal = 0;
 					isSuccess = int.TryParse(propertyString, out wkVal);
-					// Text that does not parse as an int still returns success, and propertyValue
-					// is left unchanged.
+					// Text that does not parse as an int is refused like a value out of range.
 					if (true == isSuccess)
 					{
 						// The bounds are inclusive. With options [0, 100], both 0 and 100 are
@@ -1239,6 +1238,10 @@ namespace Lorvolin.Bus.AdminConsole.AcDocument
 						{
 							return (MakeDllRetCode(19003, 19007));
 						}
+					}
+					else
+					{
+						return (MakeDllRetCode(19003, 19007));
 					}
 
 					return (MakeDllRetCode(19000, 19000));

@@ -92,6 +92,34 @@ namespace AcDocument.Tests
             }
         }
 
+        class RangeRecorder : PropRecorder
+        {
+            // Property 7 is an integer range [0, 100] without a string table.
+            public RangeRecorder()
+            {
+                m_PropertyStringHash = new System.Collections.Hashtable { { DeviceType, new System.Collections.Hashtable() } };
+                m_PropertyAttributeHash = new Dictionary<int, DevicePropertyAttribute> { { 7, new DevicePropertyAttribute(DevicePropertyAttribute.Attributes.IntRange, 0, 0, DevicePropertyAttribute.CharTypes.Numeric, "") } };
+            }
+            public override bool IsSupportProperty(int propertyType) { return 7 == propertyType; }
+            public override int GetOption(int modelNo, int propertyType, ref System.Collections.ObjectModel.ReadOnlyCollection<int> op)
+            {
+                op = new List<int> { 0, 100 }.AsReadOnly();
+                return MakeDllRetCode(19000, 19000);
+            }
+        }
+
+        [Fact]
+        public void StringToValueTakesARangeValue_RefusesTextOutOfRangeOrNotANumber()
+        {
+            RangeRecorder rec = new RangeRecorder();
+            object value = null;
+            Assert.True(SADeviceProperty.IsSuccess(rec.GetStringToValue(7, "42", ref value)));
+            Assert.Equal(42, value);
+            Assert.False(SADeviceProperty.IsSuccess(rec.GetStringToValue(7, "101", ref value)));
+            Assert.False(SADeviceProperty.IsSuccess(rec.GetStringToValue(7, "abc", ref value)));
+            Assert.Equal(42, value);
+        }
+
         [Fact]
         public void HexBoxFormatsAddressAndSize()
         {
