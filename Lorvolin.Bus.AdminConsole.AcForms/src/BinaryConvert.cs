@@ -329,22 +329,22 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             float ftFontSize = AcCommon.SharedInstance.FontSize14px;
             WordingCtrl wrdCtrl = AcCommon.SharedInstance.Wording;
 
-            // -1 means the current language is kept and no shared state is switched.
-            if (languageIndex != -1)
-            {
-                // The shared AcCommon instance is changed for the length of this call, so any
-                // other code that reads it meanwhile sees the chosen language.
-                AcCommon.SharedInstance.Language = (WordingCtrl.LanguageType)languageIndex;
-                AcCommon.SharedInstance.StdFontFaceName = sftFontFaceName;
-                AcCommon.SharedInstance.FontSize14px = ftFontSize;
-                AcCommon.SharedInstance.Wording = new WordingCtrl();
-                // Runs outside the try block. If the word files fail to load, the exception goes
-                // to the caller, and no restore code in this method runs.
-                SetupWordEnvironment((int)AcCommon.SharedInstance.Language);
-            }
-
             try
             {
+                // -1 means the current language is kept and no shared state is switched.
+                if (languageIndex != -1)
+                {
+                    // The shared AcCommon instance is changed for the length of this call, so any
+                    // other code that reads it meanwhile sees the chosen language.
+                    AcCommon.SharedInstance.Language = (WordingCtrl.LanguageType)languageIndex;
+                    AcCommon.SharedInstance.StdFontFaceName = sftFontFaceName;
+                    AcCommon.SharedInstance.FontSize14px = ftFontSize;
+                    AcCommon.SharedInstance.Wording = new WordingCtrl();
+                    // Runs inside the try block. If the word files fail to load, the catch below
+                    // restores the shared settings and reports ErrConvert.
+                    SetupWordEnvironment((int)AcCommon.SharedInstance.Language);
+                }
+
                 // Every loader fills this same list, whatever the model, so the text conversion
                 // below is shared by all models.
                 List<RecStructData> m_fRecPropNv2 = new List<RecStructData>();
@@ -773,9 +773,9 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             }
             catch (Exception)
             {
-                // Any exception during loading, formatting or writing lands here. The shared
-                // language state is restored, and the writer is closed so the file handle is
-                // released.
+                // Any exception while loading the word files or the binary, formatting or writing
+                // lands here. The shared language state is restored, and the writer is closed so
+                // the file handle is released.
                 if (languageIndex != -1)
                 {
                     AcCommon.SharedInstance.Language = (WordingCtrl.LanguageType)nOrgLangID;

@@ -195,5 +195,27 @@ namespace AcForms.Tests
             Assert.Equal((int)BinaryConvert.eConvertResult.ErrFileSize, conv.ResultMessage);
             Assert.False(File.Exists(Path.Combine(m_Dir, "out2", "short.csv")));
         }
+
+        [Fact]
+        public void RecorderBinary_InALanguageWhoseWordFilesAreMissing_IsReportedAndKeepsTheToolsWords()
+        {
+            WordingCtrl words = SharedInstance.Wording;
+            WordingCtrl.LanguageType language = SharedInstance.Language;
+            string dataPath = SharedInstance.DataPath;
+            var conv = new BinaryConvert();
+            SharedInstance.DataPath = Path.Combine(m_Dir, "nowords");
+            try
+            {
+                conv.BinaryConvertText(WriteNv200("setup.bin", 27920), Path.Combine(m_Dir, "out"),
+                    (int)BinaryConvert.eBinaryModelIds.NV200, (int)WordingCtrl.LanguageType.Japanese);
+            }
+            finally
+            {
+                SharedInstance.DataPath = dataPath;
+            }
+            Assert.Equal((int)BinaryConvert.eConvertResult.ErrConvert, conv.ResultMessage);
+            Assert.Same(words, SharedInstance.Wording);
+            Assert.Equal(language, SharedInstance.Language);
+        }
     }
 }
