@@ -531,8 +531,9 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                 var remain = data.Trim();
                 var array = remain.ToCharArray();
                 // Lines starting with U+FEFF are skipped, which drops a leading BOM line from
-                // UTF-8 input. Blank and whitespace-only lines are skipped as well.
-                if (remain.CompareTo("") != 0 && !string.IsNullOrEmpty(remain) && (array.Length == 0 || array[0] != 0xFEFF)) //対応BOM付きのUTF8 
+                // UTF-8 input. Blank and whitespace-only lines, and lines with no comma, are
+                // skipped as well.
+                if (remain.CompareTo("") != 0 && !string.IsNullOrEmpty(remain) && (array.Length == 0 || array[0] != 0xFEFF) && remain.Contains(",")) //対応BOM付きのUTF8 
                 {
                     // The untrimmed line is passed on, so any spaces around the key stay part of
                     // the key.
@@ -561,8 +562,9 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
             keyAndValue[0] = dataString.Substring(0, i);
             var tempdata = dataString.Substring(i + 1);
             // One leading quote and one trailing quote are stripped only when the value has at
-            // least 2 characters. For example, "\"abc\"" becomes "abc". A lone quote is kept.
-            if (tempdata.Length >= 2)
+            // least 2 characters and starts and ends with a quote. For example, "\"abc\"" becomes
+            // "abc". A lone quote is kept, and so is a quote at one end only ("a"1"b"2 of UNAME).
+            if (tempdata.Length >= 2 && tempdata[0] == '\"' && tempdata[tempdata.Length - 1] == '\"')
             {
                 var charTemp = tempdata.ToCharArray();
                 if (charTemp[0] == '\"')
@@ -775,7 +777,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                     isCharacter = false;
                     // Text inside double quotes is taken as one entry, and each digit outside
                     // quotes is taken as its own entry. The entries are then paired as
-                    // name[value]. For example, "a"1"b"2 becomes "a[1] b[2]".
+                    // name[value]. For example, "a"1"b"2 becomes "a[1] b[2]". A last entry with no
+                    // partner is written alone, and a value with no entry gives an empty text.
                     foreach (char c in tempData)
                     {
                         if (isCharacter)
@@ -807,10 +810,10 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
                     sbTemp = new StringBuilder();
                     for (int i = 0; i < alfaDigits.Count; i += 2)
                     {
-                        sbTemp.Append(alfaDigits[i] + "[" + alfaDigits[i + 1] + "] ");
+                        sbTemp.Append(alfaDigits[i] + (i + 1 < alfaDigits.Count ? "[" + alfaDigits[i + 1] + "]" : "") + " ");
                     }
                     // Removes the trailing space left by the last pair.
-                    sbTemp.Remove(sbTemp.Length - 1, 1);
+                    if (sbTemp.Length > 0) sbTemp.Remove(sbTemp.Length - 1, 1);
                     translatedValue = sbTemp.ToString();
                     return true;
                 case "PREPOSINAME":
@@ -1186,9 +1189,8 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
             foreach (string key in setdataDicBefor.Keys)
             {
-                // Uses the indexer, so a key missing from the after result throws
-                // KeyNotFoundException.
-                if (setdataDicBefor[key] != setdataDicAfter[key])
+                // A key missing from the after result is skipped, as DiffCheck skips it.
+                if (setdataDicAfter.ContainsKey(key) && setdataDicBefor[key] != setdataDicAfter[key])
                 {
                     diffDictionary.Add(key, setdataDicAfter[key]);
                 }

@@ -90,6 +90,39 @@ namespace AcForms.Tests
         }
 
         [Fact]
+        public void DiffExport_SkipsResultLinesWithoutAComma()
+        {
+            var ip = new System.Collections.Generic.Dictionary<int, string> { { 1, "192.168.0.10" } };
+            var before = new System.Collections.Generic.Dictionary<int, string> { { 1, Setdata("Setdata", "DHCP,0") } };
+            var after = new System.Collections.Generic.Dictionary<int, string> { { 1, Setdata("DHCP,1", "Setdata") } };
+            new DiffControl().SaveCGIAndDiffFile(ip, before, ip, after, m_Dir);
+
+            Assert.Equal(new[] { "Network\tDHCP\tOff" }, File.ReadAllLines(Path.Combine(m_Dir, "Before", "192.168.0.10.csv"), Encoding.Unicode));
+            Assert.Contains("Network\tDHCP\tOff\tOn", File.ReadAllLines(Path.Combine(m_Dir, "Difference.csv"), Encoding.Unicode));
+        }
+
+        [Fact]
+        public void DiffExport_UserNamesAreListedWithTheirLevels_AndAnEmptyListIsSaved()
+        {
+            var ip = new System.Collections.Generic.Dictionary<int, string> { { 1, "192.168.0.10" } };
+            var before = new System.Collections.Generic.Dictionary<int, string> { { 1, Setdata("UNAME,\"admin\"1\"guest\"3") } };
+            var after = new System.Collections.Generic.Dictionary<int, string> { { 1, Setdata("UNAME,") } };
+            new DiffControl().SaveCGIAndDiffFile(ip, before, ip, after, m_Dir);
+
+            Assert.Equal(new[] { "User management\tUsers\tadmin[1] guest[3]" }, File.ReadAllLines(Path.Combine(m_Dir, "Before", "192.168.0.10.csv"), Encoding.Unicode));
+            Assert.Equal(new[] { "User management\tUsers\t" }, File.ReadAllLines(Path.Combine(m_Dir, "After", "192.168.0.10.csv"), Encoding.Unicode));
+            Assert.Contains("User management\tUsers\tadmin[1] guest[3]\t", File.ReadAllLines(Path.Combine(m_Dir, "Difference.csv"), Encoding.Unicode));
+        }
+
+        [Fact]
+        public void SetdataDiff_GivesTheChangedValues_AndSkipsItemsTheAfterResultLacks()
+        {
+            var diff = new DiffControl().MakeSetdataCGIDiffData(Setdata("ZZZ,1", "DHCP,0", "EIP4,10"), Setdata("DHCP,1", "EIP4,10"));
+            Assert.Equal(new[] { "DHCP" }, diff.Keys.ToArray());
+            Assert.Equal("1", diff["DHCP"]);
+        }
+
+        [Fact]
         public void Tgz_ExtractsEntries_ReadsBootHistDate_AndRefusesEntriesOutsideTheFolder()
         {
             DateTime boot = new DateTime(2023, 5, 6, 7, 8, 10);
