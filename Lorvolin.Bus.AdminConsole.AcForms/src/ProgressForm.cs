@@ -366,10 +366,12 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
         {
             m_bCancel = true;
             if (m_IAppState != null) m_IAppState.DoCancel();
+            if (formCanceledCallback != null) formCanceledCallback(this.DialogResult);
 
-            // Cancelling only raises the flag and notifies the app state. Setting DialogResult to
-            // None keeps a modal form open, so the form stays up until the worker or owner closes
-            // it. At that point m_bCancel makes FormClosing report Cancel instead of OK.
+            // Cancelling only raises the flag and notifies the app state and the cancel callback.
+            // Setting DialogResult to None keeps a modal form open, so the form stays up until the
+            // worker or owner closes it. At that point m_bCancel makes FormClosing report Cancel
+            // instead of OK.
             DialogResult = DialogResult.None;
         }
 
@@ -500,6 +502,10 @@ namespace Lorvolin.Bus.AdminConsole.AcForms
 
         private void ProgressForm_FormClosed(object sender, FormClosedEventArgs e)
         {
+            // Load registered the frame handler; the animator would otherwise keep calling it and
+            // keep this form alive.
+            ImageAnimator.StopAnimate(m_animatedImage, new EventHandler(this.OnAnimationFrameChanged));
+
             if (Owner != null)
             {
                 Owner.Enabled = true;

@@ -1,6 +1,8 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Bus.AdminConsole.AcCommon;
 using Lorvolin.Bus.AdminConsole.AcCommon.SystemAdmin;
@@ -122,6 +124,58 @@ namespace AcForms.Tests
             Assert.Equal(1, closed);
             Assert.True(host.OnUi(() => pf.IsDisposed || !pf.Visible));
             form.DisposeProgressForm();
+        }
+
+        [Fact]
+        public void Escape_CallsTheRegisteredCancelCallback()
+        {
+            UiHost host = UiHost.Instance;
+            TestMainForm form = host.Form;
+            form.ShowProgressForm(CmnDefine.ProgressFormStyle.DefaultForm, TitleWord, MessageWord);
+            ProgressForm pf = form.ProgressFormObj;
+            int canceled = 0;
+            form.SetProgressNoticeCanceledFormCallback(r => canceled++);
+            host.OnUi(() => typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(pf, new object[] { new KeyPressEventArgs((char)27) }));
+            Assert.Equal(1, canceled);
+            Assert.True(form.IsCancledProgressForm);
+            form.HideProgressForm();
+        }
+
+        /// <summary>A 1x1 GIF of two frames, 50 ms each, looping.</summary>
+        private static Bitmap TwoFrameGif()
+        {
+            var gif = new System.IO.MemoryStream();
+            byte[] head = { 0x47, 0x49, 0x46, 0x38, 0x39, 0x61, 1, 0, 1, 0, 0x80, 0, 0, 0, 0, 0, 255, 255, 255,
+                0x21, 0xFF, 0x0B, 0x4E, 0x45, 0x54, 0x53, 0x43, 0x41, 0x50, 0x45, 0x32, 0x2E, 0x30, 3, 1, 0, 0, 0 };
+            byte[] frame = { 0x21, 0xF9, 4, 0, 5, 0, 0, 0, 0x2C, 0, 0, 0, 0, 1, 0, 1, 0, 0, 2, 2, 0x44, 1, 0 };
+            gif.Write(head, 0, head.Length);
+            gif.Write(frame, 0, frame.Length);
+            gif.Write(frame, 0, frame.Length);
+            gif.WriteByte(0x3B);
+            gif.Position = 0;
+            return new Bitmap(gif);
+        }
+
+        [Fact]
+        public void Close_ReleasesTheAnimationOfTheForm()
+        {
+            UiHost host = UiHost.Instance;
+            TestMainForm form = host.Form;
+            form.ShowProgressForm(CmnDefine.ProgressFormStyle.DefaultForm, TitleWord, MessageWord);
+            ProgressForm pf = form.ProgressFormObj;
+            Bitmap gif = TwoFrameGif();
+            host.OnUi(() => pf.SetProgressAnimation(gif));
+            form.HideProgressForm();
+
+            // The closed form no longer animates the image, so another animator of it gets its
+            // frames.
+            int frames = 0;
+            EventHandler count = (s, e) => Interlocked.Increment(ref frames);
+            ImageAnimator.Animate(gif, count);
+            for (int i = 0; i < 40 && Volatile.Read(ref frames) == 0; i++) Thread.Sleep(50);
+            ImageAnimator.StopAnimate(gif, count);
+            Assert.True(frames > 0);
         }
 
         [Fact]
