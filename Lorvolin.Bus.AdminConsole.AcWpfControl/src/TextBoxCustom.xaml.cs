@@ -80,7 +80,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
         public void SetInputMode(InputLimitSettings settings)
         {
             // Mode flags are 1 Latin, 2 digits, 4 half-width kana, 8 kanji, 16 full-width
-            // katakana; combinations are OR-ed.
+            // katakana, 32 symbols; combinations are OR-ed.
             int mode = settings.InputMode;
             if (settings.LimitedMode)
             {
@@ -404,7 +404,7 @@ namespace Lorvolin.Bus.AdminConsole.AcWpfControl
             //----------------------------------
             //記号（ファイル名に使用できない半角・全角文字以外）
             //----------------------------------
-            if (!retVal && 20 == InputLimit.InputMode)
+            if (!retVal && 32 == (32 & InputLimit.InputMode))
             {
                 string[] invalidChars = new string[] { "/", "\\", ":", ",", "。", "*", "?", "\"", "<", ">", "|", " " };
                 foreach (string c in invalidChars)
