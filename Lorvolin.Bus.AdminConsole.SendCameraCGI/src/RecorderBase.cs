@@ -56,7 +56,8 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         public RecorderBase()
         {
-
+            for (int i = 0; i < m_RegCameraInfo.Length; i++)
+                m_RegCameraInfo[i] = new RegistRecCameraInfo();
         }
 
         /// <summary>
@@ -79,7 +80,7 @@ namespace Lorvolin.Bus.AdminConsole.SendCameraCGI
 
         /// <summary>
         /// Takes the lowest free slot and returns its index, or -1 when every slot is taken. Every
-        /// slot must already hold an object.
+        /// slot must hold an object, as the constructor's do.
         /// </summary>
         public int RegistCamera(
             Lorvolin.Bus.AdminConsole.AcSettingCtrl.CameraBase propCam)

@@ -141,5 +141,16 @@ namespace SendCameraCGI.Tests
             }
             Stop(devices);
         }
+
+        /// <summary>A camera registered on a new recorder of the image adjust thumbnails takes its first slot, and the next camera the next one</summary>
+        [Fact]
+        public void ImageAdjust_ANewRecorderRegistersItsCamerasInTheFirstFreeSlots()
+        {
+            RecorderBase recorder = new RecorderBase();
+            CameraBase camera = new CameraBase();
+            Assert.Equal(0, recorder.RegistCamera(camera));
+            Assert.Equal(1, recorder.RegistCamera(new CameraBase()));
+            Assert.Same(camera, recorder.RegCameraInfo[0].CameraBase);
+        }
     }
 }
