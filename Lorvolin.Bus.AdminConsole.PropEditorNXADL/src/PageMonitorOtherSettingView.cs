@@ -339,14 +339,13 @@ namespace Lorvolin.Bus.AdminConsole.PropEditorNXADL
             pnl_ActionMode.Size = new Size(pnl_ActionMode.Size.Width, pnl_ActionMode.Size.Height - pic_Screen_Corridor_2.Size.Height);
 
             // Runs after the loop so the result does not depend on row order and overrides case
-            // 311. 654 hides only 64. 655 hides both 32 and 64. When both rows are present, 654
-            // wins and 32 stays visible.
+            // 311. 654 hides only 64. 655 hides both 32 and 64, whether or not 654 is present.
             if (blnScreen_64)
             {
                 chk_Screen_64.Visible = false;
                 pic_Screen_64.Visible = false;
             }
-            else if (blnScreen_32)
+            if (blnScreen_32)
             {
                 chk_Screen_32.Visible = false;
                 pic_Screen_32.Visible = false;

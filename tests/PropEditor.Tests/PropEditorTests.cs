@@ -291,6 +291,25 @@ namespace PropEditor.Tests
         }
 
         [Fact]
+        public void NxAdlMonitorPage_The32PanelBanHidesThe32And64PanelsAlsoWithThe64PanelBan()
+        {
+            // The rows ban the 64-panel (654) and the 32-panel (655) layouts.
+            Lorvolin.Bus.AdminConsole.PropEditorNXADL.PageDataDS data = new Lorvolin.Bus.AdminConsole.PropEditorNXADL.PageDataDS();
+            foreach (int item in new[] { 654, 655 })
+            {
+                PageDataDS.PageDataDTRow row = data.PageDataDT.NewPageDataDTRow();
+                row.ItemID = item;
+                data.PageDataDT.Rows.Add(row);
+            }
+            using (Lorvolin.Bus.AdminConsole.PropEditorNXADL.PageMonitorOtherSettingView page = new Lorvolin.Bus.AdminConsole.PropEditorNXADL.PageMonitorOtherSettingView())
+            {
+                page.PageDataDS = data;
+                Assert.Equal(new[] { false, false, false, false }, new[] { "chk_Screen_32", "pic_Screen_32", "chk_Screen_64", "pic_Screen_64" }.Select(name => page.Controls.Find(name, true).Single().Visible).ToArray());
+                Assert.True(Find<CheckBox>(page, "chk_Screen_24").Visible);
+            }
+        }
+
+        [Fact]
         public void NxAnalyticsPage_TheDewarpRowListsTheDewarpChoices()
         {
             PageDataDS page = new PropEditorNXMainModel().GetPageData_PageExtensionBusinessView(new AnalyticsRecord());
