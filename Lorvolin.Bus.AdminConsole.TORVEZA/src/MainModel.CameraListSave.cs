@@ -574,10 +574,10 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     var installAppState = new DGDataManager();
                     // Each listed kind yields three fields: install state, version and
                     // registration key. They are empty when the device has no extension info or
-                    // lacks that kind.
+                    // lacks that kind. An entry with an empty kind yields none, as in the title rows.
                     foreach (var extApp in extAppInfoList)
                     {
-                        if (devExtAppInfo == null)
+                        if (devExtAppInfo == null && !string.IsNullOrEmpty(extApp.ExtKind))
                         {
                             sw.Write("\t\t\t");
                         }
@@ -624,6 +624,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     // The same ExtSoftAppInfo value is read again. Here it is searched for partner
                     // licences, not for extension kinds.
                     dev.GetItemValue(DevProp.ExtSoftAppInfo, ref applicationInfo);
+                    applicationInfo = applicationInfo ?? new ExtensionAppInfo[0];
                     ExtensionAppInfo[] PSSToolsAppLicationInfo = null;
                     if (applicationInfo != null)
                     {
@@ -665,9 +666,8 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             }
                         }
 
-                        // Pads to the pairs the title rows hold. With no licence that is one
-                        // empty pair, two tabs. With no extension info at all, this block writes
-                        // nothing.
+                        // Pads to the pairs the title rows hold. With no licence, or no extension
+                        // info at all, that is one empty pair, two tabs.
                         for (var i = 0; i < (partnerAppPairs - validCount); i++)
                         {
                             sw.Write("\t\t");

@@ -93,6 +93,28 @@ namespace IctConsole.Tests
         }
 
         [Fact]
+        public void DeviceList_SavedRowOfADeviceWithoutExtensionInfoKeepsTheTitleRowsColumns()
+        {
+            using (StandIn cam = new StandIn())
+            {
+                // the list toolbar's Save (SaveCameraList) of a device that holds no extension software information; the extension
+                // table (KmsAppData) lists its two kinds and the three blank entries
+                MainModel tool = StandIn.DeviceList(cam);
+                tool.DevDataDic[1].SetItemValue(DeviceProperty.ExtSoftAppInfo, null);
+                string file = Path.Combine(StandIn.NewFolder(), "DeviceConfig_saved.csv");
+                string message = null;
+                Assert.True(tool.SaveCameraList(file, ref message), message);
+
+                // the device's row has a field under each title, no more and no fewer
+                string[] lines = File.ReadAllLines(file, Encoding.Unicode);
+                string[] titles = lines[1].Split('\t'), row = lines[3].Split('\t');
+                Assert.Equal(titles.Length, lines[2].Split('\t').Length);
+                Assert.Equal(cam.Device.Mac, row[System.Array.IndexOf(titles, "MacAddress")]);
+                Assert.Equal(titles.Length, row.Length);
+            }
+        }
+
+        [Fact]
         public void ReportSettings_SavedAndLoadedWithoutThePerReportFields()
         {
             string dir = StandIn.NewFolder();
