@@ -160,10 +160,9 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             switch (nRet)
             {
                 // Callback codes: 200 is success and 202 is still in progress; 201 and every other
-                // code are failures. Both success and failure set _finished, so the first final
-                // result for any one device ends the wait for the whole run.
+                // code are failures. The result goes into the device's request entry below, so
+                // the wait ends once no device is still in progress.
                 case 200:
-                    _finished = true;
                     nState = (int)AsynchronousState.Ok;		// 変更済み
                     break;
                 case 202:
@@ -172,7 +171,6 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                 // 変更失敗
                 case 201:
                 default:
-                    _finished = true;
                     nState = (int)AsynchronousState.Ng;	    // 失敗
                     break;
             }
@@ -191,6 +189,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             }
 
             string macString = ConvertMAC.ToString(pMacAddr);
+            SetAsyncState(pMacAddr, nState);
 
             // プロセス情報があれば、更新状態をコールバック
             TargetDeviceInfo info2 = GetDevInfo(macString);

@@ -355,12 +355,56 @@ namespace IctConsole.Tests
             List<eProgressDeviceStates> states = new List<eProgressDeviceStates>();
             model.CallbackChangedExecuteState = dev => states.Add(dev.DeviceState);
             MethodInfo answer = typeof(IPAddrSettingModel).GetMethod("CallbackChangeCamIP", BindingFlags.Instance | BindingFlags.NonPublic);
+            // the answers come while the change runs, which holds the run's mutex (StartChangeIP)
+            typeof(IPAddrSettingModel).GetField("_devResMutex", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(model, new Mutex());
 
             // the camera's answers to its change (the BootP callback): 202 in progress, then 200 done
             answer.Invoke(model, new object[] { 202, cam.MacAddr });
             answer.Invoke(model, new object[] { 200, cam.MacAddr });
 
             Assert.Equal(new[] { eProgressDeviceStates.Run, eProgressDeviceStates.Completed }, states.ToArray());
+        }
+
+        [Fact]
+        public void IpSetting_EndsOnlyWhenEveryDeviceHasItsResult()
+        {
+            using (StandIn cam = new StandIn())
+            using (StandIn other = new StandIn("00-80-45-12-34-57"))
+            {
+                cam.Device.Model = other.Device.Model = "WV-SPN611";
+                cam.Device.UserName = other.Device.UserName = null;
+                MainModel tool = StandIn.SearchedList(cam, other);
+                tool.OptionData.DetectTime = 2;
+                // the IP setting dialog (OpenIpSettingEdit) for both devices, each given a new address, then its OK
+                List<int> ids = tool.DevDataDic.Keys.ToList();
+                tool.SetIPSetTargetDataToTmp(ids);
+                DataTable grid = StandIn.Table(IpSettingEditColumns(tool), StandIn.Field<Dictionary<int, DevSettingData>>(tool, "_tmpDevDataDic"),
+                    StandIn.Field<ItemWordCtrl>(tool, "_objItemWordCtrl"));
+                foreach (DataRow row in grid.Rows.Cast<DataRow>().ToList())
+                {
+                    int id = (int)row[Column.Index];
+                    foreach (string cell in new[] { Column.IPAddr, Column.SubNet, Column.Gateway, Column.IPAddrPcPort, Column.SubNetPcPort })
+                    {
+                        tool.ChangedSelectDeviceData(grid, id, cell, cell == Column.IPAddr ? "192.168.0." + (20 + id) : row[cell].ToString());
+                    }
+                }
+                tool.ReflectIPSetting(grid, string.Empty, new List<int>(), true);
+                List<TargetDeviceInfo> targets = tool.MakeIPChangeTargetDeviceList();
+                Assert.Equal(2, targets.Count);
+                tool.UpdatePCNicData();
+                // the first device takes its change at once; the second is out of reach (the first passes nothing on), so it fails
+                // when the detection time has passed
+                ProtocolBootP.SearchPort = cam.Device.Port;
+                cam.Device.NextPort = 0;
+
+                Dictionary<int, List<eProgressDeviceStates>> states = StandIn.Run(tool.MakeIPAddrSettingModel(targets, new CancellationTokenSource()), tool.IpSendCompletedWork);
+
+                int camId = targets.Single(t => ConvertMAC.ToString(t.MacAddr) == cam.Device.Mac).Id;
+                int otherId = targets.Single(t => t.Id != camId).Id;
+                Assert.Equal(eProgressDeviceStates.Completed, states[camId].Last());
+                Assert.True(states.ContainsKey(otherId), "the run ended before the second device's result");
+                Assert.Equal(eProgressDeviceStates.Failure, states[otherId].Last());
+            }
         }
     }
 }
