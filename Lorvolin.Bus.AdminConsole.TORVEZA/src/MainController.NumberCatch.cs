@@ -237,8 +237,15 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
 
             // Control returns to the UI thread here. The flag reset, the welcome window enabling
             // and the reload below run only after the reanalysis task finishes; if the task
-            // throws, none of them run.
-            await task;
+            // throws (an unreadable image or CSV file), they run after the read warning.
+            try
+            {
+                await task;
+            }
+            catch
+            {
+                ShowNumberCatchFileReadWarning();
+            }
             _mainModel.IsNumberCatching = false;
             
             WelcomeWindowView welcomeWindowView = WelcomeWindowView.GetInstance();
