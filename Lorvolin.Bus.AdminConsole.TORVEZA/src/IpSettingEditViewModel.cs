@@ -1294,8 +1294,12 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                             SubnetPc = retRow[Define.DataGridColumnName.SubNetPcPort].ToString();
                             DnsSelectedID = ItemStrToInt(DeviceProperty.DNS_SETTING, retRow[Define.DataGridColumnName.DNS].ToString());
                             // The port enable flags are set only after both port values are
-                            // loaded, so they reflect this row's protocol.
-                            EnableHttp((bool)retRow[Define.DataGridColumnName.HttpState]);
+                            // loaded, so they reflect this row's protocol; the replacement
+                            // recorder keeps them off (EnableDevType).
+                            if (_devType != (int)DevType.RecCS || _modelNo != (int)ModelRecorder.CS_BR800_500)
+                            {
+                                EnableHttp((bool)retRow[Define.DataGridColumnName.HttpState]);
+                            }
                             RowChangeSelectChange();
                         }
                         else
@@ -1665,10 +1669,11 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
         /// <param name="connectMode">通信方式</param>
         private void EnableConnectMode(int connectMode)
         {
-            // Only IP mode enables address entry. The SubnetEnable and GatewayEnable setters also
+            // Only IP mode enables address entry, except for the replacement recorder, which
+            // EnableDevType disables whole. The SubnetEnable and GatewayEnable setters also
             // turn the matching bulk-paste availability on or off, and clear the tick when it is
             // turned off.
-            if (connectMode == (int)ConnectType.IP)
+            if (connectMode == (int)ConnectType.IP && (_devType != (int)DevType.RecCS || _modelNo != (int)ModelRecorder.CS_BR800_500))
             {
                 IpEnable = true;
                 SubnetEnable = true;
@@ -1745,7 +1750,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
                     //登録レコーダ入れ替えも無効
                     if (modelNo == (int)ModelRecorder.CS_BR800_500)
                     {
-                        _connectModeEnable = false;
+                        ConnectModeEnable = false;
                         this.IpEnable = false;
                         this.SubnetEnable = false;
                         this.GatewayEnable = false;
