@@ -109,7 +109,7 @@ namespace Lorvolin.Bus.AdminConsole.TORVEZA
             // カメラのIPアドレス変更リクエストを登録
             _cameraBootP.StockChangeIPAddressRequest(new BootpInfoDevice(NewIpInfo));
             // リクエストMac情報リスト格納
-            _requestAsyncStateTable.Add(ConvertMAC.ToString(NewIpInfo.MacAddr), (int)AsynchronousState.Request);
+            _requestAsyncStateTable[ConvertMAC.ToString(NewIpInfo.MacAddr)] = (int)AsynchronousState.Request;
         }
 
         /// <summary>

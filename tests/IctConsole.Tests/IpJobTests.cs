@@ -406,5 +406,26 @@ namespace IctConsole.Tests
                 Assert.Equal(eProgressDeviceStates.Failure, states[otherId].Last());
             }
         }
+
+        [Fact]
+        public void IpSetting_OfTwoDevicesWithoutAMacEndsWithTheirResult()
+        {
+            // two rows of a loaded list with no MAC address: each request goes out with the zero MAC (ProcessWorkerMain)
+            Dictionary<int, DevSettingData> devices = new Dictionary<int, DevSettingData>();
+            List<TargetDeviceInfo> targets = new List<TargetDeviceInfo>();
+            for (int id = 1; id <= 2; id++)
+            {
+                devices[id] = new DevSettingData { InfoIpAddress = new InfoIpAddr() };
+                devices[id].SetItemValue(DeviceProperty.CHECKED, true);
+                devices[id].SetItemValueFlag(DeviceProperty.IpAddress, "192.168.0.3" + id);
+                targets.Add(new TargetDeviceInfo { Id = id, DevType = (int)DevSettingData.DeviceKinds.Camera });
+            }
+            IPAddrSettingModel model = new IPAddrSettingModel(0);
+            model.InitializeBasic(targets, 1, new CancellationTokenSource());
+            model.InitializeIPAddrSettingModel(devices, 1);
+
+            // nothing answers the zero MAC: the run ends when the detection time has passed, the device failed
+            Assert.Equal(eProgressDeviceStates.Failure, StandIn.Run(model)[1].Last());
+        }
     }
 }
